@@ -1,0 +1,965 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+public partial class ActBreakBumpers : uScriptLogic
+{
+   /// <summary>
+   /// Pushes the graph's camera array onto the ActBreak_Component of the object bound to slot 2.
+   /// Like every setter in this class, it does nothing when the bound object is null or lacks the
+   /// component. It raises no error and writes no log, so a wrong binding shows up only as a scene
+   /// value that never changes.
+   /// </summary>
+   void
+   property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_2_Set_Refresh()
+   {
+       ActBreak_Component tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_2 = null;
+       // Unity overloads != for its objects, so a destroyed GameObject compares equal to null
+       // here. GetComponent is then never called on it.
+       if( property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_2 != null )
+       {
+           // GetComponent returns the first ActBreak_Component on that object. If more than one is
+           // attached, only that first one is written.
+           tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_2 = property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<ActBreak_Component>();
+       }
+       // This also uses Unity's overloaded comparison, so a missing or destroyed component skips
+       // the assignment instead of throwing.
+       if( null != tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_2 )
+       {
+           // The component receives a new array built from the graph variable, so the two never
+           // share storage. Later edits to the graph's array do not reach the component unless
+           // this setter runs again. The List constructor throws on a null collection, so the
+           // graph variable must hold an array, even an empty one, before this runs.
+           tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_2.ActBreakCams = new System.Collections.Generic.List<UnityEngine.GameObject>(((UnityEngine.GameObject[])property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_2)).ToArray();
+       }
+   }
+
+   /// <summary>
+   /// Reads the alpha of the UISprite on the object bound to slot 5. When the object or sprite is
+   /// absent it returns 0, which looks the same as a fully transparent sprite. A caller cannot tell
+   /// a missing sprite from an invisible one.
+   /// </summary>
+   float
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_5_Get_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_5 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 = property_alpha_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 )
+       {
+           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5).alpha;
+       }
+       // A fallback of 0 rather than an exception keeps the graph running when the binding is
+       // empty. This pattern repeats in every float getter below.
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes slot 5's alpha onto the UISprite that the getter above reads. Both methods share one
+   /// instance variable, so rebinding it moves both the read and the write.
+   /// </summary>
+   void
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_5_Set_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_5 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 = property_alpha_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 )
+       {
+           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_5;
+       }
+   }
+
+   /// <summary>
+   /// Same read as slot 5, but through its own instance variable, so slots 5 and 6 can target
+   /// different sprites.
+   /// </summary>
+   float
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_6_Get_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_6 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 = property_alpha_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 )
+       {
+           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6).alpha;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes slot 6's alpha. A missing sprite leaves the scene unchanged without notice.
+   /// </summary>
+   void
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_6_Set_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_6 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 = property_alpha_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 )
+       {
+           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_6;
+       }
+   }
+
+   /// <summary>
+   /// Reads WhiteFadeHoldTime from the Narrative_Component on slot 7's object. A missing object or
+   /// component yields 0, indistinguishable from a stored hold of 0.
+   /// </summary>
+   float
+   property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_WhiteFadeHoldTime_7_Get_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 = null;
+       if( property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7 != null )
+       {
+           tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 = property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 )
+       {
+           return (float)((Narrative_Component)tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7).WhiteFadeHoldTime;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes slot 7's hold time. Nothing happens when the component is missing.
+   /// </summary>
+   void
+   property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_WhiteFadeHoldTime_7_Set_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 = null;
+       if( property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7 != null )
+       {
+           tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 = property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 )
+       {
+           ((Narrative_Component)tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7).WhiteFadeHoldTime = (float)property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_WhiteFadeHoldTime_7;
+       }
+   }
+
+   /// <summary>
+   /// Reads TypeBackAlpha from the Narrative_Component on slot 11's object, returning 0 when it is
+   /// absent.
+   /// </summary>
+   float
+   property_TypeBackAlpha_Detox_ScriptEditor_Parameter_TypeBackAlpha_11_Get_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 = null;
+       if( property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11 != null )
+       {
+           tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 = property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 )
+       {
+           return (float)((Narrative_Component)tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11).TypeBackAlpha;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes TypeBackAlpha through slot 11. It is silent when the component is missing.
+   /// </summary>
+   void
+   property_TypeBackAlpha_Detox_ScriptEditor_Parameter_TypeBackAlpha_11_Set_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 = null;
+       if( property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11 != null )
+       {
+           tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 = property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 )
+       {
+           ((Narrative_Component)tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11).TypeBackAlpha = (float)property_TypeBackAlpha_Detox_ScriptEditor_Parameter_TypeBackAlpha_11;
+       }
+   }
+
+   /// <summary>
+   /// EndChapFadeTime is reached through five slots: 12, 14, 35, 38 and 41. Each slot has its own
+   /// instance variable, so they may read different objects. A write through one slot changes only
+   /// the object bound to that slot.
+   /// </summary>
+   float
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_12_Get_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 )
+       {
+           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12).EndChapFadeTime;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes slot 12's fade time. Other EndChapFadeTime slots bound to the same object will read
+   /// this new value, but slots bound elsewhere will not.
+   /// </summary>
+   void
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_12_Set_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 )
+       {
+           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_12;
+       }
+   }
+
+   /// <summary>
+   /// Slot 14 read. It returns 0 when its object or Narrative_Component is missing, which cannot be
+   /// told apart from a stored fade time of 0.
+   /// </summary>
+   float
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_14_Get_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 )
+       {
+           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14).EndChapFadeTime;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Slot 14 write. It is silent when the object or component is missing.
+   /// </summary>
+   void
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_14_Set_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 )
+       {
+           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_14;
+       }
+   }
+
+   /// <summary>
+   /// Slot 15 looks up a UILabel, not a UISprite. An object carrying only a sprite therefore reads
+   /// as 0 here, and a write to it is dropped.
+   /// </summary>
+   float
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_15_Get_Refresh()
+   {
+       UILabel tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_15 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 = property_alpha_Detox_ScriptEditor_Parameter_Instance_15.GetComponent<UILabel>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 )
+       {
+           return (float)((UILabel)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15).alpha;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes slot 15's alpha onto the label. It is silent when the object has no UILabel.
+   /// </summary>
+   void
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_15_Set_Refresh()
+   {
+       UILabel tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_15 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 = property_alpha_Detox_ScriptEditor_Parameter_Instance_15.GetComponent<UILabel>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 )
+       {
+           ((UILabel)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_15;
+       }
+   }
+
+   /// <summary>
+   /// Slot 17 reads a UISprite's alpha and falls back to 0 when the sprite is missing.
+   /// </summary>
+   float
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_17_Get_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_17 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 = property_alpha_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 )
+       {
+           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17).alpha;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Slot 17 write. It is silent when the object has no UISprite.
+   /// </summary>
+   void
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_17_Set_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_17 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 = property_alpha_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 )
+       {
+           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_17;
+       }
+   }
+
+   /// <summary>
+   /// Reads OrigFoV from the PlayerInput_Component on slot 20's object. A missing component yields
+   /// 0, the same as a stored value of 0.
+   /// </summary>
+   float
+   property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_20_Get_Refresh()
+   {
+       PlayerInput_Component tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 = null;
+       if( property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20 != null )
+       {
+           tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 = property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<PlayerInput_Component>();
+       }
+       if( null != tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 )
+       {
+           return (float)((PlayerInput_Component)tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20).OrigFoV;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes OrigFoV through slot 20. It is silent when the object has no PlayerInput_Component.
+   /// </summary>
+   void
+   property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_20_Set_Refresh()
+   {
+       PlayerInput_Component tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 = null;
+       if( property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20 != null )
+       {
+           tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 = property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<PlayerInput_Component>();
+       }
+       if( null != tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 )
+       {
+           ((PlayerInput_Component)tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20).OrigFoV = (float)property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_20;
+       }
+   }
+
+   /// <summary>
+   /// Returns null both when slot 21's object or ActBreak_Component is missing and when IntroCam
+   /// itself is unset. A null result therefore does not identify which case occurred.
+   /// </summary>
+   GameObject
+   property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_21_Get_Refresh()
+   {
+       ActBreak_Component tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 = null;
+       if( property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21 != null )
+       {
+           tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 = property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<ActBreak_Component>();
+       }
+       if( null != tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 )
+       {
+           return (GameObject)((ActBreak_Component)tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21).IntroCam;
+       }
+       return (GameObject)null;
+   }
+
+   /// <summary>
+   /// Writes IntroCam, which may be null, onto the ActBreak_Component. It is skipped when the
+   /// component is missing.
+   /// </summary>
+   void
+   property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_21_Set_Refresh()
+   {
+       ActBreak_Component tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 = null;
+       if( property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21 != null )
+       {
+           tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 = property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<ActBreak_Component>();
+       }
+       if( null != tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 )
+       {
+           ((ActBreak_Component)tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21).IntroCam = (GameObject)property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_21;
+       }
+   }
+
+   /// <summary>
+   /// Reads LastWrapCam from the General_Component on slot 24's object. Slot 40 reads the same
+   /// field through a separate binding.
+   /// </summary>
+   GameObject
+   property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_24_Get_Refresh()
+   {
+       General_Component tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 = null;
+       if( property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24 != null )
+       {
+           tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
+       }
+       if( null != tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 )
+       {
+           return (GameObject)((General_Component)tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24).LastWrapCam;
+       }
+       return (GameObject)null;
+   }
+
+   /// <summary>
+   /// Writes LastWrapCam through slot 24. Only the object bound to slot 24 changes.
+   /// </summary>
+   void
+   property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_24_Set_Refresh()
+   {
+       General_Component tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 = null;
+       if( property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24 != null )
+       {
+           tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
+       }
+       if( null != tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 )
+       {
+           ((General_Component)tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24).LastWrapCam = (GameObject)property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_24;
+       }
+   }
+
+   /// <summary>
+   /// Slot 26 reads a UISprite's alpha and falls back to 0, like slots 5, 6, 17 and 32.
+   /// </summary>
+   float
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_26_Get_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_26 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 = property_alpha_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 )
+       {
+           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26).alpha;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Slot 26 write. It is silent when the object has no UISprite.
+   /// </summary>
+   void
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_26_Set_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_26 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 = property_alpha_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 )
+       {
+           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_26;
+       }
+   }
+
+   /// <summary>
+   /// Reads the text of the UILabel on slot 27's object. An empty string comes back when the object
+   /// or label is missing.
+   /// </summary>
+   String
+   property_text_Detox_ScriptEditor_Parameter_text_27_Get_Refresh()
+   {
+       UILabel tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 = null;
+       if( property_text_Detox_ScriptEditor_Parameter_Instance_27 != null )
+       {
+           tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 = property_text_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<UILabel>();
+       }
+       if( null != tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 )
+       {
+           return (String)((UILabel)tempVar_property_Detox_text_Detox_ScriptEditor_Method_27).text;
+       }
+       return (String)string.Empty;
+   }
+
+   /// <summary>
+   /// Writes slot 27's text onto the label. It is dropped when no UILabel is attached.
+   /// </summary>
+   void
+   property_text_Detox_ScriptEditor_Parameter_text_27_Set_Refresh()
+   {
+       UILabel tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 = null;
+       if( property_text_Detox_ScriptEditor_Parameter_Instance_27 != null )
+       {
+           tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 = property_text_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<UILabel>();
+       }
+       if( null != tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 )
+       {
+           ((UILabel)tempVar_property_Detox_text_Detox_ScriptEditor_Method_27).text = (String)property_text_Detox_ScriptEditor_Parameter_text_27;
+       }
+   }
+
+   /// <summary>
+   /// Slot 29 reads a UILabel's alpha. An object without a label yields 0.
+   /// </summary>
+   float
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_29_Get_Refresh()
+   {
+       UILabel tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_29 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 = property_alpha_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<UILabel>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 )
+       {
+           return (float)((UILabel)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29).alpha;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Slot 29 write. It is dropped when no UILabel is attached.
+   /// </summary>
+   void
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_29_Set_Refresh()
+   {
+       UILabel tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_29 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 = property_alpha_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<UILabel>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 )
+       {
+           ((UILabel)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_29;
+       }
+   }
+
+   /// <summary>
+   /// Reads TitleTypeMaxDelay from the Reading_Component on slot 30's object, with 0 when it is
+   /// absent.
+   /// </summary>
+   float
+   property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_30_Get_Refresh()
+   {
+       Reading_Component tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 = null;
+       if( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30 != null )
+       {
+           tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30.GetComponent<Reading_Component>();
+       }
+       if( null != tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 )
+       {
+           return (float)((Reading_Component)tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30).TitleTypeMaxDelay;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes TitleTypeMaxDelay through slot 30. This is independent of the slot 39 setter for
+   /// TitleTypeMinDelay, and each writes only its own field.
+   /// </summary>
+   void
+   property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_30_Set_Refresh()
+   {
+       Reading_Component tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 = null;
+       if( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30 != null )
+       {
+           tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30.GetComponent<Reading_Component>();
+       }
+       if( null != tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 )
+       {
+           ((Reading_Component)tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30).TitleTypeMaxDelay = (float)property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_30;
+       }
+   }
+
+   /// <summary>
+   /// Slot 32 reads a UISprite's alpha and falls back to 0.
+   /// </summary>
+   float
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_32_Get_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_32 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 = property_alpha_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 )
+       {
+           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32).alpha;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Slot 32 write. It is silent when the object has no UISprite.
+   /// </summary>
+   void
+   property_alpha_Detox_ScriptEditor_Parameter_alpha_32_Set_Refresh()
+   {
+       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 = null;
+       if( property_alpha_Detox_ScriptEditor_Parameter_Instance_32 != null )
+       {
+           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 = property_alpha_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UISprite>();
+       }
+       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 )
+       {
+           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_32;
+       }
+   }
+
+   /// <summary>
+   /// Slot 35 read, with the same 0 fallback as the other EndChapFadeTime slots.
+   /// </summary>
+   float
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_35_Get_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 )
+       {
+           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35).EndChapFadeTime;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Slot 35 write. It affects only the object bound to slot 35.
+   /// </summary>
+   void
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_35_Set_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 )
+       {
+           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_35;
+       }
+   }
+
+   /// <summary>
+   /// Reads WrapupTextPostDelay from the Narrative_Component on slot 36's object. A missing object
+   /// or component gives 0.
+   /// </summary>
+   float
+   property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_WrapupTextPostDelay_36_Get_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 = null;
+       if( property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36 != null )
+       {
+           tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 = property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 )
+       {
+           return (float)((Narrative_Component)tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36).WrapupTextPostDelay;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes slot 36's delay. It is dropped when the component is missing.
+   /// </summary>
+   void
+   property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_WrapupTextPostDelay_36_Set_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 = null;
+       if( property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36 != null )
+       {
+           tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 = property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 )
+       {
+           ((Narrative_Component)tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36).WrapupTextPostDelay = (float)property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_WrapupTextPostDelay_36;
+       }
+   }
+
+   /// <summary>
+   /// Slot 37 reads a different binding from slot 27, so the two can follow separate labels.
+   /// </summary>
+   String
+   property_text_Detox_ScriptEditor_Parameter_text_37_Get_Refresh()
+   {
+       UILabel tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 = null;
+       if( property_text_Detox_ScriptEditor_Parameter_Instance_37 != null )
+       {
+           tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 = property_text_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UILabel>();
+       }
+       if( null != tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 )
+       {
+           return (String)((UILabel)tempVar_property_Detox_text_Detox_ScriptEditor_Method_37).text;
+       }
+       return (String)string.Empty;
+   }
+
+   /// <summary>
+   /// Writes slot 37's text. It is silent when the object has no UILabel.
+   /// </summary>
+   void
+   property_text_Detox_ScriptEditor_Parameter_text_37_Set_Refresh()
+   {
+       UILabel tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 = null;
+       if( property_text_Detox_ScriptEditor_Parameter_Instance_37 != null )
+       {
+           tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 = property_text_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UILabel>();
+       }
+       if( null != tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 )
+       {
+           ((UILabel)tempVar_property_Detox_text_Detox_ScriptEditor_Method_37).text = (String)property_text_Detox_ScriptEditor_Parameter_text_37;
+       }
+   }
+
+   /// <summary>
+   /// Slot 38 read. A missing object or component yields 0.
+   /// </summary>
+   float
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_38_Get_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 )
+       {
+           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38).EndChapFadeTime;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Slot 38 write. It is silent when nothing is bound.
+   /// </summary>
+   void
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_38_Set_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 )
+       {
+           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_38;
+       }
+   }
+
+   /// <summary>
+   /// Reads TitleTypeMinDelay through slot 39. The object may differ from the one bound to slot 30.
+   /// </summary>
+   float
+   property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_39_Get_Refresh()
+   {
+       Reading_Component tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 = null;
+       if( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39 != null )
+       {
+           tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Reading_Component>();
+       }
+       if( null != tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 )
+       {
+           return (float)((Reading_Component)tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39).TitleTypeMinDelay;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes TitleTypeMinDelay through slot 39. It is silent when the object has no
+   /// Reading_Component.
+   /// </summary>
+   void
+   property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_39_Set_Refresh()
+   {
+       Reading_Component tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 = null;
+       if( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39 != null )
+       {
+           tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Reading_Component>();
+       }
+       if( null != tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 )
+       {
+           ((Reading_Component)tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39).TitleTypeMinDelay = (float)property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_39;
+       }
+   }
+
+   /// <summary>
+   /// Slot 40's read of LastWrapCam returns null when its object or component is missing, or when
+   /// the field is unset.
+   /// </summary>
+   GameObject
+   property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40_Get_Refresh()
+   {
+       General_Component tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 = null;
+       if( property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40 != null )
+       {
+           tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<General_Component>();
+       }
+       if( null != tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 )
+       {
+           return (GameObject)((General_Component)tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40).LastWrapCam;
+       }
+       return (GameObject)null;
+   }
+
+   /// <summary>
+   /// Writes LastWrapCam through slot 40. Only the object bound to slot 40 changes.
+   /// </summary>
+   void
+   property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40_Set_Refresh()
+   {
+       General_Component tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 = null;
+       if( property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40 != null )
+       {
+           tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<General_Component>();
+       }
+       if( null != tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 )
+       {
+           ((General_Component)tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40).LastWrapCam = (GameObject)property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40;
+       }
+   }
+
+   /// <summary>
+   /// Slot 41 read. A missing object or component yields 0.
+   /// </summary>
+   float
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_41_Get_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 )
+       {
+           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41).EndChapFadeTime;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Slot 41 write. It affects only the object bound to slot 41.
+   /// </summary>
+   void
+   property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_41_Set_Refresh()
+   {
+       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 = null;
+       if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41 != null )
+       {
+           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<Narrative_Component>();
+       }
+       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 )
+       {
+           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_41;
+       }
+   }
+
+   /// <summary>
+   /// Reads FullWordDelay from the Reading_Component on slot 42's object, falling back to 0.
+   /// </summary>
+   float
+   property_FullWordDelay_Detox_ScriptEditor_Parameter_FullWordDelay_42_Get_Refresh()
+   {
+       Reading_Component tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 = null;
+       if( property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42 != null )
+       {
+           tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 = property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Reading_Component>();
+       }
+       if( null != tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 )
+       {
+           return (float)((Reading_Component)tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42).FullWordDelay;
+       }
+       return (float)0;
+   }
+
+   /// <summary>
+   /// Writes FullWordDelay through slot 42. It is dropped when the component is missing.
+   /// </summary>
+   void
+   property_FullWordDelay_Detox_ScriptEditor_Parameter_FullWordDelay_42_Set_Refresh()
+   {
+       Reading_Component tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 = null;
+       if( property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42 != null )
+       {
+           tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 = property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Reading_Component>();
+       }
+       if( null != tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 )
+       {
+           ((Reading_Component)tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42).FullWordDelay = (float)property_FullWordDelay_Detox_ScriptEditor_Parameter_FullWordDelay_42;
+       }
+   }
+
+   /// <summary>
+   /// Reads Intro from the ActBreak_Component on slot 46's object. It returns string.Empty when the
+   /// object or component is missing.
+   /// </summary>
+   String
+   property_Intro_Detox_ScriptEditor_Parameter_Intro_46_Get_Refresh()
+   {
+       ActBreak_Component tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 = null;
+       if( property_Intro_Detox_ScriptEditor_Parameter_Instance_46 != null )
+       {
+           tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 = property_Intro_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<ActBreak_Component>();
+       }
+       if( null != tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 )
+       {
+           return (String)((ActBreak_Component)tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46).Intro;
+       }
+       return (String)string.Empty;
+   }
+
+   /// <summary>
+   /// Writes Intro through slot 46. It is skipped when the component is missing.
+   /// </summary>
+   void
+   property_Intro_Detox_ScriptEditor_Parameter_Intro_46_Set_Refresh()
+   {
+       ActBreak_Component tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 = null;
+       if( property_Intro_Detox_ScriptEditor_Parameter_Instance_46 != null )
+       {
+           tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 = property_Intro_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<ActBreak_Component>();
+       }
+       if( null != tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 )
+       {
+           ((ActBreak_Component)tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46).Intro = (String)property_Intro_Detox_ScriptEditor_Parameter_Intro_46;
+       }
+   }
+
+   /// <summary>
+   /// Slot 48 has its own instance variable, separate from slot 2's setter. Reading here and
+   /// writing through slot 2 touch the same component only if both variables point at the same
+   /// object.
+   /// </summary>
+   GameObject[]
+   property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh()
+   {
+       ActBreak_Component tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_48 = null;
+       if( property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_48 != null )
+       {
+           tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_48 = property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<ActBreak_Component>();
+       }
+       if( null != tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_48 )
+       {
+           // Reading also copies, so the graph gets its own array. Changing its entries does not
+           // alter ActBreakCams on the component until a setter pushes them back. The List
+           // constructor throws if ActBreakCams on the component is null, so the component must
+           // keep an array there, even an empty one.
+           return new System.Collections.Generic.List<UnityEngine.GameObject>(((UnityEngine.GameObject[])((ActBreak_Component)tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_48).ActBreakCams)).ToArray();
+       }
+       // With no bound object or no ActBreak_Component, the result is an empty array and never
+       // null. Callers can loop over it without a null check, but an empty result does not tell
+       // them whether the component was missing or simply held no cameras.
+       return (GameObject[])new GameObject[0];
+   }
+
+}

@@ -1,0 +1,487 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+[FriendlyName("Act Break Scenes", ""), NodePath("Graphs")]
+
+[System.Serializable]
+public partial class ActBreakScenes : uScriptLogic
+{
+   /// <summary>
+   /// This class holds the state of the Act Break Scenes graph, with one field per node input or
+   /// output. The trailing number on a field name is the node id, so fields that share a number
+   /// belong to the same node. Fields with the same base name but different numbers are independent
+   /// copies.
+   /// </summary>
+   private UnityEngine.GameObject parentGameObject;
+   /// <summary>
+   /// Starts null.
+   /// </summary>
+   private uScript_GUI thisScriptsOnGuiListener;
+   /// <summary>
+   /// Starts false, so a new instance begins with no event registration recorded.
+   /// </summary>
+   private bool m_RegisteredForEvents = false;
+   //pointer to script instanced logic node
+   private int logic_uScriptAct_ModifyListString_ListCount_2 = default(int); //local value for ListCount
+   /// <summary>
+   /// Each ModifyListString node keeps its own resulting count, keyed by its node id. All of them
+   /// start at 0, so a count read before the node has run gives 0, not the list's real size.
+   /// </summary>
+   private int logic_uScriptAct_ModifyListString_ListCount_5 = default(int); //local value for ListCount
+   private int logic_uScriptAct_ModifyListString_ListCount_7 = default(int); //local value for ListCount
+   /// <summary>
+   /// Both sides of every IntEquality pair start at 0. A check that runs before its inputs are
+   /// copied in therefore compares 0 with 0 and reports equal.
+   /// </summary>
+   private int logic_uScriptCon_IntEquality_A_8 = (int) 0;
+   private int logic_uScriptCon_IntEquality_B_8 = (int) 0;
+   private int logic_uScriptCon_IntEquality_A_23 = (int) 0;
+   private int logic_uScriptCon_IntEquality_B_23 = (int) 0;
+   private int logic_uScriptCon_IntEquality_A_24 = (int) 0;
+   private int logic_uScriptCon_IntEquality_B_24 = (int) 0;
+   private int logic_uScriptAct_ModifyListString_ListCount_29 = default(int); //local value for ListCount
+   private int logic_uScriptAct_ModifyListString_ListCount_30 = default(int); //local value for ListCount
+   private int logic_uScriptAct_ModifyListString_ListCount_32 = default(int); //local value for ListCount
+   private int logic_uScriptAct_ModifyListString_ListCount_36 = default(int); //local value for ListCount
+   private int logic_uScriptAct_ModifyListString_ListCount_37 = default(int); //local value for ListCount
+   private int logic_uScriptAct_ModifyListString_ListCount_38 = default(int); //local value for ListCount
+   private int logic_uScriptAct_ModifyListString_ListCount_46 = default(int); //local value for ListCount
+   private int logic_uScriptAct_ModifyListString_ListCount_47 = default(int); //local value for ListCount
+   private int logic_uScriptAct_ModifyListString_ListCount_48 = default(int); //local value for ListCount
+   /// <summary>
+   /// Every CompareInt pair here (nodes 53, 62, 66, 73, 75, 77, 82, 83, 84) also starts at 0 on
+   /// both sides. Before its inputs are filled, such a check sees two equal values, not one above
+   /// the other.
+   /// </summary>
+   private int logic_uScriptCon_CompareInt_A_53 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_53 = (int) 0;
+   /// <summary>
+   /// Every SetString node has its own four fields: three option flags and the Target string. All
+   /// flags start false. Because no flag is shared, turning on an option for one node id leaves
+   /// every other SetString node as it was.
+   /// </summary>
+   private bool logic_uScriptAct_SetString_ToUpperCase_56 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_56 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_56 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_56 = (string) "";
+   private bool logic_uScriptAct_SetString_ToUpperCase_58 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_58 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_58 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_58 = (string) "";
+   /// <summary>
+   /// Each AccessListString node keeps its own Value string, keyed by node id. A read of one node's
+   /// Value says nothing about another node's.
+   /// </summary>
+   private string logic_uScriptAct_AccessListString_Value_60 = (string) "";
+   private int logic_uScriptCon_CompareInt_A_62 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_62 = (int) 0;
+   private int logic_uScriptCon_CompareInt_A_66 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_66 = (int) 0;
+   private string logic_uScriptAct_AccessListString_Value_68 = (string) "";
+   private int logic_uScriptCon_CompareInt_A_73 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_73 = (int) 0;
+   private int logic_uScriptCon_CompareInt_A_75 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_75 = (int) 0;
+   private int logic_uScriptCon_CompareInt_A_77 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_77 = (int) 0;
+   private int logic_uScriptCon_CompareInt_A_82 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_82 = (int) 0;
+   private int logic_uScriptCon_CompareInt_A_83 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_83 = (int) 0;
+   private int logic_uScriptCon_CompareInt_A_84 = (int) 0;
+   private int logic_uScriptCon_CompareInt_B_84 = (int) 0;
+   private bool logic_uScriptAct_SetString_ToUpperCase_92 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_92 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_92 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_92 = (string) "";
+   private bool logic_uScriptAct_SetString_ToUpperCase_94 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_94 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_94 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_94 = (string) "";
+   private bool logic_uScriptAct_SetString_ToUpperCase_95 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_95 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_95 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_95 = (string) "";
+   /// <summary>
+   /// Each CompareBool node (97, 100, 101, 104) has its own input bool, and every one starts false.
+   /// </summary>
+   private bool logic_uScriptCon_CompareBool_Bool_97 = (bool) false;
+   private bool logic_uScriptCon_CompareBool_Bool_100 = (bool) false;
+   private bool logic_uScriptCon_CompareBool_Bool_101 = (bool) false;
+   private bool logic_uScriptCon_CompareBool_Bool_104 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToUpperCase_107 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_107 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_107 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_107 = (string) "";
+   /// <summary>
+   /// Both objects start null, and the tag, name and null-report options all start false. Two unset
+   /// inputs therefore hold the same null reference.
+   /// </summary>
+   private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_113 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_113 = default(UnityEngine.GameObject);
+   private bool logic_uScriptCon_CompareGameObjects_CompareByTag_113 = (bool) false;
+   private bool logic_uScriptCon_CompareGameObjects_CompareByName_113 = (bool) false;
+   /// <summary>
+   /// The null-report flag belongs only to node 113 and starts false.
+   /// </summary>
+   private bool logic_uScriptCon_CompareGameObjects_ReportNull_113 = (bool) false;
+   private string logic_uScriptAct_AccessListString_Value_118 = (string) "";
+   /// <summary>
+   /// The Index fields start at 0, the first position in the list. Only nodes 121, 144 and 153
+   /// carry an Index field here; the other AccessListString nodes keep only their Value.
+   /// </summary>
+   private int logic_uScriptAct_AccessListString_Index_121 = (int) 0;
+   private string logic_uScriptAct_AccessListString_Value_121 = (string) "";
+   private bool logic_uScriptAct_SetString_ToUpperCase_124 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_124 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_124 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_124 = (string) "";
+   private bool logic_uScriptAct_SetString_ToUpperCase_129 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_129 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_129 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_129 = (string) "";
+   private bool logic_uScriptAct_SetString_ToUpperCase_130 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_130 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_130 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_130 = (string) "";
+   private bool logic_uScriptAct_SetString_ToUpperCase_131 = (bool) false;
+   private bool logic_uScriptAct_SetString_ToLowerCase_131 = (bool) false;
+   private bool logic_uScriptAct_SetString_TrimWhitespace_131 = (bool) false;
+   private string logic_uScriptAct_SetString_Target_131 = (string) "";
+   private string logic_uScriptAct_AccessListString_Value_133 = (string) "";
+   private string logic_uScriptAct_AccessListString_Value_139 = (string) "";
+   private string logic_uScriptAct_AccessListString_Value_141 = (string) "";
+   private int logic_uScriptAct_AccessListString_Index_144 = (int) 0;
+   private string logic_uScriptAct_AccessListString_Value_144 = (string) "";
+   private string logic_uScriptAct_AccessListString_Value_148 = (string) "";
+   private string logic_uScriptAct_AccessListString_Value_149 = (string) "";
+   private string logic_uScriptAct_AccessListString_Value_151 = (string) "";
+   private int logic_uScriptAct_AccessListString_Index_153 = (int) 0;
+   private string logic_uScriptAct_AccessListString_Value_153 = (string) "";
+   /// <summary>
+   /// Each SetGameObject node has a Value and a TargetGameObject, and both start null. Nodes 159,
+   /// 160, 162, 164, 181, 183, 184, 185, 187 and 188 each own their own pair.
+   /// </summary>
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_159 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_159 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_160 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_160 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_162 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_162 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_164 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_164 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_181 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_181 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_183 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_183 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_184 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_184 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_185 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_185 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_187 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_187 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_188 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_188 = default(UnityEngine.GameObject);
+   //pointer to script instanced logic node
+   //instance property storage
+   //graph storage for property values and structure
+   private int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_9 = (int)0;
+   /// <summary>
+   /// ChapsCompleted is held four times, by nodes 9, 22, 25 and 27, each with its own int and its
+   /// own Instance. A value written into one copy leaves the other three at their old value until
+   /// each is read again, so the four can disagree within one pass.
+   /// </summary>
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9 = default(UnityEngine.GameObject);
+   /// <summary>
+   /// Each Instance field has a twin ending in _previous, and both start null. On the first pass
+   /// the current and previous values are therefore equal, even before anything has been assigned.
+   /// </summary>
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// Nine text objects are kept: three acts for each of the Dan, Aldenia and Tommy names, 3 × 3 = 9.
+   /// Each one is a separate Instance with its own _previous twin.
+   /// </summary>
+   private UnityEngine.GameObject property_Act1DanText_Detox_ScriptEditor_Parameter_Instance_10 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act1DanText_Detox_ScriptEditor_Parameter_Instance_10_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act1AldeniaText_Detox_ScriptEditor_Parameter_Instance_11 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act1AldeniaText_Detox_ScriptEditor_Parameter_Instance_11_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act1TommyText_Detox_ScriptEditor_Parameter_Instance_12 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act1TommyText_Detox_ScriptEditor_Parameter_Instance_12_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act2DanText_Detox_ScriptEditor_Parameter_Instance_13 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act2DanText_Detox_ScriptEditor_Parameter_Instance_13_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Instance_14 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Instance_14_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act2TommyText_Detox_ScriptEditor_Parameter_Instance_15 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act2TommyText_Detox_ScriptEditor_Parameter_Instance_15_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act3DanText_Detox_ScriptEditor_Parameter_Instance_16 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act3DanText_Detox_ScriptEditor_Parameter_Instance_16_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Instance_17 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Instance_17_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act3TommyText_Detox_ScriptEditor_Parameter_Instance_18 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act3TommyText_Detox_ScriptEditor_Parameter_Instance_18_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// BreakPoint1 to BreakPoint3 each start at 0 and each come from their own Instance. Until they
+   /// are read, all three hold the same value.
+   /// </summary>
+   private int property_BreakPoint1_Detox_ScriptEditor_Parameter_BreakPoint1_19 = (int)0;
+   private UnityEngine.GameObject property_BreakPoint1_Detox_ScriptEditor_Parameter_Instance_19 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_BreakPoint1_Detox_ScriptEditor_Parameter_Instance_19_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_BreakPoint2_Detox_ScriptEditor_Parameter_BreakPoint2_20 = (int)0;
+   private UnityEngine.GameObject property_BreakPoint2_Detox_ScriptEditor_Parameter_Instance_20 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_BreakPoint2_Detox_ScriptEditor_Parameter_Instance_20_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_BreakPoint3_Detox_ScriptEditor_Parameter_BreakPoint3_21 = (int)0;
+   private UnityEngine.GameObject property_BreakPoint3_Detox_ScriptEditor_Parameter_Instance_21 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_BreakPoint3_Detox_ScriptEditor_Parameter_Instance_21_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_22 = (int)0;
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_22 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_22_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_25 = (int)0;
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_25 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_25_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_27 = (int)0;
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_27 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_27_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// StatusNovel has three separate copies (nodes 54, 63, 65). Each of JointCutoff (55, 71, 85),
+   /// MiddleCutoff (64, 72, 86) and FamilyCutoff (67, 76, 87) also has three. StatusAldenia (78, 79,
+   /// 80) and StatusTommy (88, 89, 90) have three each as well. Changing how one node reads its
+   /// copy does not change what the others read.
+   /// </summary>
+   private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_54 = (int)0;
+   private UnityEngine.GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_54 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_54_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_55 = (int)0;
+   private UnityEngine.GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_55 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_55_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// Act1Intro (125), Act2Intro (57) and Act3Intro (59) are separate Instance fields, as are
+   /// Act1Outro (128), Act2Outro (127) and Act3Outro (126). The node ids do not follow act order,
+   /// so match them by name, not by number.
+   /// </summary>
+   private UnityEngine.GameObject property_Act2Intro_Detox_ScriptEditor_Parameter_Instance_57 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act2Intro_Detox_ScriptEditor_Parameter_Instance_57_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act3Intro_Detox_ScriptEditor_Parameter_Instance_59 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act3Intro_Detox_ScriptEditor_Parameter_Instance_59_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_63 = (int)0;
+   private UnityEngine.GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_63 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_63_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_64 = (int)0;
+   private UnityEngine.GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_64 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_64_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_65 = (int)0;
+   private UnityEngine.GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_65 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_65_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_67 = (int)0;
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_67 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_67_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_71 = (int)0;
+   private UnityEngine.GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_71 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_71_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_72 = (int)0;
+   private UnityEngine.GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_72 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_72_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_76 = (int)0;
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_76 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_76_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_78 = (int)0;
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_78 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_78_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_79 = (int)0;
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_79 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_79_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_80 = (int)0;
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_80 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_80_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_85 = (int)0;
+   private UnityEngine.GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_85 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_85_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_86 = (int)0;
+   private UnityEngine.GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_86 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_86_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_87 = (int)0;
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_87 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_87_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_88 = (int)0;
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_89 = (int)0;
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_89 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_89_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_90 = (int)0;
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_90 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_90_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// AldeniaGone, TommyGone, CutoffTommy and CutoffAldenia all start false. Each is held by a single
+   /// node (98, 99, 102, 103) together with the Instance it is read from.
+   /// </summary>
+   private bool property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_98 = (bool)false;
+   private UnityEngine.GameObject property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_98 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_98_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private bool property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_99 = (bool)false;
+   private UnityEngine.GameObject property_TommyGone_Detox_ScriptEditor_Parameter_Instance_99 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_TommyGone_Detox_ScriptEditor_Parameter_Instance_99_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private bool property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_102 = (bool)false;
+   private UnityEngine.GameObject property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_102 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_102_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private bool property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_103 = (bool)false;
+   private UnityEngine.GameObject property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_103 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_103_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// The four DarkWrap fields (108 to 111) cover the same 2 × 2 pairings as the DarkScene nodes.
+   /// Here only an Instance and its _previous are kept per node.
+   /// </summary>
+   private UnityEngine.GameObject property_DarkWrapAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_Instance_108 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkWrapAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_Instance_108_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkWrapAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_Instance_109 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkWrapAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_Instance_109_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkWrapTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_Instance_110 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkWrapTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_Instance_110_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkWrapTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_111 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkWrapTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_111_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// Node 112 keeps CurrentChapter twice: once as the parameter value and once as the Instance it
+   /// is read from. Each has its own _previous twin, so this node owns four GameObject fields.
+   /// </summary>
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_112 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_112_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_112 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_112_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// WrapPos is held by eight nodes (116, 117, 119, 122, 155, 156, 157, 158), and each has its own
+   /// Instance field. Pointing one node at a different object leaves the other seven unchanged.
+   /// </summary>
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_116 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_116_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_117 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_117_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_119 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_119_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_122 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_122_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act1Intro_Detox_ScriptEditor_Parameter_Instance_125 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act1Intro_Detox_ScriptEditor_Parameter_Instance_125_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act3Outro_Detox_ScriptEditor_Parameter_Instance_126 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act3Outro_Detox_ScriptEditor_Parameter_Instance_126_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act2Outro_Detox_ScriptEditor_Parameter_Instance_127 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act2Outro_Detox_ScriptEditor_Parameter_Instance_127_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Act1Outro_Detox_ScriptEditor_Parameter_Instance_128 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Act1Outro_Detox_ScriptEditor_Parameter_Instance_128_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// WrapNeg is likewise split across eight nodes (134, 138, 142, 145, 166, 167, 168, 169). Each
+   /// node keeps its own Instance reference and _previous twin.
+   /// </summary>
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_134 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_134_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// Outro is held by nodes 135, 136 and 137 as three separate Instance references.
+   /// </summary>
+   private UnityEngine.GameObject property_Outro_Detox_ScriptEditor_Parameter_Instance_135 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Outro_Detox_ScriptEditor_Parameter_Instance_135_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Outro_Detox_ScriptEditor_Parameter_Instance_136 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Outro_Detox_ScriptEditor_Parameter_Instance_136_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Outro_Detox_ScriptEditor_Parameter_Instance_137 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Outro_Detox_ScriptEditor_Parameter_Instance_137_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_138 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_138_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_142 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_142_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_145 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_145_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_155 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_155_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_156 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_156_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_157 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_157_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_158 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapPos_Detox_ScriptEditor_Parameter_Instance_158_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_166 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_166_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_167 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_167_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_168 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_168_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_169 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_169_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// Intro is held by nodes 170, 171 and 172 as three separate Instance references, kept apart
+   /// from the numbered Act intros.
+   /// </summary>
+   private UnityEngine.GameObject property_Intro_Detox_ScriptEditor_Parameter_Instance_170 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Intro_Detox_ScriptEditor_Parameter_Instance_170_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Intro_Detox_ScriptEditor_Parameter_Instance_171 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Intro_Detox_ScriptEditor_Parameter_Instance_171_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_Intro_Detox_ScriptEditor_Parameter_Instance_172 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_Intro_Detox_ScriptEditor_Parameter_Instance_172_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// Nodes 173, 177, 178, 179, 180 and 182 each hold both a PosWrapScene value and the Instance it
+   /// belongs to. Six nodes therefore give twelve current fields and twelve _previous fields.
+   /// </summary>
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_173 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_173_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_173 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_173_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// NegWrapScene follows the same layout across nodes 174, 175, 176 and 186. Each node has its
+   /// own value, its own Instance and a _previous for each.
+   /// </summary>
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_174 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_174_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_174 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_174_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_175 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_175_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_175 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_175_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_176 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_176_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_176 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_176_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_177 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_177_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_177 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_177_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_178 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_178_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_178 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_178_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_179 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_179_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_179 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_179_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_180 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_180_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_180 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_180_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_182 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_182_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_182 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_182_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_186 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_186_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_186 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_186_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   /// <summary>
+   /// One DarkScene field exists for each pairing the names list: Aldenia gone or Tommy gone, with
+   /// the other cut off or happy, giving 2 × 2 = 4 nodes (189 to 192). Each node keeps a value and
+   /// an Instance with their _previous twins.
+   /// </summary>
+   private UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_DarkSceneAldeniaGoneTommyCutoff_189 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_DarkSceneAldeniaGoneTommyCutoff_189_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_Instance_189 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_Instance_189_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_DarkSceneAldeniaGoneTommyHappy_190 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_DarkSceneAldeniaGoneTommyHappy_190_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_Instance_190 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_Instance_190_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_DarkSceneTommyGoneAldeniaCutoff_191 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_DarkSceneTommyGoneAldeniaCutoff_191_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_Instance_191 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_Instance_191_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_DarkSceneTommyGoneAldeniaHappy_192 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_DarkSceneTommyGoneAldeniaHappy_192_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+   private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_192 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_192_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
+
+}

@@ -1,0 +1,276 @@
+using System;
+
+using UnityEngine;
+using UnityEngine.UI;
+
+[ Serializable ]
+[ FriendlyNameAttribute("Act Break Thoughts", "") ]
+[ NodePathAttribute("Graphs") ]
+public partial class ActBreakThoughts : uScriptLogic
+{
+    /// <summary>
+    /// The game object this graph is attached to. Every property instance below is a separate
+    /// reference, so each can point at a different object from this one.
+    /// </summary>
+    private GameObject parentGameObject;
+    private uScript_GUI thisScriptsOnGuiListener;
+    /// <summary>
+    /// Starts false, so a fresh instance begins with no event registration recorded.
+    /// </summary>
+    private bool m_RegisteredForEvents = false;
+    /// <summary>
+    /// Holds a plain integer of the graph's own with no node number in its name. It stays 0 until
+    /// assigned.
+    /// </summary>
+    private int local_138_System_Int32;
+    private int local_140_System_Int32;
+    private int logic_uScriptAct_ModifyListString_ListCount_2;
+    private int logic_uScriptAct_ModifyListString_ListCount_5;
+    private int logic_uScriptAct_ModifyListString_ListCount_7;
+    private int logic_uScriptCon_IntEquality_A_8;
+    private int logic_uScriptCon_IntEquality_B_8;
+    private int logic_uScriptCon_IntEquality_A_13;
+    private int logic_uScriptCon_IntEquality_B_13;
+    private int logic_uScriptAct_ModifyListString_ListCount_15;
+    private int logic_uScriptAct_ModifyListString_ListCount_16;
+    private int logic_uScriptAct_ModifyListString_ListCount_18;
+    private int logic_uScriptAct_ModifyListString_ListCount_22;
+    private int logic_uScriptAct_ModifyListString_ListCount_23;
+    private int logic_uScriptAct_ModifyListString_ListCount_24;
+    private int logic_uScriptAct_ModifyListString_ListCount_32;
+    private int logic_uScriptAct_ModifyListString_ListCount_33;
+    private int logic_uScriptAct_ModifyListString_ListCount_34;
+    private int logic_uScriptCon_CompareInt_A_39;
+    private int logic_uScriptCon_CompareInt_B_39;
+    private string logic_uScriptAct_AccessListString_Value_42;
+    private int logic_uScriptCon_CompareInt_A_45;
+    private int logic_uScriptCon_CompareInt_B_45;
+    private int logic_uScriptCon_CompareInt_A_49;
+    private int logic_uScriptCon_CompareInt_B_49;
+    private string logic_uScriptAct_AccessListString_Value_52;
+    private string logic_uScriptAct_AccessListString_Value_55;
+    /// <summary>
+    /// The read position of this list access starts at 0, the first element. An empty list has no
+    /// element at that index.
+    /// </summary>
+    private int logic_uScriptAct_AccessListString_Index_59 = (int)0;
+    private string logic_uScriptAct_AccessListString_Value_59;
+    private int logic_uScriptCon_CompareInt_A_63;
+    private int logic_uScriptCon_CompareInt_B_63;
+    private string logic_uScriptAct_AccessListString_Value_67;
+    /// <summary>
+    /// The read position of this list access starts at 2, the third element. A list needs at least
+    /// three entries for this index to exist.
+    /// </summary>
+    private int logic_uScriptAct_AccessListString_Index_68 = (int)2;
+    private string logic_uScriptAct_AccessListString_Value_68;
+    private string logic_uScriptAct_AccessListString_Value_71;
+    private int logic_uScriptCon_CompareInt_A_72;
+    private int logic_uScriptCon_CompareInt_B_72;
+    private string logic_uScriptAct_AccessListString_Value_76;
+    private int logic_uScriptCon_CompareInt_A_78;
+    private int logic_uScriptCon_CompareInt_B_78;
+    private int logic_uScriptCon_CompareInt_A_84;
+    private int logic_uScriptCon_CompareInt_B_84;
+    private int logic_uScriptCon_CompareInt_A_85;
+    private int logic_uScriptCon_CompareInt_B_85;
+    private int logic_uScriptCon_CompareInt_A_86;
+    private int logic_uScriptCon_CompareInt_B_86;
+    private string logic_uScriptAct_AccessListString_Value_92;
+    private string logic_uScriptAct_AccessListString_Value_94;
+    private string logic_uScriptAct_AccessListString_Value_98;
+    /// <summary>
+    /// This index also starts at 0, the same starting position as the access in field 59 but for a
+    /// separate node.
+    /// </summary>
+    private int logic_uScriptAct_AccessListString_Index_101 = (int)0;
+    private string logic_uScriptAct_AccessListString_Value_101;
+    private int logic_uScriptAct_ModifyListString_ListCount_112;
+    private int logic_uScriptAct_ModifyListString_ListCount_113;
+    private int logic_uScriptAct_ModifyListString_ListCount_114;
+    private int logic_uScriptAct_ModifyListString_ListCount_115;
+    private int logic_uScriptAct_ModifyListString_ListCount_121;
+    private int logic_uScriptAct_ModifyListString_ListCount_122;
+    private int logic_uScriptAct_ModifyListString_ListCount_124;
+    private int logic_uScriptAct_ModifyListString_ListCount_126;
+    private int logic_uScriptAct_ModifyListString_ListCount_128;
+    private int logic_uScriptAct_ModifyListString_ListCount_130;
+    private int logic_uScriptAct_ModifyListString_ListCount_133;
+    private int logic_uScriptAct_ModifyListString_ListCount_135;
+    /// <summary>
+    /// Size of a game object list, kept as an int. It is 0 for an empty list.
+    /// </summary>
+    private int logic_uScriptAct_GetListSizeGameObject_ListSize_136;
+    /// <summary>
+    /// Subtraction inputs and outputs share the suffix 139, which ties them to a single subtract
+    /// node.
+    /// </summary>
+    private int logic_uScriptAct_SubtractInt_A_139;
+    private int logic_uScriptAct_SubtractInt_IntResult_139;
+    /// <summary>
+    /// The same difference is also kept as a float, beside the int result above.
+    /// </summary>
+    private float logic_uScriptAct_SubtractInt_FloatResult_139;
+    private int logic_uScriptCon_IntEquality_A_141;
+    private int logic_uScriptCon_IntEquality_B_141;
+    /// <summary>
+    /// Each property appears as a value with a trailing node number. ChapsCompleted exists for
+    /// nodes 9, 12 and 142, so each copy is its own field. Setting one does not set the others.
+    /// </summary>
+    private int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_9;
+    /// <summary>
+    /// Object the ChapsCompleted value for node 9 belongs to, paired with the field below.
+    /// </summary>
+    private GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9;
+    /// <summary>
+    /// The "_previous" field sits beside every instance field and has the same type. It holds a
+    /// second reference, separate from the current one.
+    /// </summary>
+    private GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9_previous;
+    /// <summary>
+    /// The two act break points are separate integers. Nothing in these declarations orders
+    /// BreakPoint1 before BreakPoint2.
+    /// </summary>
+    private int property_BreakPoint1_Detox_ScriptEditor_Parameter_BreakPoint1_10;
+    private GameObject property_BreakPoint1_Detox_ScriptEditor_Parameter_Instance_10;
+    private GameObject property_BreakPoint1_Detox_ScriptEditor_Parameter_Instance_10_previous;
+    private int property_BreakPoint2_Detox_ScriptEditor_Parameter_BreakPoint2_11;
+    private GameObject property_BreakPoint2_Detox_ScriptEditor_Parameter_Instance_11;
+    private GameObject property_BreakPoint2_Detox_ScriptEditor_Parameter_Instance_11_previous;
+    private int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_12;
+    private GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_12;
+    private GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_12_previous;
+    /// <summary>
+    /// Status values are declared as int. StatusNovel is repeated for nodes 40, 46 and 48.
+    /// </summary>
+    private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_40;
+    private GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_40;
+    private GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_40_previous;
+    /// <summary>
+    /// JointCutoff, MiddleCutoff and FamilyCutoff are int thresholds, each repeated once per node
+    /// that reads it. Their relative sizes are not fixed by the field declarations.
+    /// </summary>
+    private int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_41;
+    private GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_41;
+    private GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_41_previous;
+    private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_46;
+    private GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_46;
+    private GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_46_previous;
+    private int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_47;
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_47;
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_47_previous;
+    private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_48;
+    private GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_48;
+    private GameObject property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_48_previous;
+    private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_50;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_50;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_50_previous;
+    private int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_61;
+    private GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_61;
+    private GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_61_previous;
+    private int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_62;
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_62;
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_62_previous;
+    private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_77;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_77;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_77_previous;
+    /// <summary>
+    /// StatusAldenia is repeated for nodes 80, 81 and 82, each with its own instance and
+    /// previous-instance pair.
+    /// </summary>
+    private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_80;
+    private GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_80;
+    private GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_80_previous;
+    private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_81;
+    private GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_81;
+    private GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_81_previous;
+    private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_82;
+    private GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_82;
+    private GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_82_previous;
+    private int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_91;
+    private GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_91;
+    private GameObject property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_91_previous;
+    private int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_95;
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_95;
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_95_previous;
+    private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_99;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_99;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_99_previous;
+    /// <summary>
+    /// StatusTommy is repeated for nodes 102, 103 and 104, in the same layout as StatusAldenia.
+    /// </summary>
+    private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_102;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_102;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_102_previous;
+    private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_103;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_103;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_103_previous;
+    private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_104;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_104;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_104_previous;
+    /// <summary>
+    /// The thought lists are held by GameObject reference, one per character per act: acts 1 and 2
+    /// here, and act 3 further down.
+    /// </summary>
+    private GameObject property_Act1DanThoughts_Detox_ScriptEditor_Parameter_Instance_105;
+    private GameObject property_Act1DanThoughts_Detox_ScriptEditor_Parameter_Instance_105_previous;
+    private GameObject property_Act1AldeniaThoughts_Detox_ScriptEditor_Parameter_Instance_106;
+    private GameObject property_Act1AldeniaThoughts_Detox_ScriptEditor_Parameter_Instance_106_previous;
+    private GameObject property_Act1TommyThoughts_Detox_ScriptEditor_Parameter_Instance_107;
+    private GameObject property_Act1TommyThoughts_Detox_ScriptEditor_Parameter_Instance_107_previous;
+    private GameObject property_Act2DanThoughts_Detox_ScriptEditor_Parameter_Instance_108;
+    private GameObject property_Act2DanThoughts_Detox_ScriptEditor_Parameter_Instance_108_previous;
+    private GameObject property_Act2AldeniaThoughts_Detox_ScriptEditor_Parameter_Instance_109;
+    private GameObject property_Act2AldeniaThoughts_Detox_ScriptEditor_Parameter_Instance_109_previous;
+    private GameObject property_Act2TommyThoughts_Detox_ScriptEditor_Parameter_Instance_110;
+    private GameObject property_Act2TommyThoughts_Detox_ScriptEditor_Parameter_Instance_110_previous;
+    /// <summary>
+    /// StatusThoughts is referenced from twelve nodes, from 116 to 134. Each reference is a
+    /// separate instance field, so they can differ from one another.
+    /// </summary>
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_117;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_117_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_118;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_118_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_119;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_119_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_120;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_120_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_123;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_123_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_125;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_125_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_127;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_127_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_129;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_129_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_131;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_131_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_132;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_132_previous;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_134;
+    private GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_134_previous;
+    /// <summary>
+    /// The object holding the chapter list, whose game object list size is stored in field 136.
+    /// </summary>
+    private GameObject property_ChapterList_Detox_ScriptEditor_Parameter_Instance_137;
+    private GameObject property_ChapterList_Detox_ScriptEditor_Parameter_Instance_137_previous;
+    /// <summary>
+    /// A third ChapsCompleted copy, for node 142, kept apart from the copies for nodes 9 and 12.
+    /// </summary>
+    private int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_142;
+    private GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_142;
+    private GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_142_previous;
+    /// <summary>
+    /// The act 3 thought lists come after the chapter fields but follow the same Dan, Aldenia and
+    /// Tommy order as acts 1 and 2.
+    /// </summary>
+    private GameObject property_Act3DanThoughts_Detox_ScriptEditor_Parameter_Instance_143;
+    private GameObject property_Act3DanThoughts_Detox_ScriptEditor_Parameter_Instance_143_previous;
+    private GameObject property_Act3AldeniaThoughts_Detox_ScriptEditor_Parameter_Instance_144;
+    private GameObject property_Act3AldeniaThoughts_Detox_ScriptEditor_Parameter_Instance_144_previous;
+    private GameObject property_Act3TommyThoughts_Detox_ScriptEditor_Parameter_Instance_145;
+    private GameObject property_Act3TommyThoughts_Detox_ScriptEditor_Parameter_Instance_145_previous;
+}

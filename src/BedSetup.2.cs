@@ -1,0 +1,342 @@
+using System;
+using UnityEngine.Serialization ;
+
+public partial class BedSetup : uScriptLogic
+{
+    
+    void property_Sheets_Detox_ScriptEditor_Parameter_Sheets_122_Set_Refresh()
+    {
+        // Each Set_Refresh copies the graph's stored parameter value onto the component of its
+        // instance object. If the instance or the component is absent, the write is skipped
+        // without an error or a log entry.
+        General_Component cachedComponent = null;
+        
+        // Both sides are cast to UnityEngine.Object so the check uses Unity's own equality. An
+        // instance that has been destroyed therefore counts as null here, and GetComponent is
+        // never called on it.
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122)
+        {
+            // The component is looked up fresh on every call, and nothing is kept between calls
+            // despite the variable name. A component added or removed at runtime is picked up on
+            // the next call.
+            cachedComponent = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.Sheets = this.property_Sheets_Detox_ScriptEditor_Parameter_Sheets_122;
+        }
+    }
+    
+    UnityEngine.GameObject property_DanHist_Detox_ScriptEditor_Parameter_DanHist_123_Get_Refresh()
+    {
+        // Each Get_Refresh reads the component field back into the graph. A missing instance or
+        // component returns the type's default, so a null result here looks the same as a DanHist
+        // that is really unassigned.
+        General_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123)
+        {
+            cachedComponent = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.DanHist;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    void property_DanHist_Detox_ScriptEditor_Parameter_DanHist_123_Set_Refresh()
+    {
+        General_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123)
+        {
+            cachedComponent = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.DanHist = this.property_DanHist_Detox_ScriptEditor_Parameter_DanHist_123;
+        }
+    }
+    
+    UnityEngine.GameObject property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_124_Get_Refresh()
+    {
+        General_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124)
+        {
+            cachedComponent = this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.AldeniaHist;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    void property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_124_Set_Refresh()
+    {
+        General_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124)
+        {
+            cachedComponent = this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.AldeniaHist = this.property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_124;
+        }
+    }
+    
+    UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_128_Get_Refresh()
+    {
+        // Char and TommyGone come from Narrative_Component, not General_Component. An instance
+        // that holds only one of these component types works only with the pairs that match it.
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Char_Detox_ScriptEditor_Parameter_Instance_128)
+        {
+            cachedComponent = this.property_Char_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Char;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    void property_Char_Detox_ScriptEditor_Parameter_Char_128_Set_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Char_Detox_ScriptEditor_Parameter_Instance_128)
+        {
+            cachedComponent = this.property_Char_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.Char = this.property_Char_Detox_ScriptEditor_Parameter_Char_128;
+        }
+    }
+    
+    System.Boolean property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_131_Get_Refresh()
+    {
+        // A missing instance or component returns false, which cannot be told apart from a
+        // TommyGone flag that is really false.
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131)
+        {
+            cachedComponent = this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.TommyGone;
+        }
+        return default(System.Boolean);
+    }
+    
+    void property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_131_Set_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131)
+        {
+            cachedComponent = this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.TommyGone = this.property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_131;
+        }
+    }
+    
+    UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_135_Get_Refresh()
+    {
+        // Every GameObject carries a Transform, so only a null or destroyed instance reaches the
+        // fallback below.
+        UnityEngine.Transform cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_position_Detox_ScriptEditor_Parameter_Instance_135)
+        {
+            cachedComponent = this.property_position_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<UnityEngine.Transform>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            // This is the world-space position, not the position relative to the parent.
+            return cachedComponent.position;
+        }
+        // The fallback is Vector3.zero, which is also a valid world position, so a caller cannot
+        // use it to detect a missing object.
+        return default(UnityEngine.Vector3);
+    }
+    
+    void property_position_Detox_ScriptEditor_Parameter_position_135_Set_Refresh()
+    {
+        UnityEngine.Transform cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_position_Detox_ScriptEditor_Parameter_Instance_135)
+        {
+            cachedComponent = this.property_position_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<UnityEngine.Transform>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            // Setting the world position also moves every child of the object along with it.
+            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_135;
+        }
+    }
+    
+    UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_136_Get_Refresh()
+    {
+        // When the object has no HistoryImage_Component, this returns Vector3.zero, the same
+        // fallback as position.
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136)
+        {
+            cachedComponent = this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.PosPlaced;
+        }
+        return default(UnityEngine.Vector3);
+    }
+    
+    void property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_136_Set_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136)
+        {
+            cachedComponent = this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.PosPlaced = this.property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_136;
+        }
+    }
+    
+    UnityEngine.GameObject property_DanHist_Detox_ScriptEditor_Parameter_DanHist_145_Get_Refresh()
+    {
+        // This uses the same component field as the 123 pair but its own Instance_145 field, so
+        // the two pairs can point at different objects.
+        General_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145)
+        {
+            cachedComponent = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.DanHist;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    void property_DanHist_Detox_ScriptEditor_Parameter_DanHist_145_Set_Refresh()
+    {
+        General_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145)
+        {
+            cachedComponent = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.DanHist = this.property_DanHist_Detox_ScriptEditor_Parameter_DanHist_145;
+        }
+    }
+    
+    UnityEngine.GameObject property_Sheets_Detox_ScriptEditor_Parameter_Sheets_148_Get_Refresh()
+    {
+        // This reads from Instance_148, which is a separate field from the Instance_122 used by
+        // the Sheets setter above.
+        General_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148)
+        {
+            cachedComponent = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Sheets;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    void property_Sheets_Detox_ScriptEditor_Parameter_Sheets_148_Set_Refresh()
+    {
+        General_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148)
+        {
+            cachedComponent = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.Sheets = this.property_Sheets_Detox_ScriptEditor_Parameter_Sheets_148;
+        }
+    }
+    
+    UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_152_Get_Refresh()
+    {
+        // Unlike the other pairs, this pair and the position pair below act on
+        // local_DanHist_UnityEngine_GameObject rather than a numbered Instance field. That field
+        // must hold an object before these run, or reads return zero and writes do nothing.
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.PosPlaced;
+        }
+        return default(UnityEngine.Vector3);
+    }
+    
+    void property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_152_Set_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.PosPlaced = this.property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_152;
+        }
+    }
+    
+    UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_153_Get_Refresh()
+    {
+        UnityEngine.Transform cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.position;
+        }
+        return default(UnityEngine.Vector3);
+    }
+    
+    void property_position_Detox_ScriptEditor_Parameter_position_153_Set_Refresh()
+    {
+        UnityEngine.Transform cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_153;
+        }
+    }
+
+}

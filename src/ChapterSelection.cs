@@ -1,0 +1,240 @@
+using UnityEngine;
+
+[NodePath("Graphs")]
+
+[FriendlyName("Chapter Selection","")]
+[System.Serializable]
+public partial class ChapterSelection : uScriptLogic
+{
+   /// <summary>
+   /// Each node in the graph keeps its own copies of its inputs and outputs in the fields below.
+   /// The number at the end of a name tells the nodes apart. Starts false, so a fresh instance
+   /// counts as not yet registered for events.
+   /// </summary>
+   bool m_RegisteredForEvents = false;
+
+   /// <summary>
+   /// Every SetBool Target field starts true. A SetBool node whose target is never assigned
+   /// therefore writes true, not false.
+   /// </summary>
+   private bool logic_uScriptAct_SetBool_Target_0 = (bool)true;
+   private bool logic_uScriptCon_CompareBool_Bool_4 = (bool)false;
+   private bool logic_uScriptAct_SetBool_Target_5 = (bool)true;
+   /// <summary>
+   /// The Empty_Source input and the ListCount fields start at false and 0. A run that never
+   /// assigns them acts on those values.
+   /// </summary>
+   private bool logic_ShuffledGameObjectList_Empty_Source__6 = (bool)false;
+   private bool logic_uScriptCon_CompareBool_Bool_8 = (bool)false;
+   private int logic_uScriptAct_ModifyListGameObject_ListCount_9 = (int)0;
+   private bool logic_uScriptAct_SetBool_Target_10 = (bool)true;
+   private bool logic_uScriptCon_CompareBool_Bool_12 = (bool)false;
+   private bool logic_uScriptCon_CompareBool_Bool_13 = (bool)false;
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_15 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_15 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_18 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_18 = default(UnityEngine.GameObject);
+   private bool logic_uScriptAct_SetBool_Target_20 = (bool)true;
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_21 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_21 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_ForEachListGameObject_go_22 = default(UnityEngine.GameObject);
+   private int logic_uScriptAct_ForEachListGameObject_currentIndex_22 = (int)0;
+   private bool logic_uScriptAct_Delay_DrivenDelay_23 = (bool)false;
+   private bool logic_uScriptAct_Toggle_IgnoreChildren_26 = (bool)false;
+   private int logic_uScriptAct_ModifyListGameObject_ListCount_27 = (int)0;
+   private bool logic_uScriptAct_SetBool_Target_30 = (bool)true;
+   private bool logic_uScriptAct_SetBool_Target_31 = (bool)true;
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_33 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_33 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_44 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_44 = default(UnityEngine.GameObject);
+   /// <summary>
+   /// The A input of this add node starts at 1 rather than 0. The int and float results beside it
+   /// are its two outputs and start at zero.
+   /// </summary>
+   private int logic_uScriptAct_AddInt_v2_A_50 = (int)1;
+   private int logic_uScriptAct_AddInt_v2_IntResult_50 = (int)0;
+   private float logic_uScriptAct_AddInt_v2_FloatResult_50 = (float) 0;
+   private int logic_uScriptAct_IsInListInt_Index_51 = (int)0;
+   private bool logic_uScriptCon_CompareBool_Bool_52 = (bool)false;
+   private bool logic_uScriptCon_CompareBool_Bool_57 = (bool)false;
+   private bool logic_uScriptCon_CompareBool_Bool_59 = (bool)false;
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_61 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_61 = default(UnityEngine.GameObject);
+   private bool logic_uScriptCon_CompareBool_Bool_65 = (bool)false;
+   private UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_67 = default(UnityEngine.GameObject);
+   private bool logic_uScriptAct_SetBool_Target_68 = (bool)true;
+   private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_70 = default(UnityEngine.GameObject);
+   private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_70 = default(UnityEngine.GameObject);
+   private bool logic_uScriptCon_CompareGameObjects_CompareByTag_70 = (bool)false;
+   private bool logic_uScriptCon_CompareGameObjects_CompareByName_70 = (bool)false;
+   /// <summary>
+   /// Unlike the other int inputs, this one starts at -1, not 0. A run that never assigns A
+   /// compares against -1.
+   /// </summary>
+   private int logic_uScriptCon_IntEquality_A_73 = (int) -1;
+   private bool logic_uScriptAct_SetBool_Target_76 = (bool)true;
+   private int logic_uScriptCon_IntSignCheck_A_77 = (int)0;
+   private bool logic_uScriptAct_SetBool_Target_79 = (bool)true;
+   private int logic_uScriptCon_CompareInt_A_82 = (int)0;
+   private int logic_uScriptCon_CompareInt_B_82 = (int)0;
+   private bool logic_uScriptAct_SetBool_Target_83 = (bool)true;
+   private int logic_uScriptCon_IntSignCheck_A_90 = (int)0;
+   private int logic_uScriptCon_CompareInt_A_92 = (int)0;
+   private int logic_uScriptCon_CompareInt_B_92 = (int)0;
+   private bool logic_uScriptAct_SetBool_Target_96 = (bool)true;
+   /// <summary>
+   /// The delay length starts at zero seconds, and DrivenDelay starts false. This node waits no
+   /// time unless a duration is fed in.
+   /// </summary>
+   private float logic_uScriptAct_Delay_Duration_97 = (float)0f;
+   private bool logic_uScriptAct_Delay_DrivenDelay_97 = (bool)false;
+   private bool logic_uScriptCon_CompareBool_Bool_99 = (bool)false;
+   /// <summary>
+   /// Property mirrors carry a bool, int or GameObject value and, where the property is read from
+   /// an object, an Instance field naming that object.
+   /// </summary>
+   private bool property_Current_Detox_ScriptEditor_Parameter_Current_1 = (bool)false;
+   private bool property_Completed_Detox_ScriptEditor_Parameter_Completed_3 = (bool)false;
+   private bool property_Current_Detox_ScriptEditor_Parameter_Current_11 = (bool)false;
+   private bool property_Completed_Detox_ScriptEditor_Parameter_Completed_16 = (bool)false;
+   private bool property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_29 = (bool)false;
+   /// <summary>
+   /// Each GameObject mirror is paired with a _previous field of the same type. Changing one half
+   /// of a pair without the other leaves them holding different objects.
+   /// </summary>
+   private UnityEngine.GameObject property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_29 = null;
+   private UnityEngine.GameObject property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_29_previous = null;
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_34 = null;
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_34_previous = null;
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_34 = null;
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_34_previous = null;
+   /// <summary>
+   /// History has four separate mirrors, suffixed 36, 38, 39 and 53. A value written into one is
+   /// not seen through the others.
+   /// </summary>
+   private bool property_History_Detox_ScriptEditor_Parameter_History_36 = (bool)false;
+   private UnityEngine.GameObject property_History_Detox_ScriptEditor_Parameter_Instance_36 = null;
+   private UnityEngine.GameObject property_History_Detox_ScriptEditor_Parameter_Instance_36_previous = null;
+   private bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_37 = (bool)false;
+   private UnityEngine.GameObject property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_37 = null;
+   private UnityEngine.GameObject property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_37_previous = null;
+   private bool property_History_Detox_ScriptEditor_Parameter_History_38 = (bool)false;
+   private UnityEngine.GameObject property_History_Detox_ScriptEditor_Parameter_Instance_38 = null;
+   private UnityEngine.GameObject property_History_Detox_ScriptEditor_Parameter_Instance_38_previous = null;
+   private bool property_History_Detox_ScriptEditor_Parameter_History_39 = (bool)false;
+   private UnityEngine.GameObject property_History_Detox_ScriptEditor_Parameter_Instance_39 = null;
+   private UnityEngine.GameObject property_History_Detox_ScriptEditor_Parameter_Instance_39_previous = null;
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_40 = null;
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_40_previous = null;
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Instance_40 = null;
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Instance_40_previous = null;
+   private UnityEngine.GameObject property_PreviousChar_Detox_ScriptEditor_Parameter_PreviousChar_41 = null;
+   private UnityEngine.GameObject property_PreviousChar_Detox_ScriptEditor_Parameter_PreviousChar_41_previous = null;
+   private UnityEngine.GameObject property_PreviousChar_Detox_ScriptEditor_Parameter_Instance_41 = null;
+   private UnityEngine.GameObject property_PreviousChar_Detox_ScriptEditor_Parameter_Instance_41_previous = null;
+   private UnityEngine.GameObject property_HistoryList_Detox_ScriptEditor_Parameter_Instance_42 = null;
+   private UnityEngine.GameObject property_HistoryList_Detox_ScriptEditor_Parameter_Instance_42_previous = null;
+   private UnityEngine.GameObject property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43 = null;
+   private UnityEngine.GameObject property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43_previous = null;
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_45 = null;
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_45_previous = null;
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_45 = null;
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_45_previous = null;
+   /// <summary>
+   /// ChapsCompleted also has two independent mirrors, 48 and 72, each with its own instance pair.
+   /// </summary>
+   private int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_48 = (int)0;
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_48 = null;
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_48_previous = null;
+   private bool property_History_Detox_ScriptEditor_Parameter_History_53 = (bool)false;
+   private UnityEngine.GameObject property_History_Detox_ScriptEditor_Parameter_Instance_53 = null;
+   private UnityEngine.GameObject property_History_Detox_ScriptEditor_Parameter_Instance_53_previous = null;
+   private bool property_Major_Detox_ScriptEditor_Parameter_Major_56 = (bool)false;
+   private bool property_Major_Detox_ScriptEditor_Parameter_Major_58 = (bool)false;
+   private bool property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_64 = (bool)false;
+   private UnityEngine.GameObject property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_64 = null;
+   private UnityEngine.GameObject property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_64_previous = null;
+   private bool property_Endgame_Detox_ScriptEditor_Parameter_Endgame_66 = (bool)false;
+   private UnityEngine.GameObject property_Endgame_Detox_ScriptEditor_Parameter_Instance_66 = null;
+   private UnityEngine.GameObject property_Endgame_Detox_ScriptEditor_Parameter_Instance_66_previous = null;
+   private bool property_Completed_Detox_ScriptEditor_Parameter_Completed_69 = (bool)false;
+   private UnityEngine.GameObject property_Completed_Detox_ScriptEditor_Parameter_Instance_69 = null;
+   private UnityEngine.GameObject property_Completed_Detox_ScriptEditor_Parameter_Instance_69_previous = null;
+   private int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_72 = (int)0;
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_72 = null;
+   private UnityEngine.GameObject property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_72_previous = null;
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_75 = (int)0;
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_75 = null;
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_75_previous = null;
+   private bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_78 = (bool)false;
+   private UnityEngine.GameObject property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_78 = null;
+   private UnityEngine.GameObject property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_78_previous = null;
+   private bool property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_80 = (bool)false;
+   private UnityEngine.GameObject property_TommyGone_Detox_ScriptEditor_Parameter_Instance_80 = null;
+   private UnityEngine.GameObject property_TommyGone_Detox_ScriptEditor_Parameter_Instance_80_previous = null;
+   /// <summary>
+   /// The family cutoff starts at 20 here and again in the mirror suffixed 94. The two are separate
+   /// fields, so changing one default leaves the other at 20.
+   /// </summary>
+   private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_81 = (int)20;
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_81 = null;
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_81_previous = null;
+   private bool property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_84 = (bool)false;
+   private UnityEngine.GameObject property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_84 = null;
+   private UnityEngine.GameObject property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_84_previous = null;
+   private bool property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_85 = (bool)false;
+   private UnityEngine.GameObject property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_85 = null;
+   private UnityEngine.GameObject property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_85_previous = null;
+   private bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_86 = (bool)false;
+   private UnityEngine.GameObject property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_86 = null;
+   private UnityEngine.GameObject property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_86_previous = null;
+   /// <summary>
+   /// The status mirrors for both family members start at 0 in every copy. On a fresh instance they
+   /// sit 20 apart from either cutoff default.
+   /// </summary>
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_87 = (int)0;
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_87 = null;
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_87_previous = null;
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_88 = (int)0;
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88 = null;
+   private UnityEngine.GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88_previous = null;
+   private bool property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_93 = (bool)false;
+   private UnityEngine.GameObject property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_93 = null;
+   private UnityEngine.GameObject property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_93_previous = null;
+   private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_94 = (int)20;
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_94 = null;
+   private UnityEngine.GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_94_previous = null;
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_95 = (int)0;
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_95 = null;
+   private UnityEngine.GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_95_previous = null;
+   private bool property_Completed_Detox_ScriptEditor_Parameter_Completed_100 = (bool)false;
+   private UnityEngine.GameObject property_Completed_Detox_ScriptEditor_Parameter_Instance_100 = null;
+   private UnityEngine.GameObject property_Completed_Detox_ScriptEditor_Parameter_Instance_100_previous = null;
+   
+   //local variables that feed our node as arguement inputs
+   private UnityEngine.GameObject local_35_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   /// <summary>
+   /// These locals feed the nodes as argument inputs. Each one has a _previous twin of the same
+   /// type, declared with no access modifier, which in C# makes it private too.
+   /// </summary>
+   UnityEngine.GameObject local_35_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
+
+   private UnityEngine.GameObject local_46_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   UnityEngine.GameObject local_46_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
+
+   private UnityEngine.GameObject local_CurChap_UnityEngine_GameObject = default(UnityEngine.GameObject);
+  UnityEngine.GameObject local_CurChap_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
+   /// <summary>
+   /// MajorInt starts at 5 and is the only local with a non-default start value. A graph that never
+   /// assigns it still reads 5.
+   /// </summary>
+   private int local_MajorInt_System_Int32 = (int)5;
+   
+   
+   //self-reference for member methods
+   uScript_GUI thisScriptsOnGuiListener;
+   #pragma warning disable 414
+   UnityEngine.GameObject parentGameObject;
+   #pragma warning restore 414 
+}

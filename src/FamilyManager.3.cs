@@ -1,0 +1,757 @@
+using UnityEngine.UI; 
+
+public partial class FamilyManager : uScriptLogic
+{
+   /// <summary>
+   /// Each Get_Refresh/Set_Refresh pair mirrors one component member into a matching property_
+   /// field of this graph. The component is looked up again on every call and the local is dropped
+   /// on return. Adding or removing the component between refreshes therefore takes effect on the
+   /// next call. When the bound object or its component is absent, a getter returns the type
+   /// default (false, 0 or null) and a setter does nothing, so a caller cannot tell a missing
+   /// component from a stored default.
+   /// </summary>
+   private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11 = null;
+      // The null test must come before GetComponent, because calling a method through a null
+      // reference throws.
+      if (Caller != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11 = Caller.GetComponent<HumanAI_Component>();
+      }
+      // GetComponent yields null when the object lacks the component, which falls through to the
+      // false below.
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11.Investigating;
+      return false;
+   }
+   /// <summary>
+   /// This pushes the current value of
+   /// property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11 into the component, so
+   /// that field must be assigned before the call. Calling it first writes whatever value the field
+   /// held before. If Caller is null or has no HumanAI_Component, the write is dropped without
+   /// notice and the next get still returns false.
+   /// </summary>
+   private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11 = null;
+      if (Caller != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11 = Caller.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11;
+   }
+   
+   /// <summary>
+   /// This reads the same Caller component as the Investigating pair above, but a different member,
+   /// so the two values are independent.
+   /// </summary>
+   private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13 = null;
+      if (Caller != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13 = Caller.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13.FlickInvest;
+      return false;
+   }
+   /// <summary>
+   /// Like the other setters, this skips the write when Caller or its HumanAI_Component is missing,
+   /// and the graph's field then no longer matches the component.
+   /// </summary>
+   private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13 = null;
+      if (Caller != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13 = Caller.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13;
+   }
+   
+   /// <summary>
+   /// The delay is read from TalkManager_Component, not HumanAI_Component, so an instance that
+   /// carries only the AI component reads as 0 here. For example, with no TalkManager_Component on
+   /// Instance_14, setting the property field to 2.5 and calling Set_Refresh stores nothing, and
+   /// the next Get_Refresh returns 0 again.
+   /// </summary>
+   private float property_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14_Get_Refresh()
+   {
+      TalkManager_Component cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14 = null;
+      if (property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14 != null)
+      {
+         cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14 = property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<TalkManager_Component>();
+      }
+      if (null != cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14)  return cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14.GreetDelay;
+      // A component whose delay is 0 returns the same value, so 0 alone does not show that the
+      // component exists.
+      return 0F;
+   }
+   /// <summary>
+   /// The value written is whatever the property field holds when this runs; assign it first.
+   /// </summary>
+   private void property_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14_Set_Refresh()
+   {
+      TalkManager_Component cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14 = null;
+      if (property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14 != null)
+      {
+         cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14 = property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<TalkManager_Component>();
+      }
+      if (null != cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14)  cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14.GreetDelay = property_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14;
+   }
+   
+   /// <summary>
+   /// Paused is held on General_Component of Instance_18, apart from the AI state. A missing
+   /// component reads as not paused, and a pause written through the setter is lost.
+   /// </summary>
+   private bool property_Paused_Detox_ScriptEditor_Parameter_Paused_18_Get_Refresh()
+   {
+      General_Component cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18 = null;
+      if (property_Paused_Detox_ScriptEditor_Parameter_Instance_18 != null)
+      {
+         cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18 = property_Paused_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<General_Component>();
+      }
+      if (null != cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18)  return cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18.Paused;
+      return false;
+   }
+   /// <summary>
+   /// Assign property_Paused_Detox_ScriptEditor_Parameter_Paused_18 before calling this, since its
+   /// value at call time is what gets stored.
+   /// </summary>
+   private void property_Paused_Detox_ScriptEditor_Parameter_Paused_18_Set_Refresh()
+   {
+      General_Component cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18 = null;
+      if (property_Paused_Detox_ScriptEditor_Parameter_Instance_18 != null)
+      {
+         cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18 = property_Paused_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<General_Component>();
+      }
+      if (null != cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18)  cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_18;
+   }
+   
+   /// <summary>
+   /// InMemory is held on Memory_Component of Instance_19. False is returned both for a stored
+   /// false and for a missing component.
+   /// </summary>
+   private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_19_Get_Refresh()
+   {
+      Memory_Component cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19 = null;
+      if (property_InMemory_Detox_ScriptEditor_Parameter_Instance_19 != null)
+      {
+         cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19 = property_InMemory_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<Memory_Component>();
+      }
+      if (null != cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19)  return cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19.InMemory;
+      return false;
+   }
+   /// <summary>
+   /// The write reaches the component only when Instance_19 is set and carries a Memory_Component.
+   /// </summary>
+   private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_19_Set_Refresh()
+   {
+      Memory_Component cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19 = null;
+      if (property_InMemory_Detox_ScriptEditor_Parameter_Instance_19 != null)
+      {
+         cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19 = property_InMemory_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<Memory_Component>();
+      }
+      if (null != cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19)  cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_19;
+   }
+   
+   /// <summary>
+   /// History comes from Narrative_Component of Instance_28 and follows the same default-false
+   /// rule.
+   /// </summary>
+   private bool property_History_Detox_ScriptEditor_Parameter_History_28_Get_Refresh()
+   {
+      Narrative_Component cachedComponent_History_Detox_ScriptEditor_Parameter_History_28 = null;
+      if (property_History_Detox_ScriptEditor_Parameter_Instance_28 != null)
+      {
+         cachedComponent_History_Detox_ScriptEditor_Parameter_History_28 = property_History_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent_History_Detox_ScriptEditor_Parameter_History_28)  return cachedComponent_History_Detox_ScriptEditor_Parameter_History_28.History;
+      return false;
+   }
+   /// <summary>
+   /// A write through this setter is dropped when Instance_28 lacks a Narrative_Component.
+   /// </summary>
+   private void property_History_Detox_ScriptEditor_Parameter_History_28_Set_Refresh()
+   {
+      Narrative_Component cachedComponent_History_Detox_ScriptEditor_Parameter_History_28 = null;
+      if (property_History_Detox_ScriptEditor_Parameter_Instance_28 != null)
+      {
+         cachedComponent_History_Detox_ScriptEditor_Parameter_History_28 = property_History_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent_History_Detox_ScriptEditor_Parameter_History_28)  cachedComponent_History_Detox_ScriptEditor_Parameter_History_28.History = property_History_Detox_ScriptEditor_Parameter_History_28;
+   }
+   
+   /// <summary>
+   /// This FlickInvest pair is bound to Instance_35 rather than Caller. FlickInvest pairs 13, 35,
+   /// 42, 48, 57 and 89 each resolve their own object, and they touch the same component only when
+   /// those objects are the same.
+   /// </summary>
+   private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35 = null;
+      if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35 != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35.FlickInvest;
+      return false;
+   }
+   private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35 = null;
+      if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35 != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35;
+   }
+   
+   /// <summary>
+   /// This Investigating pair is bound to Instance_37. Pairs 11, 37, 45, 51, 60 and 90 read the
+   /// same member name from whichever objects they are bound to.
+   /// </summary>
+   private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_37_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37 = null;
+      if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_37 != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37.Investigating;
+      return false;
+   }
+   /// <summary>
+   /// The value stored comes from the matching property field at call time.
+   /// </summary>
+   private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_37_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37 = null;
+      if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_37 != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_37;
+   }
+   
+   /// <summary>
+   /// ForceSmartOnce pairs 39, 41, 47 and 56 are each bound to their own instance field, with 56
+   /// bound to Walker.
+   /// </summary>
+   private bool property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39 = null;
+      if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39 != null)
+      {
+         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39)  return cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39.ForceSmartOnce;
+      return false;
+   }
+   /// <summary>
+   /// The write is skipped when Instance_39 is null or has no HumanAI_Component.
+   /// </summary>
+   private void property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39 = null;
+      if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39 != null)
+      {
+         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39)  cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39;
+   }
+   
+   /// <summary>
+   /// This is the same member as pair 39 but resolved from Instance_41. If both instance fields
+   /// hold one object, the two pairs share state.
+   /// </summary>
+   private bool property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41 = null;
+      if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41 != null)
+      {
+         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41)  return cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41.ForceSmartOnce;
+      return false;
+   }
+   /// <summary>
+   /// A write here overwrites whatever pair 39 stored when both are bound to the same object.
+   /// </summary>
+   private void property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41 = null;
+      if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41 != null)
+      {
+         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41)  cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41;
+   }
+   
+   /// <summary>
+   /// This is bound to Instance_42 and returns false when that object or its component is missing.
+   /// </summary>
+   private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42 = null;
+      if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42 != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42.FlickInvest;
+      return false;
+   }
+   private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42 = null;
+      if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42 != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42;
+   }
+   
+   /// <summary>
+   /// This is bound to Instance_45 and follows the same default-false rule as the other
+   /// Investigating readers.
+   /// </summary>
+   private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_45_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45 = null;
+      if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_45 != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45.Investigating;
+      return false;
+   }
+   private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_45_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45 = null;
+      if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_45 != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_45;
+   }
+   
+   /// <summary>
+   /// This is bound to Instance_47. False here also covers a missing object or component.
+   /// </summary>
+   private bool property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47 = null;
+      if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47 != null)
+      {
+         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47)  return cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47.ForceSmartOnce;
+      return false;
+   }
+   private void property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47 = null;
+      if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47 != null)
+      {
+         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47)  cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47;
+   }
+   
+   /// <summary>
+   /// This is bound to Instance_48.
+   /// </summary>
+   private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48 = null;
+      if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48 != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48.FlickInvest;
+      return false;
+   }
+   private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48 = null;
+      if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48 != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48;
+   }
+   
+   /// <summary>
+   /// This is bound to Instance_51.
+   /// </summary>
+   private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_51_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51 = null;
+      if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_51 != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51.Investigating;
+      return false;
+   }
+   /// <summary>
+   /// The write is lost when Instance_51 has no HumanAI_Component.
+   /// </summary>
+   private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_51_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51 = null;
+      if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_51 != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_51;
+   }
+   
+   /// <summary>
+   /// The Walker-bound accessors (56, 57, 60, 64 and 66) all resolve the same object's
+   /// HumanAI_Component, so together they read and write one character's state. If Walker is null,
+   /// all five read false and drop their writes together.
+   /// </summary>
+   private bool property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56 = null;
+      if (Walker != null)
+      {
+         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56)  return cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56.ForceSmartOnce;
+      return false;
+   }
+   private void property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56 = null;
+      if (Walker != null)
+      {
+         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56)  cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56;
+   }
+   
+   /// <summary>
+   /// This shares Walker's component with the ForceSmartOnce and Investigating accessors nearby.
+   /// </summary>
+   private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57 = null;
+      if (Walker != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57.FlickInvest;
+      return false;
+   }
+   private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57 = null;
+      if (Walker != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57;
+   }
+   
+   /// <summary>
+   /// This reads Walker's Investigating member, which is the same one pair 11 reads whenever Caller
+   /// and Walker are the same object.
+   /// </summary>
+   private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_60_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60 = null;
+      if (Walker != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60.Investigating;
+      return false;
+   }
+   private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_60_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60 = null;
+      if (Walker != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_60;
+   }
+   
+   /// <summary>
+   /// PathingToSmartObj and UsingSmartObj (66) are separate flags on the Walker's component. This
+   /// code writes each one only through its own setter and never keeps the two in step.
+   /// </summary>
+   private bool property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64 = null;
+      if (Walker != null)
+      {
+         cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64)  return cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64.PathingToSmartObj;
+      return false;
+   }
+   private void property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64 = null;
+      if (Walker != null)
+      {
+         cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64)  cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64.PathingToSmartObj = property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64;
+   }
+   
+   /// <summary>
+   /// This returns false both when Walker is unset and when its character is not using a smart
+   /// object.
+   /// </summary>
+   private bool property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66 = null;
+      if (Walker != null)
+      {
+         cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66)  return cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66.UsingSmartObj;
+      return false;
+   }
+   /// <summary>
+   /// This only changes the flag. It sets no smart object reference; that is done through the
+   /// SmartObject accessors.
+   /// </summary>
+   private void property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66 = null;
+      if (Walker != null)
+      {
+         cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66 = Walker.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66)  cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66.UsingSmartObj = property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66;
+   }
+   
+   /// <summary>
+   /// This returns a GameObject reference. Null here means either that the component is missing or
+   /// that its SmartObject is unset, and the two cases cannot be told apart.
+   /// </summary>
+   private UnityEngine.GameObject property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79 = null;
+      if (property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79 != null)
+      {
+         cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79 = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79)  return cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79.SmartObject;
+      return null;
+   }
+   /// <summary>
+   /// A null property field is passed on to the component as it stands. A missing component leaves
+   /// the component's SmartObject untouched.
+   /// </summary>
+   private void property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79 = null;
+      if (property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79 != null)
+      {
+         cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79 = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79)  cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79.SmartObject = property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79;
+   }
+   
+   /// <summary>
+   /// This is the same member as pair 79, resolved from Instance_80, which may or may not be the
+   /// same character.
+   /// </summary>
+   private UnityEngine.GameObject property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80 = null;
+      if (property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80 != null)
+      {
+         cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80 = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80)  return cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80.SmartObject;
+      return null;
+   }
+   /// <summary>
+   /// A null field value here is passed on to the component, as in pair 79.
+   /// </summary>
+   private void property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80 = null;
+      if (property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80 != null)
+      {
+         cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80 = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80)  cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80.SmartObject = property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80;
+   }
+   
+   /// <summary>
+   /// This is bound to Instance_89.
+   /// </summary>
+   private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89 = null;
+      if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89 != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89.FlickInvest;
+      return false;
+   }
+   private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89 = null;
+      if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89 != null)
+      {
+         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89;
+   }
+   
+   /// <summary>
+   /// This is bound to Instance_90.
+   /// </summary>
+   private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_90_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90 = null;
+      if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_90 != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90.Investigating;
+      return false;
+   }
+   private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_90_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90 = null;
+      if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_90 != null)
+      {
+         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_90;
+   }
+   
+   /// <summary>
+   /// FamilySmart pairs 98 and 99 return a GameObject, with null for both a missing component and
+   /// an unset value.
+   /// </summary>
+   private UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98 = null;
+      if (property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98 != null)
+      {
+         cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98 = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98)  return cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98.FamilySmart;
+      return null;
+   }
+   /// <summary>
+   /// Null in the property field is written through unchanged when the component is present.
+   /// </summary>
+   private void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98 = null;
+      if (property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98 != null)
+      {
+         cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98 = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98)  cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98;
+   }
+   
+   /// <summary>
+   /// This is resolved from Instance_99, independently of pair 98.
+   /// </summary>
+   private UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99 = null;
+      if (property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99 != null)
+      {
+         cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99 = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99)  return cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99.FamilySmart;
+      return null;
+   }
+   /// <summary>
+   /// The write is skipped when Instance_99 or its HumanAI_Component is missing.
+   /// </summary>
+   private void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99 = null;
+      if (property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99 != null)
+      {
+         cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99 = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99)  cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99;
+   }
+   
+   /// <summary>
+   /// FamilyListen pairs 112, 113 and 114 are each bound to their own instance field. A missing
+   /// object or component reads as false.
+   /// </summary>
+   private bool property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112 = null;
+      if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112 != null)
+      {
+         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112)  return cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112.FamilyListen;
+      return false;
+   }
+   /// <summary>
+   /// Assign the property field before calling this, because its value at call time is what gets
+   /// stored.
+   /// </summary>
+   private void property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112 = null;
+      if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112 != null)
+      {
+         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112)  cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112.FamilyListen = property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112;
+   }
+   
+   /// <summary>
+   /// This is resolved from Instance_113 and shares state with pair 112 only when both fields hold
+   /// the same object.
+   /// </summary>
+   private bool property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113 = null;
+      if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113 != null)
+      {
+         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113)  return cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113.FamilyListen;
+      return false;
+   }
+   /// <summary>
+   /// A write here is dropped when Instance_113 has no HumanAI_Component.
+   /// </summary>
+   private void property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113 = null;
+      if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113 != null)
+      {
+         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113)  cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113.FamilyListen = property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113;
+   }
+   
+   /// <summary>
+   /// This is resolved from Instance_114 and returns false when that object or its component is
+   /// missing.
+   /// </summary>
+   private bool property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114 = null;
+      if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_114 != null)
+      {
+         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<HumanAI_Component>();
+      }
+      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114)  return cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114.FamilyListen;
+      return false;
+   }
+}

@@ -1,0 +1,327 @@
+using System;
+using UnityEngine;
+
+[FriendlyName("Tommy Greeting Selection","")]
+[NodePath("Graphs")]
+
+[System.Serializable]
+public partial class GreetingSelectionTommy : uScriptLogic
+{
+    /// <summary>
+    /// Parent object the graph runs under; the property Instance fields, and the greeting objects
+    /// this graph selects among, are resolved relative to scene objects rather than held as direct
+    /// references.
+    /// </summary>
+    private GameObject parentGameObject;
+    private uScript_GUI thisScriptsOnGuiListener;
+    /// <summary>
+    /// Guards event hookup so listeners are registered at most once; registering twice would make
+    /// each event fire its handlers twice.
+    /// </summary>
+    private bool m_RegisteredForEvents = false;
+    /// <summary>
+    /// Externally exposed GameObject slot of the graph, set from outside this class rather than
+    /// resolved here.
+    /// </summary>
+    private GameObject external_133;
+    private GameObject local_61_UnityEngine_GameObject;
+    /// <summary>
+    /// Each "_previous" field holds the last value seen for its partner, so a change of target can
+    /// be detected and event hookups moved from the old object to the new one.
+    /// </summary>
+    private GameObject local_61_UnityEngine_GameObject_previous;
+    private GameObject local_Greet_UnityEngine_GameObject;
+    private GameObject local_Greet_UnityEngine_GameObject_previous;
+    /// <summary>
+    /// Operand pairs for the integer comparisons; each A/B pair belongs to one compare node,
+    /// identified by the trailing node number, and is refilled before that node runs.
+    /// </summary>
+    private int logic_uScriptCon_CompareInt_A_0;
+    private int logic_uScriptCon_CompareInt_B_0;
+    private int logic_uScriptCon_CompareInt_A_6;
+    private int logic_uScriptCon_CompareInt_B_6;
+    private int logic_uScriptCon_CompareInt_A_15;
+    private int logic_uScriptCon_CompareInt_B_15;
+    private int logic_uScriptCon_CompareInt_A_19;
+    private int logic_uScriptCon_CompareInt_B_19;
+    private int logic_uScriptCon_CompareInt_A_22;
+    private int logic_uScriptCon_CompareInt_B_22;
+    private int logic_uScriptCon_CompareInt_A_24;
+    private int logic_uScriptCon_CompareInt_B_24;
+    /// <summary>
+    /// Per-node flags for the shuffled list nodes; each ends in the number of the node it feeds and
+    /// is not shared between nodes.
+    /// </summary>
+    private bool logic_ShuffledGameObjectList_Empty_Source__30;
+    private bool logic_ShuffledGameObjectList_Empty_Source__33;
+    private bool logic_ShuffledGameObjectList_Empty_Source__35;
+    /// <summary>
+    /// Inputs for the boolean checks, one per compare node, copied from saved mood and activity
+    /// properties before each check.
+    /// </summary>
+    private bool logic_uScriptCon_CompareBool_Bool_37;
+    /// <summary>
+    /// Loop state for a for-each node: the current element and its index, which advances on each
+    /// pass through the list.
+    /// </summary>
+    private GameObject logic_uScriptAct_ForEachListGameObject_go_38;
+    private int logic_uScriptAct_ForEachListGameObject_currentIndex_38;
+    private bool logic_uScriptCon_CompareBool_Bool_44;
+    private bool logic_uScriptCon_CompareBool_Bool_49;
+    private bool logic_uScriptCon_CompareBool_Bool_50;
+    private GameObject logic_uScriptAct_SetGameObject_Value_51;
+    private GameObject logic_uScriptAct_SetGameObject_TargetGameObject_51;
+    /// <summary>
+    /// Delay durations and the driven flag for the delay nodes that space out greeting steps; each
+    /// value belongs to its own node.
+    /// </summary>
+    private float logic_uScriptAct_Delay_Duration_57;
+    private bool logic_uScriptAct_Delay_DrivenDelay_57;
+    private GameObject logic_uScriptAct_SetGameObject_Value_60;
+    private GameObject logic_uScriptAct_SetGameObject_TargetGameObject_60;
+    private int logic_uScriptAct_AccessListString_Index_62;
+    private string logic_uScriptAct_AccessListString_Value_62;
+    private bool logic_uScriptCon_CompareBool_Bool_71;
+    private GameObject logic_uScriptAct_ForEachListGameObject_go_74;
+    private int logic_uScriptAct_ForEachListGameObject_currentIndex_74;
+    private GameObject logic_uScriptAct_SetGameObject_Value_76;
+    private GameObject logic_uScriptAct_SetGameObject_TargetGameObject_76;
+    private float logic_uScriptAct_Delay_Duration_77;
+    private bool logic_uScriptAct_Delay_DrivenDelay_77;
+    /// <summary>
+    /// Break times for the break nodes, one field per node number.
+    /// </summary>
+    private float logic_uScriptAct_Break_breakTime_78;
+    private float logic_uScriptAct_Break_breakTime_79;
+    private GameObject logic_uScriptAct_SetGameObject_Value_82;
+    private GameObject logic_uScriptAct_SetGameObject_TargetGameObject_82;
+    private float logic_uScriptAct_Delay_Duration_84;
+    private bool logic_uScriptAct_Delay_DrivenDelay_84;
+    private GameObject logic_uScriptAct_ForEachListGameObject_go_85;
+    private int logic_uScriptAct_ForEachListGameObject_currentIndex_85;
+    private float logic_uScriptAct_Break_breakTime_86;
+    private bool logic_uScriptCon_CompareBool_Bool_91;
+    private GameObject logic_uScriptAct_SetGameObject_Value_94;
+    private GameObject logic_uScriptAct_SetGameObject_TargetGameObject_94;
+    private float logic_uScriptAct_Delay_Duration_96;
+    private bool logic_uScriptAct_Delay_DrivenDelay_96;
+    private GameObject logic_uScriptAct_ForEachListGameObject_go_97;
+    private int logic_uScriptAct_ForEachListGameObject_currentIndex_97;
+    private float logic_uScriptAct_Break_breakTime_98;
+    private bool logic_uScriptCon_CompareBool_Bool_103;
+    private bool logic_ShuffledGameObjectList_Empty_Source__105;
+    private bool logic_ShuffledGameObjectList_Empty_Source__107;
+    private bool logic_ShuffledGameObjectList_Empty_Source__109;
+    private bool logic_ShuffledGameObjectList_Empty_Source__111;
+    private bool logic_ShuffledGameObjectList_Empty_Source__113;
+    private bool logic_ShuffledGameObjectList_Empty_Source__115;
+    private bool logic_ShuffledGameObjectList_Empty_Source__117;
+    private bool logic_uScriptCon_CompareBool_Bool_119;
+    private bool logic_uScriptCon_CompareBool_Bool_124;
+    private bool logic_uScriptCon_CompareBool_Bool_127;
+    /// <summary>
+    /// Object pair and comparison options for a GameObject compare node; the tag, name and null
+    /// flags choose how the two objects are matched.
+    /// </summary>
+    private GameObject logic_uScriptCon_CompareGameObjects_A_130;
+    private GameObject logic_uScriptCon_CompareGameObjects_B_130;
+    private bool logic_uScriptCon_CompareGameObjects_CompareByTag_130;
+    private bool logic_uScriptCon_CompareGameObjects_CompareByName_130;
+    private bool logic_uScriptCon_CompareGameObjects_ReportNull_130;
+    /// <summary>
+    /// Index into the list for the access node, with the object read out at that index.
+    /// </summary>
+    private int logic_uScriptAct_AccessListGameObject_Index_132;
+    private GameObject logic_uScriptAct_AccessListGameObject_GameObj_132;
+    private int logic_uScriptAct_AccessListGameObject_Index_136;
+    private GameObject logic_uScriptAct_AccessListGameObject_GameObj_136;
+    private GameObject logic_uScriptCon_CompareGameObjects_A_137;
+    private GameObject logic_uScriptCon_CompareGameObjects_B_137;
+    private bool logic_uScriptCon_CompareGameObjects_CompareByTag_137;
+    private bool logic_uScriptCon_CompareGameObjects_CompareByName_137;
+    private bool logic_uScriptCon_CompareGameObjects_ReportNull_137;
+    private GameObject logic_uScriptAct_ForEachListGameObject_go_145;
+    private int logic_uScriptAct_ForEachListGameObject_currentIndex_145;
+    private float logic_uScriptAct_Delay_Duration_147;
+    private bool logic_uScriptAct_Delay_DrivenDelay_147;
+    private bool logic_uScriptCon_CompareBool_Bool_152;
+    private bool logic_uScriptCon_CompareBool_Bool_154;
+    private float logic_uScriptAct_Break_breakTime_155;
+    private GameObject logic_uScriptAct_SetGameObject_Value_156;
+    private GameObject logic_uScriptAct_SetGameObject_TargetGameObject_156;
+    private bool logic_uScriptCon_CompareBool_Bool_164;
+    private bool logic_uScriptCon_CompareBool_Bool_165;
+
+    /// <summary>
+    /// Saved cutoff value read for an integer comparison; it is paired with the Instance field
+    /// below, which names the object the value is read from.
+    /// </summary>
+    private int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_1;
+
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_1;
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_1_previous;
+
+    /// <summary>
+    /// The family cutoffs, middle cutoffs and statuses each appear several times with different
+    /// node numbers; every copy feeds one comparison and is read on its own, so changing one node's
+    /// copy leaves the others as they were.
+    /// </summary>
+    private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_2;
+
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_2;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_2_previous;
+
+    private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_3;
+
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_3;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_3_previous;
+
+    private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_4;
+
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_4;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_4_previous;
+
+    private int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_5;
+
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_5;
+    private GameObject property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_5_previous;
+
+    private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_7;
+
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_7;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_7_previous;
+
+    /// <summary>
+    /// Candidate greeting objects for the happy, neutral, sad and funeral greetings; exactly one is
+    /// chosen for the greeting, based on the comparisons above.
+    /// </summary>
+    private GameObject property_GreetDanHappy_Detox_ScriptEditor_Parameter_Instance_8;
+    private GameObject property_GreetDanHappy_Detox_ScriptEditor_Parameter_Instance_8_previous;
+
+    private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_9;
+
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_9;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_9_previous;
+
+    private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_10;
+
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_10;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_10_previous;
+
+    private GameObject property_GreetDanSad_Detox_ScriptEditor_Parameter_Instance_11;
+    private GameObject property_GreetDanSad_Detox_ScriptEditor_Parameter_Instance_11_previous;
+
+    private GameObject property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_12;
+    private GameObject property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_12_previous;
+
+    private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_13;
+
+    private GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_13;
+    private GameObject property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_13_previous;
+
+    private GameObject property_GreetTommySad_Detox_ScriptEditor_Parameter_Instance_14;
+    private GameObject property_GreetTommySad_Detox_ScriptEditor_Parameter_Instance_14_previous;
+
+    private GameObject property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_16;
+    private GameObject property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_16_previous;
+
+    private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_17;
+
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_17;
+    private GameObject property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_17_previous;
+
+    private GameObject property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_Instance_18;
+    private GameObject property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_Instance_18_previous;
+
+    private GameObject property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_20;
+    private GameObject property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_20_previous;
+
+    private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_21;
+
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_21;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_21_previous;
+
+    private GameObject property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_23;
+    private GameObject property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_23_previous;
+
+    private GameObject property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_25;
+    private GameObject property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_25_previous;
+
+    private GameObject property_GreetDanNeutral_Detox_ScriptEditor_Parameter_Instance_26;
+    private GameObject property_GreetDanNeutral_Detox_ScriptEditor_Parameter_Instance_26_previous;
+
+    private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_27;
+
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_27;
+    private GameObject property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_27_previous;
+
+    /// <summary>
+    /// Whether the character is using a smart object; together with SmartObject below it decides
+    /// which of the activity-based greeting branches applies.
+    /// </summary>
+    private bool property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_36;
+
+    private GameObject property_UsingSmartObj_Detox_ScriptEditor_Parameter_Instance_36;
+    private GameObject property_UsingSmartObj_Detox_ScriptEditor_Parameter_Instance_36_previous;
+
+    /// <summary>
+    /// Activity flags (drawing, cars, rocket, playing or walking), checked before a greeting is
+    /// picked; several nodes hold their own copies under different numbers.
+    /// </summary>
+    private bool property_TommyDrawing_Detox_ScriptEditor_Parameter_TommyDrawing_41;
+
+    private bool property_TommyCars_Detox_ScriptEditor_Parameter_TommyCars_42;
+
+    private bool property_TommyRocket_Detox_ScriptEditor_Parameter_TommyRocket_43;
+
+    private GameObject property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_59;
+    private GameObject property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_59_previous;
+
+    private GameObject property_SmartObject_Detox_ScriptEditor_Parameter_Instance_59;
+    private GameObject property_SmartObject_Detox_ScriptEditor_Parameter_Instance_59_previous;
+
+    private bool property_TommyDrawing_Detox_ScriptEditor_Parameter_TommyDrawing_68;
+
+    private bool property_TommyRocket_Detox_ScriptEditor_Parameter_TommyRocket_69;
+
+    private bool property_TommyCars_Detox_ScriptEditor_Parameter_TommyCars_73;
+
+    private bool property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_118;
+
+    private bool property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_123;
+
+    private bool property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_126;
+
+    /// <summary>
+    /// Current chapter object, compared with a list element to decide between the funeral greetings
+    /// and the ordinary mood-based ones.
+    /// </summary>
+    private GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_131;
+    private GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_131_previous;
+
+    private GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_131;
+    private GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_131_previous;
+
+    /// <summary>
+    /// Funeral greeting candidates, used only on the branch where the chapter comparison matches.
+    /// </summary>
+    private GameObject property_GreetTommyFuneral_Detox_ScriptEditor_Parameter_Instance_135;
+    private GameObject property_GreetTommyFuneral_Detox_ScriptEditor_Parameter_Instance_135_previous;
+
+    private GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_140;
+    private GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_140_previous;
+
+    private GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_140;
+    private GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_140_previous;
+
+    private GameObject property_GreetAldeniaFuneral_Detox_ScriptEditor_Parameter_Instance_141;
+    private GameObject property_GreetAldeniaFuneral_Detox_ScriptEditor_Parameter_Instance_141_previous;
+
+    private bool property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_144;
+
+    private bool property_TommyRocket_Detox_ScriptEditor_Parameter_TommyRocket_151;
+
+    private bool property_TommyDrawing_Detox_ScriptEditor_Parameter_TommyDrawing_161;
+
+    private bool property_TommyCars_Detox_ScriptEditor_Parameter_TommyCars_163;
+}

@@ -1,0 +1,935 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public partial class Narrative : uScriptLogic
+{
+
+   /// <summary>
+   /// Reads NumFrobbables from the PlayerInputUse_Component on instance 308. The component is
+   /// looked up again on every call and never kept, so a component added or removed since the last
+   /// refresh is seen at once. If the instance is null or destroyed, or has no such component, this
+   /// returns 0, which callers cannot tell apart from a real count of zero.
+   /// </summary>
+   private int property_NumFrobbables_Detox_ScriptEditor_Parameter_NumFrobbables_308_Get_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308 != null)
+      {
+         cachedComponent = property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<PlayerInputUse_Component>();
+      }
+
+      // UnityEngine.Object overloads the != operator, so a destroyed component also compares equal
+      // to null here and falls through to the default.
+      if (null != cachedComponent)
+      {
+        return cachedComponent.NumFrobbables;
+      }
+      return default(int);
+   }
+
+   /// <summary>
+   /// Pushes the graph's NumFrobbables value onto the component. With no instance or no component
+   /// the write is dropped without any error, so the graph value and the component can drift apart.
+   /// </summary>
+   private void property_NumFrobbables_Detox_ScriptEditor_Parameter_NumFrobbables_308_Set_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308 != null)
+      {
+         cachedComponent = property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<PlayerInputUse_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.NumFrobbables = property_NumFrobbables_Detox_ScriptEditor_Parameter_NumFrobbables_308;
+      }
+   }
+
+   /// <summary>
+   /// Same lookup-and-default rule as NumFrobbables, but against PlayerInputPoss_Component on
+   /// instance 309; a missing target reads as 0.
+   /// </summary>
+   private int property_NumPossables_Detox_ScriptEditor_Parameter_NumPossables_309_Get_Refresh()
+   {
+      PlayerInputPoss_Component cachedComponent = null;
+      if(property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309 != null)
+      {
+         cachedComponent = property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309.GetComponent<PlayerInputPoss_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.NumPossables;
+      }
+      return default(int);
+   }
+
+   /// <summary>
+   /// The write is skipped with no error when instance 309 or its component is missing.
+   /// </summary>
+   private void property_NumPossables_Detox_ScriptEditor_Parameter_NumPossables_309_Set_Refresh()
+   {
+      PlayerInputPoss_Component cachedComponent = null;
+      if(property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309 != null)
+      {
+         cachedComponent = property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309.GetComponent<PlayerInputPoss_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.NumPossables = property_NumPossables_Detox_ScriptEditor_Parameter_NumPossables_309;
+      }
+   }
+
+   /// <summary>
+   /// Returns a fresh copy of Possables, built through a List, so changes the graph makes to the
+   /// returned array never reach the component's own array. The component's array must not be null,
+   /// because the List constructor throws on a null collection. With no component an empty array is
+   /// returned, not null, so callers can iterate without a check.
+   /// </summary>
+   private UnityEngine.GameObject[] property_Possables_Detox_ScriptEditor_Parameter_Possables_310_Get_Refresh()
+   {
+      PlayerInputPoss_Component cachedComponent = null;
+      if(property_Possables_Detox_ScriptEditor_Parameter_Instance_310 != null)
+      {
+         cachedComponent = property_Possables_Detox_ScriptEditor_Parameter_Instance_310.GetComponent<PlayerInputPoss_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return new System.Collections.Generic.List<UnityEngine.GameObject>(cachedComponent.Possables).ToArray();
+      }
+      return new UnityEngine.GameObject[0];
+   }
+
+   /// <summary>
+   /// Stores a copy, so later edits to the graph's array do not alter the component. The graph's
+   /// own array must be non-null for the same reason as in the getter.
+   /// </summary>
+   private void property_Possables_Detox_ScriptEditor_Parameter_Possables_310_Set_Refresh()
+   {
+      PlayerInputPoss_Component cachedComponent = null;
+      if(property_Possables_Detox_ScriptEditor_Parameter_Instance_310 != null)
+      {
+         cachedComponent = property_Possables_Detox_ScriptEditor_Parameter_Instance_310.GetComponent<PlayerInputPoss_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Possables = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Possables_Detox_ScriptEditor_Parameter_Possables_310).ToArray();
+      }
+   }
+
+   /// <summary>
+   /// UseObj is reached through three separate instances (311, 312, 313). Each pair touches only
+   /// its own instance, so setting one does not update the others unless they point at the same
+   /// GameObject. A missing target yields null.
+   /// </summary>
+   private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_311_Get_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_311 != null)
+      {
+         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_311.GetComponent<PlayerInputUse_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.UseObj;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   /// <summary>
+   /// Assigning null here clears UseObj on the component; a missing target drops the write.
+   /// </summary>
+   private void property_UseObj_Detox_ScriptEditor_Parameter_UseObj_311_Set_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_311 != null)
+      {
+         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_311.GetComponent<PlayerInputUse_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_311;
+      }
+   }
+
+   /// <summary>
+   /// Reads UseObj through instance 312, with the same null fallback as 311.
+   /// </summary>
+   private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312_Get_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_312 != null)
+      {
+         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<PlayerInputUse_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.UseObj;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312_Set_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_312 != null)
+      {
+         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<PlayerInputUse_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312;
+      }
+   }
+
+   /// <summary>
+   /// Reads UseObj through instance 313, with the same null fallback as 311.
+   /// </summary>
+   private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_313_Get_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_313 != null)
+      {
+         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_313.GetComponent<PlayerInputUse_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.UseObj;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_UseObj_Detox_ScriptEditor_Parameter_UseObj_313_Set_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_313 != null)
+      {
+         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_313.GetComponent<PlayerInputUse_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_313;
+      }
+   }
+
+   /// <summary>
+   /// PossObj lives on PlayerInputPoss_Component, not on the use component, so instance 314 must
+   /// carry that component for this to return anything but null.
+   /// </summary>
+   private UnityEngine.GameObject property_PossObj_Detox_ScriptEditor_Parameter_PossObj_314_Get_Refresh()
+   {
+      PlayerInputPoss_Component cachedComponent = null;
+      if(property_PossObj_Detox_ScriptEditor_Parameter_Instance_314 != null)
+      {
+         cachedComponent = property_PossObj_Detox_ScriptEditor_Parameter_Instance_314.GetComponent<PlayerInputPoss_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.PossObj;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_PossObj_Detox_ScriptEditor_Parameter_PossObj_314_Set_Refresh()
+   {
+      PlayerInputPoss_Component cachedComponent = null;
+      if(property_PossObj_Detox_ScriptEditor_Parameter_Instance_314 != null)
+      {
+         cachedComponent = property_PossObj_Detox_ScriptEditor_Parameter_Instance_314.GetComponent<PlayerInputPoss_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.PossObj = property_PossObj_Detox_ScriptEditor_Parameter_PossObj_314;
+      }
+   }
+
+   /// <summary>
+   /// RandomToD reads false when the save component is missing, the same as an explicit false.
+   /// </summary>
+   private bool property_RandomToD_Detox_ScriptEditor_Parameter_RandomToD_316_Get_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316 != null)
+      {
+         cachedComponent = property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.RandomToD;
+      }
+      return default(bool);
+   }
+
+   private void property_RandomToD_Detox_ScriptEditor_Parameter_RandomToD_316_Set_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316 != null)
+      {
+         cachedComponent = property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.RandomToD = property_RandomToD_Detox_ScriptEditor_Parameter_RandomToD_316;
+      }
+   }
+
+   /// <summary>
+   /// Playing reads false when instance 318 lacks a Pianist_Component, so a missing pianist looks
+   /// the same as one that is not playing.
+   /// </summary>
+   private bool property_Playing_Detox_ScriptEditor_Parameter_Playing_318_Get_Refresh()
+   {
+      Pianist_Component cachedComponent = null;
+      if(property_Playing_Detox_ScriptEditor_Parameter_Instance_318 != null)
+      {
+         cachedComponent = property_Playing_Detox_ScriptEditor_Parameter_Instance_318.GetComponent<Pianist_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Playing;
+      }
+      return default(bool);
+   }
+
+   private void property_Playing_Detox_ScriptEditor_Parameter_Playing_318_Set_Refresh()
+   {
+      Pianist_Component cachedComponent = null;
+      if(property_Playing_Detox_ScriptEditor_Parameter_Instance_318 != null)
+      {
+         cachedComponent = property_Playing_Detox_ScriptEditor_Parameter_Instance_318.GetComponent<Pianist_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Playing = property_Playing_Detox_ScriptEditor_Parameter_Playing_318;
+      }
+   }
+
+   /// <summary>
+   /// Endgame reads false when no Credits_Component is found, so a missing credits object never
+   /// reports the endgame as reached.
+   /// </summary>
+   private bool property_Endgame_Detox_ScriptEditor_Parameter_Endgame_323_Get_Refresh()
+   {
+      Credits_Component cachedComponent = null;
+      if(property_Endgame_Detox_ScriptEditor_Parameter_Instance_323 != null)
+      {
+         cachedComponent = property_Endgame_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<Credits_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Endgame;
+      }
+      return default(bool);
+   }
+
+   private void property_Endgame_Detox_ScriptEditor_Parameter_Endgame_323_Set_Refresh()
+   {
+      Credits_Component cachedComponent = null;
+      if(property_Endgame_Detox_ScriptEditor_Parameter_Instance_323 != null)
+      {
+         cachedComponent = property_Endgame_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<Credits_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Endgame = property_Endgame_Detox_ScriptEditor_Parameter_Endgame_323;
+      }
+   }
+
+   /// <summary>
+   /// With no save component this returns string.Empty rather than null. A null ToD held by the
+   /// component is still passed through as null.
+   /// </summary>
+   private string property_ToD_Detox_ScriptEditor_Parameter_ToD_327_Get_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_ToD_Detox_ScriptEditor_Parameter_Instance_327 != null)
+      {
+         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.ToD;
+      }
+      return string.Empty;
+   }
+
+   private void property_ToD_Detox_ScriptEditor_Parameter_ToD_327_Set_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_ToD_Detox_ScriptEditor_Parameter_Instance_327 != null)
+      {
+         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.ToD = property_ToD_Detox_ScriptEditor_Parameter_ToD_327;
+      }
+   }
+
+   /// <summary>
+   /// Same rule as the ToD getter for 327, on instance 328. The three ToD pairs each target their
+   /// own instance.
+   /// </summary>
+   private string property_ToD_Detox_ScriptEditor_Parameter_ToD_328_Get_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_ToD_Detox_ScriptEditor_Parameter_Instance_328 != null)
+      {
+         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_328.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.ToD;
+      }
+      return string.Empty;
+   }
+
+   private void property_ToD_Detox_ScriptEditor_Parameter_ToD_328_Set_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_ToD_Detox_ScriptEditor_Parameter_Instance_328 != null)
+      {
+         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_328.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.ToD = property_ToD_Detox_ScriptEditor_Parameter_ToD_328;
+      }
+   }
+
+   /// <summary>
+   /// Same rule as the ToD getter for 327, on instance 334.
+   /// </summary>
+   private string property_ToD_Detox_ScriptEditor_Parameter_ToD_334_Get_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_ToD_Detox_ScriptEditor_Parameter_Instance_334 != null)
+      {
+         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_334.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.ToD;
+      }
+      return string.Empty;
+   }
+
+   private void property_ToD_Detox_ScriptEditor_Parameter_ToD_334_Set_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_ToD_Detox_ScriptEditor_Parameter_Instance_334 != null)
+      {
+         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_334.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.ToD = property_ToD_Detox_ScriptEditor_Parameter_ToD_334;
+      }
+   }
+
+   /// <summary>
+   /// Major is taken from whatever CurrentChapter holds at the moment of the call, not from a fixed
+   /// instance. Changing CurrentChapter between a get and a set makes them touch different
+   /// chapters. No current chapter reads as false.
+   /// </summary>
+   private bool property_Major_Detox_ScriptEditor_Parameter_Major_336_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if(CurrentChapter != null)
+      {
+         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Major;
+      }
+      return default(bool);
+   }
+
+   /// <summary>
+   /// When CurrentChapter is null or has no Chapter_Component, the Major write is dropped.
+   /// </summary>
+   private void property_Major_Detox_ScriptEditor_Parameter_Major_336_Set_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if(CurrentChapter != null)
+      {
+         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Major = property_Major_Detox_ScriptEditor_Parameter_Major_336;
+      }
+   }
+
+   /// <summary>
+   /// The Whisper clip comes from LoadSFX_Component. A missing target yields a null AudioClip,
+   /// which anything playing the clip must handle.
+   /// </summary>
+   private UnityEngine.AudioClip property_Whisper_Detox_ScriptEditor_Parameter_Whisper_343_Get_Refresh()
+   {
+      LoadSFX_Component cachedComponent = null;
+      if(property_Whisper_Detox_ScriptEditor_Parameter_Instance_343 != null)
+      {
+         cachedComponent = property_Whisper_Detox_ScriptEditor_Parameter_Instance_343.GetComponent<LoadSFX_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Whisper;
+      }
+      return default(UnityEngine.AudioClip);
+   }
+
+   private void property_Whisper_Detox_ScriptEditor_Parameter_Whisper_343_Set_Refresh()
+   {
+      LoadSFX_Component cachedComponent = null;
+      if(property_Whisper_Detox_ScriptEditor_Parameter_Instance_343 != null)
+      {
+         cachedComponent = property_Whisper_Detox_ScriptEditor_Parameter_Instance_343.GetComponent<LoadSFX_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Whisper = property_Whisper_Detox_ScriptEditor_Parameter_Whisper_343;
+      }
+   }
+
+   /// <summary>
+   /// Volumes read as 0 when AudioMaster_Component is absent, which cannot be told apart from a
+   /// muted setting.
+   /// </summary>
+   private float property_VolAbsorb_Detox_ScriptEditor_Parameter_VolAbsorb_344_Get_Refresh()
+   {
+      AudioMaster_Component cachedComponent = null;
+      if(property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344 != null)
+      {
+         cachedComponent = property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<AudioMaster_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.VolAbsorb;
+      }
+      return default(float);
+   }
+
+   private void property_VolAbsorb_Detox_ScriptEditor_Parameter_VolAbsorb_344_Set_Refresh()
+   {
+      AudioMaster_Component cachedComponent = null;
+      if(property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344 != null)
+      {
+         cachedComponent = property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<AudioMaster_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.VolAbsorb = property_VolAbsorb_Detox_ScriptEditor_Parameter_VolAbsorb_344;
+      }
+   }
+
+   /// <summary>
+   /// VolSFX is wired to two instances, 346 and 350; each pair reads and writes only its own.
+   /// </summary>
+   private float property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_346_Get_Refresh()
+   {
+      AudioMaster_Component cachedComponent = null;
+      if(property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346 != null)
+      {
+         cachedComponent = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346.GetComponent<AudioMaster_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.VolSFX;
+      }
+      return default(float);
+   }
+
+   private void property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_346_Set_Refresh()
+   {
+      AudioMaster_Component cachedComponent = null;
+      if(property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346 != null)
+      {
+         cachedComponent = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346.GetComponent<AudioMaster_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.VolSFX = property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_346;
+      }
+   }
+
+   /// <summary>
+   /// The Absorb clip follows the same rule as Whisper: null when the target or its
+   /// LoadSFX_Component is missing.
+   /// </summary>
+   private UnityEngine.AudioClip property_Absorb_Detox_ScriptEditor_Parameter_Absorb_347_Get_Refresh()
+   {
+      LoadSFX_Component cachedComponent = null;
+      if(property_Absorb_Detox_ScriptEditor_Parameter_Instance_347 != null)
+      {
+         cachedComponent = property_Absorb_Detox_ScriptEditor_Parameter_Instance_347.GetComponent<LoadSFX_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Absorb;
+      }
+      return default(UnityEngine.AudioClip);
+   }
+
+   private void property_Absorb_Detox_ScriptEditor_Parameter_Absorb_347_Set_Refresh()
+   {
+      LoadSFX_Component cachedComponent = null;
+      if(property_Absorb_Detox_ScriptEditor_Parameter_Instance_347 != null)
+      {
+         cachedComponent = property_Absorb_Detox_ScriptEditor_Parameter_Instance_347.GetComponent<LoadSFX_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Absorb = property_Absorb_Detox_ScriptEditor_Parameter_Absorb_347;
+      }
+   }
+
+   private float property_VolWhisper_Detox_ScriptEditor_Parameter_VolWhisper_348_Get_Refresh()
+   {
+      AudioMaster_Component cachedComponent = null;
+      if(property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348 != null)
+      {
+         cachedComponent = property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348.GetComponent<AudioMaster_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.VolWhisper;
+      }
+      return default(float);
+   }
+
+   private void property_VolWhisper_Detox_ScriptEditor_Parameter_VolWhisper_348_Set_Refresh()
+   {
+      AudioMaster_Component cachedComponent = null;
+      if(property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348 != null)
+      {
+         cachedComponent = property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348.GetComponent<AudioMaster_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.VolWhisper = property_VolWhisper_Detox_ScriptEditor_Parameter_VolWhisper_348;
+      }
+   }
+
+   private float property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_350_Get_Refresh()
+   {
+      AudioMaster_Component cachedComponent = null;
+      if(property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350 != null)
+      {
+         cachedComponent = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350.GetComponent<AudioMaster_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.VolSFX;
+      }
+      return default(float);
+   }
+
+   private void property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_350_Set_Refresh()
+   {
+      AudioMaster_Component cachedComponent = null;
+      if(property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350 != null)
+      {
+         cachedComponent = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350.GetComponent<AudioMaster_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.VolSFX = property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_350;
+      }
+   }
+
+   /// <summary>
+   /// Dioramas follows CurrentChapter like Major and returns a copied array; an empty array stands
+   /// for a missing chapter. The chapter's Dioramas must be non-null, or the List constructor
+   /// throws.
+   /// </summary>
+   private UnityEngine.GameObject[] property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if(CurrentChapter != null)
+      {
+         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return new System.Collections.Generic.List<UnityEngine.GameObject>(cachedComponent.Dioramas).ToArray();
+      }
+      return new UnityEngine.GameObject[0];
+   }
+
+   /// <summary>
+   /// Stores a copy of the graph's array on the current chapter; the graph's array must be
+   /// non-null.
+   /// </summary>
+   private void property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Set_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if(CurrentChapter != null)
+      {
+         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Dioramas = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360).ToArray();
+      }
+   }
+
+   /// <summary>
+   /// Books follows the same copy, empty-array and non-null rules as Dioramas.
+   /// </summary>
+   private UnityEngine.GameObject[] property_Books_Detox_ScriptEditor_Parameter_Books_364_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if(CurrentChapter != null)
+      {
+         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return new System.Collections.Generic.List<UnityEngine.GameObject>(cachedComponent.Books).ToArray();
+      }
+      return new UnityEngine.GameObject[0];
+   }
+
+   private void property_Books_Detox_ScriptEditor_Parameter_Books_364_Set_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if(CurrentChapter != null)
+      {
+         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Books = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Books_Detox_ScriptEditor_Parameter_Books_364).ToArray();
+      }
+   }
+
+   /// <summary>
+   /// Every GameObject has a Transform, so only a null or destroyed local_367 gives the default.
+   /// That default is Vector3.zero, a real world position, so the fallback cannot be spotted by its
+   /// value.
+   /// </summary>
+   private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_370_Get_Refresh()
+   {
+      UnityEngine.Transform cachedComponent = null;
+      if(local_367_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_367_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.position;
+      }
+      return default(UnityEngine.Vector3);
+   }
+
+   /// <summary>
+   /// Sets the world-space position, not localPosition. With local_367 missing, nothing moves.
+   /// </summary>
+   private void property_position_Detox_ScriptEditor_Parameter_position_370_Set_Refresh()
+   {
+      UnityEngine.Transform cachedComponent = null;
+      if(local_367_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_367_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.position = property_position_Detox_ScriptEditor_Parameter_position_370;
+      }
+   }
+
+   /// <summary>
+   /// MySaveName and Named below both come from the Common_Component on local_392. A missing
+   /// component reads as an empty name and false.
+   /// </summary>
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_386_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_392_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   private void property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_386_Set_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_392_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.MySaveName = property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_386;
+      }
+   }
+
+   private bool property_Named_Detox_ScriptEditor_Parameter_Named_395_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_392_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Named;
+      }
+      return default(bool);
+   }
+
+   private void property_Named_Detox_ScriptEditor_Parameter_Named_395_Set_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_392_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Named = property_Named_Detox_ScriptEditor_Parameter_Named_395;
+      }
+   }
+
+   /// <summary>
+   /// This MySaveName is read from PreviousChap, not local_392, so the two save-name pairs can hold
+   /// different values.
+   /// </summary>
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_400_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(PreviousChap != null)
+      {
+         cachedComponent = PreviousChap.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   private void property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_400_Set_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(PreviousChap != null)
+      {
+         cachedComponent = PreviousChap.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.MySaveName = property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_400;
+      }
+   }
+
+   /// <summary>
+   /// Spooked and StoryClueSeen sit on two different components of local_Hum. Either may be present
+   /// without the other, so one can read a real value while the other falls back to false.
+   /// </summary>
+   private bool property_Spooked_Detox_ScriptEditor_Parameter_Spooked_403_Get_Refresh()
+   {
+      HumanAI_Component cachedComponent = null;
+      if(local_Hum_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Spooked;
+      }
+      return default(bool);
+   }
+
+   /// <summary>
+   /// The write is dropped if local_Hum lacks HumanAI_Component.
+   /// </summary>
+   private void property_Spooked_Detox_ScriptEditor_Parameter_Spooked_403_Set_Refresh()
+   {
+      HumanAI_Component cachedComponent = null;
+      if(local_Hum_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Spooked = property_Spooked_Detox_ScriptEditor_Parameter_Spooked_403;
+      }
+   }
+
+   /// <summary>
+   /// StoryClueSeen reads false when HumanChapterData_Component is missing, the same as a clue not
+   /// yet seen.
+   /// </summary>
+   private bool property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_404_Get_Refresh()
+   {
+      HumanChapterData_Component cachedComponent = null;
+      if(local_Hum_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.StoryClueSeen;
+      }
+      return default(bool);
+   }
+}

@@ -1,0 +1,38 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using Object=UnityEngine.Object;
+
+public partial class Training : uScriptLogic
+{
+
+    /// <summary>
+    /// Copies the exit key to the instance's Controls_Component; a null instance or missing
+    /// component leaves everything unchanged.
+    /// </summary>
+    private void property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_624_Set_Refresh()
+    {
+        Controls_Component _getControls_Component_2713;
+        _getControls_Component_2713 = null;
+
+        if (null != property_KeyExit_Detox_ScriptEditor_Parameter_Instance_624)
+        {
+            _getControls_Component_2713 = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_624.GetComponent<Controls_Component>();
+        }
+
+        if (null != _getControls_Component_2713)
+        {
+            _getControls_Component_2713.KeyExit = property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_624;
+        }
+    }
+
+    /// <summary>
+    /// Reads GlobalObjects on every call, so nothing is cached here.
+    /// </summary>
+    private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_1409_Get_Refresh()
+    {
+        UnityEngine.GameObject _result_3612;
+        _result_3612 = GlobalObjects.ESHelperObj;
+        return _result_3612;
+    }
+}

@@ -1,0 +1,610 @@
+using UnityEngine;
+using System;
+using UnityEngine.UI;
+
+[System.Serializable]
+[FriendlyName("Untitled", "")]
+[NodePath("Graphs")]
+public partial class UseLabel : uScriptLogic
+{
+   /// <summary>
+   /// Holds the prompt texts and situation flags for the use label. Every field is private and
+   /// keeps its type's default until assigned: null for objects and strings, false for bools, 0 for
+   /// ints. The only exceptions are the prompt strings, the upper-case option, the 0.5 break time
+   /// and the GameObject fields built with new.
+   /// </summary>
+   private GameObject parentGameObject;
+   /// <summary>
+   /// Not initialised, so it stays null until something assigns it.
+   /// </summary>
+   private uScript_GUI thisScriptsOnGuiListener;
+
+      /// <summary>
+      /// Starts false, so the object begins unregistered; a true value means registration has
+      /// already happened.
+      /// </summary>
+      private bool m_RegisteredForEvents = false;
+   /// <summary>
+   /// Both this field and its _previous partner start null, so the pair starts out equal.
+   /// </summary>
+   GameObject local_90_UnityEngine_GameObject = (GameObject) null;
+   GameObject local_90_UnityEngine_GameObject_previous= null;
+   /// <summary>
+   /// default(GameObject) is null, the same as the explicit null casts used elsewhere.
+   /// </summary>
+   GameObject owner_Connection_177 = default(GameObject);
+   /// <summary>
+   /// Each numbered CompareBool input is a separate field. Setting one condition's value has no
+   /// effect on any other numbered condition.
+   /// </summary>
+   bool logic_uScriptCon_CompareBool_Bool_1 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_2 = (bool) false;
+   /// <summary>
+   /// Each numbered SetInt target is independent and starts at 0.
+   /// </summary>
+   int logic_uScriptAct_SetInt_Target_3 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_4 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_5 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_6 = (bool) false;
+   int logic_uScriptAct_SetInt_Target_8 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_9 = (bool) false;
+   /// <summary>
+   /// Field initialisers run whenever an instance is constructed. Under Unity, each new
+   /// GameObject() here adds an empty object to the active scene, so these fields are never null
+   /// right after construction.
+   /// </summary>
+   UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_11 = new UnityEngine.GameObject();
+   UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_11 = new UnityEngine.GameObject();
+   int logic_uScriptAct_SetInt_Target_12 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_14 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_24 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_25 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_26 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_28 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_31 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_32 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_35 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_36 = (bool) false;
+   /// <summary>
+   /// The object passed to this tag check starts as the empty object created here, not null. The
+   /// same holds for the tag-check inputs at 58, 80, 89 and 94.
+   /// </summary>
+   UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_38 = new UnityEngine.GameObject();
+   int logic_uScriptAct_SetInt_Target_41 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_43 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_49 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_55 = (bool) false;
+   int logic_uScriptAct_SetInt_Target_56 = (int) 0;
+   UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_58 = new UnityEngine.GameObject();
+   int logic_uScriptAct_SetInt_Target_63 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_64 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_67 = (bool) false;
+   /// <summary>
+   /// Unlike the other strings, this result has no initialiser, so it is null until the
+   /// concatenation sets it.
+   /// </summary>
+   System.String logic_uScriptAct_Concatenate_Result_71;
+   int logic_uScriptAct_SetInt_Target_72 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_73 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_74 = (bool) false;
+   int logic_uScriptAct_SetInt_Target_76 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_77 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_79 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_81 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_82 = (bool) false;
+   UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_80 = new UnityEngine.GameObject();
+   bool logic_uScriptCon_CompareBool_Bool_86 = (bool) false;
+   int logic_uScriptAct_SetInt_Target_87 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_88 = (bool) false;
+   UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_89 = new UnityEngine.GameObject();
+   UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_94 = new UnityEngine.GameObject();
+   int logic_uScriptAct_SetInt_Target_95 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_96 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_97 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_101 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_132 = (bool) false;
+   int logic_uScriptAct_SetInt_Target_136 = (int) 0;
+   /// <summary>
+   /// The 0.5 literal is a double cast to float. 0.5 is exactly representable, so no precision is
+   /// lost.
+   /// </summary>
+   float logic_uScriptAct_Break_breakTime_138 = (float) 0.5;
+   bool logic_uScriptCon_CompareBool_Bool_140 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_141 = (bool) false;
+   int logic_uScriptAct_SetInt_Target_145 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_151 = (bool) false;
+   int logic_uScriptAct_SetInt_Target_152 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_155 = (bool) false;
+   int logic_uScriptAct_SetInt_Target_157 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_161 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_163 = (bool) false;
+   int logic_uScriptAct_SetInt_Target_164 = (int) 0;
+   int logic_uScriptAct_SetInt_Target_168 = (int) 0;
+   bool logic_uScriptCon_CompareBool_Bool_172 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_174 = (bool) false;
+   bool logic_uScriptCon_CompareBool_Bool_176 = (bool) false;
+   /// <summary>
+   /// The prompt texts are fixed per field and use the form "key: action". Editing one field
+   /// changes only that prompt.
+   /// </summary>
+   System.String logic_ControlString_Fixed_String_178 = "E: Use";
+   System.String logic_ControlString_Fixed_String_179 = "E: Open";
+   /// <summary>
+   /// The same text "LMB: Exit" is stored again at 95. The two fields are independent, so changing
+   /// the wording needs both edits to stay consistent.
+   /// </summary>
+   System.String logic_ControlString_Fixed_String_180 = "LMB: Exit";
+   /// <summary>
+   /// "Esc: Exit" and "LMB: Exit" are separate prompts for the same action on different keys. The
+   /// skip pair at 98 and 99 follows the same pattern.
+   /// </summary>
+   System.String logic_ControlString_Fixed_String_181 = "Esc: Exit";
+   /// <summary>
+   /// Paired with "Space: Release (-)" at 101: the Space key has both an increase text and a
+   /// release text.
+   /// </summary>
+   System.String logic_ControlString_Fixed_String_182 = "Space: Increase (+)";
+   System.String logic_ControlString_Fixed_String_183 = "LMB: Return";
+   System.String logic_ControlString_Fixed_String_184 = "LMB: Select";
+   System.String logic_ControlString_Fixed_String_185 = "LMB: Next";
+   System.String logic_ControlString_Fixed_String_186 = "LMB: Exit";
+   System.String logic_ControlString_Fixed_String_187 = "LMB: Pluck";
+   System.String logic_ControlString_Fixed_String_188 = "LMB: Strike!";
+   System.String logic_ControlString_Fixed_String_189 = "LMB: Skip";
+   System.String logic_ControlString_Fixed_String_190 = "Esc: Skip";
+   System.String logic_ControlString_Fixed_String_191 = "LMB: Play";
+   System.String logic_ControlString_Fixed_String_192 = "Space: Release (-)";
+   System.String logic_ControlString_Fixed_String_193 = "Tab: Return to Main Menu";
+   System.String logic_ControlString_Fixed_String_194 = "LMB: Play Again?";
+   /// <summary>
+   /// Decrease is bound to LMB here, while increase is on Space at 91.
+   /// </summary>
+   System.String logic_ControlString_Fixed_String_195 = "LMB: Decrease (-)";
+   /// <summary>
+   /// Of the three string options, only upper-casing starts enabled. Lower-casing and trimming
+   /// start off.
+   /// </summary>
+   bool logic_uScriptAct_SetString_ToUpperCase_196 = true;
+   bool logic_uScriptAct_SetString_ToLowerCase_196 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_196 = false;
+   /// <summary>
+   /// The set-string target starts as an empty string rather than null.
+   /// </summary>
+   string logic_uScriptAct_SetString_Target_196 = (string) "";
+   bool logic_uScriptCon_CompareBool_Bool_411 = (bool) false;
+      /* Property Values */
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_0 = (GameObject) null;
+   /// <summary>
+   /// Every property value is paired with a _previous field that starts null. Both halves of each
+   /// pair start equal.
+   /// </summary>
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_0_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_7 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_7_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_7 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_7_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_13 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_13_previous = null;
+
+   /// <summary>
+   /// Each numbered copy of a parameter is its own field. GameStarted, MainMenuUp, Flicker,
+   /// History, InMemory, Possessing, Casual and the rest can hold different values under different
+   /// numbers.
+   /// </summary>
+   bool property_GameStarted_Detox_ScriptEditor_Parameter_GameStarted_17 = (bool) false;
+
+   GameObject property_GameStarted_Detox_ScriptEditor_Parameter_Instance_17 = (GameObject) null;
+   GameObject property_GameStarted_Detox_ScriptEditor_Parameter_Instance_17_previous = null;
+
+   bool property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_19 = (bool) false;
+
+   GameObject property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_19 = (GameObject) null;
+   GameObject property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_19_previous = null;
+
+   /// <summary>
+   /// InMemory has separate copies under the numbers 44, 84, 133, 139, 142 and 150, all starting
+   /// false. A change to one does not propagate to the others.
+   /// </summary>
+   bool property_Flicker_Detox_ScriptEditor_Parameter_Flicker_20 = (bool) false;
+
+   GameObject property_Flicker_Detox_ScriptEditor_Parameter_Instance_20 = (GameObject) null;
+   GameObject property_Flicker_Detox_ScriptEditor_Parameter_Instance_20_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_21 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_21_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_30 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_30_previous = null;
+
+   bool property_History_Detox_ScriptEditor_Parameter_History_37 = (bool) false;
+
+   GameObject property_History_Detox_ScriptEditor_Parameter_Instance_37 = (GameObject) null;
+   GameObject property_History_Detox_ScriptEditor_Parameter_Instance_37_previous = null;
+
+   bool property_DisplayBook_Detox_ScriptEditor_Parameter_DisplayBook_39 = (bool) false;
+
+   GameObject property_DisplayBook_Detox_ScriptEditor_Parameter_Instance_39 = (GameObject) null;
+   GameObject property_DisplayBook_Detox_ScriptEditor_Parameter_Instance_39_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_40 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_40_previous = null;
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_44 = (bool) false;
+
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_44 = (GameObject) null;
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_44_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_45 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_45_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_47 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_47_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_48 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_48_previous = null;
+
+   bool property_Flicker_Detox_ScriptEditor_Parameter_Flicker_51 = (bool) false;
+
+   GameObject property_Flicker_Detox_ScriptEditor_Parameter_Instance_51 = (GameObject) null;
+   GameObject property_Flicker_Detox_ScriptEditor_Parameter_Instance_51_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_52 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_52_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_53 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_53_previous = null;
+
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_59 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_59_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_59 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_59_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_61 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_61_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_65 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_65_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_68 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_68_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_68 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_68_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_69 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_69_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_69 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_69_previous = null;
+
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_75 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_75_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_75 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_75_previous = null;
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_84 = (bool) false;
+
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_84 = (GameObject) null;
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_84_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_85 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_85_previous = null;
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_85 = (GameObject) null;
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_85_previous = null;
+
+
+
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_92 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_92_previous = null;
+
+   bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_93 = (bool) false;
+
+   GameObject property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_93 = (GameObject) null;
+   GameObject property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_93_previous = null;
+
+   bool property_Flicker_Detox_ScriptEditor_Parameter_Flicker_98 = (bool) false;
+
+   GameObject property_Flicker_Detox_ScriptEditor_Parameter_Instance_98 = (GameObject) null;
+   GameObject property_Flicker_Detox_ScriptEditor_Parameter_Instance_98_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_99 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_99_previous = null;
+
+   bool property_History_Detox_ScriptEditor_Parameter_History_100 = (bool) false;
+
+   GameObject property_History_Detox_ScriptEditor_Parameter_Instance_100 = (GameObject) null;
+   GameObject property_History_Detox_ScriptEditor_Parameter_Instance_100_previous = null;
+
+   /// <summary>
+   /// SpaceSwitch and LMBSwitch are ints with many numbered copies, each starting at 0. Each copy
+   /// is read and written on its own.
+   /// </summary>
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_102 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_102 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_102_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_103 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_103 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_103_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_104 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_104 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_104_previous = null;
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_105 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_105 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_105_previous = null;
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_106 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_106 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_106_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_107 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_107 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_107_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_108 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_108 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_108_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_109 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_109 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_109_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_110 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_110 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_110_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_111 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_111 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_111_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_112 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_112 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_112_previous = null;
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_113 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_113 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_113_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_114 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_114 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_114_previous = null;
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_115 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_115 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_115_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_116 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_116 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_116_previous = null;
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_117 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_117 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_117_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_118 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_118 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_118_previous = null;
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_119 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_119 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_119_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_120 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_120 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_120_previous = null;
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_121 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_121 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_121_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_122 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_122 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_122_previous = null;
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_123 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_123 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_123_previous = null;
+
+   /// <summary>
+   /// InputEnabled and UsePromptEnabled start false, so both stay off until a value is assigned.
+   /// </summary>
+   bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_124 = (bool) false;
+
+   GameObject property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_124 = (GameObject) null;
+   GameObject property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_124_previous = null;
+
+   bool property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_125 = (bool) false;
+
+   GameObject property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_125 = (GameObject) null;
+   GameObject property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_125_previous = null;
+
+   bool property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_126 = (bool) false;
+
+   GameObject property_ValidObj_Detox_ScriptEditor_Parameter_Instance_126 = (GameObject) null;
+   GameObject property_ValidObj_Detox_ScriptEditor_Parameter_Instance_126_previous = null;
+
+   bool property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_127 = (bool) false;
+
+   GameObject property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_127 = (GameObject) null;
+   GameObject property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_127_previous = null;
+
+   /// <summary>
+   /// Possessing appears under 128, 129, 130 and 154, with independent values that all start false.
+   /// </summary>
+   bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_128 = (bool) false;
+
+   GameObject property_Possessing_Detox_ScriptEditor_Parameter_Instance_128 = (GameObject) null;
+   GameObject property_Possessing_Detox_ScriptEditor_Parameter_Instance_128_previous = null;
+
+   bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_129 = (bool) false;
+
+   GameObject property_Possessing_Detox_ScriptEditor_Parameter_Instance_129 = (GameObject) null;
+   GameObject property_Possessing_Detox_ScriptEditor_Parameter_Instance_129_previous = null;
+
+   bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_130 = (bool) false;
+
+   GameObject property_Possessing_Detox_ScriptEditor_Parameter_Instance_130 = (GameObject) null;
+   GameObject property_Possessing_Detox_ScriptEditor_Parameter_Instance_130_previous = null;
+
+   bool property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_131 = (bool) false;
+
+   GameObject property_ValidHum_Detox_ScriptEditor_Parameter_Instance_131 = (GameObject) null;
+   GameObject property_ValidHum_Detox_ScriptEditor_Parameter_Instance_131_previous = null;
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_133 = (bool) false;
+
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_133 = (GameObject) null;
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_133_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_135 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_135_previous = null;
+
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_137 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_137 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_137_previous = null;
+
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_139 = (bool) false;
+
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_139 = (GameObject) null;
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_139_previous = null;
+
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_142 = (bool) false;
+
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_142 = (GameObject) null;
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_142_previous = null;
+
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_144 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_144 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_144_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_146 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_146_previous = null;
+
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_148 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_148_previous = null;
+
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_150 = (bool) false;
+
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_150 = (GameObject) null;
+   GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_150_previous = null;
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_153 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_153 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_153_previous = null;
+
+   bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_154 = (bool) false;
+
+   GameObject property_Possessing_Detox_ScriptEditor_Parameter_Instance_154 = (GameObject) null;
+   GameObject property_Possessing_Detox_ScriptEditor_Parameter_Instance_154_previous = null;
+
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_156 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_156 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_156_previous = null;
+
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_159 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_159_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_160 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_160 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_160_previous = null;
+
+   bool property_History_Detox_ScriptEditor_Parameter_History_162 = (bool) false;
+
+   GameObject property_History_Detox_ScriptEditor_Parameter_Instance_162 = (GameObject) null;
+   GameObject property_History_Detox_ScriptEditor_Parameter_Instance_162_previous = null;
+
+
+   int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_165 = (int) 0;
+
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_165 = (GameObject) null;
+   GameObject property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_165_previous = null;
+
+   /// <summary>
+   /// Paused starts false.
+   /// </summary>
+   bool property_Paused_Detox_ScriptEditor_Parameter_Paused_166 = (bool) false;
+
+   GameObject property_Paused_Detox_ScriptEditor_Parameter_Instance_166 = (GameObject) null;
+   GameObject property_Paused_Detox_ScriptEditor_Parameter_Instance_166_previous = null;
+
+   int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_167 = (int) 0;
+
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_167 = (GameObject) null;
+   GameObject property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_167_previous = null;
+
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_169 = (GameObject) null;
+   GameObject property_text_Detox_ScriptEditor_Parameter_Instance_169_previous = null;
+
+
+   /// <summary>
+   /// Casual has three independent copies, at 171, 173 and 175, each starting false.
+   /// </summary>
+   bool property_Casual_Detox_ScriptEditor_Parameter_Casual_171 = (bool) false;
+
+   GameObject property_Casual_Detox_ScriptEditor_Parameter_Instance_171 = (GameObject) null;
+   GameObject property_Casual_Detox_ScriptEditor_Parameter_Instance_171_previous = null;
+
+   bool property_Casual_Detox_ScriptEditor_Parameter_Casual_173 = (bool) false;
+
+   GameObject property_Casual_Detox_ScriptEditor_Parameter_Instance_173 = (GameObject) null;
+   GameObject property_Casual_Detox_ScriptEditor_Parameter_Instance_173_previous = null;
+
+   bool property_Casual_Detox_ScriptEditor_Parameter_Casual_175 = (bool) false;
+
+   GameObject property_Casual_Detox_ScriptEditor_Parameter_Instance_175 = (GameObject) null;
+   GameObject property_Casual_Detox_ScriptEditor_Parameter_Instance_175_previous = null;
+
+   /// <summary>
+   /// History is repeated at 37, 100, 162 and 410, and each copy starts false.
+   /// </summary>
+   bool property_History_Detox_ScriptEditor_Parameter_History_410 = (bool) false;
+
+   GameObject property_History_Detox_ScriptEditor_Parameter_Instance_410 = (GameObject) null;
+   GameObject property_History_Detox_ScriptEditor_Parameter_Instance_410_previous = null;
+}
