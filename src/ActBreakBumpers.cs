@@ -437,4 +437,10 @@ public partial class ActBreakBumpers : uScriptLogic
     /// </summary>
     [FriendlyNameAttribute("Out")]
     public event uScriptEventHandler Out;
+
+    public class LogicEventArgs : System.EventArgs
+    {
+    }
+
+    public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 }

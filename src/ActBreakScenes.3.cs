@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptAct;
 using Object = UnityEngine.Object;
 
 public partial class ActBreakScenes : uScriptLogic {

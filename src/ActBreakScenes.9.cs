@@ -3,7 +3,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.UI;
-using Detox.Flowchart;
 
 public partial class ActBreakScenes : uScriptLogic
 {

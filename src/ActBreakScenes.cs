@@ -484,4 +484,14 @@ public partial class ActBreakScenes : uScriptLogic
    private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_192 = default(UnityEngine.GameObject);
    private UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_192_previous = default(UnityEngine.GameObject); //previous value for UnityEngine.GameObject
 
+
+   public class LogicEventArgs : System.EventArgs
+   {
+   }
+
+   [FriendlyName("Act Break Out")]
+   public event uScriptEventHandler Act_Break_Out;
+   [FriendlyName("Dark Ending Out")]
+   public event uScriptEventHandler Dark_Ending_Out;
+   public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 }

@@ -1,4 +1,3 @@
-using Detox.Data;
 using UnityEngine;
 
 

@@ -273,4 +273,12 @@ public partial class ActBreakThoughts : uScriptLogic
     private GameObject property_Act3AldeniaThoughts_Detox_ScriptEditor_Parameter_Instance_144_previous;
     private GameObject property_Act3TommyThoughts_Detox_ScriptEditor_Parameter_Instance_145;
     private GameObject property_Act3TommyThoughts_Detox_ScriptEditor_Parameter_Instance_145_previous;
+
+    public class LogicEventArgs : System.EventArgs
+    {
+    }
+
+    [FriendlyName("Out")]
+    public event uScriptEventHandler Out;
+    public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 }

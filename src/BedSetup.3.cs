@@ -3,10 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
-[NodePath("Graphs")]
 
-[FriendlyName("Bed Setup", "")]
-[System.Serializable]
 public partial class BedSetup : uScriptLogic
 {
     /// <summary>

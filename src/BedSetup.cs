@@ -402,4 +402,12 @@ public partial class BedSetup : uScriptLogic
    //property of type UnityEngine.GameObject
    private UnityEngine.GameObject property_Sheets_Detox_ScriptEditor_Parameter_Instance_148;
    private UnityEngine.GameObject property_Sheets_Detox_ScriptEditor_Parameter_Instance_148_previous; // Used to determine if GameObject has changed
+
+   public class LogicEventArgs : System.EventArgs
+   {
+   }
+
+   [FriendlyName("Out")]
+   public event uScriptEventHandler Out;
+   public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 }

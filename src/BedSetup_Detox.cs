@@ -1,5 +1,4 @@
 using System;
-using ES2Types;
 using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;

@@ -1,12 +1,7 @@
 using System;
-using Detox.Flow;
-using Detox.ScriptEditor;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class Chapter : uScriptLogic
 {
 		[Multiline(1)]

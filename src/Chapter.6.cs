@@ -4,9 +4,6 @@ using UnityEngine.UI;
 using System.Diagnostics;  //for stack trace access
 using Debug = UnityEngine.Debug; //change so we can still use Debug
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class Chapter : uScriptLogic
 {
         /// <summary>

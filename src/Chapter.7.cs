@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
-using ES2Types;
-using ES2Internal;
 using UnityEngine;
 
 public partial class Chapter : uScriptLogic

@@ -4,9 +4,6 @@ using Object = UnityEngine.Object;
 using Component = UnityEngine.Component;
 using Random = UnityEngine.Random;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.SerializableAttribute()]
 public partial class Chapter : uScriptLogic
 {
    /// <summary>

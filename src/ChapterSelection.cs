@@ -237,4 +237,12 @@ public partial class ChapterSelection : uScriptLogic
    #pragma warning disable 414
    UnityEngine.GameObject parentGameObject;
    #pragma warning restore 414 
+
+   public class LogicEventArgs : System.EventArgs
+   {
+   }
+
+   [FriendlyName("Out")]
+   public event uScriptEventHandler Out;
+   public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 }

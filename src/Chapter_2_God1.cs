@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Detox.Flowchart;
 
 public partial class Chapter : uScriptLogic
 {

@@ -2,7 +2,6 @@
 
 using System;
 using System.Linq;
-using Detox.ScriptEditor;
 
 
 public partial class Controls : uScriptLogic

@@ -6,11 +6,8 @@ using UnityEngine.Rendering;
 using UnityEngine.Serialization;
 using Object=System.Object;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
 
-[FriendlyName("Untitled", "")]
 public partial class Controls : uScriptLogic
 {
     /// <summary>

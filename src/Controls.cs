@@ -5,7 +5,7 @@ using UnityEngine;
 
 [FriendlyName("Untitled","")]
 [System.Serializable]
-public class Controls : uScriptLogic
+public partial class Controls : uScriptLogic
 {
     /// <summary>
     /// Filled in when the graph is attached; the event registration guarded by

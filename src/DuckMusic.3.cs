@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Duck Music","")]
-[System.Serializable]
 public partial class DuckMusic : uScriptLogic
 {
    /// <summary>

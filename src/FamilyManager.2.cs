@@ -2,10 +2,7 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[NodePath("Graphs")]
 
-[FriendlyNameAttribute("Untitled", "")]
-[SerializableAttribute()]
 public partial class FamilyManager : uScriptLogic
 {
    /// <summary>

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class FamilyManager : uScriptLogic
 {
    /// <summary>

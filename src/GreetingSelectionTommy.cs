@@ -324,4 +324,13 @@ public partial class GreetingSelectionTommy : uScriptLogic
     private bool property_TommyDrawing_Detox_ScriptEditor_Parameter_TommyDrawing_161;
 
     private bool property_TommyCars_Detox_ScriptEditor_Parameter_TommyCars_163;
+
+    public class LogicEventArgs : System.EventArgs
+    {
+        public UnityEngine.GameObject Greeting;
+    }
+
+    [FriendlyName("Out")]
+    public event uScriptEventHandler Out;
+    public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 }

@@ -1,5 +1,4 @@
 using System;
-using ES2Types;
 using UnityEngine;
 
     public partial class HumanAI : uScriptLogic {

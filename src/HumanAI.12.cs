@@ -1,6 +1,4 @@
 using System;
-using ES2Types;
-using ES2Internal;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,4 +1,4 @@
-using System.Collections; using System.Collections.Generic; using Detox.Actors; using Detox.Utility; using Detox.Stats; using Detox.Triggers; using Detox.Options; using Detox.ScriptEditor; using Detox.InputControl; using Detox.ModalSequence; using Detox.TimeTools; using UnityEngine;
+using System.Collections; using System.Collections.Generic; using UnityEngine;
 
 public partial class HumanAI : uScriptLogic
 {

@@ -502,4 +502,9 @@ public partial class HumanBark : uScriptLogic
     /// </summary>
     public HumanBark()
     {}
+
+    [FriendlyName("Immediate")]
+    public event uScriptEventHandler Immediate;
+    [FriendlyName("Done Playing")]
+    public event uScriptEventHandler Done_Playing;
 }

@@ -1,62 +1,8 @@
 #if NETFX_CORE || UNITY_METRO 
 #endif 
-using ES2Types;
-using ES2ExtensionMethods;
-using PlayerPrefsExtensionMethods;
-using FloatExtensionMethods;
-using IntExtensionMethods;
-using DoubleExtensionMethods;
-using LongExtensionMethods;
-using BoolExtensionMethods;
-using StringExtensionMethods;
-using Dictionary2ExtensionMethods;
-using ComponentGetComponentExtensionMethods;
-using DateTimeExtensionMethods;
-using GameObjectInstantiateExtensionMethods;
-using GameObjectGetComponentsExtensionMethods;
-using RigidbodyExtensionMethods;
-using RigidbodyAddForceAtPositionExtensionMethods;
-using Mesh2ExtensionMethods;
-using Texture2DExtensionMethods;
-using GameObjectSetActiveExtensionMethods;
-using GameObjectAnimationExtensionMethods;
-using ComponentAnimationExtensionMethods;
-using GameObjectLightExtensionMethods;
-using AnimationStateExtensionMethods;
-using GameObjectAudioExtensionMethods;
-using CharacterControllerExtensionMethods;
-using AudioSourceExtensionMethods;
-using GameObjectTransformExtensionMethods;
-using ApplicationExtensionMethods;
-using WheelColliderExtensionMethods;
-using AsyncOperationExtensionMethods;
-using Texture2DArrayExtensionMethods;
-using TransformExtensionMethods;
-using AgentExtensionMethods;
-using NavMeshPathExtensionMethods;
-using MouseActivationExtensionMethods;
-using RayExtensionMethods;
-using RectExtensionMethods;
-using GameObjectInterfaceExtensionMethods;
-using ColorCieLabExtensionMethods;
-using ColorCieXyzExtensionMethods;
-using ColorHsbExtensionMethods;
-using ColorExtensionMethods;
-using CheckSumExtensionMethods;
-using ColliderVarExtensionMethods;
-using VarRefExtensionMethods;
-using TextureExtensionMethods;
-using GuiTextureExtensionMethods;
-using SingleRealExtensionMethods;
-using RectTransformExtensionMethods;
-using MathfExtensionMethods;
-using BoundsExtensionMethods;
-using VectorExtensionMethods;
 using UnityEngine;
 using UnityEngine.UI;
-using ES2;
 #if !UNITY_METRO && !UNITY_WP8 && !UNITY_WSA && !UNITY_WP8_1
-using System.Runtime.Remoting.Messaging;
 #endif 
 
 public partial class HumanChapterData : uScriptLogic

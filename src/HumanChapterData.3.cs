@@ -5,9 +5,6 @@ using System.Security.Cryptography;
 using Object = UnityEngine.Object;
 using UnityEngine.UI;
 
-[Serializable]
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
 public partial class HumanChapterData : uScriptLogic
 {
     /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using ES2Types;
-using ES2Internal;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;

@@ -1,13 +1,7 @@
 using UnityEngine;
-using uScript;
-using uScriptConditional;
-using uScriptAct;
 using System;
 #pragma warning disable 219
 
-[System.Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 public partial class IntroCoreLoop : uScriptLogic
 {
     /// <summary>

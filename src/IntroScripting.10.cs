@@ -10,9 +10,6 @@ using Random = UnityEngine.Random;
 
 using Object = UnityEngine.Object;
 
-[Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 public partial class IntroScripting : uScriptLogic
 {
     /// <summary>

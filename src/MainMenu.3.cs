@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Detox.ScriptEditor;
 using UnityEngine;
 
 

@@ -2,9 +2,6 @@ using UnityEngine;
 using System;
 using UnityEngine.SceneManagement;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class MainMenu : uScriptLogic
 {
     /// <summary>

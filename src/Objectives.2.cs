@@ -1,8 +1,5 @@
 using System;
 
-[System.Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 public partial class Objectives : uScriptLogic
 {
    /// <summary>

@@ -1,9 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-[FriendlyName("", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class Pianist : uScriptLogic
 {
     /// <summary>

@@ -3,9 +3,6 @@ using UnityEngine.UI;
 using System;
 
 
-[System.Serializable]
-[FriendlyName("Play Intro Scene", "")]
-[NodePath("Graphs")]
 
 public partial class PlayIntroScenes : uScriptLogic
 {

@@ -3,9 +3,6 @@
 
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("Play Intro Scene","")]
-[System.Serializable]
 public partial class PlayIntroScenes : uScriptLogic
 {
    /// <summary>

@@ -2,9 +2,6 @@ using UnityEngine;
 
 using System;
 
-[FriendlyNameAttribute("Play Wrapups", "")]
-[Serializable]
-[NodePathAttribute(@"Graphs")]
 public partial class PlayWrapups : uScriptLogic
 {
     /// <summary>

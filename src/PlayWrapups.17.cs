@@ -6,11 +6,8 @@ using System;
 /// outputs back into locals or properties, then calls the next relay for each output that fired.
 /// The order of these calls is the run order of the graph.
 /// </summary>
-[System.Serializable]
-[FriendlyNameAttribute("Play Wrapups", "")]
-[NodePath("Graphs")]
 
-public class PlayWrapups : uScriptLogic
+public partial class PlayWrapups : uScriptLogic
 
 
 {

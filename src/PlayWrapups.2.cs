@@ -1,5 +1,4 @@
 using System;
-using uScript;
 
 public partial class PlayWrapups : uScriptLogic
 {

@@ -1,4 +1,3 @@
-using uScript.Interfaces;
 using UnityEngine;
 using System;
 

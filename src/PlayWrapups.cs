@@ -631,4 +631,14 @@ public partial class PlayWrapups : uScriptLogic
     private UnityEngine.KeyCode property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_344 = UnityEngine.KeyCode.E;
     private UnityEngine.GameObject property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_344 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_344_previous = null;
+
+    public class LogicEventArgs : System.EventArgs
+    {
+    }
+
+    [FriendlyName("Out")]
+    public event uScriptEventHandler Out;
+    [FriendlyName("Act Break Out")]
+    public event uScriptEventHandler Act_Break_Out;
+    public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 } //Graphs

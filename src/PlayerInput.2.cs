@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Detox.Flow;
-using Detox.ScriptEditor;
 public partial class PlayerInput : uScriptLogic
 {
    /// <summary>

@@ -3,9 +3,6 @@
 using System;
 
 
-[FriendlyNameAttribute("", "")]
-[NodePathAttribute("Graphs")]
-[SerializableAttribute()]
 public partial class PlayerInput : uScriptLogic
 {
     /// <summary>

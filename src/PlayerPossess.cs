@@ -559,4 +559,16 @@ public partial class PlayerPossess : uScriptLogic
    private bool property_PreventRotate_Detox_ScriptEditor_Parameter_PreventRotate_249;
    private UnityEngine.GameObject property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_249;
    private UnityEngine.GameObject property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_249_previous;
+
+   public class LogicEventArgs : System.EventArgs
+   {
+   }
+
+   [FriendlyName("Possessed")]
+   public event uScriptEventHandler Possessed;
+   [FriendlyName("Exited")]
+   public event uScriptEventHandler Exited;
+   [FriendlyName("Immediate")]
+   public event uScriptEventHandler Immediate;
+   public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 }

@@ -1,9 +1,6 @@
 using System;
 
 
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class PlayerScript : uScriptLogic
 {
    private void Relay_In_194()

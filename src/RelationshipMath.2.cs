@@ -1,4 +1,3 @@
-using ES2Types;
 using UnityEngine;
 using UnityEngine.UI;
 

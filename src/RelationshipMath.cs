@@ -591,4 +591,16 @@ public partial class RelationshipMath : uScriptLogic
     private string property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_PrevChapTommyThought_228 = string.Empty;
     private string property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_PrevChapTommyThought_229 = string.Empty;
     private string property_EndThoughtTommyOpt_Detox_ScriptEditor_Parameter_EndThoughtTommyOpt_232 = string.Empty;
+
+    public class LogicEventArgs : System.EventArgs
+    {
+    }
+
+    [FriendlyName("Normal Out")]
+    public event uScriptEventHandler Normal_Out;
+    [FriendlyName("Dark Ending Out")]
+    public event uScriptEventHandler Dark_Ending_Out;
+    [FriendlyName("Endgame Out")]
+    public event uScriptEventHandler Endgame_Out;
+    public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using System;
-using ES2Types;
 
 
 using UnityEngine.UI;

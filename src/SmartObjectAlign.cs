@@ -1412,4 +1412,16 @@ public partial class SmartObjectAlign : uScriptLogic
    public SmartObjectAlign()
       {
       }
+
+   public class LogicEventArgs : System.EventArgs
+   {
+   }
+
+   [FriendlyName("Aligned")]
+   public event uScriptEventHandler Aligned;
+   [FriendlyName("Got Up")]
+   public event uScriptEventHandler Got_Up;
+   [FriendlyName("Immediate")]
+   public event uScriptEventHandler Immediate;
+   public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
  }

@@ -1,8 +1,5 @@
 using System;
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled", "")]
 public partial class Training : uScriptLogic
 {
    /// <summary>

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class Training :  uScriptLogic
 {
    /// <summary>

@@ -3,10 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled","")]
-[System.Serializable]
 public partial class Training : uScriptLogic
 {
 

@@ -9,7 +9,7 @@ using UnityEngine;
 [Serializable]
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
-public class Training : uScriptLogic
+public partial class Training : uScriptLogic
 {
 	/// <summary>
 	/// The GameObject this graph runs on. Fields that take their value from the owner at run time

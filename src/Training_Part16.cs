@@ -1,7 +1,6 @@
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine;
-using Detox.ScriptEditor;
 
 public partial class Training : uScriptLogic
 {

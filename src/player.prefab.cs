@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Detox.ScriptEditor;
 
 public partial class PlayerInput : uScriptLogic
 {

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// Component of the AudioMaster graph, which is not part of the project. It keeps just the values
+/// that other scripts read and write on it.
+/// </summary>
+[AddComponentMenu("uScript/Graphs/AudioMaster")]
+public class AudioMaster_Component : uScriptCode
+{
+    public float VolAbsorb;
+    public float VolBook;
+    public float VolMusic;
+    public float VolPossJump;
+    public float VolSFX;
+    public float VolType;
+    public float VolVoice;
+    public float VolWhisper;
+}

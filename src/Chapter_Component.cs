@@ -1,0 +1,152 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Holds the Chapter graph. The engine's calls and the graph variables that other scripts use
+/// are forwarded to it.
+/// </summary>
+[AddComponentMenu("uScript/Graphs/Chapter")]
+public class Chapter_Component : uScriptCode
+{
+    public Chapter ExposedVariables = new Chapter();
+
+    public Chapter_Component()
+    {
+    }
+
+    public AudioClip[] BarksAldenia
+    {
+        get
+        {
+            return this.ExposedVariables.BarksAldenia;
+        }
+        set
+        {
+            this.ExposedVariables.BarksAldenia = value;
+        }
+    }
+
+    public AudioClip[] BarksDan
+    {
+        get
+        {
+            return this.ExposedVariables.BarksDan;
+        }
+        set
+        {
+            this.ExposedVariables.BarksDan = value;
+        }
+    }
+
+    public AudioClip[] BarksTommy
+    {
+        get
+        {
+            return this.ExposedVariables.BarksTommy;
+        }
+        set
+        {
+            this.ExposedVariables.BarksTommy = value;
+        }
+    }
+
+    public GameObject[] Books
+    {
+        get
+        {
+            return this.ExposedVariables.Books;
+        }
+        set
+        {
+            this.ExposedVariables.Books = value;
+        }
+    }
+
+    public bool Completed
+    {
+        get
+        {
+            return this.ExposedVariables.Completed;
+        }
+        set
+        {
+            this.ExposedVariables.Completed = value;
+        }
+    }
+
+    public bool Current
+    {
+        get
+        {
+            return this.ExposedVariables.Current;
+        }
+        set
+        {
+            this.ExposedVariables.Current = value;
+        }
+    }
+
+    public GameObject[] Dioramas
+    {
+        get
+        {
+            return this.ExposedVariables.Dioramas;
+        }
+        set
+        {
+            this.ExposedVariables.Dioramas = value;
+        }
+    }
+
+    public bool Major
+    {
+        get
+        {
+            return this.ExposedVariables.Major;
+        }
+        set
+        {
+            this.ExposedVariables.Major = value;
+        }
+    }
+
+    private void Awake()
+    {
+        this.useGUILayout = false;
+        this.ExposedVariables.Awake();
+        this.ExposedVariables.SetParent(this.gameObject);
+        // The generated graph works only with runtime version "1.CMR".
+        if ("1.CMR" != uScript_MasterComponent.Version)
+        {
+            uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+            this.ExposedVariables = null;
+            Debug.Break();
+        }
+    }
+
+    private void Start()
+    {
+        this.ExposedVariables.Start();
+    }
+
+    private void OnEnable()
+    {
+        this.ExposedVariables.OnEnable();
+    }
+
+    private void OnDisable()
+    {
+        this.ExposedVariables.OnDisable();
+    }
+
+    private void Update()
+    {
+        this.ExposedVariables.Update();
+    }
+
+    private void OnDestroy()
+    {
+        this.ExposedVariables.OnDestroy();
+    }
+}

@@ -1,0 +1,60 @@
+// The project's own graph node LoadStringList (absent from the first commit), rebuilt from the graphs that use it.
+using UnityEngine;
+
+/// <summary>
+/// Reads back a string list that SaveStringList stored: the preference under Key_Name holds the
+/// entries joined with commas ("a,b,c"). A missing key (SaveStringList deletes the key for an
+/// empty list) or an empty value gives an empty list. Out carries the list.
+/// </summary>
+[NodePath("Graphs")]
+[FriendlyName("Load String List", "")]
+[System.Serializable]
+public class LoadStringList : uScriptLogic
+{
+	public class LogicEventArgs : System.EventArgs
+	{
+		public string[] List;
+	}
+
+	public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
+
+	[FriendlyName("Out")]
+	public event uScriptEventHandler Out;
+
+	[FriendlyName("In", "")]
+	public void In([FriendlyName("Key Name", "")] string Key_Name)
+	{
+		string saved = PlayerPrefs.GetString(Key_Name, string.Empty);
+		LogicEventArgs args = new LogicEventArgs();
+		args.List = saved.Length == 0 ? new string[0] : saved.Split(',');
+		if (Out != null)
+		{
+			Out(this, args);
+		}
+	}
+
+	/// <summary>The lifecycle calls have nothing to do: the node keeps no state between calls.</summary>
+	public void Awake()
+	{
+	}
+
+	public void Start()
+	{
+	}
+
+	public void OnEnable()
+	{
+	}
+
+	public void OnDisable()
+	{
+	}
+
+	public void Update()
+	{
+	}
+
+	public void OnDestroy()
+	{
+	}
+}

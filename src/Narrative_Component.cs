@@ -1,0 +1,476 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Holds the Narrative graph. The engine's calls and the graph variables that other scripts use
+/// are forwarded to it.
+/// </summary>
+[AddComponentMenu("uScript/Graphs/Narrative")]
+public class Narrative_Component : uScriptCode
+{
+    public Narrative ExposedVariables = new Narrative();
+
+    public Narrative_Component()
+    {
+    }
+
+    public string[] ChapCharOpts
+    {
+        get
+        {
+            return this.ExposedVariables.ChapCharOpts;
+        }
+        set
+        {
+            this.ExposedVariables.ChapCharOpts = value;
+        }
+    }
+
+    public string[] ChapChars
+    {
+        get
+        {
+            return this.ExposedVariables.ChapChars;
+        }
+        set
+        {
+            this.ExposedVariables.ChapChars = value;
+        }
+    }
+
+    public string[] Chaps
+    {
+        get
+        {
+            return this.ExposedVariables.Chaps;
+        }
+        set
+        {
+            this.ExposedVariables.Chaps = value;
+        }
+    }
+
+    public int ChapsCompleted
+    {
+        get
+        {
+            return this.ExposedVariables.ChapsCompleted;
+        }
+        set
+        {
+            this.ExposedVariables.ChapsCompleted = value;
+        }
+    }
+
+    public GameObject[] ChapterList
+    {
+        get
+        {
+            return this.ExposedVariables.ChapterList;
+        }
+        set
+        {
+            this.ExposedVariables.ChapterList = value;
+        }
+    }
+
+    public GameObject Char
+    {
+        get
+        {
+            return this.ExposedVariables.Char;
+        }
+        set
+        {
+            this.ExposedVariables.Char = value;
+        }
+    }
+
+    public GameObject CharOpt
+    {
+        get
+        {
+            return this.ExposedVariables.CharOpt;
+        }
+        set
+        {
+            this.ExposedVariables.CharOpt = value;
+        }
+    }
+
+    public GameObject CurrentChapter
+    {
+        get
+        {
+            return this.ExposedVariables.CurrentChapter;
+        }
+        set
+        {
+            this.ExposedVariables.CurrentChapter = value;
+        }
+    }
+
+    public bool CutoffAldenia
+    {
+        get
+        {
+            return this.ExposedVariables.CutoffAldenia;
+        }
+        set
+        {
+            this.ExposedVariables.CutoffAldenia = value;
+        }
+    }
+
+    public bool CutoffTommy
+    {
+        get
+        {
+            return this.ExposedVariables.CutoffTommy;
+        }
+        set
+        {
+            this.ExposedVariables.CutoffTommy = value;
+        }
+    }
+
+    public bool Cutscene
+    {
+        get
+        {
+            return this.ExposedVariables.Cutscene;
+        }
+        set
+        {
+            this.ExposedVariables.Cutscene = value;
+        }
+    }
+
+    public GameObject DarkCareerStoryObj
+    {
+        get
+        {
+            return this.ExposedVariables.DarkCareerStoryObj;
+        }
+        set
+        {
+            this.ExposedVariables.DarkCareerStoryObj = value;
+        }
+    }
+
+    public bool DarkChoiceWrap
+    {
+        get
+        {
+            return this.ExposedVariables.DarkChoiceWrap;
+        }
+        set
+        {
+            this.ExposedVariables.DarkChoiceWrap = value;
+        }
+    }
+
+    public string[] DarkEndDanThoughtsAldenia
+    {
+        get
+        {
+            return this.ExposedVariables.DarkEndDanThoughtsAldenia;
+        }
+        set
+        {
+            this.ExposedVariables.DarkEndDanThoughtsAldenia = value;
+        }
+    }
+
+    public string[] DarkEndDanThoughtsBoth
+    {
+        get
+        {
+            return this.ExposedVariables.DarkEndDanThoughtsBoth;
+        }
+        set
+        {
+            this.ExposedVariables.DarkEndDanThoughtsBoth = value;
+        }
+    }
+
+    public bool DarkEnding
+    {
+        get
+        {
+            return this.ExposedVariables.DarkEnding;
+        }
+        set
+        {
+            this.ExposedVariables.DarkEnding = value;
+        }
+    }
+
+    public string[] DarkEndTommyThoughts
+    {
+        get
+        {
+            return this.ExposedVariables.DarkEndTommyThoughts;
+        }
+        set
+        {
+            this.ExposedVariables.DarkEndTommyThoughts = value;
+        }
+    }
+
+    public GameObject DarkFamilyStoryObj
+    {
+        get
+        {
+            return this.ExposedVariables.DarkFamilyStoryObj;
+        }
+        set
+        {
+            this.ExposedVariables.DarkFamilyStoryObj = value;
+        }
+    }
+
+    public bool DoneOnce
+    {
+        get
+        {
+            return this.ExposedVariables.DoneOnce;
+        }
+        set
+        {
+            this.ExposedVariables.DoneOnce = value;
+        }
+    }
+
+    public float EndChapFadeTime
+    {
+        get
+        {
+            return this.ExposedVariables.EndChapFadeTime;
+        }
+        set
+        {
+            this.ExposedVariables.EndChapFadeTime = value;
+        }
+    }
+
+    public GameObject FinalChapter
+    {
+        get
+        {
+            return this.ExposedVariables.FinalChapter;
+        }
+        set
+        {
+            this.ExposedVariables.FinalChapter = value;
+        }
+    }
+
+    public GameObject FirstChapter
+    {
+        get
+        {
+            return this.ExposedVariables.FirstChapter;
+        }
+        set
+        {
+            this.ExposedVariables.FirstChapter = value;
+        }
+    }
+
+    public Vector3 HidingSpot
+    {
+        get
+        {
+            return this.ExposedVariables.HidingSpot;
+        }
+        set
+        {
+            this.ExposedVariables.HidingSpot = value;
+        }
+    }
+
+    public bool History
+    {
+        get
+        {
+            return this.ExposedVariables.History;
+        }
+        set
+        {
+            this.ExposedVariables.History = value;
+        }
+    }
+
+    public GameObject[] HistoryList
+    {
+        get
+        {
+            return this.ExposedVariables.HistoryList;
+        }
+        set
+        {
+            this.ExposedVariables.HistoryList = value;
+        }
+    }
+
+    public GameObject[] HumanList
+    {
+        get
+        {
+            return this.ExposedVariables.HumanList;
+        }
+        set
+        {
+            this.ExposedVariables.HumanList = value;
+        }
+    }
+
+    public GameObject PreviousChap
+    {
+        get
+        {
+            return this.ExposedVariables.PreviousChap;
+        }
+        set
+        {
+            this.ExposedVariables.PreviousChap = value;
+        }
+    }
+
+    public string[] RunnerClues
+    {
+        get
+        {
+            return this.ExposedVariables.RunnerClues;
+        }
+        set
+        {
+            this.ExposedVariables.RunnerClues = value;
+        }
+    }
+
+    public int StatusNovel
+    {
+        get
+        {
+            return this.ExposedVariables.StatusNovel;
+        }
+        set
+        {
+            this.ExposedVariables.StatusNovel = value;
+        }
+    }
+
+    public int StatusTommy
+    {
+        get
+        {
+            return this.ExposedVariables.StatusTommy;
+        }
+        set
+        {
+            this.ExposedVariables.StatusTommy = value;
+        }
+    }
+
+    public bool StoryObjCheat
+    {
+        get
+        {
+            return this.ExposedVariables.StoryObjCheat;
+        }
+        set
+        {
+            this.ExposedVariables.StoryObjCheat = value;
+        }
+    }
+
+    public bool TommyGone
+    {
+        get
+        {
+            return this.ExposedVariables.TommyGone;
+        }
+        set
+        {
+            this.ExposedVariables.TommyGone = value;
+        }
+    }
+
+    public float TypeBackAlpha
+    {
+        get
+        {
+            return this.ExposedVariables.TypeBackAlpha;
+        }
+        set
+        {
+            this.ExposedVariables.TypeBackAlpha = value;
+        }
+    }
+
+    public float WhiteFadeHoldTime
+    {
+        get
+        {
+            return this.ExposedVariables.WhiteFadeHoldTime;
+        }
+        set
+        {
+            this.ExposedVariables.WhiteFadeHoldTime = value;
+        }
+    }
+
+    public float WrapupTextPostDelay
+    {
+        get
+        {
+            return this.ExposedVariables.WrapupTextPostDelay;
+        }
+        set
+        {
+            this.ExposedVariables.WrapupTextPostDelay = value;
+        }
+    }
+
+    private void Awake()
+    {
+        this.useGUILayout = false;
+        this.ExposedVariables.Awake();
+        this.ExposedVariables.SetParent(this.gameObject);
+        // The generated graph works only with runtime version "1.CMR".
+        if ("1.CMR" != uScript_MasterComponent.Version)
+        {
+            uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+            this.ExposedVariables = null;
+            Debug.Break();
+        }
+    }
+
+    private void Start()
+    {
+        this.ExposedVariables.Start();
+    }
+
+    private void OnEnable()
+    {
+        this.ExposedVariables.OnEnable();
+    }
+
+    private void OnDisable()
+    {
+        this.ExposedVariables.OnDisable();
+    }
+
+    private void Update()
+    {
+        this.ExposedVariables.Update();
+    }
+
+    private void OnDestroy()
+    {
+        this.ExposedVariables.OnDestroy();
+    }
+}

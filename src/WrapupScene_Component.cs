@@ -1,0 +1,16 @@
+using UnityEngine;
+
+/// <summary>
+/// Component of the WrapupScene graph, which is not part of the project. It keeps just the values
+/// that other scripts read and write on it.
+/// </summary>
+[AddComponentMenu("uScript/Graphs/WrapupScene")]
+public class WrapupScene_Component : uScriptCode
+{
+    public GameObject EndCam;
+    public bool HideMasterBed;
+    public bool HideTommyBed;
+    public GameObject[] ObjsToHide = new GameObject[0];
+    public bool ToDAfternoon;
+    public bool ToDMorning;
+}

@@ -1,0 +1,70 @@
+// Stand-in for the Unity engine's AudioClip, AudioSource and AudioListener (the engine is not part of this project).
+namespace UnityEngine
+{
+	/// <summary>A sound asset: only its length and format, there is no sound output.</summary>
+	public class AudioClip : Object
+	{
+		public int samples { get; private set; }
+		public int channels { get; private set; }
+		public int frequency { get; private set; }
+		public float length { get { return frequency > 0 ? (float)samples / frequency : 0f; } }
+		public bool isReadyToPlay { get { return true; } }
+
+		public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
+		{
+			return new AudioClip { name = name, samples = lengthSamples, channels = channels, frequency = frequency };
+		}
+	}
+
+	/// <summary>Plays its clip for the clip's length in game time (no sound output).</summary>
+	public class AudioSource : Behaviour
+	{
+		public AudioClip clip;
+		public float volume = 1f;
+		public float pitch = 1f;
+		public bool loop;
+		public bool mute;
+		public bool playOnAwake = true;
+		bool playing;
+		float startTime;
+		float pausedAt = -1f;
+
+		float Elapsed { get { return pausedAt >= 0f ? pausedAt : (Time.time - startTime) * pitch; } }
+
+		public bool isPlaying
+		{
+			get
+			{
+				if (!playing || pausedAt >= 0f || clip == null) return false;
+				return loop || Elapsed < clip.length;
+			}
+		}
+
+		/// <summary>Playback position in seconds.</summary>
+		public float time
+		{
+			get { return clip == null || !playing ? 0f : loop && clip.length > 0f ? Elapsed % clip.length : Mathf.Min(Elapsed, clip.length); }
+			set { if (pausedAt >= 0f) pausedAt = value; else startTime = Time.time - value / pitch; }
+		}
+
+		public int timeSamples
+		{
+			get { return clip == null ? 0 : (int)(time * clip.frequency); }
+			set { if (clip != null && clip.frequency > 0) time = (float)value / clip.frequency; }
+		}
+
+		public void Play() { playing = true; pausedAt = -1f; startTime = Time.time; }
+		public void Stop() { playing = false; pausedAt = -1f; }
+		public void Pause() { if (playing && pausedAt < 0f) pausedAt = Elapsed; }
+		public void UnPause() { if (pausedAt >= 0f) { startTime = Time.time - pausedAt / pitch; pausedAt = -1f; } }
+		public void PlayOneShot(AudioClip clip) { }
+		public void PlayOneShot(AudioClip clip, float volumeScale) { }
+	}
+
+	/// <summary>The listener's master volume, kept.</summary>
+	public class AudioListener : Behaviour
+	{
+		public static float volume = 1f;
+		public static bool pause;
+	}
+}

@@ -1,0 +1,26 @@
+// Stand-in for small parts of the Unity engine: ParticleEmitter, Resources, WWW, FontStyle, TextAnchor (the engine is not part of this project).
+namespace UnityEngine
+{
+	public enum FontStyle { Normal = 0, Bold = 1, Italic = 2, BoldAndItalic = 3 }
+
+	public enum TextAnchor { UpperLeft = 0, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+
+	/// <summary>The legacy particle emitter keeps its emit switch (nothing is drawn).</summary>
+	public class ParticleEmitter : Component
+	{
+		public bool enabled = true;
+		public bool emit = true;
+	}
+
+	/// <summary>No asset files are part of the project: Load finds nothing.</summary>
+	public static class Resources
+	{
+		public static Object Load(string path) { return null; }
+		public static Object Load(string path, System.Type systemTypeInstance) { return null; }
+		public static T Load<T>(string path) where T : Object { return null; }
+		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation { isDone = true }; }
+	}
+
+	/// <summary>Named only by a using alias in the sources; no member is used.</summary>
+	public class WWW { }
+}

@@ -1,0 +1,13 @@
+// Stand-in for uScript's SubtractFloat action node (uScript is not part of this project).
+
+/// <summary>FloatResult = A - B; IntResult is the difference truncated toward zero.</summary>
+public class uScriptAct_SubtractFloat : uScriptLogic
+{
+	public bool Out { get { return true; } }
+
+	public void In(float A, float B, out float FloatResult, out int IntResult)
+	{
+		FloatResult = A - B;
+		IntResult = (int)FloatResult;
+	}
+}
