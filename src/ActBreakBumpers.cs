@@ -443,4 +443,7 @@ public partial class ActBreakBumpers : uScriptLogic
     }
 
     public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
+
+    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+    private UnityEngine.GameObject property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_156 = null;
 }

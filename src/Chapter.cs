@@ -633,4 +633,19 @@ public partial class Chapter : uScriptLogic
     /// until that call sets it.
     /// </summary>
     private UnityEngine.AsyncOperation method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_371 = default(UnityEngine.AsyncOperation);
+
+    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+    private UnityEngine.GameObject property_Clues_Detox_ScriptEditor_Parameter_Instance_262 = null;
+    private UnityEngine.GameObject property_GhostImage_Detox_ScriptEditor_Parameter_Instance_372 = null;
+    private UnityEngine.GameObject property_MySaveName_Detox_ScriptEditor_Parameter_Instance_73 = null;
+    private UnityEngine.GameObject property_MySaveName_Detox_ScriptEditor_Parameter_Instance_79 = null;
+    private UnityEngine.GameObject property_MySaveName_Detox_ScriptEditor_Parameter_Instance_81 = null;
+    private UnityEngine.GameObject property_Named_Detox_ScriptEditor_Parameter_Instance_96 = null;
+    private UnityEngine.GameObject property_NumClues_Detox_ScriptEditor_Parameter_Instance_260 = null;
+    private UnityEngine.GameObject property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_374 = null;
+    private UnityEngine.GameObject property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_376 = null;
+    private UnityEngine.GameObject property_Owner_Detox_ScriptEditor_Parameter_Instance_102 = null;
+    private UnityEngine.GameObject property_Owner_Detox_ScriptEditor_Parameter_Instance_275 = null;
+    private UnityEngine.GameObject property_Readable_Detox_ScriptEditor_Parameter_Instance_268 = null;
+    private UnityEngine.GameObject property_StoryObject_Detox_ScriptEditor_Parameter_Instance_21 = null;
 }

@@ -245,4 +245,55 @@ public partial class ChapterSelection : uScriptLogic
    [FriendlyName("Out")]
    public event uScriptEventHandler Out;
    public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   uScriptAct_AddInt_v2 logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_50 = new uScriptAct_AddInt_v2( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_97 = new uScriptAct_Delay( );
+   uScriptAct_IsInListInt logic_uScriptAct_IsInListInt_uScriptAct_IsInListInt_51 = new uScriptAct_IsInListInt( );
+   uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27 = new uScriptAct_ModifyListGameObject( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_28 = new uScriptAct_Passthrough( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_54 = new uScriptAct_Passthrough( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_74 = new uScriptAct_Passthrough( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_89 = new uScriptAct_Passthrough( );
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_91 = new uScriptAct_Passthrough( );
+   uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_67 = new uScriptAct_SendCustomEvent( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_30 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_31 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_68 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_76 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_79 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_83 = new uScriptAct_SetBool( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_96 = new uScriptAct_SetBool( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_33 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_44 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_61 = new uScriptAct_SetGameObject( );
+   uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_26 = new uScriptAct_Toggle( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_57 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_59 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_65 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_70 = new uScriptCon_CompareGameObjects( );
+   uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_82 = new uScriptCon_CompareInt( );
+   uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_92 = new uScriptCon_CompareInt( );
+   uScriptCon_IntEquality logic_uScriptCon_IntEquality_uScriptCon_IntEquality_73 = new uScriptCon_IntEquality( );
+   uScriptCon_IntSignCheck logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_77 = new uScriptCon_IntSignCheck( );
+   uScriptCon_IntSignCheck logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_90 = new uScriptCon_IntSignCheck( );
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   private int logic_uScriptAct_AddInt_v2_B_50 = (int)0;
+   private bool logic_uScriptAct_Delay_SingleFrame_97 = (bool)false;
+   private int[] logic_uScriptAct_IsInListInt_List_51 = new int[] {};
+   private int[] logic_uScriptAct_IsInListInt_Target_51 = new int[] {};
+   private UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_GameObjectList_27 = new UnityEngine.GameObject[] {};
+   private UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_Target_27 = new UnityEngine.GameObject[] {};
+   private string logic_uScriptAct_SendCustomEvent_EventName_67 = "";
+   private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_67 = uScriptCustomEvent.SendGroup.All;
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_26 = new UnityEngine.GameObject[] {};
+   private bool logic_uScriptCon_CompareGameObjects_ReportNull_70 = (bool)false;
+   private int logic_uScriptCon_IntEquality_B_73 = (int)0;
+   public System.Array TempList = default(System.Array);
+   private UnityEngine.GameObject property_Current_Detox_ScriptEditor_Parameter_Instance_1 = null;
+   private UnityEngine.GameObject[] property_HistoryList_Detox_ScriptEditor_Parameter_HistoryList_42 = new UnityEngine.GameObject[] {};
+   private UnityEngine.GameObject property_Major_Detox_ScriptEditor_Parameter_Instance_56 = null;
+   private UnityEngine.GameObject property_Major_Detox_ScriptEditor_Parameter_Instance_58 = null;
 }

@@ -38,7 +38,7 @@ public partial class ClueManager : uScriptLogic
       // previous value only changes when the live reference has really changed, or on a full
       // refresh.
       if (((this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_24_previous
-      ) != ((uScript_MasterComponent)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_24))
+      ) != ((UnityEngine.GameObject)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_24))
          || m_RegisteredForEvents == false)
       {
          // This stores the value seen on this run so later code can tell whether the link moved.
@@ -105,7 +105,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_ReadingHideTime_Detox_ScriptEditor_Parameter_Instance_51_previous
-      ) != ((uScript_MasterComponent)this.property_ReadingHideTime_Detox_ScriptEditor_Parameter_Instance_51))
+      ) != ((UnityEngine.GameObject)this.property_ReadingHideTime_Detox_ScriptEditor_Parameter_Instance_51))
          || m_RegisteredForEvents == false)
       {
          this.property_ReadingHideTime_Detox_ScriptEditor_Parameter_Instance_51_previous = this.property_ReadingHideTime_Detox_ScriptEditor_Parameter_Instance_51;
@@ -133,7 +133,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_65_previous
-      ) != ((uScript_MasterComponent)this.property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_65))
+      ) != ((UnityEngine.GameObject)this.property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_65))
          || m_RegisteredForEvents == false)
       {
          this.property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_65_previous = this.property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_65;
@@ -147,7 +147,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_71_previous
-      ) != ((uScript_MasterComponent)this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_71))
+      ) != ((UnityEngine.GameObject)this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_71))
          || m_RegisteredForEvents == false)
       {
          this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_71_previous = this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_71;
@@ -161,7 +161,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_73_previous
-      ) != ((uScript_MasterComponent)this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_73))
+      ) != ((UnityEngine.GameObject)this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_73))
          || m_RegisteredForEvents == false)
       {
          this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_73_previous = this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_73;
@@ -191,7 +191,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_78_previous
-      ) != ((uScript_MasterComponent)this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_78))
+      ) != ((UnityEngine.GameObject)this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_78))
          || m_RegisteredForEvents == false)
       {
          this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_78_previous = this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_78;
@@ -205,7 +205,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_79_previous
-      ) != ((uScript_MasterComponent)this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_79))
+      ) != ((UnityEngine.GameObject)this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_79))
          || m_RegisteredForEvents == false)
       {
          this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_79_previous = this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_79;
@@ -261,7 +261,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_115_previous
-      ) != ((uScript_MasterComponent)this.property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_115))
+      ) != ((UnityEngine.GameObject)this.property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_115))
          || m_RegisteredForEvents == false)
       {
          this.property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_115_previous = this.property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_115;
@@ -275,7 +275,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_116_previous
-      ) != ((uScript_MasterComponent)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_116))
+      ) != ((UnityEngine.GameObject)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_116))
          || m_RegisteredForEvents == false)
       {
          this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_116_previous = this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_116;
@@ -303,7 +303,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_Paused_Detox_ScriptEditor_Parameter_Instance_128_previous
-      ) != ((uScript_MasterComponent)this.property_Paused_Detox_ScriptEditor_Parameter_Instance_128))
+      ) != ((UnityEngine.GameObject)this.property_Paused_Detox_ScriptEditor_Parameter_Instance_128))
          || m_RegisteredForEvents == false)
       {
          this.property_Paused_Detox_ScriptEditor_Parameter_Instance_128_previous = this.property_Paused_Detox_ScriptEditor_Parameter_Instance_128;
@@ -317,7 +317,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_132_previous
-      ) != ((uScript_MasterComponent)this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_132))
+      ) != ((UnityEngine.GameObject)this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_132))
          || m_RegisteredForEvents == false)
       {
          this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_132_previous = this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_132;
@@ -331,7 +331,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_134_previous
-      ) != ((uScript_MasterComponent)this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_134))
+      ) != ((UnityEngine.GameObject)this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_134))
          || m_RegisteredForEvents == false)
       {
          this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_134_previous = this.property_StoryClue_Detox_ScriptEditor_Parameter_Instance_134;
@@ -345,7 +345,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_Instance_143_previous
-      ) != ((uScript_MasterComponent)this.property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_Instance_143))
+      ) != ((UnityEngine.GameObject)this.property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_Instance_143))
          || m_RegisteredForEvents == false)
       {
          this.property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_Instance_143_previous = this.property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_Instance_143;
@@ -359,7 +359,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_DarkFamilyStoryObj_Detox_ScriptEditor_Parameter_Instance_144_previous
-      ) != ((uScript_MasterComponent)this.property_DarkFamilyStoryObj_Detox_ScriptEditor_Parameter_Instance_144))
+      ) != ((UnityEngine.GameObject)this.property_DarkFamilyStoryObj_Detox_ScriptEditor_Parameter_Instance_144))
          || m_RegisteredForEvents == false)
       {
          this.property_DarkFamilyStoryObj_Detox_ScriptEditor_Parameter_Instance_144_previous = this.property_DarkFamilyStoryObj_Detox_ScriptEditor_Parameter_Instance_144;
@@ -387,7 +387,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_154_previous
-      ) != ((uScript_MasterComponent)this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_154))
+      ) != ((UnityEngine.GameObject)this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_154))
          || m_RegisteredForEvents == false)
       {
          this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_154_previous = this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_154;
@@ -401,7 +401,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_Saving_Detox_ScriptEditor_Parameter_Instance_156_previous
-      ) != ((uScript_MasterComponent)this.property_Saving_Detox_ScriptEditor_Parameter_Instance_156))
+      ) != ((UnityEngine.GameObject)this.property_Saving_Detox_ScriptEditor_Parameter_Instance_156))
          || m_RegisteredForEvents == false)
       {
          this.property_Saving_Detox_ScriptEditor_Parameter_Instance_156_previous = this.property_Saving_Detox_ScriptEditor_Parameter_Instance_156;
@@ -415,7 +415,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_Paused_Detox_ScriptEditor_Parameter_Instance_159_previous
-      ) != ((uScript_MasterComponent)this.property_Paused_Detox_ScriptEditor_Parameter_Instance_159))
+      ) != ((UnityEngine.GameObject)this.property_Paused_Detox_ScriptEditor_Parameter_Instance_159))
          || m_RegisteredForEvents == false)
       {
          this.property_Paused_Detox_ScriptEditor_Parameter_Instance_159_previous = this.property_Paused_Detox_ScriptEditor_Parameter_Instance_159;
@@ -429,7 +429,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_160_previous
-      ) != ((uScript_MasterComponent)this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_160))
+      ) != ((UnityEngine.GameObject)this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_160))
          || m_RegisteredForEvents == false)
       {
          this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_160_previous = this.property_StoryObject_Detox_ScriptEditor_Parameter_Instance_160;
@@ -443,7 +443,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_Saving_Detox_ScriptEditor_Parameter_Instance_161_previous
-      ) != ((uScript_MasterComponent)this.property_Saving_Detox_ScriptEditor_Parameter_Instance_161))
+      ) != ((UnityEngine.GameObject)this.property_Saving_Detox_ScriptEditor_Parameter_Instance_161))
          || m_RegisteredForEvents == false)
       {
          this.property_Saving_Detox_ScriptEditor_Parameter_Instance_161_previous = this.property_Saving_Detox_ScriptEditor_Parameter_Instance_161;
@@ -471,7 +471,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_171_previous
-      ) != ((uScript_MasterComponent)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_171))
+      ) != ((UnityEngine.GameObject)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_171))
          || m_RegisteredForEvents == false)
       {
          this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_171_previous = this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_171;
@@ -485,7 +485,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_188_previous
-      ) != ((uScript_MasterComponent)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_188))
+      ) != ((UnityEngine.GameObject)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_188))
          || m_RegisteredForEvents == false)
       {
          this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_188_previous = this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_188;
@@ -515,7 +515,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_219_previous
-      ) != ((uScript_MasterComponent)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_219))
+      ) != ((UnityEngine.GameObject)this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_219))
          || m_RegisteredForEvents == false)
       {
          this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_219_previous = this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_219;
@@ -559,7 +559,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_236_previous
-      ) != ((uScript_MasterComponent)this.property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_236))
+      ) != ((UnityEngine.GameObject)this.property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_236))
          || m_RegisteredForEvents == false)
       {
          this.property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_236_previous = this.property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_236;
@@ -587,7 +587,7 @@ public partial class ClueManager : uScriptLogic
       }
       
       if (((this.property_Objectives_Detox_ScriptEditor_Parameter_Instance_251_previous
-      ) != ((uScript_MasterComponent)this.property_Objectives_Detox_ScriptEditor_Parameter_Instance_251))
+      ) != ((UnityEngine.GameObject)this.property_Objectives_Detox_ScriptEditor_Parameter_Instance_251))
          || m_RegisteredForEvents == false)
       {
          this.property_Objectives_Detox_ScriptEditor_Parameter_Instance_251_previous = this.property_Objectives_Detox_ScriptEditor_Parameter_Instance_251;

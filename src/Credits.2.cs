@@ -96,7 +96,7 @@ public partial class Credits : uScriptLogic
       {
    	   // The cast assumes LatestMaster is a uScript_MasterComponent; the shared game values read
    	   // through this slot come from whichever master was registered most recently.
-   	   property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_38 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_38 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_38_previous != property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_38 || !m_RegisteredForEvents)
       {
@@ -107,7 +107,7 @@ public partial class Credits : uScriptLogic
    	   // Each parameter instance keeps its own reference to the master even though they all come
    	   // from the same LatestMaster lookup, so a later master replaces only the slots that are
    	   // null or refreshed in that pass.
-   	   property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_42 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_42 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_42_previous != property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_42 || !m_RegisteredForEvents)
       {
@@ -125,7 +125,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_Instance_44 || !m_RegisteredForEvents)
       {
-   	   property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_Instance_44 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_Instance_44 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_Instance_44_previous != property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_Instance_44 || !m_RegisteredForEvents)
       {
@@ -143,7 +143,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_46 || !m_RegisteredForEvents)
       {
-   	   property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_46 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_46 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_46_previous != property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_46 || !m_RegisteredForEvents)
       {
@@ -179,7 +179,7 @@ public partial class Credits : uScriptLogic
       {
    	   // The remaining master-component slots all take the same LatestMaster value; they differ
    	   // only in which parameter instance holds them.
-   	   property_GameStarted_Detox_ScriptEditor_Parameter_Instance_71 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_GameStarted_Detox_ScriptEditor_Parameter_Instance_71 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_GameStarted_Detox_ScriptEditor_Parameter_Instance_71_previous != property_GameStarted_Detox_ScriptEditor_Parameter_Instance_71 || !m_RegisteredForEvents)
       {
@@ -187,7 +187,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_ChapChars_Detox_ScriptEditor_Parameter_Instance_74 || !m_RegisteredForEvents)
       {
-   	   property_ChapChars_Detox_ScriptEditor_Parameter_Instance_74 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_ChapChars_Detox_ScriptEditor_Parameter_Instance_74 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_ChapChars_Detox_ScriptEditor_Parameter_Instance_74_previous != property_ChapChars_Detox_ScriptEditor_Parameter_Instance_74 || !m_RegisteredForEvents)
       {
@@ -195,7 +195,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_Chaps_Detox_ScriptEditor_Parameter_Instance_75 || !m_RegisteredForEvents)
       {
-   	   property_Chaps_Detox_ScriptEditor_Parameter_Instance_75 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_Chaps_Detox_ScriptEditor_Parameter_Instance_75 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_Chaps_Detox_ScriptEditor_Parameter_Instance_75_previous != property_Chaps_Detox_ScriptEditor_Parameter_Instance_75 || !m_RegisteredForEvents)
       {
@@ -203,7 +203,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_PriorChaps_Detox_ScriptEditor_Parameter_Instance_76 || !m_RegisteredForEvents)
       {
-   	   property_PriorChaps_Detox_ScriptEditor_Parameter_Instance_76 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_PriorChaps_Detox_ScriptEditor_Parameter_Instance_76 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_PriorChaps_Detox_ScriptEditor_Parameter_Instance_76_previous != property_PriorChaps_Detox_ScriptEditor_Parameter_Instance_76 || !m_RegisteredForEvents)
       {
@@ -211,7 +211,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_PriorChars_Detox_ScriptEditor_Parameter_Instance_77 || !m_RegisteredForEvents)
       {
-   	   property_PriorChars_Detox_ScriptEditor_Parameter_Instance_77 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_PriorChars_Detox_ScriptEditor_Parameter_Instance_77 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_PriorChars_Detox_ScriptEditor_Parameter_Instance_77_previous != property_PriorChars_Detox_ScriptEditor_Parameter_Instance_77 || !m_RegisteredForEvents)
       {
@@ -219,7 +219,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_Chaps_Detox_ScriptEditor_Parameter_Instance_79 || !m_RegisteredForEvents)
       {
-   	   property_Chaps_Detox_ScriptEditor_Parameter_Instance_79 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_Chaps_Detox_ScriptEditor_Parameter_Instance_79 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_Chaps_Detox_ScriptEditor_Parameter_Instance_79_previous != property_Chaps_Detox_ScriptEditor_Parameter_Instance_79 || !m_RegisteredForEvents)
       {
@@ -227,7 +227,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_ChapChars_Detox_ScriptEditor_Parameter_Instance_82 || !m_RegisteredForEvents)
       {
-   	   property_ChapChars_Detox_ScriptEditor_Parameter_Instance_82 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_ChapChars_Detox_ScriptEditor_Parameter_Instance_82 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_ChapChars_Detox_ScriptEditor_Parameter_Instance_82_previous != property_ChapChars_Detox_ScriptEditor_Parameter_Instance_82 || !m_RegisteredForEvents)
       {
@@ -251,7 +251,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_97 || !m_RegisteredForEvents)
       {
-   	   property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_97 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_97 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_97_previous != property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_97 || !m_RegisteredForEvents)
       {
@@ -259,7 +259,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_PriorCharOpts_Detox_ScriptEditor_Parameter_Instance_98 || !m_RegisteredForEvents)
       {
-   	   property_PriorCharOpts_Detox_ScriptEditor_Parameter_Instance_98 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_PriorCharOpts_Detox_ScriptEditor_Parameter_Instance_98 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_PriorCharOpts_Detox_ScriptEditor_Parameter_Instance_98_previous != property_PriorCharOpts_Detox_ScriptEditor_Parameter_Instance_98 || !m_RegisteredForEvents)
       {
@@ -267,7 +267,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_101 || !m_RegisteredForEvents)
       {
-   	   property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_101 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_101 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_101_previous != property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_101 || !m_RegisteredForEvents)
       {
@@ -275,7 +275,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_103 || !m_RegisteredForEvents)
       {
-   	   property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_103 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_103 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_103_previous != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_103 || !m_RegisteredForEvents)
       {
@@ -283,7 +283,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_104 || !m_RegisteredForEvents)
       {
-   	   property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_104 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_104 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_104_previous != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_104 || !m_RegisteredForEvents)
       {
@@ -291,7 +291,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_105 || !m_RegisteredForEvents)
       {
-   	   property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_105 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_105 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_105_previous != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_105 || !m_RegisteredForEvents)
       {
@@ -299,7 +299,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_106 || !m_RegisteredForEvents)
       {
-   	   property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_106 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_106 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_106_previous != property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_106 || !m_RegisteredForEvents)
       {
@@ -307,7 +307,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_107 || !m_RegisteredForEvents)
       {
-   	   property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_107 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_107 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_107_previous != property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_107 || !m_RegisteredForEvents)
       {
@@ -315,7 +315,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_109 || !m_RegisteredForEvents)
       {
-   	   property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_109 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_109 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_109_previous != property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_109 || !m_RegisteredForEvents)
       {
@@ -323,7 +323,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_122 || !m_RegisteredForEvents)
       {
-   	   property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_122 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_122 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_122_previous != property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_122 || !m_RegisteredForEvents)
       {
@@ -331,7 +331,7 @@ public partial class Credits : uScriptLogic
       }
       if (null == property_VolCreditSong_Detox_ScriptEditor_Parameter_Instance_127 || !m_RegisteredForEvents)
       {
-   	   property_VolCreditSong_Detox_ScriptEditor_Parameter_Instance_127 = (uScript_MasterComponent)uScript_MasterComponent.LatestMaster;
+   	   property_VolCreditSong_Detox_ScriptEditor_Parameter_Instance_127 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
       }
       if (property_VolCreditSong_Detox_ScriptEditor_Parameter_Instance_127_previous != property_VolCreditSong_Detox_ScriptEditor_Parameter_Instance_127 || !m_RegisteredForEvents)
       {

@@ -286,4 +286,688 @@ public partial class Credits : uScriptLogic
             }
         }
     }
+    float property_pixelWidth_Detox_ScriptEditor_Parameter_pixelWidth_3_Get_Refresh()
+    {
+        Camera component = null;
+        if (null != this.property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_3)
+        {
+            component = this.property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<Camera>();
+        }
+        if (null != component)
+        {
+            return (float)component.pixelWidth;
+        }
+        return 0f;
+    }
+
+    void property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_6_Set_Refresh()
+    {
+        UILabel component = null;
+        if (null != this.property_lineWidth_Detox_ScriptEditor_Parameter_Instance_6)
+        {
+            component = this.property_lineWidth_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UILabel>();
+        }
+        if (null != component)
+        {
+            component.lineWidth = this.property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_6;
+        }
+    }
+
+    UnityEngine.Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_10_Get_Refresh()
+    {
+        Transform component = null;
+        if (null != this.property_localScale_Detox_ScriptEditor_Parameter_Instance_10)
+        {
+            component = this.property_localScale_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<Transform>();
+        }
+        if (null != component)
+        {
+            return component.localScale;
+        }
+        return new Vector3( );
+    }
+
+    float property_pixelHeight_Detox_ScriptEditor_Parameter_pixelHeight_18_Get_Refresh()
+    {
+        Camera component = null;
+        if (null != this.property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_18)
+        {
+            component = this.property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<Camera>();
+        }
+        if (null != component)
+        {
+            return (float)component.pixelHeight;
+        }
+        return 0f;
+    }
+
+    UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26_Get_Refresh()
+    {
+        Transform component = null;
+        if (null != this.property_localPosition_Detox_ScriptEditor_Parameter_Instance_26)
+        {
+            component = this.property_localPosition_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<Transform>();
+        }
+        if (null != component)
+        {
+            return component.localPosition;
+        }
+        return new Vector3( );
+    }
+
+    void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26_Set_Refresh()
+    {
+        Transform component = null;
+        if (null != this.property_localPosition_Detox_ScriptEditor_Parameter_Instance_26)
+        {
+            component = this.property_localPosition_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<Transform>();
+        }
+        if (null != component)
+        {
+            component.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26;
+        }
+    }
+
+    void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_33_Set_Refresh()
+    {
+        Transform component = null;
+        if (null != this.property_localPosition_Detox_ScriptEditor_Parameter_Instance_33)
+        {
+            component = this.property_localPosition_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<Transform>();
+        }
+        if (null != component)
+        {
+            component.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_33;
+        }
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_35_Set_Refresh()
+    {
+        UILabel component = null;
+        if (null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_35)
+        {
+            component = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<UILabel>();
+        }
+        if (null != component)
+        {
+            component.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_35;
+        }
+    }
+
+    float property_alpha_Detox_ScriptEditor_Parameter_alpha_37_Get_Refresh()
+    {
+        UILabel component = null;
+        if (null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_37)
+        {
+            component = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UILabel>();
+        }
+        if (null != component)
+        {
+            return component.alpha;
+        }
+        return 0f;
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_37_Set_Refresh()
+    {
+        UILabel component = null;
+        if (null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_37)
+        {
+            component = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UILabel>();
+        }
+        if (null != component)
+        {
+            component.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_37;
+        }
+    }
+
+    float property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_MainMenuFadeTime_38_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_38)
+        {
+            component = this.property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return component.MainMenuFadeTime;
+        }
+        return 0f;
+    }
+
+    float property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_MainMenuFadeTime_42_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_42)
+        {
+            component = this.property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return component.MainMenuFadeTime;
+        }
+        return 0f;
+    }
+
+    float property_alpha_Detox_ScriptEditor_Parameter_alpha_43_Get_Refresh()
+    {
+        UIPanel component = null;
+        if (null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_43)
+        {
+            component = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<UIPanel>();
+        }
+        if (null != component)
+        {
+            return component.alpha;
+        }
+        return 0f;
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_43_Set_Refresh()
+    {
+        UIPanel component = null;
+        if (null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_43)
+        {
+            component = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<UIPanel>();
+        }
+        if (null != component)
+        {
+            component.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_43;
+        }
+    }
+
+    float property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_MainMenuWhiteAlpha_44_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_Instance_44)
+        {
+            component = this.property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return component.MainMenuWhiteAlpha;
+        }
+        return 0f;
+    }
+
+    float property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Get_Refresh()
+    {
+        UISprite component = null;
+        if (null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_45)
+        {
+            component = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<UISprite>();
+        }
+        if (null != component)
+        {
+            return component.alpha;
+        }
+        return 0f;
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Set_Refresh()
+    {
+        UISprite component = null;
+        if (null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_45)
+        {
+            component = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<UISprite>();
+        }
+        if (null != component)
+        {
+            component.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_45;
+        }
+    }
+
+    float property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_MainMenuFadeTime_46_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_46)
+        {
+            component = this.property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return component.MainMenuFadeTime;
+        }
+        return 0f;
+    }
+
+    UnityEngine.Vector2 property_relativeSize_Detox_ScriptEditor_Parameter_relativeSize_48_Get_Refresh()
+    {
+        UILabel component = null;
+        if (null != this.property_relativeSize_Detox_ScriptEditor_Parameter_Instance_48)
+        {
+            component = this.property_relativeSize_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<UILabel>();
+        }
+        if (null != component)
+        {
+            return component.relativeSize;
+        }
+        return new Vector2( );
+    }
+
+    void property_volume_Detox_ScriptEditor_Parameter_volume_58_Set_Refresh()
+    {
+        AudioSource component = null;
+        if (null != this.property_volume_Detox_ScriptEditor_Parameter_Instance_58)
+        {
+            component = this.property_volume_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<AudioSource>();
+        }
+        if (null != component)
+        {
+            component.volume = this.property_volume_Detox_ScriptEditor_Parameter_volume_58;
+        }
+    }
+
+    float property_volume_Detox_ScriptEditor_Parameter_volume_67_Get_Refresh()
+    {
+        AudioSource component = null;
+        if (null != this.property_volume_Detox_ScriptEditor_Parameter_Instance_67)
+        {
+            component = this.property_volume_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<AudioSource>();
+        }
+        if (null != component)
+        {
+            return component.volume;
+        }
+        return 0f;
+    }
+
+    void property_volume_Detox_ScriptEditor_Parameter_volume_67_Set_Refresh()
+    {
+        AudioSource component = null;
+        if (null != this.property_volume_Detox_ScriptEditor_Parameter_Instance_67)
+        {
+            component = this.property_volume_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<AudioSource>();
+        }
+        if (null != component)
+        {
+            component.volume = this.property_volume_Detox_ScriptEditor_Parameter_volume_67;
+        }
+    }
+
+    void property_GameStarted_Detox_ScriptEditor_Parameter_GameStarted_71_Set_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_GameStarted_Detox_ScriptEditor_Parameter_Instance_71)
+        {
+            component = this.property_GameStarted_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            component.GameStarted = this.property_GameStarted_Detox_ScriptEditor_Parameter_GameStarted_71;
+        }
+    }
+
+    string[] property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_74_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_ChapChars_Detox_ScriptEditor_Parameter_Instance_74)
+        {
+            component = this.property_ChapChars_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<string>(component.ChapChars).ToArray();
+        }
+        return new string[0];
+    }
+
+    string[] property_Chaps_Detox_ScriptEditor_Parameter_Chaps_75_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_Chaps_Detox_ScriptEditor_Parameter_Instance_75)
+        {
+            component = this.property_Chaps_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<string>(component.Chaps).ToArray();
+        }
+        return new string[0];
+    }
+
+    string[] property_PriorChaps_Detox_ScriptEditor_Parameter_PriorChaps_76_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorChaps_Detox_ScriptEditor_Parameter_Instance_76)
+        {
+            component = this.property_PriorChaps_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<string>(component.PriorChaps).ToArray();
+        }
+        return new string[0];
+    }
+
+    void property_PriorChaps_Detox_ScriptEditor_Parameter_PriorChaps_76_Set_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorChaps_Detox_ScriptEditor_Parameter_Instance_76)
+        {
+            component = this.property_PriorChaps_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            component.PriorChaps = new System.Collections.Generic.List<string>(this.property_PriorChaps_Detox_ScriptEditor_Parameter_PriorChaps_76).ToArray();
+        }
+    }
+
+    string[] property_PriorChars_Detox_ScriptEditor_Parameter_PriorChars_77_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorChars_Detox_ScriptEditor_Parameter_Instance_77)
+        {
+            component = this.property_PriorChars_Detox_ScriptEditor_Parameter_Instance_77.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<string>(component.PriorChars).ToArray();
+        }
+        return new string[0];
+    }
+
+    void property_PriorChars_Detox_ScriptEditor_Parameter_PriorChars_77_Set_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorChars_Detox_ScriptEditor_Parameter_Instance_77)
+        {
+            component = this.property_PriorChars_Detox_ScriptEditor_Parameter_Instance_77.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            component.PriorChars = new System.Collections.Generic.List<string>(this.property_PriorChars_Detox_ScriptEditor_Parameter_PriorChars_77).ToArray();
+        }
+    }
+
+    string[] property_Chaps_Detox_ScriptEditor_Parameter_Chaps_79_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_Chaps_Detox_ScriptEditor_Parameter_Instance_79)
+        {
+            component = this.property_Chaps_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<string>(component.Chaps).ToArray();
+        }
+        return new string[0];
+    }
+
+    void property_Chaps_Detox_ScriptEditor_Parameter_Chaps_79_Set_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_Chaps_Detox_ScriptEditor_Parameter_Instance_79)
+        {
+            component = this.property_Chaps_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            component.Chaps = new System.Collections.Generic.List<string>(this.property_Chaps_Detox_ScriptEditor_Parameter_Chaps_79).ToArray();
+        }
+    }
+
+    string[] property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_82_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_ChapChars_Detox_ScriptEditor_Parameter_Instance_82)
+        {
+            component = this.property_ChapChars_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<string>(component.ChapChars).ToArray();
+        }
+        return new string[0];
+    }
+
+    void property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_82_Set_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_ChapChars_Detox_ScriptEditor_Parameter_Instance_82)
+        {
+            component = this.property_ChapChars_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            component.ChapChars = new System.Collections.Generic.List<string>(this.property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_82).ToArray();
+        }
+    }
+
+    float property_alpha_Detox_ScriptEditor_Parameter_alpha_88_Get_Refresh()
+    {
+        UILabel component = null;
+        if (null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_88)
+        {
+            component = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<UILabel>();
+        }
+        if (null != component)
+        {
+            return component.alpha;
+        }
+        return 0f;
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_88_Set_Refresh()
+    {
+        UILabel component = null;
+        if (null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_88)
+        {
+            component = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<UILabel>();
+        }
+        if (null != component)
+        {
+            component.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_88;
+        }
+    }
+
+    bool property_isPlaying_Detox_ScriptEditor_Parameter_isPlaying_90_Get_Refresh()
+    {
+        AudioSource component = null;
+        if (null != this.property_isPlaying_Detox_ScriptEditor_Parameter_Instance_90)
+        {
+            component = this.property_isPlaying_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<AudioSource>();
+        }
+        if (null != component)
+        {
+            return component.isPlaying;
+        }
+        return false;
+    }
+
+    string[] property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_97_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_97)
+        {
+            component = this.property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<string>(component.ChapCharOpts).ToArray();
+        }
+        return new string[0];
+    }
+
+    string[] property_PriorCharOpts_Detox_ScriptEditor_Parameter_PriorCharOpts_98_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorCharOpts_Detox_ScriptEditor_Parameter_Instance_98)
+        {
+            component = this.property_PriorCharOpts_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<string>(component.PriorCharOpts).ToArray();
+        }
+        return new string[0];
+    }
+
+    void property_PriorCharOpts_Detox_ScriptEditor_Parameter_PriorCharOpts_98_Set_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorCharOpts_Detox_ScriptEditor_Parameter_Instance_98)
+        {
+            component = this.property_PriorCharOpts_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            component.PriorCharOpts = new System.Collections.Generic.List<string>(this.property_PriorCharOpts_Detox_ScriptEditor_Parameter_PriorCharOpts_98).ToArray();
+        }
+    }
+
+    string[] property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_101_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_101)
+        {
+            component = this.property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<string>(component.ChapCharOpts).ToArray();
+        }
+        return new string[0];
+    }
+
+    void property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_101_Set_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_101)
+        {
+            component = this.property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            component.ChapCharOpts = new System.Collections.Generic.List<string>(this.property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_101).ToArray();
+        }
+    }
+
+    int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_103_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_103)
+        {
+            component = this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_103.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            return component.StatusAldenia;
+        }
+        return 0;
+    }
+
+    int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_104_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_104)
+        {
+            component = this.property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            return component.StatusNovel;
+        }
+        return 0;
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_105_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (null != this.property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_105)
+        {
+            component = this.property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_105.GetComponent<Narrative_Component>();
+        }
+        if (null != component)
+        {
+            return component.StatusTommy;
+        }
+        return 0;
+    }
+
+    int[] property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_106_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_106)
+        {
+            component = this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<int>(component.PriorStatus).ToArray();
+        }
+        return new int[0];
+    }
+
+    void property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_106_Set_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_106)
+        {
+            component = this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            component.PriorStatus = new System.Collections.Generic.List<int>(this.property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_106).ToArray();
+        }
+    }
+
+    int[] property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_107_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_107)
+        {
+            component = this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<int>(component.PriorStatus).ToArray();
+        }
+        return new int[0];
+    }
+
+    void property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_107_Set_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_107)
+        {
+            component = this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            component.PriorStatus = new System.Collections.Generic.List<int>(this.property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_107).ToArray();
+        }
+    }
+
+    int[] property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_109_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_109)
+        {
+            component = this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            return new System.Collections.Generic.List<int>(component.PriorStatus).ToArray();
+        }
+        return new int[0];
+    }
+
+    void property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_109_Set_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (null != this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_109)
+        {
+            component = this.property_PriorStatus_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<MainMenu_Component>();
+        }
+        if (null != component)
+        {
+            component.PriorStatus = new System.Collections.Generic.List<int>(this.property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_109).ToArray();
+        }
+    }
+
+    UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_308_Get_Refresh()
+    {
+        return GlobalObjects.ESHelperObj;
+    }
 }

@@ -471,4 +471,22 @@ public partial class Credits : uScriptLogic
             Relay_TurnOff_47();
         }
     }
+    
+    private void Relay_Driven_52()
+    {
+        this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_52 = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Get_Refresh();
+        this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_52 = this.property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_MainMenuWhiteAlpha_44_Get_Refresh();
+        this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_52 = this.property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_MainMenuFadeTime_46_Get_Refresh();
+        this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_52 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_52.Driven(out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_52);
+        if (true == this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_52)
+        {
+            this.property_alpha_Detox_ScriptEditor_Parameter_alpha_45 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_52;
+            this.property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Set_Refresh();
+            bool test_5 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_52.Started;
+            if (true == test_5)
+            {
+                Relay_TurnOff_47();
+            }
+        }
+    }
 }

@@ -776,4 +776,369 @@ public partial class Credits : uScriptLogic
          }
       }
    }
+   
+   void
+   Relay_In_54()
+   {
+      // RelayIn: 'In'
+      // At the end game the credits run over the game's own 2D sound source, which node 56
+      // silences first; from the main menu the roll starts straight after the pre-roll delay.
+      logic_uScriptCon_CompareBool_Bool_54 = Endgame;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_54.In(logic_uScriptCon_CompareBool_Bool_54);
+      {
+         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_54.True;
+         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_54.False;
+         if (true == test_0)
+         {
+            Relay_In_56();
+         }
+         if (true == test_1)
+         {
+            Relay_In_95();
+         }
+      }
+   }
+   
+   void
+   Relay_In_56()
+   {
+      // RelayIn: 'In'
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_56.In(logic_uScriptAct_SetFloat_Value_56, out logic_uScriptAct_SetFloat_Target_56);
+      property_volume_Detox_ScriptEditor_Parameter_volume_58 = logic_uScriptAct_SetFloat_Target_56;
+      property_volume_Detox_ScriptEditor_Parameter_volume_58_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_56.Out;
+         if (true == test_0)
+         {
+            Relay_In_95();
+         }
+      }
+   }
+   
+   void
+   Relay_Begin_53()
+   {
+      // RelayIn: 'Begin'
+      logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_53 = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26_Get_Refresh();
+      logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_53 = Destination;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_time_53 = MoveTime;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_53.Begin(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_53, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_53, logic_uScriptAct_InterpolateVector3LinearSmooth_time_53, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_53, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_53, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_53, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_53, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_53);
+      logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_53 = true;
+      property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_53;
+      property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_53.Stopped;
+         bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_53.Finished;
+         if (true == test_0)
+         {
+            Relay_False_39();
+         }
+         if (true == test_1)
+         {
+            Relay_False_39();
+         }
+      }
+   }
+   
+   void
+   Relay_Stop_53()
+   {
+      // RelayIn: 'Stop'
+      logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_53 = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26_Get_Refresh();
+      logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_53 = Destination;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_time_53 = MoveTime;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_53.Stop(logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_53, logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_53, logic_uScriptAct_InterpolateVector3LinearSmooth_time_53, logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_53, logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_53, logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_53, logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_53, out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_53);
+      logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_53 = true;
+      property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_53;
+      property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_53.Stopped;
+         bool test_1 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_53.Finished;
+         if (true == test_0)
+         {
+            Relay_False_39();
+         }
+         if (true == test_1)
+         {
+            Relay_False_39();
+         }
+      }
+   }
+   
+   void
+   Relay_Driven_53()
+   {
+      // Driven: 'Driven'
+      logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_53 = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26_Get_Refresh();
+      logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_53 = Destination;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_time_53 = MoveTime;
+      logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_53 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_53.Driven(out logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_53);
+      if(logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_53 == true)
+      {
+         property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26 = logic_uScriptAct_InterpolateVector3LinearSmooth_currentValue_53;
+         property_localPosition_Detox_ScriptEditor_Parameter_localPosition_26_Set_Refresh();
+         if(logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_53.Finished)
+         {
+            Relay_False_39();
+         }
+      }
+   }
+   
+   void
+   Relay_Begin_66()
+   {
+      // RelayIn: 'Begin'
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_66.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_66, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_66, logic_uScriptAct_InterpolateFloatLinearSmooth_time_66, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_66, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_66, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_66, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_66, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_66);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_66 = true;
+      property_alpha_Detox_ScriptEditor_Parameter_alpha_45 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_66;
+      property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_66.Finished;
+         if (true == test_0)
+         {
+            Relay_Begin_87();
+         }
+      }
+   }
+   
+   void
+   Relay_Driven_66()
+   {
+      // Driven: 'Driven'
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_66 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_66.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_66);
+      if(logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_66 == true)
+      {
+         property_alpha_Detox_ScriptEditor_Parameter_alpha_45 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_66;
+         property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Set_Refresh();
+         if(logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_66.Finished)
+         {
+            Relay_Begin_87();
+         }
+      }
+   }
+   
+   void
+   Relay_In_70()
+   {
+      // RelayIn: 'In'
+      // The roll has ended: at the end game the played game is moved to the Prior lists and
+      // the level reloads; otherwise the main menu comes back.
+      logic_uScriptCon_CompareBool_Bool_70 = Endgame;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.In(logic_uScriptCon_CompareBool_Bool_70);
+      {
+         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.True;
+         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.False;
+         if (true == test_0)
+         {
+            Relay_False_72();
+         }
+         if (true == test_1)
+         {
+            Relay_TurnOn_41();
+         }
+      }
+   }
+   
+   void
+   Relay_False_72()
+   {
+      // RelayIn: 'False'
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_72.False(out logic_uScriptAct_SetBool_Target_72);
+      property_GameStarted_Detox_ScriptEditor_Parameter_GameStarted_71 = logic_uScriptAct_SetBool_Target_72;
+      property_GameStarted_Detox_ScriptEditor_Parameter_GameStarted_71_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_72.Out;
+         if (true == test_0)
+         {
+            Relay_AddToList_73();
+         }
+      }
+   }
+   
+   void
+   Relay_AddToList_73()
+   {
+      // RelayIn: 'In'
+      System.Array temp0;
+      int i0 = 0;
+      temp0 = property_Chaps_Detox_ScriptEditor_Parameter_Chaps_75_Get_Refresh();
+      if (logic_uScriptAct_ModifyListString_Target_73.Length != i0 + temp0.Length)
+      {
+          System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_Target_73, i0 + temp0.Length);
+      }
+      System.Array.Copy(temp0, 0, (System.Array)logic_uScriptAct_ModifyListString_Target_73, i0, temp0.Length);
+      i0 += temp0.Length;
+      System.Array temp1;
+      int i1 = 0;
+      temp1 = property_PriorChaps_Detox_ScriptEditor_Parameter_PriorChaps_76_Get_Refresh();
+      if (logic_uScriptAct_ModifyListString_StringList_73.Length != i1 + temp1.Length)
+      {
+          System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_73, i1 + temp1.Length);
+      }
+      System.Array.Copy(temp1, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_73, i1, temp1.Length);
+      i1 += temp1.Length;
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_73.AddToList(logic_uScriptAct_ModifyListString_Target_73, ref logic_uScriptAct_ModifyListString_StringList_73, out logic_uScriptAct_ModifyListString_ListCount_73);
+      property_PriorChaps_Detox_ScriptEditor_Parameter_PriorChaps_76 = logic_uScriptAct_ModifyListString_StringList_73;
+      property_PriorChaps_Detox_ScriptEditor_Parameter_PriorChaps_76_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_73.Out;
+         if (true == test_0)
+         {
+            Relay_EmptyList_78();
+         }
+      }
+   }
+   
+   void
+   Relay_EmptyList_78()
+   {
+      // RelayIn: 'In'
+      System.Array temp1;
+      int i1 = 0;
+      temp1 = property_Chaps_Detox_ScriptEditor_Parameter_Chaps_79_Get_Refresh();
+      if (logic_uScriptAct_ModifyListString_StringList_78.Length != i1 + temp1.Length)
+      {
+          System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_78, i1 + temp1.Length);
+      }
+      System.Array.Copy(temp1, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_78, i1, temp1.Length);
+      i1 += temp1.Length;
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_78.EmptyList(logic_uScriptAct_ModifyListString_Target_78, ref logic_uScriptAct_ModifyListString_StringList_78, out logic_uScriptAct_ModifyListString_ListCount_78);
+      property_Chaps_Detox_ScriptEditor_Parameter_Chaps_79 = logic_uScriptAct_ModifyListString_StringList_78;
+      property_Chaps_Detox_ScriptEditor_Parameter_Chaps_79_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_78.Out;
+         if (true == test_0)
+         {
+            Relay_AddToList_80();
+         }
+      }
+   }
+   
+   void
+   Relay_AddToList_80()
+   {
+      // RelayIn: 'In'
+      System.Array temp0;
+      int i0 = 0;
+      temp0 = property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_74_Get_Refresh();
+      if (logic_uScriptAct_ModifyListString_Target_80.Length != i0 + temp0.Length)
+      {
+          System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_Target_80, i0 + temp0.Length);
+      }
+      System.Array.Copy(temp0, 0, (System.Array)logic_uScriptAct_ModifyListString_Target_80, i0, temp0.Length);
+      i0 += temp0.Length;
+      System.Array temp1;
+      int i1 = 0;
+      temp1 = property_PriorChars_Detox_ScriptEditor_Parameter_PriorChars_77_Get_Refresh();
+      if (logic_uScriptAct_ModifyListString_StringList_80.Length != i1 + temp1.Length)
+      {
+          System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_80, i1 + temp1.Length);
+      }
+      System.Array.Copy(temp1, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_80, i1, temp1.Length);
+      i1 += temp1.Length;
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_80.AddToList(logic_uScriptAct_ModifyListString_Target_80, ref logic_uScriptAct_ModifyListString_StringList_80, out logic_uScriptAct_ModifyListString_ListCount_80);
+      property_PriorChars_Detox_ScriptEditor_Parameter_PriorChars_77 = logic_uScriptAct_ModifyListString_StringList_80;
+      property_PriorChars_Detox_ScriptEditor_Parameter_PriorChars_77_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_80.Out;
+         if (true == test_0)
+         {
+            Relay_EmptyList_81();
+         }
+      }
+   }
+   
+   void
+   Relay_In_114()
+   {
+      // RelayIn: 'In'
+      logic_uScriptCon_IntEquality_uScriptCon_IntEquality_114.In(logic_uScriptCon_IntEquality_A_114, logic_uScriptCon_IntEquality_B_114);
+      {
+         bool test_0 = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_114.EqualTo;
+         if (true == test_0)
+         {
+            Relay_AddToList_99();
+         }
+      }
+   }
+   
+   void
+   Relay_AddToList_108()
+   {
+      // RelayIn: 'In'
+      if (logic_uScriptAct_ModifyListInt_Target_108.Length < 0 + 1)
+      {
+         System.Array.Resize<System.Int32>(ref logic_uScriptAct_ModifyListInt_Target_108, 0 + 1);
+      }
+      logic_uScriptAct_ModifyListInt_Target_108[0] = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_103_Get_Refresh();
+      System.Array temp1;
+      int i1 = 0;
+      temp1 = property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_107_Get_Refresh();
+      if (logic_uScriptAct_ModifyListInt_IntList_108.Length != i1 + temp1.Length)
+      {
+          System.Array.Resize<System.Int32>(ref logic_uScriptAct_ModifyListInt_IntList_108, i1 + temp1.Length);
+      }
+      System.Array.Copy(temp1, 0, (System.Array)logic_uScriptAct_ModifyListInt_IntList_108, i1, temp1.Length);
+      i1 += temp1.Length;
+      logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_108.AddToList(logic_uScriptAct_ModifyListInt_Target_108, ref logic_uScriptAct_ModifyListInt_IntList_108, out logic_uScriptAct_ModifyListInt_ListCount_108);
+      property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_107 = logic_uScriptAct_ModifyListInt_IntList_108;
+      property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_107_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_108.Out;
+         if (true == test_0)
+         {
+            Relay_AddToList_110();
+         }
+      }
+   }
+   
+   void
+   Relay_AddToList_110()
+   {
+      // RelayIn: 'In'
+      if (logic_uScriptAct_ModifyListInt_Target_110.Length < 0 + 1)
+      {
+         System.Array.Resize<System.Int32>(ref logic_uScriptAct_ModifyListInt_Target_110, 0 + 1);
+      }
+      logic_uScriptAct_ModifyListInt_Target_110[0] = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_105_Get_Refresh();
+      System.Array temp1;
+      int i1 = 0;
+      temp1 = property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_109_Get_Refresh();
+      if (logic_uScriptAct_ModifyListInt_IntList_110.Length != i1 + temp1.Length)
+      {
+          System.Array.Resize<System.Int32>(ref logic_uScriptAct_ModifyListInt_IntList_110, i1 + temp1.Length);
+      }
+      System.Array.Copy(temp1, 0, (System.Array)logic_uScriptAct_ModifyListInt_IntList_110, i1, temp1.Length);
+      i1 += temp1.Length;
+      logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_110.AddToList(logic_uScriptAct_ModifyListInt_Target_110, ref logic_uScriptAct_ModifyListInt_IntList_110, out logic_uScriptAct_ModifyListInt_ListCount_110);
+      property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_109 = logic_uScriptAct_ModifyListInt_IntList_110;
+      property_PriorStatus_Detox_ScriptEditor_Parameter_PriorStatus_109_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_110.Out;
+         if (true == test_0)
+         {
+            Relay_In_83();
+         }
+      }
+   }
+   
+   void
+   Relay_In_306()
+   {
+      // RelayIn: 'In'
+      logic_uScriptAct_SetGameObject_Value_306 = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_308_Get_Refresh();
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_306.In(logic_uScriptAct_SetGameObject_Value_306, out logic_uScriptAct_SetGameObject_TargetGameObject_306);
+      local_ESLoc_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_306;
+      if (local_ESLoc_UnityEngine_GameObject_previous != local_ESLoc_UnityEngine_GameObject || false == m_RegisteredForEvents)
+      {
+         local_ESLoc_UnityEngine_GameObject_previous = local_ESLoc_UnityEngine_GameObject;
+      }
+      {
+         bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_306.Out;
+         if (true == test_0)
+         {
+            Relay_In_86();
+         }
+      }
+   }
 }

@@ -339,4 +339,12 @@ public partial class DioramaOwner : uScriptLogic
       /// such as the AudioClip fields above.
       /// </summary>
       private UnityEngine.Object method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_395 = default(UnityEngine.Object);
+
+    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+    private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_110 = new UnityEngine.GameObject[] { };
+    private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_122 = new UnityEngine.GameObject[] { };
+    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_103 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_112 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_117 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_121 = new UnityEngine.GameObject[] {};
 }

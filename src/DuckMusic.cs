@@ -442,4 +442,56 @@ public partial class DuckMusic : uScriptLogic
    System.Single property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_110 = (float)0;
    UnityEngine.GameObject property_VolMusic_Detox_ScriptEditor_Parameter_Instance_110 = default(UnityEngine.GameObject);
    UnityEngine.GameObject property_VolMusic_Detox_ScriptEditor_Parameter_Instance_110_previous = default(UnityEngine.GameObject);
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_20 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_24 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_28 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_32 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_36 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_40 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_44 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_48 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_52 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_56 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_60 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_63 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_64 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_67 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_74 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_77 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_79 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_83 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_87 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_91 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_94 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   uScriptAct_MultiplyFloat_v2 logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_7 = new uScriptAct_MultiplyFloat_v2( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_10 = new uScriptAct_SetBool( );
+   uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_16 = new uScriptAct_SetFloat( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13 = new uScriptCon_CompareBool( );
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_20 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_24 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_28 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_32 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_36 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_40 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_44 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_48 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_52 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_56 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_60 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_63 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_64 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_67 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_74 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_77 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_79 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_83 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_87 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_91 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_94 = (int)-1;
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_5 = (int)-1;
 }

@@ -594,4 +594,8 @@ public partial class FamilyManager : uScriptLogic
     UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_210_previous = default(UnityEngine.GameObject);
     UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_210 = default(UnityEngine.GameObject);
     UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_210_previous = default(UnityEngine.GameObject);
+
+    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+    private UnityEngine.GameObject property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_115 = null;
+    private UnityEngine.GameObject property_UsingSmartObj_Detox_ScriptEditor_Parameter_Instance_127 = null;
 }

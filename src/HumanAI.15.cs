@@ -8,18 +8,18 @@ public partial class HumanAI : uScriptLogic
 	{
 
 
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362 = this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362 = this.property_VolVoice_Selvifen_ScriptEditor_Parameter_VolVoice_349_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362 = this.property_MemReleaseTime_Selvifen_ScriptEditor_Parameter_MemReleaseTime_140_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362 = this.property_volume_Detox_ScriptEditor_Parameter_volume_139_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362 = this.property_VolVoice_Detox_ScriptEditor_Parameter_VolVoice_349_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362 = this.property_MemReleaseTime_Detox_ScriptEditor_Parameter_MemReleaseTime_140_Get_Refresh();
 		// The start value is read from the live volume on every call, so the fade always continues
 		// from the current level rather than from where it first began. The end value is VolVoice
 		// and the duration is MemReleaseTime.
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Begin(this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_362, out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362);
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Begin(this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_362, out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362);
 		this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_362 = true;
 		// The interpolated value is written back and pushed out through Set_Refresh on the same
 		// call, so the volume changes on the frame the fade begins, not one frame later.
-		this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362;
-		this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139_Set_Refresh();
+		this.property_volume_Detox_ScriptEditor_Parameter_volume_139 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362;
+		this.property_volume_Detox_ScriptEditor_Parameter_volume_139_Set_Refresh();
 		// Relay_In_189 fires on every call while the interpolator reports Started. Whatever 189
 		// does must be able to run more than once per fade.
 		if ( this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Started == true )
@@ -35,13 +35,13 @@ public partial class HumanAI : uScriptLogic
 
 		// Stop takes the same full argument set as Begin, so the live volume, target and duration
 		// are refreshed here as well.
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362 = this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362 = this.property_VolVoice_Selvifen_ScriptEditor_Parameter_VolVoice_349_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362 = this.property_MemReleaseTime_Selvifen_ScriptEditor_Parameter_MemReleaseTime_140_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Stop(this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_362, out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362);
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362 = this.property_volume_Detox_ScriptEditor_Parameter_volume_139_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362 = this.property_VolVoice_Detox_ScriptEditor_Parameter_VolVoice_349_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362 = this.property_MemReleaseTime_Detox_ScriptEditor_Parameter_MemReleaseTime_140_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Stop(this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_362, out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362);
 		this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_362 = true;
-		this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362;
-		this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139_Set_Refresh();
+		this.property_volume_Detox_ScriptEditor_Parameter_volume_139 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362;
+		this.property_volume_Detox_ScriptEditor_Parameter_volume_139_Set_Refresh();
 		// A stopped interpolator can still report Started, so this check is what decides whether
 		// 189 fires after a stop.
 		if ( this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Started == true )
@@ -57,13 +57,13 @@ public partial class HumanAI : uScriptLogic
 
 		// Resume re-reads the live volume as its start value, so any outside change to the volume
 		// during a pause is kept.
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362 = this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362 = this.property_VolVoice_Selvifen_ScriptEditor_Parameter_VolVoice_349_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362 = this.property_MemReleaseTime_Selvifen_ScriptEditor_Parameter_MemReleaseTime_140_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Resume(this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_362, ref this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_362, out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362);
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362 = this.property_volume_Detox_ScriptEditor_Parameter_volume_139_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362 = this.property_VolVoice_Detox_ScriptEditor_Parameter_VolVoice_349_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362 = this.property_MemReleaseTime_Detox_ScriptEditor_Parameter_MemReleaseTime_140_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Resume(this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_362, this.logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_362, out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362);
 		this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_362 = true;
-		this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362;
-		this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139_Set_Refresh();
+		this.property_volume_Detox_ScriptEditor_Parameter_volume_139 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362;
+		this.property_volume_Detox_ScriptEditor_Parameter_volume_139_Set_Refresh();
 		if ( this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Started == true )
 		{
 			Relay_In_189();
@@ -75,16 +75,16 @@ public partial class HumanAI : uScriptLogic
 	{
 
 
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362 = this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362 = this.property_VolVoice_Selvifen_ScriptEditor_Parameter_VolVoice_349_Get_Refresh();
-		this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362 = this.property_MemReleaseTime_Selvifen_ScriptEditor_Parameter_MemReleaseTime_140_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_362 = this.property_volume_Detox_ScriptEditor_Parameter_volume_139_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_362 = this.property_VolVoice_Detox_ScriptEditor_Parameter_VolVoice_349_Get_Refresh();
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_time_362 = this.property_MemReleaseTime_Detox_ScriptEditor_Parameter_MemReleaseTime_140_Get_Refresh();
 		// Driven returns false when there is no tick to apply. In that case neither the volume nor
 		// 189 is touched.
 		this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_362 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Driven( out this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362 );
 		if ( this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_362 == true )
 		{
-			this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362;
-			this.property_volume_Selvifen_ScriptEditor_Parameter_volume_139_Set_Refresh();
+			this.property_volume_Detox_ScriptEditor_Parameter_volume_139 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_362;
+			this.property_volume_Detox_ScriptEditor_Parameter_volume_139_Set_Refresh();
 			if ( this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_362.Started == true )
 			{
 				Relay_In_189();
@@ -114,7 +114,7 @@ public partial class HumanAI : uScriptLogic
 
 		// isPlaying is refreshed on each poll. Without the refresh, a stale value would keep the
 		// loop spinning.
-		this.logic_BoolCheck_Bool_363 = this.property_isPlaying_Selvifen_ScriptEditor_Parameter_isPlaying_194_Get_Refresh();
+		this.logic_BoolCheck_Bool_363 = this.property_isPlaying_Detox_ScriptEditor_Parameter_isPlaying_194_Get_Refresh();
 		this.logic_BoolCheck_BoolCheck_363.In(this.logic_BoolCheck_Bool_363, this.logic_BoolCheck_Interval_363, this.logic_BoolCheck_Single_Frame__363, this.logic_BoolCheck_Check_for_False__363);
 		return;
 	}
@@ -269,7 +269,7 @@ public partial class HumanAI : uScriptLogic
 			// The array grows to at least one slot, and only slot 0 is overwritten with the save
 			// name. Any later elements stay as they were and are joined into the key as well.
 			if (index >= this.logic_uScriptAct_Concatenate_A_382.Length) System.Array.Resize(ref this.logic_uScriptAct_Concatenate_A_382, index + 1);
-			this.logic_uScriptAct_Concatenate_A_382[index++] = this.property_MySaveName_Selvifen_ScriptEditor_Parameter_MySaveName_381_Get_Refresh();
+			this.logic_uScriptAct_Concatenate_A_382[index++] = this.property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_381_Get_Refresh();
 		}
 		
 		this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_382.In(this.logic_uScriptAct_Concatenate_A_382, this.logic_uScriptAct_Concatenate_B_382, this.logic_uScriptAct_Concatenate_Separator_382, out logic_uScriptAct_Concatenate_Result_382 );
@@ -327,8 +327,8 @@ public partial class HumanAI : uScriptLogic
 		this.logic_uScriptAct_SetBool_uScriptAct_SetBool_387.True( out logic_uScriptAct_SetBool_Target_387 );
 		// InUse is pushed through Set_Refresh before the hide, so other readers see the new state
 		// when the hide runs.
-		this.property_InUse_Selvifen_ScriptEditor_Parameter_InUse_388 = logic_uScriptAct_SetBool_Target_387;
-		this.property_InUse_Selvifen_ScriptEditor_Parameter_InUse_388_Set_Refresh();
+		this.property_InUse_Detox_ScriptEditor_Parameter_InUse_388 = logic_uScriptAct_SetBool_Target_387;
+		this.property_InUse_Detox_ScriptEditor_Parameter_InUse_388_Set_Refresh();
 		if ( this.logic_uScriptAct_SetBool_uScriptAct_SetBool_387.Out == true )
 		{
 			Relay_Hide_327();
@@ -340,8 +340,8 @@ public partial class HumanAI : uScriptLogic
 	{
 
 		this.logic_uScriptAct_SetBool_uScriptAct_SetBool_387.False( out logic_uScriptAct_SetBool_Target_387 );
-		this.property_InUse_Selvifen_ScriptEditor_Parameter_InUse_388 = logic_uScriptAct_SetBool_Target_387;
-		this.property_InUse_Selvifen_ScriptEditor_Parameter_InUse_388_Set_Refresh();
+		this.property_InUse_Detox_ScriptEditor_Parameter_InUse_388 = logic_uScriptAct_SetBool_Target_387;
+		this.property_InUse_Detox_ScriptEditor_Parameter_InUse_388_Set_Refresh();
 		if ( this.logic_uScriptAct_SetBool_uScriptAct_SetBool_387.Out == true )
 		{
 			Relay_Hide_327();
@@ -651,7 +651,7 @@ public partial class HumanAI : uScriptLogic
 
 		// The cross-fade length is read fresh from WalkTransitionTime on each call, so changes
 		// take effect on the next transition.
-		this.logic_HumanAnim_Fade_Length_416 = this.property_WalkTransitionTime_Selvifen_ScriptEditor_Parameter_WalkTransitionTime_452_Get_Refresh();
+		this.logic_HumanAnim_Fade_Length_416 = this.property_WalkTransitionTime_Detox_ScriptEditor_Parameter_WalkTransitionTime_452_Get_Refresh();
 		this.logic_HumanAnim_HumanAnim_416.In(this.logic_HumanAnim_Owner__416, this.logic_HumanAnim_Actor_416, this.logic_HumanAnim_Anim_416, this.logic_HumanAnim_Cross_Fade__416, this.logic_HumanAnim_Fade_Length_416, this.logic_HumanAnim_Mode_416);
 		return;
 	}
@@ -660,7 +660,7 @@ public partial class HumanAI : uScriptLogic
 	{
 
 
-		this.logic_HumanAnim_Fade_Length_416 = this.property_WalkTransitionTime_Selvifen_ScriptEditor_Parameter_WalkTransitionTime_452_Get_Refresh();
+		this.logic_HumanAnim_Fade_Length_416 = this.property_WalkTransitionTime_Detox_ScriptEditor_Parameter_WalkTransitionTime_452_Get_Refresh();
 		this.logic_HumanAnim_HumanAnim_416.Stop(this.logic_HumanAnim_Owner__416, this.logic_HumanAnim_Actor_416, this.logic_HumanAnim_Anim_416, this.logic_HumanAnim_Cross_Fade__416, this.logic_HumanAnim_Fade_Length_416, this.logic_HumanAnim_Mode_416);
 		return;
 	}
@@ -850,7 +850,7 @@ public partial class HumanAI : uScriptLogic
 	{
 
 
-		this.logic_uScriptCon_CompareBool_Bool_431 = this.property_HumansReady_Selvifen_ScriptEditor_Parameter_HumansReady_430_Get_Refresh();
+		this.logic_uScriptCon_CompareBool_Bool_431 = this.property_HumansReady_Detox_ScriptEditor_Parameter_HumansReady_430_Get_Refresh();
 		this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_431.In(this.logic_uScriptCon_CompareBool_Bool_431);
 		// Nothing runs until HumansReady is true. There is no False branch, so the check must be
 		// triggered again to retry.
@@ -869,8 +869,8 @@ public partial class HumanAI : uScriptLogic
 		this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_432.In(this.logic_uScriptAct_SetVector3_Value_432, out logic_uScriptAct_SetVector3_TargetVector3_432 );
 		// The eye position is set before the rotation, and both are set before the ray gate opens,
 		// so every vision test uses the current eye pose.
-		this.property_localPosition_Selvifen_ScriptEditor_Parameter_localPosition_433 = logic_uScriptAct_SetVector3_TargetVector3_432;
-		this.property_localPosition_Selvifen_ScriptEditor_Parameter_localPosition_433_Set_Refresh();
+		this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_433 = logic_uScriptAct_SetVector3_TargetVector3_432;
+		this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_433_Set_Refresh();
 		if ( this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_432.Out == true )
 		{
 			Relay_In_438();
@@ -884,8 +884,8 @@ public partial class HumanAI : uScriptLogic
 
 		this.logic_uScriptAct_SetVector3_Value_438 = this.EyeRot;
 		this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_438.In(this.logic_uScriptAct_SetVector3_Value_438, out logic_uScriptAct_SetVector3_TargetVector3_438 );
-		this.property_localEulerAngles_Selvifen_ScriptEditor_Parameter_localEulerAngles_434 = logic_uScriptAct_SetVector3_TargetVector3_438;
-		this.property_localEulerAngles_Selvifen_ScriptEditor_Parameter_localEulerAngles_434_Set_Refresh();
+		this.property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_434 = logic_uScriptAct_SetVector3_TargetVector3_438;
+		this.property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_434_Set_Refresh();
 		if ( this.logic_uScriptAct_SetVector3_uScriptAct_SetVector3_438.Out == true )
 		{
 			Relay_In_446();
@@ -900,7 +900,7 @@ public partial class HumanAI : uScriptLogic
 		{
 			int index = 0;
 			if (index >= this.logic_uScriptAct_Log_Target_441.Length) System.Array.Resize(ref this.logic_uScriptAct_Log_Target_441, index + 1);
-			this.logic_uScriptAct_Log_Target_441[index++] = this.property_MyName_Selvifen_ScriptEditor_Parameter_MyName_440_Get_Refresh();
+			this.logic_uScriptAct_Log_Target_441[index++] = this.property_MyName_Detox_ScriptEditor_Parameter_MyName_440_Get_Refresh();
 		}
 		this.logic_uScriptAct_Log_uScriptAct_Log_441.In(this.logic_uScriptAct_Log_Prefix_441, this.logic_uScriptAct_Log_Target_441, this.logic_uScriptAct_Log_Postfix_441);
 		return;
@@ -991,7 +991,7 @@ public partial class HumanAI : uScriptLogic
 	{
 
 
-		this.logic_BoolCheck_Bool_455 = this.property_LoadingComplete_Selvifen_ScriptEditor_Parameter_LoadingComplete_454_Get_Refresh();
+		this.logic_BoolCheck_Bool_455 = this.property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_454_Get_Refresh();
 		this.logic_BoolCheck_BoolCheck_455.In(this.logic_BoolCheck_Bool_455, this.logic_BoolCheck_Interval_455, this.logic_BoolCheck_Single_Frame__455, this.logic_BoolCheck_Check_for_False__455);
 		return;
 	}

@@ -726,4 +726,24 @@ public partial class HumanAI : uScriptLogic
    GameObject event_UnityEngine_GameObject_Sender_162 = null;
    GameObject event_UnityEngine_GameObject_Sender_208 = null;
    GameObject event_UnityEngine_GameObject_Sender_347 = null;
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   private UnityEngine.GameObject property_clip_Detox_ScriptEditor_Parameter_Instance_173 = null;
+   private UnityEngine.GameObject property_clip_Detox_ScriptEditor_Parameter_Instance_182 = null;
+   private UnityEngine.GameObject property_isPlaying_Detox_ScriptEditor_Parameter_Instance_194 = null;
+   private UnityEngine.GameObject property_MyName_Detox_ScriptEditor_Parameter_Instance_42 = null;
+   private UnityEngine.GameObject property_MyName_Detox_ScriptEditor_Parameter_Instance_78 = null;
+   private UnityEngine.GameObject property_MySaveName_Detox_ScriptEditor_Parameter_Instance_122 = null;
+   private UnityEngine.GameObject property_Named_Detox_ScriptEditor_Parameter_Instance_132 = null;
+   private UnityEngine.GameObject property_position_Detox_ScriptEditor_Parameter_Instance_236 = null;
+   private UnityEngine.GameObject property_position_Detox_ScriptEditor_Parameter_Instance_66 = null;
+   private UnityEngine.GameObject property_speed_Detox_ScriptEditor_Parameter_Instance_221 = null;
+   private UnityEngine.GameObject property_speed_Detox_ScriptEditor_Parameter_Instance_37 = null;
+   private UnityEngine.GameObject property_speed_Detox_ScriptEditor_Parameter_Instance_7 = null;
+   private UnityEngine.GameObject property_speed_Detox_ScriptEditor_Parameter_Instance_71 = null;
+   private UnityEngine.GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_157 = null;
+   private UnityEngine.GameObject property_timeSamples_Detox_ScriptEditor_Parameter_Instance_177 = null;
+   private UnityEngine.GameObject property_timeSamples_Detox_ScriptEditor_Parameter_Instance_181 = null;
+   private UnityEngine.GameObject property_volume_Detox_ScriptEditor_Parameter_Instance_134 = null;
+   private UnityEngine.GameObject property_volume_Detox_ScriptEditor_Parameter_Instance_139 = null;
 }

@@ -12,6 +12,74 @@ public partial class IntroCoreLoop : uScriptLogic
    /// reach the graph only through these methods. Renaming a Relay method means updating its
    /// handler here as well.
    /// </summary>
+   private void Instance_uScriptStart_33(System.Object o, System.EventArgs e) { Relay_uScriptStart_33(); }
+   private void Instance_uScriptLateStart_33(System.Object o, System.EventArgs e) { Relay_uScriptLateStart_33(); }
+   private void Instance_OnCustomEvent_37(System.Object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_37 = e.Sender;
+      event_UnityEngine_GameObject_EventName_37 = e.EventName;
+      Relay_OnCustomEvent_37();
+   }
+   private void Instance_OnCustomEvent_73(System.Object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_73 = e.Sender;
+      event_UnityEngine_GameObject_EventName_73 = e.EventName;
+      Relay_OnCustomEvent_73();
+   }
+   private void Instance_OnCustomEventGameObject_83(System.Object o, uScript_CustomEventGameObject.CustomEventGameObjectArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_83 = e.Sender;
+      event_UnityEngine_GameObject_EventName_83 = e.EventName;
+      event_UnityEngine_GameObject_EventData_83 = e.EventData;
+      Relay_OnCustomEventGameObject_83();
+   }
+   private void Instance_OnCustomEvent_101(System.Object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_101 = e.Sender;
+      event_UnityEngine_GameObject_EventName_101 = e.EventName;
+      Relay_OnCustomEvent_101();
+   }
+   private void Instance_KeyEvent_104(System.Object o, System.EventArgs e) { Relay_KeyEvent_104(); }
+   private void Instance_OnCustomEventGameObject_109(System.Object o, uScript_CustomEventGameObject.CustomEventGameObjectArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_109 = e.Sender;
+      event_UnityEngine_GameObject_EventName_109 = e.EventName;
+      event_UnityEngine_GameObject_EventData_109 = e.EventData;
+      Relay_OnCustomEventGameObject_109();
+   }
+   private void Instance_OnCustomEvent_183(System.Object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_183 = e.Sender;
+      event_UnityEngine_GameObject_EventName_183 = e.EventName;
+      Relay_OnCustomEvent_183();
+   }
+   private void Instance_OnCustomEvent_231(System.Object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_231 = e.Sender;
+      event_UnityEngine_GameObject_EventName_231 = e.EventName;
+      Relay_OnCustomEvent_231();
+   }
+   private void Instance_OnReceiveSignal_275(System.Object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+   {
+      event_UnityEngine_GameObject_Signal_275 = e.Signal;
+      Relay_OnReceiveSignal_275();
+   }
+   private void uScriptAct_ToggleComponent_OnOut_0(System.Object o, System.EventArgs e) { Relay_OnOut_0(); }
+   private void uScriptAct_ToggleComponent_OffOut_0(System.Object o, System.EventArgs e) { Relay_OffOut_0(); }
+   private void uScriptAct_ToggleComponent_ToggleOut_0(System.Object o, System.EventArgs e) { Relay_ToggleOut_0(); }
+   private void SmartObjectSelection_Regular_Out_7(System.Object o, SmartObjectSelection.LogicEventArgs e) { Relay_Regular_Out_7(); }
+   private void SmartObjectSelection_Tommy_Out_7(System.Object o, SmartObjectSelection.LogicEventArgs e) { Relay_Tommy_Out_7(); }
+   private void SmartObjectSelection_Regular_Out_14(System.Object o, SmartObjectSelection.LogicEventArgs e) { Relay_Regular_Out_14(); }
+   private void SmartObjectSelection_Tommy_Out_14(System.Object o, SmartObjectSelection.LogicEventArgs e) { Relay_Tommy_Out_14(); }
+   private void uScriptAct_ToggleComponent_OnOut_20(System.Object o, System.EventArgs e) { Relay_OnOut_20(); }
+   private void uScriptAct_ToggleComponent_OffOut_20(System.Object o, System.EventArgs e) { Relay_OffOut_20(); }
+   private void uScriptAct_ToggleComponent_ToggleOut_20(System.Object o, System.EventArgs e) { Relay_ToggleOut_20(); }
+   private void uScriptAct_PlayAudioSource_Finished_21(System.Object o, System.EventArgs e) { Relay_Finished_21(); }
+   private void uScriptAct_ToggleComponent_OnOut_22(System.Object o, System.EventArgs e) { Relay_OnOut_22(); }
+   private void uScriptAct_ToggleComponent_OffOut_22(System.Object o, System.EventArgs e) { Relay_OffOut_22(); }
+   private void uScriptAct_ToggleComponent_ToggleOut_22(System.Object o, System.EventArgs e) { Relay_ToggleOut_22(); }
+   private void uScriptAct_PlayAudioSource_Finished_23(System.Object o, System.EventArgs e) { Relay_Finished_23(); }
+   private void uScriptAct_ToggleComponent_OnOut_26(System.Object o, System.EventArgs e) { Relay_OnOut_26(); }
    private void uScriptAct_ToggleComponent_OffOut_26(System.Object o, System.EventArgs e) { Relay_OffOut_26(); }
    private void uScriptAct_ToggleComponent_ToggleOut_26(System.Object o, System.EventArgs e) { Relay_ToggleOut_26(); }
    private void uScriptAct_Toggle_OnOut_40(System.Object o, System.EventArgs e) { Relay_OnOut_40(); }

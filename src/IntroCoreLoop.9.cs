@@ -346,4 +346,326 @@ public partial class IntroCoreLoop : uScriptLogic
         logic_uScriptAct_Toggle_uScriptAct_Toggle_273.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_273);
         logic_uScriptAct_Toggle_uScriptAct_Toggle_273.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_273);
     }
+
+    /// <summary>
+    /// Hooks are synced and the graph is marked registered before the nodes start. The node list is
+    /// the one in Awake: only the nodes that take part in the Unity lifecycle.
+    /// </summary>
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+        logic_SmartObjectSelection_SmartObjectSelection_7.Start();
+        logic_SmartObjectSelection_SmartObjectSelection_14.Start();
+        logic_BoolCheck_BoolCheck_45.Start();
+        logic_BoolCheck_BoolCheck_55.Start();
+        logic_BoolCheck_BoolCheck_59.Start();
+        logic_TrainingMessage_TrainingMessage_67.Start();
+        logic_TrainingMessage_TrainingMessage_76.Start();
+        logic_TrainingMessage_TrainingMessage_91.Start();
+        logic_BoolCheck_BoolCheck_93.Start();
+        logic_BoolCheck_BoolCheck_96.Start();
+        logic_BoolCheck_BoolCheck_112.Start();
+        logic_TrainingMessage_TrainingMessage_113.Start();
+        logic_BoolCheck_BoolCheck_119.Start();
+        logic_BoolCheck_BoolCheck_123.Start();
+        logic_HumanPause_HumanPause_137.Start();
+        logic_HumanHide_HumanHide_138.Start();
+        logic_HumanHide_HumanHide_139.Start();
+        logic_HumanPause_HumanPause_140.Start();
+        logic_HumanBark_HumanBark_156.Start();
+        logic_BoolCheck_BoolCheck_161.Start();
+        logic_TrainingMessage_TrainingMessage_200.Start();
+        logic_TrainingMessage_TrainingMessage_202.Start();
+        logic_BoolCheck_BoolCheck_204.Start();
+        logic_BoolCheck_BoolCheck_213.Start();
+        logic_BoolCheck_BoolCheck_248.Start();
+        logic_ControlString_ControlString_262.Start();
+        logic_ControlString_ControlString_264.Start();
+        logic_ControlString_ControlString_266.Start();
+    }
+
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+        logic_SmartObjectSelection_SmartObjectSelection_7.OnEnable();
+        logic_SmartObjectSelection_SmartObjectSelection_14.OnEnable();
+        logic_BoolCheck_BoolCheck_45.OnEnable();
+        logic_BoolCheck_BoolCheck_55.OnEnable();
+        logic_BoolCheck_BoolCheck_59.OnEnable();
+        logic_TrainingMessage_TrainingMessage_67.OnEnable();
+        logic_TrainingMessage_TrainingMessage_76.OnEnable();
+        logic_TrainingMessage_TrainingMessage_91.OnEnable();
+        logic_BoolCheck_BoolCheck_93.OnEnable();
+        logic_BoolCheck_BoolCheck_96.OnEnable();
+        logic_BoolCheck_BoolCheck_112.OnEnable();
+        logic_TrainingMessage_TrainingMessage_113.OnEnable();
+        logic_BoolCheck_BoolCheck_119.OnEnable();
+        logic_BoolCheck_BoolCheck_123.OnEnable();
+        logic_HumanPause_HumanPause_137.OnEnable();
+        logic_HumanHide_HumanHide_138.OnEnable();
+        logic_HumanHide_HumanHide_139.OnEnable();
+        logic_HumanPause_HumanPause_140.OnEnable();
+        logic_HumanBark_HumanBark_156.OnEnable();
+        logic_BoolCheck_BoolCheck_161.OnEnable();
+        logic_TrainingMessage_TrainingMessage_200.OnEnable();
+        logic_TrainingMessage_TrainingMessage_202.OnEnable();
+        logic_BoolCheck_BoolCheck_204.OnEnable();
+        logic_BoolCheck_BoolCheck_213.OnEnable();
+        logic_BoolCheck_BoolCheck_248.OnEnable();
+        logic_ControlString_ControlString_262.OnEnable();
+        logic_ControlString_ControlString_264.OnEnable();
+        logic_ControlString_ControlString_266.OnEnable();
+    }
+
+    public void OnDisable()
+    {
+        logic_SmartObjectSelection_SmartObjectSelection_7.OnDisable();
+        logic_SmartObjectSelection_SmartObjectSelection_14.OnDisable();
+        logic_BoolCheck_BoolCheck_45.OnDisable();
+        logic_BoolCheck_BoolCheck_55.OnDisable();
+        logic_BoolCheck_BoolCheck_59.OnDisable();
+        logic_TrainingMessage_TrainingMessage_67.OnDisable();
+        logic_TrainingMessage_TrainingMessage_76.OnDisable();
+        logic_TrainingMessage_TrainingMessage_91.OnDisable();
+        logic_BoolCheck_BoolCheck_93.OnDisable();
+        logic_BoolCheck_BoolCheck_96.OnDisable();
+        logic_BoolCheck_BoolCheck_112.OnDisable();
+        logic_TrainingMessage_TrainingMessage_113.OnDisable();
+        logic_BoolCheck_BoolCheck_119.OnDisable();
+        logic_BoolCheck_BoolCheck_123.OnDisable();
+        logic_HumanPause_HumanPause_137.OnDisable();
+        logic_HumanHide_HumanHide_138.OnDisable();
+        logic_HumanHide_HumanHide_139.OnDisable();
+        logic_HumanPause_HumanPause_140.OnDisable();
+        logic_HumanBark_HumanBark_156.OnDisable();
+        logic_BoolCheck_BoolCheck_161.OnDisable();
+        logic_TrainingMessage_TrainingMessage_200.OnDisable();
+        logic_TrainingMessage_TrainingMessage_202.OnDisable();
+        logic_BoolCheck_BoolCheck_204.OnDisable();
+        logic_BoolCheck_BoolCheck_213.OnDisable();
+        logic_BoolCheck_BoolCheck_248.OnDisable();
+        logic_ControlString_ControlString_262.OnDisable();
+        logic_ControlString_ControlString_264.OnDisable();
+        logic_ControlString_ControlString_266.OnDisable();
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+
+    /// <summary>
+    /// Listener sync runs first, then the nodes that poll (the BoolCheck waits answer from here), then
+    /// the two audio nodes, whose Finished output is raised from their Update, then every running delay.
+    /// </summary>
+    public void Update()
+    {
+        SyncEventListeners();
+        logic_SmartObjectSelection_SmartObjectSelection_7.Update();
+        logic_SmartObjectSelection_SmartObjectSelection_14.Update();
+        logic_BoolCheck_BoolCheck_45.Update();
+        logic_BoolCheck_BoolCheck_55.Update();
+        logic_BoolCheck_BoolCheck_59.Update();
+        logic_TrainingMessage_TrainingMessage_67.Update();
+        logic_TrainingMessage_TrainingMessage_76.Update();
+        logic_TrainingMessage_TrainingMessage_91.Update();
+        logic_BoolCheck_BoolCheck_93.Update();
+        logic_BoolCheck_BoolCheck_96.Update();
+        logic_BoolCheck_BoolCheck_112.Update();
+        logic_TrainingMessage_TrainingMessage_113.Update();
+        logic_BoolCheck_BoolCheck_119.Update();
+        logic_BoolCheck_BoolCheck_123.Update();
+        logic_HumanPause_HumanPause_137.Update();
+        logic_HumanHide_HumanHide_138.Update();
+        logic_HumanHide_HumanHide_139.Update();
+        logic_HumanPause_HumanPause_140.Update();
+        logic_HumanBark_HumanBark_156.Update();
+        logic_BoolCheck_BoolCheck_161.Update();
+        logic_TrainingMessage_TrainingMessage_200.Update();
+        logic_TrainingMessage_TrainingMessage_202.Update();
+        logic_BoolCheck_BoolCheck_204.Update();
+        logic_BoolCheck_BoolCheck_213.Update();
+        logic_BoolCheck_BoolCheck_248.Update();
+        logic_ControlString_ControlString_262.Update();
+        logic_ControlString_ControlString_264.Update();
+        logic_ControlString_ControlString_266.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_23.Update();
+        if (logic_uScriptAct_Delay_DrivenDelay_5 == true)
+        {
+            Relay_DrivenDelay_5();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_79 == true)
+        {
+            Relay_DrivenDelay_79();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_86 == true)
+        {
+            Relay_DrivenDelay_86();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_88 == true)
+        {
+            Relay_DrivenDelay_88();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_132 == true)
+        {
+            Relay_DrivenDelay_132();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_186 == true)
+        {
+            Relay_DrivenDelay_186();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_187 == true)
+        {
+            Relay_DrivenDelay_187();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_198 == true)
+        {
+            Relay_DrivenDelay_198();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_219 == true)
+        {
+            Relay_DrivenDelay_219();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_242 == true)
+        {
+            Relay_DrivenDelay_242();
+        }
+    }
+
+    /// <summary>
+    /// Mirrors Awake: every subscription made there is removed here.
+    /// </summary>
+    public void OnDestroy()
+    {
+        logic_SmartObjectSelection_SmartObjectSelection_7.OnDestroy();
+        logic_SmartObjectSelection_SmartObjectSelection_14.OnDestroy();
+        logic_BoolCheck_BoolCheck_45.OnDestroy();
+        logic_BoolCheck_BoolCheck_55.OnDestroy();
+        logic_BoolCheck_BoolCheck_59.OnDestroy();
+        logic_TrainingMessage_TrainingMessage_67.OnDestroy();
+        logic_TrainingMessage_TrainingMessage_76.OnDestroy();
+        logic_TrainingMessage_TrainingMessage_91.OnDestroy();
+        logic_BoolCheck_BoolCheck_93.OnDestroy();
+        logic_BoolCheck_BoolCheck_96.OnDestroy();
+        logic_BoolCheck_BoolCheck_112.OnDestroy();
+        logic_TrainingMessage_TrainingMessage_113.OnDestroy();
+        logic_BoolCheck_BoolCheck_119.OnDestroy();
+        logic_BoolCheck_BoolCheck_123.OnDestroy();
+        logic_HumanPause_HumanPause_137.OnDestroy();
+        logic_HumanHide_HumanHide_138.OnDestroy();
+        logic_HumanHide_HumanHide_139.OnDestroy();
+        logic_HumanPause_HumanPause_140.OnDestroy();
+        logic_HumanBark_HumanBark_156.OnDestroy();
+        logic_BoolCheck_BoolCheck_161.OnDestroy();
+        logic_TrainingMessage_TrainingMessage_200.OnDestroy();
+        logic_TrainingMessage_TrainingMessage_202.OnDestroy();
+        logic_BoolCheck_BoolCheck_204.OnDestroy();
+        logic_BoolCheck_BoolCheck_213.OnDestroy();
+        logic_BoolCheck_BoolCheck_248.OnDestroy();
+        logic_ControlString_ControlString_262.OnDestroy();
+        logic_ControlString_ControlString_264.OnDestroy();
+        logic_ControlString_ControlString_266.OnDestroy();
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_0.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_0);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_0.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_0);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_0.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_0);
+        logic_SmartObjectSelection_SmartObjectSelection_7.Regular_Out -= new SmartObjectSelection.uScriptEventHandler(SmartObjectSelection_Regular_Out_7);
+        logic_SmartObjectSelection_SmartObjectSelection_7.Tommy_Out -= new SmartObjectSelection.uScriptEventHandler(SmartObjectSelection_Tommy_Out_7);
+        logic_SmartObjectSelection_SmartObjectSelection_14.Regular_Out -= new SmartObjectSelection.uScriptEventHandler(SmartObjectSelection_Regular_Out_14);
+        logic_SmartObjectSelection_SmartObjectSelection_14.Tommy_Out -= new SmartObjectSelection.uScriptEventHandler(SmartObjectSelection_Tommy_Out_14);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_20.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_20);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_20.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_20);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_20.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_20);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_21);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_22.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_22);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_22.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_22);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_22.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_22);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_23.Finished -= new System.EventHandler(uScriptAct_PlayAudioSource_Finished_23);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_26.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_26);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_26.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_26);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_26.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_26);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_40.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_40);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_40.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_40);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_40.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_40);
+        logic_BoolCheck_BoolCheck_45.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_45);
+        logic_BoolCheck_BoolCheck_45.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_45);
+        logic_BoolCheck_BoolCheck_55.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_55);
+        logic_BoolCheck_BoolCheck_55.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_55);
+        logic_BoolCheck_BoolCheck_59.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_59);
+        logic_BoolCheck_BoolCheck_59.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_59);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_64.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_64);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_64.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_64);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_64.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_64);
+        logic_TrainingMessage_TrainingMessage_67.Out -= new TrainingMessage.uScriptEventHandler(TrainingMessage_Out_67);
+        logic_uScriptCon_Gate_uScriptCon_Gate_68.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_68);
+        logic_TrainingMessage_TrainingMessage_76.Out -= new TrainingMessage.uScriptEventHandler(TrainingMessage_Out_76);
+        logic_uScriptCon_Gate_uScriptCon_Gate_85.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_85);
+        logic_TrainingMessage_TrainingMessage_91.Out -= new TrainingMessage.uScriptEventHandler(TrainingMessage_Out_91);
+        logic_BoolCheck_BoolCheck_93.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_93);
+        logic_BoolCheck_BoolCheck_93.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_93);
+        logic_BoolCheck_BoolCheck_96.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_96);
+        logic_BoolCheck_BoolCheck_96.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_96);
+        logic_uScriptCon_Gate_uScriptCon_Gate_105.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_105);
+        logic_uScriptCon_Gate_uScriptCon_Gate_107.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_107);
+        logic_BoolCheck_BoolCheck_112.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_112);
+        logic_BoolCheck_BoolCheck_112.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_112);
+        logic_TrainingMessage_TrainingMessage_113.Out -= new TrainingMessage.uScriptEventHandler(TrainingMessage_Out_113);
+        logic_BoolCheck_BoolCheck_119.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_119);
+        logic_BoolCheck_BoolCheck_119.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_119);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_120.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_120);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_120.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_120);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_120.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_120);
+        logic_BoolCheck_BoolCheck_123.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_123);
+        logic_BoolCheck_BoolCheck_123.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_123);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_133.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_133);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_133.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_133);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_133.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_133);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_134.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_134);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_134.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_134);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_134.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_134);
+        logic_HumanPause_HumanPause_137.Out -= new HumanPause.uScriptEventHandler(HumanPause_Out_137);
+        logic_HumanHide_HumanHide_138.Out -= new HumanHide.uScriptEventHandler(HumanHide_Out_138);
+        logic_HumanHide_HumanHide_139.Out -= new HumanHide.uScriptEventHandler(HumanHide_Out_139);
+        logic_HumanPause_HumanPause_140.Out -= new HumanPause.uScriptEventHandler(HumanPause_Out_140);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_153.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_153);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_153.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_153);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_153.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_153);
+        logic_HumanBark_HumanBark_156.Immediate -= new HumanBark.uScriptEventHandler(HumanBark_Immediate_156);
+        logic_HumanBark_HumanBark_156.Done_Playing -= new HumanBark.uScriptEventHandler(HumanBark_Done_Playing_156);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_160.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_160);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_160.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_160);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_160.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_160);
+        logic_BoolCheck_BoolCheck_161.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_161);
+        logic_BoolCheck_BoolCheck_161.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_161);
+        logic_uScriptCon_Gate_uScriptCon_Gate_179.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_179);
+        logic_TrainingMessage_TrainingMessage_200.Out -= new TrainingMessage.uScriptEventHandler(TrainingMessage_Out_200);
+        logic_TrainingMessage_TrainingMessage_202.Out -= new TrainingMessage.uScriptEventHandler(TrainingMessage_Out_202);
+        logic_BoolCheck_BoolCheck_204.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_204);
+        logic_BoolCheck_BoolCheck_204.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_204);
+        logic_BoolCheck_BoolCheck_213.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_213);
+        logic_BoolCheck_BoolCheck_213.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_213);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_220.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_220);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_220.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_220);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_220.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_220);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_221.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_221);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_221.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_221);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_221.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_221);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_222.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_222);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_222.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_222);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_222.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_222);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_223.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_223);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_223.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_223);
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_223.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_223);
+        logic_uScriptCon_Gate_uScriptCon_Gate_227.Out -= new uScriptCon_Gate.uScriptEventHandler(uScriptCon_Gate_Out_227);
+        logic_BoolCheck_BoolCheck_248.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_248);
+        logic_BoolCheck_BoolCheck_248.False -= new BoolCheck.uScriptEventHandler(BoolCheck_False_248);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_252.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_252);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_252.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_252);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_252.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_252);
+        logic_ControlString_ControlString_262.Out -= new ControlString.uScriptEventHandler(ControlString_Out_262);
+        logic_ControlString_ControlString_264.Out -= new ControlString.uScriptEventHandler(ControlString_Out_264);
+        logic_ControlString_ControlString_266.Out -= new ControlString.uScriptEventHandler(ControlString_Out_266);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_273.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_273);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_273.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_273);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_273.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_273);
+    }
 }

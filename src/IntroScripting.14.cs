@@ -143,7 +143,7 @@ public partial class IntroScripting : uScriptLogic
    private void Relay_SendCustomEvent_137()
    {
       this.logic_uScriptAct_SendCustomEventString_EventValue_137 = (System.String)this.local_285_System_String;
-      this.logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_137.SendCustomEvent(this.logic_uScriptAct_SendCustomEventString_EventName_137, (System.String)logic_uScriptAct_SendCustomEventString_EventValue_137, (System.String)logic_uScriptAct_SendCustomEventString_sendGroup_137, (UnityEngine.GameObject)logic_uScriptAct_SendCustomEventString_EventSender_137);
+      this.logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_137.SendCustomEvent(this.logic_uScriptAct_SendCustomEventString_EventName_137, (System.String)logic_uScriptAct_SendCustomEventString_EventValue_137, logic_uScriptAct_SendCustomEventString_sendGroup_137, (UnityEngine.GameObject)logic_uScriptAct_SendCustomEventString_EventSender_137);
       if (true == this.logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_137.Out)
       {
          Relay_In_139();
@@ -192,7 +192,7 @@ public partial class IntroScripting : uScriptLogic
 
    private void Relay_SendCustomEvent_142()
    {
-      this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_142.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_142, (System.String)logic_uScriptAct_SendCustomEvent_sendGroup_142, (UnityEngine.GameObject)logic_uScriptAct_SendCustomEvent_EventSender_142);
+      this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_142.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_142, logic_uScriptAct_SendCustomEvent_sendGroup_142, (UnityEngine.GameObject)logic_uScriptAct_SendCustomEvent_EventSender_142);
       if (true == this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_142.Out)
       {
          Relay_In_141();
@@ -539,7 +539,7 @@ public partial class IntroScripting : uScriptLogic
    private void Relay_SendCustomEvent_157()
    {
       this.logic_uScriptAct_SendCustomEventString_EventValue_157 = (System.String)this.local_291_System_String;
-      this.logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_157.SendCustomEvent(this.logic_uScriptAct_SendCustomEventString_EventName_157, (System.String)logic_uScriptAct_SendCustomEventString_EventValue_157, (System.String)logic_uScriptAct_SendCustomEventString_sendGroup_157, (UnityEngine.GameObject)logic_uScriptAct_SendCustomEventString_EventSender_157);
+      this.logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_157.SendCustomEvent(this.logic_uScriptAct_SendCustomEventString_EventName_157, (System.String)logic_uScriptAct_SendCustomEventString_EventValue_157, logic_uScriptAct_SendCustomEventString_sendGroup_157, (UnityEngine.GameObject)logic_uScriptAct_SendCustomEventString_EventSender_157);
       if (true == this.logic_uScriptAct_SendCustomEventString_uScriptAct_SendCustomEventString_157.Out)
       {
          Relay_True_159();
@@ -688,7 +688,7 @@ public partial class IntroScripting : uScriptLogic
 
    private void Relay_SendCustomEvent_170()
    {
-      this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_170.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_170, (System.String)logic_uScriptAct_SendCustomEvent_sendGroup_170, (UnityEngine.GameObject)logic_uScriptAct_SendCustomEvent_EventSender_170);
+      this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_170.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_170, logic_uScriptAct_SendCustomEvent_sendGroup_170, (UnityEngine.GameObject)logic_uScriptAct_SendCustomEvent_EventSender_170);
       if (true == this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_170.Out)
       {
          Relay_In_164();

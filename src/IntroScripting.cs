@@ -565,4 +565,9 @@ private UnityEngine.GameObject property_volume_Detox_ScriptEditor_Parameter_Inst
 /// </summary>
 private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_661 = default(UnityEngine.GameObject);
 private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_661_previous;
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_Instance_661 = null;
+   private UnityEngine.GameObject property_Kids_Detox_ScriptEditor_Parameter_Instance_265 = null;
+   private UnityEngine.GameObject property_KidsFound_Detox_ScriptEditor_Parameter_Instance_267 = null;
 }

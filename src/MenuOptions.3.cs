@@ -99,7 +99,7 @@ public partial class MenuOptions : uScriptLogic
       // If no master exists yet, the cast yields null, and this field is resolved again on the
       // next call.
       if(( null == property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_49 ) || !m_RegisteredForEvents) {
-         property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_49 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_49 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_49_previous != property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_49 ) || !m_RegisteredForEvents) {
          {
@@ -107,7 +107,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MouseMult_Detox_ScriptEditor_Parameter_Instance_50 ) || !m_RegisteredForEvents) {
-         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_50 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_50 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseMult_Detox_ScriptEditor_Parameter_Instance_50_previous != property_MouseMult_Detox_ScriptEditor_Parameter_Instance_50 ) || !m_RegisteredForEvents) {
          {
@@ -115,7 +115,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MouseMult_Detox_ScriptEditor_Parameter_Instance_54 ) || !m_RegisteredForEvents) {
-         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_54 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_54 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseMult_Detox_ScriptEditor_Parameter_Instance_54_previous != property_MouseMult_Detox_ScriptEditor_Parameter_Instance_54 ) || !m_RegisteredForEvents) {
          {
@@ -131,7 +131,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MouseMult_Detox_ScriptEditor_Parameter_Instance_57 ) || !m_RegisteredForEvents) {
-         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_57 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_57 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseMult_Detox_ScriptEditor_Parameter_Instance_57_previous != property_MouseMult_Detox_ScriptEditor_Parameter_Instance_57 ) || !m_RegisteredForEvents) {
          {
@@ -139,7 +139,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_58 ) || !m_RegisteredForEvents) {
-         property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_58 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_58 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_58_previous != property_MouseSensIncrement_Detox_ScriptEditor_Parameter_Instance_58 ) || !m_RegisteredForEvents) {
          {
@@ -147,7 +147,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MouseInvert_Detox_ScriptEditor_Parameter_Instance_59 ) || !m_RegisteredForEvents) {
-         property_MouseInvert_Detox_ScriptEditor_Parameter_Instance_59 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseInvert_Detox_ScriptEditor_Parameter_Instance_59 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseInvert_Detox_ScriptEditor_Parameter_Instance_59_previous != property_MouseInvert_Detox_ScriptEditor_Parameter_Instance_59 ) || !m_RegisteredForEvents) {
          {
@@ -187,7 +187,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MouseSmooth_Detox_ScriptEditor_Parameter_Instance_70 ) || !m_RegisteredForEvents) {
-         property_MouseSmooth_Detox_ScriptEditor_Parameter_Instance_70 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseSmooth_Detox_ScriptEditor_Parameter_Instance_70 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseSmooth_Detox_ScriptEditor_Parameter_Instance_70_previous != property_MouseSmooth_Detox_ScriptEditor_Parameter_Instance_70 ) || !m_RegisteredForEvents) {
          {
@@ -203,7 +203,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_80 ) || !m_RegisteredForEvents) {
-         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_80 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_80 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolMusic_Detox_ScriptEditor_Parameter_Instance_80_previous != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_80 ) || !m_RegisteredForEvents) {
          {
@@ -211,7 +211,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolVoice_Detox_ScriptEditor_Parameter_Instance_81 ) || !m_RegisteredForEvents) {
-         property_VolVoice_Detox_ScriptEditor_Parameter_Instance_81 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolVoice_Detox_ScriptEditor_Parameter_Instance_81 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolVoice_Detox_ScriptEditor_Parameter_Instance_81_previous != property_VolVoice_Detox_ScriptEditor_Parameter_Instance_81 ) || !m_RegisteredForEvents) {
          {
@@ -219,7 +219,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolSFX_Detox_ScriptEditor_Parameter_Instance_83 ) || !m_RegisteredForEvents) {
-         property_VolSFX_Detox_ScriptEditor_Parameter_Instance_83 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolSFX_Detox_ScriptEditor_Parameter_Instance_83 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolSFX_Detox_ScriptEditor_Parameter_Instance_83_previous != property_VolSFX_Detox_ScriptEditor_Parameter_Instance_83 ) || !m_RegisteredForEvents) {
          {
@@ -227,7 +227,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolSFX_Detox_ScriptEditor_Parameter_Instance_88 ) || !m_RegisteredForEvents) {
-         property_VolSFX_Detox_ScriptEditor_Parameter_Instance_88 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolSFX_Detox_ScriptEditor_Parameter_Instance_88 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolSFX_Detox_ScriptEditor_Parameter_Instance_88_previous != property_VolSFX_Detox_ScriptEditor_Parameter_Instance_88 ) || !m_RegisteredForEvents) {
          {
@@ -235,7 +235,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolSFX_Detox_ScriptEditor_Parameter_Instance_91 ) || !m_RegisteredForEvents) {
-         property_VolSFX_Detox_ScriptEditor_Parameter_Instance_91 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolSFX_Detox_ScriptEditor_Parameter_Instance_91 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolSFX_Detox_ScriptEditor_Parameter_Instance_91_previous != property_VolSFX_Detox_ScriptEditor_Parameter_Instance_91 ) || !m_RegisteredForEvents) {
          {
@@ -251,7 +251,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_101 ) || !m_RegisteredForEvents) {
-         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_101 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_101 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolMusic_Detox_ScriptEditor_Parameter_Instance_101_previous != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_101 ) || !m_RegisteredForEvents) {
          {
@@ -259,7 +259,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_102 ) || !m_RegisteredForEvents) {
-         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_102 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_102 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolMusic_Detox_ScriptEditor_Parameter_Instance_102_previous != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_102 ) || !m_RegisteredForEvents) {
          {
@@ -267,7 +267,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolVoice_Detox_ScriptEditor_Parameter_Instance_109 ) || !m_RegisteredForEvents) {
-         property_VolVoice_Detox_ScriptEditor_Parameter_Instance_109 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolVoice_Detox_ScriptEditor_Parameter_Instance_109 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolVoice_Detox_ScriptEditor_Parameter_Instance_109_previous != property_VolVoice_Detox_ScriptEditor_Parameter_Instance_109 ) || !m_RegisteredForEvents) {
          {
@@ -275,7 +275,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolVoice_Detox_ScriptEditor_Parameter_Instance_111 ) || !m_RegisteredForEvents) {
-         property_VolVoice_Detox_ScriptEditor_Parameter_Instance_111 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolVoice_Detox_ScriptEditor_Parameter_Instance_111 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolVoice_Detox_ScriptEditor_Parameter_Instance_111_previous != property_VolVoice_Detox_ScriptEditor_Parameter_Instance_111 ) || !m_RegisteredForEvents) {
          {
@@ -291,7 +291,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_AA_Detox_ScriptEditor_Parameter_Instance_152 ) || !m_RegisteredForEvents) {
-         property_AA_Detox_ScriptEditor_Parameter_Instance_152 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_AA_Detox_ScriptEditor_Parameter_Instance_152 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_AA_Detox_ScriptEditor_Parameter_Instance_152_previous != property_AA_Detox_ScriptEditor_Parameter_Instance_152 ) || !m_RegisteredForEvents) {
          {
@@ -299,7 +299,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VSync_Detox_ScriptEditor_Parameter_Instance_153 ) || !m_RegisteredForEvents) {
-         property_VSync_Detox_ScriptEditor_Parameter_Instance_153 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VSync_Detox_ScriptEditor_Parameter_Instance_153 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VSync_Detox_ScriptEditor_Parameter_Instance_153_previous != property_VSync_Detox_ScriptEditor_Parameter_Instance_153 ) || !m_RegisteredForEvents) {
          {
@@ -307,7 +307,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_AA_Detox_ScriptEditor_Parameter_Instance_154 ) || !m_RegisteredForEvents) {
-         property_AA_Detox_ScriptEditor_Parameter_Instance_154 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_AA_Detox_ScriptEditor_Parameter_Instance_154 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_AA_Detox_ScriptEditor_Parameter_Instance_154_previous != property_AA_Detox_ScriptEditor_Parameter_Instance_154 ) || !m_RegisteredForEvents) {
          {
@@ -315,7 +315,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_AA_Detox_ScriptEditor_Parameter_Instance_155 ) || !m_RegisteredForEvents) {
-         property_AA_Detox_ScriptEditor_Parameter_Instance_155 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_AA_Detox_ScriptEditor_Parameter_Instance_155 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_AA_Detox_ScriptEditor_Parameter_Instance_155_previous != property_AA_Detox_ScriptEditor_Parameter_Instance_155 ) || !m_RegisteredForEvents) {
          {
@@ -323,7 +323,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_Casual_Detox_ScriptEditor_Parameter_Instance_157 ) || !m_RegisteredForEvents) {
-         property_Casual_Detox_ScriptEditor_Parameter_Instance_157 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_Casual_Detox_ScriptEditor_Parameter_Instance_157 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_Casual_Detox_ScriptEditor_Parameter_Instance_157_previous != property_Casual_Detox_ScriptEditor_Parameter_Instance_157 ) || !m_RegisteredForEvents) {
          {
@@ -363,7 +363,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_GameVersion_Detox_ScriptEditor_Parameter_Instance_210 ) || !m_RegisteredForEvents) {
-         property_GameVersion_Detox_ScriptEditor_Parameter_Instance_210 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_GameVersion_Detox_ScriptEditor_Parameter_Instance_210 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_GameVersion_Detox_ScriptEditor_Parameter_Instance_210_previous != property_GameVersion_Detox_ScriptEditor_Parameter_Instance_210 ) || !m_RegisteredForEvents) {
          {
@@ -390,7 +390,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ReadingLabels_Detox_ScriptEditor_Parameter_Instance_228 ) || !m_RegisteredForEvents) {
-         property_ReadingLabels_Detox_ScriptEditor_Parameter_Instance_228 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ReadingLabels_Detox_ScriptEditor_Parameter_Instance_228 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ReadingLabels_Detox_ScriptEditor_Parameter_Instance_228_previous != property_ReadingLabels_Detox_ScriptEditor_Parameter_Instance_228 ) || !m_RegisteredForEvents) {
          {
@@ -398,7 +398,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_Possessing_Detox_ScriptEditor_Parameter_Instance_235 ) || !m_RegisteredForEvents) {
-         property_Possessing_Detox_ScriptEditor_Parameter_Instance_235 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_Possessing_Detox_ScriptEditor_Parameter_Instance_235 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_Possessing_Detox_ScriptEditor_Parameter_Instance_235_previous != property_Possessing_Detox_ScriptEditor_Parameter_Instance_235 ) || !m_RegisteredForEvents) {
          {
@@ -406,7 +406,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_InMemory_Detox_ScriptEditor_Parameter_Instance_236 ) || !m_RegisteredForEvents) {
-         property_InMemory_Detox_ScriptEditor_Parameter_Instance_236 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_InMemory_Detox_ScriptEditor_Parameter_Instance_236 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_InMemory_Detox_ScriptEditor_Parameter_Instance_236_previous != property_InMemory_Detox_ScriptEditor_Parameter_Instance_236 ) || !m_RegisteredForEvents) {
          {
@@ -456,7 +456,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_259 ) || !m_RegisteredForEvents) {
-         property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_259 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_259 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_259_previous != property_ObjUpdates_Detox_ScriptEditor_Parameter_Instance_259 ) || !m_RegisteredForEvents) {
          {
@@ -472,7 +472,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ReadVO_Detox_ScriptEditor_Parameter_Instance_262 ) || !m_RegisteredForEvents) {
-         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_262 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_262 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ReadVO_Detox_ScriptEditor_Parameter_Instance_262_previous != property_ReadVO_Detox_ScriptEditor_Parameter_Instance_262 ) || !m_RegisteredForEvents) {
          {
@@ -480,7 +480,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ReadVO_Detox_ScriptEditor_Parameter_Instance_266 ) || !m_RegisteredForEvents) {
-         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_266 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_266 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ReadVO_Detox_ScriptEditor_Parameter_Instance_266_previous != property_ReadVO_Detox_ScriptEditor_Parameter_Instance_266 ) || !m_RegisteredForEvents) {
          {
@@ -488,7 +488,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ReadVO_Detox_ScriptEditor_Parameter_Instance_269 ) || !m_RegisteredForEvents) {
-         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_269 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_269 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ReadVO_Detox_ScriptEditor_Parameter_Instance_269_previous != property_ReadVO_Detox_ScriptEditor_Parameter_Instance_269 ) || !m_RegisteredForEvents) {
          {
@@ -496,7 +496,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ReadVO_Detox_ScriptEditor_Parameter_Instance_272 ) || !m_RegisteredForEvents) {
-         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_272 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_272 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ReadVO_Detox_ScriptEditor_Parameter_Instance_272_previous != property_ReadVO_Detox_ScriptEditor_Parameter_Instance_272 ) || !m_RegisteredForEvents) {
          {
@@ -504,7 +504,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ReadVO_Detox_ScriptEditor_Parameter_Instance_275 ) || !m_RegisteredForEvents) {
-         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_275 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ReadVO_Detox_ScriptEditor_Parameter_Instance_275 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ReadVO_Detox_ScriptEditor_Parameter_Instance_275_previous != property_ReadVO_Detox_ScriptEditor_Parameter_Instance_275 ) || !m_RegisteredForEvents) {
          {
@@ -512,7 +512,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_285 ) || !m_RegisteredForEvents) {
-         property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_285 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_285 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_285_previous != property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_285 ) || !m_RegisteredForEvents) {
          {
@@ -520,7 +520,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_286 ) || !m_RegisteredForEvents) {
-         property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_286 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_286 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_286_previous != property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_286 ) || !m_RegisteredForEvents) {
          {
@@ -528,7 +528,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_287 ) || !m_RegisteredForEvents) {
-         property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_287 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_287 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_287_previous != property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_287 ) || !m_RegisteredForEvents) {
          {
@@ -536,7 +536,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_293 ) || !m_RegisteredForEvents) {
-         property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_293 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_293 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_293_previous != property_ScreenFull_Detox_ScriptEditor_Parameter_Instance_293 ) || !m_RegisteredForEvents) {
          {
@@ -560,7 +560,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_303 ) || !m_RegisteredForEvents) {
-         property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_303 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_303 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_303_previous != property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_303 ) || !m_RegisteredForEvents) {
          {
@@ -568,7 +568,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_306 ) || !m_RegisteredForEvents) {
-         property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_306 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_306 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_306_previous != property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_306 ) || !m_RegisteredForEvents) {
          {
@@ -584,7 +584,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_318 ) || !m_RegisteredForEvents) {
-         property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_318 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_318 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_318_previous != property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_318 ) || !m_RegisteredForEvents) {
          {
@@ -592,7 +592,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_319 ) || !m_RegisteredForEvents) {
-         property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_319 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_319 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_319_previous != property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_319 ) || !m_RegisteredForEvents) {
          {
@@ -608,7 +608,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_333 ) || !m_RegisteredForEvents) {
-         property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_333 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_333 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_333_previous != property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_333 ) || !m_RegisteredForEvents) {
          {
@@ -624,7 +624,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MouseSensIncrementWin_Detox_ScriptEditor_Parameter_Instance_341 ) || !m_RegisteredForEvents) {
-         property_MouseSensIncrementWin_Detox_ScriptEditor_Parameter_Instance_341 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseSensIncrementWin_Detox_ScriptEditor_Parameter_Instance_341 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseSensIncrementWin_Detox_ScriptEditor_Parameter_Instance_341_previous != property_MouseSensIncrementWin_Detox_ScriptEditor_Parameter_Instance_341 ) || !m_RegisteredForEvents) {
          {
@@ -632,7 +632,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MouseMult_Detox_ScriptEditor_Parameter_Instance_343 ) || !m_RegisteredForEvents) {
-         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_343 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_343 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseMult_Detox_ScriptEditor_Parameter_Instance_343_previous != property_MouseMult_Detox_ScriptEditor_Parameter_Instance_343 ) || !m_RegisteredForEvents) {
          {
@@ -640,7 +640,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MouseMult_Detox_ScriptEditor_Parameter_Instance_346 ) || !m_RegisteredForEvents) {
-         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_346 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MouseMult_Detox_ScriptEditor_Parameter_Instance_346 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MouseMult_Detox_ScriptEditor_Parameter_Instance_346_previous != property_MouseMult_Detox_ScriptEditor_Parameter_Instance_346 ) || !m_RegisteredForEvents) {
          {
@@ -664,7 +664,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_PossAlign_Detox_ScriptEditor_Parameter_Instance_357 ) || !m_RegisteredForEvents) {
-         property_PossAlign_Detox_ScriptEditor_Parameter_Instance_357 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_PossAlign_Detox_ScriptEditor_Parameter_Instance_357 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_PossAlign_Detox_ScriptEditor_Parameter_Instance_357_previous != property_PossAlign_Detox_ScriptEditor_Parameter_Instance_357 ) || !m_RegisteredForEvents) {
          {
@@ -672,7 +672,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_389 ) || !m_RegisteredForEvents) {
-         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_389 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_389 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolMusic_Detox_ScriptEditor_Parameter_Instance_389_previous != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_389 ) || !m_RegisteredForEvents) {
          {
@@ -680,7 +680,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_PianoKeys_Detox_ScriptEditor_Parameter_Instance_390 ) || !m_RegisteredForEvents) {
-         property_PianoKeys_Detox_ScriptEditor_Parameter_Instance_390 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_PianoKeys_Detox_ScriptEditor_Parameter_Instance_390 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_PianoKeys_Detox_ScriptEditor_Parameter_Instance_390_previous != property_PianoKeys_Detox_ScriptEditor_Parameter_Instance_390 ) || !m_RegisteredForEvents) {
          {
@@ -706,7 +706,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolSFX_Detox_ScriptEditor_Parameter_Instance_400 ) || !m_RegisteredForEvents) {
-         property_VolSFX_Detox_ScriptEditor_Parameter_Instance_400 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolSFX_Detox_ScriptEditor_Parameter_Instance_400 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolSFX_Detox_ScriptEditor_Parameter_Instance_400_previous != property_VolSFX_Detox_ScriptEditor_Parameter_Instance_400 ) || !m_RegisteredForEvents) {
          {
@@ -714,7 +714,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolDanType_Detox_ScriptEditor_Parameter_Instance_401 ) || !m_RegisteredForEvents) {
-         property_VolDanType_Detox_ScriptEditor_Parameter_Instance_401 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolDanType_Detox_ScriptEditor_Parameter_Instance_401 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolDanType_Detox_ScriptEditor_Parameter_Instance_401_previous != property_VolDanType_Detox_ScriptEditor_Parameter_Instance_401 ) || !m_RegisteredForEvents) {
          {
@@ -722,7 +722,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_VolType_Detox_ScriptEditor_Parameter_Instance_402 ) || !m_RegisteredForEvents) {
-         property_VolType_Detox_ScriptEditor_Parameter_Instance_402 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_VolType_Detox_ScriptEditor_Parameter_Instance_402 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_VolType_Detox_ScriptEditor_Parameter_Instance_402_previous != property_VolType_Detox_ScriptEditor_Parameter_Instance_402 ) || !m_RegisteredForEvents) {
          {
@@ -746,7 +746,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_DioSubs_Detox_ScriptEditor_Parameter_Instance_413 ) || !m_RegisteredForEvents) {
-         property_DioSubs_Detox_ScriptEditor_Parameter_Instance_413 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_DioSubs_Detox_ScriptEditor_Parameter_Instance_413 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_DioSubs_Detox_ScriptEditor_Parameter_Instance_413_previous != property_DioSubs_Detox_ScriptEditor_Parameter_Instance_413 ) || !m_RegisteredForEvents) {
          {
@@ -754,7 +754,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MinHeight_Detox_ScriptEditor_Parameter_Instance_426 ) || !m_RegisteredForEvents) {
-         property_MinHeight_Detox_ScriptEditor_Parameter_Instance_426 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MinHeight_Detox_ScriptEditor_Parameter_Instance_426 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MinHeight_Detox_ScriptEditor_Parameter_Instance_426_previous != property_MinHeight_Detox_ScriptEditor_Parameter_Instance_426 ) || !m_RegisteredForEvents) {
          {
@@ -762,7 +762,7 @@ public partial class MenuOptions : uScriptLogic
          }
       }
       if(( null == property_MinWidth_Detox_ScriptEditor_Parameter_Instance_427 ) || !m_RegisteredForEvents) {
-         property_MinWidth_Detox_ScriptEditor_Parameter_Instance_427 = uScript_MasterComponent.LatestMaster as uScript_MasterComponent;
+         property_MinWidth_Detox_ScriptEditor_Parameter_Instance_427 = uScript_MasterComponent.LatestMaster;
       }
       if(( property_MinWidth_Detox_ScriptEditor_Parameter_Instance_427_previous != property_MinWidth_Detox_ScriptEditor_Parameter_Instance_427 ) || !m_RegisteredForEvents) {
          {

@@ -954,4 +954,8 @@ public partial class MenuOptions : uScriptLogic
    private GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467 = null;
    private GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467_previous = default(GameObject);
    private bool property_fullScreen_Detox_ScriptEditor_Parameter_fullScreen_473 = (bool) false;
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   private UnityEngine.GameObject property_Sized_Detox_ScriptEditor_Parameter_Instance_230 = null;
+   private UnityEngine.GameObject property_volume_Detox_ScriptEditor_Parameter_Instance_393 = null;
 }

@@ -428,155 +428,160 @@ using UnityEngine.UI;
    UnityEngine.GameObject event_UnityEngine_GameObject_Sender_70 = null;
    UnityEngine.GameObject event_UnityEngine_GameObject_Instance_445 = null;
    //property editor variables
-   private System.Boolean property_NarReady_Selvifen_ScriptEditor_Parameter_NarReady_59 = (bool)false;
-   private UnityEngine.GameObject property_NarReady_Selvifen_ScriptEditor_Parameter_Instance_59 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_NarReady_Selvifen_ScriptEditor_Parameter_Instance_59_previous = null;
-   private System.Single property_alpha_Selvifen_ScriptEditor_Parameter_alpha_66 = (float)0;
-   private UnityEngine.GameObject property_alpha_Selvifen_ScriptEditor_Parameter_Instance_66 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_alpha_Selvifen_ScriptEditor_Parameter_Instance_66_previous = null;
-   private System.Boolean property_SavePurge_Selvifen_ScriptEditor_Parameter_SavePurge_68 = (bool)false;
-   private UnityEngine.GameObject property_SavePurge_Selvifen_ScriptEditor_Parameter_Instance_68 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_SavePurge_Selvifen_ScriptEditor_Parameter_Instance_68_previous = null;
-   private System.Boolean property_SavePurge_Selvifen_ScriptEditor_Parameter_SavePurge_75 = (bool)false;
-   private UnityEngine.GameObject property_SavePurge_Selvifen_ScriptEditor_Parameter_Instance_75 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_SavePurge_Selvifen_ScriptEditor_Parameter_Instance_75_previous = null;
+   private System.Boolean property_NarReady_Detox_ScriptEditor_Parameter_NarReady_59 = (bool)false;
+   private UnityEngine.GameObject property_NarReady_Detox_ScriptEditor_Parameter_Instance_59 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_NarReady_Detox_ScriptEditor_Parameter_Instance_59_previous = null;
+   private System.Single property_alpha_Detox_ScriptEditor_Parameter_alpha_66 = (float)0;
+   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_66 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_66_previous = null;
+   private System.Boolean property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_68 = (bool)false;
+   private UnityEngine.GameObject property_SavePurge_Detox_ScriptEditor_Parameter_Instance_68 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_SavePurge_Detox_ScriptEditor_Parameter_Instance_68_previous = null;
+   private System.Boolean property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_75 = (bool)false;
+   private UnityEngine.GameObject property_SavePurge_Detox_ScriptEditor_Parameter_Instance_75 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_SavePurge_Detox_ScriptEditor_Parameter_Instance_75_previous = null;
    /// <summary>
    /// The Named flags at 106, 149, 159 and 395 have no Instance field. Neither do Major, Spooked
    /// and StoryClueSeen, unlike the other property entries.
    /// </summary>
-   private System.Boolean property_Named_Selvifen_ScriptEditor_Parameter_Named_106 = (bool)false;
-   private System.Boolean property_Named_Selvifen_ScriptEditor_Parameter_Named_149 = (bool)false;
-   private System.Boolean property_Named_Selvifen_ScriptEditor_Parameter_Named_159 = (bool)false;
-   private System.Single property_alpha_Selvifen_ScriptEditor_Parameter_alpha_162 = (float)0;
-   private UnityEngine.GameObject property_alpha_Selvifen_ScriptEditor_Parameter_Instance_162 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_alpha_Selvifen_ScriptEditor_Parameter_Instance_162_previous = null;
-   private System.Single property_effectAmount_Selvifen_ScriptEditor_Parameter_effectAmount_164 = (float)0;
-   private UnityEngine.GameObject property_effectAmount_Selvifen_ScriptEditor_Parameter_Instance_164 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_effectAmount_Selvifen_ScriptEditor_Parameter_Instance_164_previous = null;
-   private System.Boolean property_ValidHum_Selvifen_ScriptEditor_Parameter_ValidHum_165 = (bool)false;
-   private UnityEngine.GameObject property_ValidHum_Selvifen_ScriptEditor_Parameter_Instance_165 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_ValidHum_Selvifen_ScriptEditor_Parameter_Instance_165_previous = null;
-   private System.Boolean property_Visible_Selvifen_ScriptEditor_Parameter_Visible_167 = (bool)false;
-   private UnityEngine.GameObject property_Visible_Selvifen_ScriptEditor_Parameter_Instance_167 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_Visible_Selvifen_ScriptEditor_Parameter_Instance_167_previous = null;
-   private System.Boolean property_ValidObj_Selvifen_ScriptEditor_Parameter_ValidObj_168 = (bool)false;
-   private UnityEngine.GameObject property_ValidObj_Selvifen_ScriptEditor_Parameter_Instance_168 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_ValidObj_Selvifen_ScriptEditor_Parameter_Instance_168_previous = null;
-   private System.Boolean property_Seeable_Selvifen_ScriptEditor_Parameter_Seeable_169 = (bool)false;
-   private UnityEngine.GameObject property_Seeable_Selvifen_ScriptEditor_Parameter_Instance_169 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_Seeable_Selvifen_ScriptEditor_Parameter_Instance_169_previous = null;
-   private System.Boolean property_ValidPoss_Selvifen_ScriptEditor_Parameter_ValidPoss_170 = (bool)false;
-   private UnityEngine.GameObject property_ValidPoss_Selvifen_ScriptEditor_Parameter_Instance_170 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_ValidPoss_Selvifen_ScriptEditor_Parameter_Instance_170_previous = null;
-   private System.Boolean property_UsePromptEnabled_Selvifen_ScriptEditor_Parameter_UsePromptEnabled_171 = (bool)false;
-   private UnityEngine.GameObject property_UsePromptEnabled_Selvifen_ScriptEditor_Parameter_Instance_171 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_UsePromptEnabled_Selvifen_ScriptEditor_Parameter_Instance_171_previous = null;
-   private System.Boolean property_InputEnabled_Selvifen_ScriptEditor_Parameter_InputEnabled_173 = (bool)false;
-   private UnityEngine.GameObject property_InputEnabled_Selvifen_ScriptEditor_Parameter_Instance_173 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_InputEnabled_Selvifen_ScriptEditor_Parameter_Instance_173_previous = null;
-   private System.Single property_alpha_Selvifen_ScriptEditor_Parameter_alpha_192 = (float)0;
-   private UnityEngine.GameObject property_alpha_Selvifen_ScriptEditor_Parameter_Instance_192 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_alpha_Selvifen_ScriptEditor_Parameter_Instance_192_previous = null;
-   private System.Boolean property_LevelLoaded_Selvifen_ScriptEditor_Parameter_LevelLoaded_201 = (bool)false;
-   private UnityEngine.GameObject property_LevelLoaded_Selvifen_ScriptEditor_Parameter_Instance_201 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_LevelLoaded_Selvifen_ScriptEditor_Parameter_Instance_201_previous = null;
+   private System.Boolean property_Named_Detox_ScriptEditor_Parameter_Named_106 = (bool)false;
+   private System.Boolean property_Named_Detox_ScriptEditor_Parameter_Named_149 = (bool)false;
+   private System.Boolean property_Named_Detox_ScriptEditor_Parameter_Named_159 = (bool)false;
+   private System.Single property_alpha_Detox_ScriptEditor_Parameter_alpha_162 = (float)0;
+   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_162 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_162_previous = null;
+   private System.Single property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_164 = (float)0;
+   private UnityEngine.GameObject property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164_previous = null;
+   private System.Boolean property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_165 = (bool)false;
+   private UnityEngine.GameObject property_ValidHum_Detox_ScriptEditor_Parameter_Instance_165 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_ValidHum_Detox_ScriptEditor_Parameter_Instance_165_previous = null;
+   private System.Boolean property_Visible_Detox_ScriptEditor_Parameter_Visible_167 = (bool)false;
+   private UnityEngine.GameObject property_Visible_Detox_ScriptEditor_Parameter_Instance_167 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_Visible_Detox_ScriptEditor_Parameter_Instance_167_previous = null;
+   private System.Boolean property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_168 = (bool)false;
+   private UnityEngine.GameObject property_ValidObj_Detox_ScriptEditor_Parameter_Instance_168 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_ValidObj_Detox_ScriptEditor_Parameter_Instance_168_previous = null;
+   private System.Boolean property_Seeable_Detox_ScriptEditor_Parameter_Seeable_169 = (bool)false;
+   private UnityEngine.GameObject property_Seeable_Detox_ScriptEditor_Parameter_Instance_169 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_Seeable_Detox_ScriptEditor_Parameter_Instance_169_previous = null;
+   private System.Boolean property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_170 = (bool)false;
+   private UnityEngine.GameObject property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_170 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_170_previous = null;
+   private System.Boolean property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_171 = (bool)false;
+   private UnityEngine.GameObject property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_171 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_171_previous = null;
+   private System.Boolean property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_173 = (bool)false;
+   private UnityEngine.GameObject property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_173 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_173_previous = null;
+   private System.Single property_alpha_Detox_ScriptEditor_Parameter_alpha_192 = (float)0;
+   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_192 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_192_previous = null;
+   private System.Boolean property_LevelLoaded_Detox_ScriptEditor_Parameter_LevelLoaded_201 = (bool)false;
+   private UnityEngine.GameObject property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_201 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_201_previous = null;
    /// <summary>
    /// BreakPoints, Frobbables, Possables and the ToD entries hold only an Instance object. No value
    /// field is stored for them here.
    /// </summary>
-   private UnityEngine.GameObject property_BreakPoints_Selvifen_ScriptEditor_Parameter_Instance_211 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_BreakPoints_Selvifen_ScriptEditor_Parameter_Instance_211_previous = null;
-   private System.Single property_alpha_Selvifen_ScriptEditor_Parameter_alpha_301 = (float)0;
-   private UnityEngine.GameObject property_alpha_Selvifen_ScriptEditor_Parameter_Instance_301 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_alpha_Selvifen_ScriptEditor_Parameter_Instance_301_previous = null;
-   private UnityEngine.GameObject property_Frobbables_Selvifen_ScriptEditor_Parameter_Instance_307 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_Frobbables_Selvifen_ScriptEditor_Parameter_Instance_307_previous = null;
+   private UnityEngine.GameObject property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211_previous = null;
+   private System.Single property_alpha_Detox_ScriptEditor_Parameter_alpha_301 = (float)0;
+   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_301 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_301_previous = null;
+   private UnityEngine.GameObject property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307_previous = null;
    /// <summary>
    /// The count mirrors start at 0 until they are read from their instance.
    /// </summary>
-   private System.Int32 property_NumFrobbables_Selvifen_ScriptEditor_Parameter_NumFrobbables_308 = (int)0;
-   private UnityEngine.GameObject property_NumFrobbables_Selvifen_ScriptEditor_Parameter_Instance_308 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_NumFrobbables_Selvifen_ScriptEditor_Parameter_Instance_308_previous = null;
-   private System.Int32 property_NumPossables_Selvifen_ScriptEditor_Parameter_NumPossables_309 = (int)0;
-   private UnityEngine.GameObject property_NumPossables_Selvifen_ScriptEditor_Parameter_Instance_309 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_NumPossables_Selvifen_ScriptEditor_Parameter_Instance_309_previous = null;
-   private UnityEngine.GameObject property_Possables_Selvifen_ScriptEditor_Parameter_Instance_310 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_Possables_Selvifen_ScriptEditor_Parameter_Instance_310_previous = null;
+   private System.Int32 property_NumFrobbables_Detox_ScriptEditor_Parameter_NumFrobbables_308 = (int)0;
+   private UnityEngine.GameObject property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308_previous = null;
+   private System.Int32 property_NumPossables_Detox_ScriptEditor_Parameter_NumPossables_309 = (int)0;
+   private UnityEngine.GameObject property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309_previous = null;
+   private UnityEngine.GameObject property_Possables_Detox_ScriptEditor_Parameter_Instance_310 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_Possables_Detox_ScriptEditor_Parameter_Instance_310_previous = null;
    /// <summary>
    /// UseObj appears three times (311, 312 and 313), each with its own value and instance pair.
    /// Changing one node does not affect the others.
    /// </summary>
-   private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_UseObj_311 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_UseObj_311_previous = null;
-   private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_Instance_311 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_Instance_311_previous = null;
-   private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_UseObj_312 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_UseObj_312_previous = null;
-   private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_Instance_312 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_Instance_312_previous = null;
-   private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_UseObj_313 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_UseObj_313_previous = null;
-   private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_Instance_313 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_UseObj_Selvifen_ScriptEditor_Parameter_Instance_313_previous = null;
-   private UnityEngine.GameObject property_PossObj_Selvifen_ScriptEditor_Parameter_PossObj_314 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_PossObj_Selvifen_ScriptEditor_Parameter_PossObj_314_previous = null;
-   private UnityEngine.GameObject property_PossObj_Selvifen_ScriptEditor_Parameter_Instance_314 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_PossObj_Selvifen_ScriptEditor_Parameter_Instance_314_previous = null;
-   private System.Boolean property_RandomToD_Selvifen_ScriptEditor_Parameter_RandomToD_316 = (bool)false;
-   private UnityEngine.GameObject property_RandomToD_Selvifen_ScriptEditor_Parameter_Instance_316 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_RandomToD_Selvifen_ScriptEditor_Parameter_Instance_316_previous = null;
-   private System.Boolean property_Playing_Selvifen_ScriptEditor_Parameter_Playing_318 = (bool)false;
-   private UnityEngine.GameObject property_Playing_Selvifen_ScriptEditor_Parameter_Instance_318 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_Playing_Selvifen_ScriptEditor_Parameter_Instance_318_previous = null;
-   private System.Boolean property_Endgame_Selvifen_ScriptEditor_Parameter_Endgame_323 = (bool)false;
-   private UnityEngine.GameObject property_Endgame_Selvifen_ScriptEditor_Parameter_Instance_323 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_Endgame_Selvifen_ScriptEditor_Parameter_Instance_323_previous = null;
-   private UnityEngine.GameObject property_ToD_Selvifen_ScriptEditor_Parameter_Instance_327 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_ToD_Selvifen_ScriptEditor_Parameter_Instance_327_previous = null;
-   private UnityEngine.GameObject property_ToD_Selvifen_ScriptEditor_Parameter_Instance_328 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_ToD_Selvifen_ScriptEditor_Parameter_Instance_328_previous = null;
-   private UnityEngine.GameObject property_ToD_Selvifen_ScriptEditor_Parameter_Instance_334 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_ToD_Selvifen_ScriptEditor_Parameter_Instance_334_previous = null;
-   private System.Boolean property_Major_Selvifen_ScriptEditor_Parameter_Major_336 = (bool)false;
+   private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_311 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_311_previous = null;
+   private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_311 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_311_previous = null;
+   private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312_previous = null;
+   private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_312 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_312_previous = null;
+   private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_313 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_313_previous = null;
+   private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_313 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_Instance_313_previous = null;
+   private UnityEngine.GameObject property_PossObj_Detox_ScriptEditor_Parameter_PossObj_314 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_PossObj_Detox_ScriptEditor_Parameter_PossObj_314_previous = null;
+   private UnityEngine.GameObject property_PossObj_Detox_ScriptEditor_Parameter_Instance_314 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_PossObj_Detox_ScriptEditor_Parameter_Instance_314_previous = null;
+   private System.Boolean property_RandomToD_Detox_ScriptEditor_Parameter_RandomToD_316 = (bool)false;
+   private UnityEngine.GameObject property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316_previous = null;
+   private System.Boolean property_Playing_Detox_ScriptEditor_Parameter_Playing_318 = (bool)false;
+   private UnityEngine.GameObject property_Playing_Detox_ScriptEditor_Parameter_Instance_318 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_Playing_Detox_ScriptEditor_Parameter_Instance_318_previous = null;
+   private System.Boolean property_Endgame_Detox_ScriptEditor_Parameter_Endgame_323 = (bool)false;
+   private UnityEngine.GameObject property_Endgame_Detox_ScriptEditor_Parameter_Instance_323 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_Endgame_Detox_ScriptEditor_Parameter_Instance_323_previous = null;
+   private UnityEngine.GameObject property_ToD_Detox_ScriptEditor_Parameter_Instance_327 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_ToD_Detox_ScriptEditor_Parameter_Instance_327_previous = null;
+   private UnityEngine.GameObject property_ToD_Detox_ScriptEditor_Parameter_Instance_328 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_ToD_Detox_ScriptEditor_Parameter_Instance_328_previous = null;
+   private UnityEngine.GameObject property_ToD_Detox_ScriptEditor_Parameter_Instance_334 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_ToD_Detox_ScriptEditor_Parameter_Instance_334_previous = null;
+   private System.Boolean property_Major_Detox_ScriptEditor_Parameter_Major_336 = (bool)false;
    /// <summary>
    /// Audio clips start null. Playing before a clip is assigned has nothing to play.
    /// </summary>
-   private UnityEngine.AudioClip property_Whisper_Selvifen_ScriptEditor_Parameter_Whisper_343 = (UnityEngine.AudioClip)null;
-   private UnityEngine.GameObject property_Whisper_Selvifen_ScriptEditor_Parameter_Instance_343 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_Whisper_Selvifen_ScriptEditor_Parameter_Instance_343_previous = null;
+   private UnityEngine.AudioClip property_Whisper_Detox_ScriptEditor_Parameter_Whisper_343 = (UnityEngine.AudioClip)null;
+   private UnityEngine.GameObject property_Whisper_Detox_ScriptEditor_Parameter_Instance_343 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_Whisper_Detox_ScriptEditor_Parameter_Instance_343_previous = null;
    /// <summary>
    /// All volume mirrors start at 0, so any mix that uses them is silent until they are read.
    /// </summary>
-   private System.Single property_VolAbsorb_Selvifen_ScriptEditor_Parameter_VolAbsorb_344 = (float)0;
-   private UnityEngine.GameObject property_VolAbsorb_Selvifen_ScriptEditor_Parameter_Instance_344 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_VolAbsorb_Selvifen_ScriptEditor_Parameter_Instance_344_previous = null;
-   private System.Single property_VolSFX_Selvifen_ScriptEditor_Parameter_VolSFX_346 = (float)0;
-   private UnityEngine.GameObject property_VolSFX_Selvifen_ScriptEditor_Parameter_Instance_346 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_VolSFX_Selvifen_ScriptEditor_Parameter_Instance_346_previous = null;
-   private UnityEngine.AudioClip property_Absorb_Selvifen_ScriptEditor_Parameter_Absorb_347 = (UnityEngine.AudioClip)null;
-   private UnityEngine.GameObject property_Absorb_Selvifen_ScriptEditor_Parameter_Instance_347 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_Absorb_Selvifen_ScriptEditor_Parameter_Instance_347_previous = null;
-   private System.Single property_VolWhisper_Selvifen_ScriptEditor_Parameter_VolWhisper_348 = (float)0;
-   private UnityEngine.GameObject property_VolWhisper_Selvifen_ScriptEditor_Parameter_Instance_348 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_VolWhisper_Selvifen_ScriptEditor_Parameter_Instance_348_previous = null;
-   private System.Single property_VolSFX_Selvifen_ScriptEditor_Parameter_VolSFX_350 = (float)0;
-   private UnityEngine.GameObject property_VolSFX_Selvifen_ScriptEditor_Parameter_Instance_350 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_VolSFX_Selvifen_ScriptEditor_Parameter_Instance_350_previous = null;
-   private System.Boolean property_Named_Selvifen_ScriptEditor_Parameter_Named_395 = (bool)false;
-   private System.Boolean property_Spooked_Selvifen_ScriptEditor_Parameter_Spooked_403 = (bool)false;
-   private System.Boolean property_StoryClueSeen_Selvifen_ScriptEditor_Parameter_StoryClueSeen_404 = (bool)false;
-   private System.Boolean property_IntroDone_Selvifen_ScriptEditor_Parameter_IntroDone_426 = (bool)false;
-   private UnityEngine.GameObject property_IntroDone_Selvifen_ScriptEditor_Parameter_Instance_426 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_IntroDone_Selvifen_ScriptEditor_Parameter_Instance_426_previous = null;
-   private System.Boolean property_IntroDone_Selvifen_ScriptEditor_Parameter_IntroDone_430 = (bool)false;
-   private UnityEngine.GameObject property_IntroDone_Selvifen_ScriptEditor_Parameter_Instance_430 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_IntroDone_Selvifen_ScriptEditor_Parameter_Instance_430_previous = null;
+   private System.Single property_VolAbsorb_Detox_ScriptEditor_Parameter_VolAbsorb_344 = (float)0;
+   private UnityEngine.GameObject property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344_previous = null;
+   private System.Single property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_346 = (float)0;
+   private UnityEngine.GameObject property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346_previous = null;
+   private UnityEngine.AudioClip property_Absorb_Detox_ScriptEditor_Parameter_Absorb_347 = (UnityEngine.AudioClip)null;
+   private UnityEngine.GameObject property_Absorb_Detox_ScriptEditor_Parameter_Instance_347 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_Absorb_Detox_ScriptEditor_Parameter_Instance_347_previous = null;
+   private System.Single property_VolWhisper_Detox_ScriptEditor_Parameter_VolWhisper_348 = (float)0;
+   private UnityEngine.GameObject property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348_previous = null;
+   private System.Single property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_350 = (float)0;
+   private UnityEngine.GameObject property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350_previous = null;
+   private System.Boolean property_Named_Detox_ScriptEditor_Parameter_Named_395 = (bool)false;
+   private System.Boolean property_Spooked_Detox_ScriptEditor_Parameter_Spooked_403 = (bool)false;
+   private System.Boolean property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_404 = (bool)false;
+   private System.Boolean property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_426 = (bool)false;
+   private UnityEngine.GameObject property_IntroDone_Detox_ScriptEditor_Parameter_Instance_426 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_IntroDone_Detox_ScriptEditor_Parameter_Instance_426_previous = null;
+   private System.Boolean property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_430 = (bool)false;
+   private UnityEngine.GameObject property_IntroDone_Detox_ScriptEditor_Parameter_Instance_430 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_IntroDone_Detox_ScriptEditor_Parameter_Instance_430_previous = null;
    /// <summary>
    /// Unlike the other float mirrors, this one starts at 60 rather than 0. That keeps a usable
    /// field of view if it is applied before being read from its instance.
    /// </summary>
-   private System.Single property_fieldOfView_Selvifen_ScriptEditor_Parameter_fieldOfView_444 = (float)60;
-   private UnityEngine.GameObject property_fieldOfView_Selvifen_ScriptEditor_Parameter_Instance_444 = (UnityEngine.GameObject)null;
-      private UnityEngine.GameObject property_fieldOfView_Selvifen_ScriptEditor_Parameter_Instance_444_previous = null;
+   private System.Single property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_444 = (float)60;
+   private UnityEngine.GameObject property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444 = (UnityEngine.GameObject)null;
+      private UnityEngine.GameObject property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444_previous = null;
    #endregion
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   private UnityEngine.GameObject property_Named_Detox_ScriptEditor_Parameter_Instance_106 = null;
+   private UnityEngine.GameObject property_Named_Detox_ScriptEditor_Parameter_Instance_149 = null;
+   private UnityEngine.GameObject property_Named_Detox_ScriptEditor_Parameter_Instance_159 = null;
 }

@@ -641,4 +641,8 @@ public partial class PlayWrapups : uScriptLogic
     [FriendlyName("Act Break Out")]
     public event uScriptEventHandler Act_Break_Out;
     public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
+
+    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+    private UnityEngine.GameObject property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_28 = null;
+    private UnityEngine.GameObject property_position_Detox_ScriptEditor_Parameter_Instance_49 = null;
 } //Graphs

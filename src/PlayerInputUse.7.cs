@@ -982,4 +982,296 @@ public partial class PlayerInputUse : uScriptLogic
 
    }
 
+   private void Relay_DrivenDelay_168()
+   {
+      logic_uScriptAct_Delay_Duration_168 = CleanupInterval;
+
+      logic_uScriptAct_Delay_DrivenDelay_168 = logic_uScriptAct_Delay_uScriptAct_Delay_168.DrivenDelay();
+      if ( true == logic_uScriptAct_Delay_DrivenDelay_168
+         && logic_uScriptAct_Delay_uScriptAct_Delay_168.AfterDelay )
+      {
+         Relay_In_169();
+      }
+   }
+
+   private void Relay_In_169()
+   {
+      System.Array listCombiner;
+      int listInserter = 0;
+
+      listCombiner = Frobbables;
+      if ( logic_uScriptAct_GetListSizeGameObject_List_169.Length != listInserter + listCombiner.Length )
+      {
+         System.Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_GetListSizeGameObject_List_169, listInserter + listCombiner.Length );
+      }
+      System.Array.Copy( listCombiner, 0, (System.Array)logic_uScriptAct_GetListSizeGameObject_List_169, listInserter, listCombiner.Length );
+      listInserter += listCombiner.Length;
+
+      logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_169.In(logic_uScriptAct_GetListSizeGameObject_List_169, out logic_uScriptAct_GetListSizeGameObject_ListSize_169);
+      //Pass Output Event : 
+      local_158_System_Int32 = logic_uScriptAct_GetListSizeGameObject_ListSize_169;
+      //Pass Output Event : 
+
+      bool Out = logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_169.Out;
+
+      // The size goes to local_158, which Relay_In_159 checks: a non-empty list is walked, an
+      // empty one waits for the next cleanup.
+      if ( Out )
+      {
+         Relay_In_159();
+      }
+
+   }
+
+   private void Relay_RemoveFromList_170()
+   {
+      int index = 0;
+
+      if ( local_Checkee_UnityEngine_GameObject_previous != local_Checkee_UnityEngine_GameObject || !m_RegisteredForEvents )
+      {
+         local_Checkee_UnityEngine_GameObject_previous = local_Checkee_UnityEngine_GameObject;
+      }
+      if ( logic_uScriptAct_ModifyListGameObject_Target_170.Length <= index )
+      {
+         System.Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_ModifyListGameObject_Target_170, index + 1 );
+      }
+      logic_uScriptAct_ModifyListGameObject_Target_170[ index++ ] = local_Checkee_UnityEngine_GameObject;
+
+      System.Array listCombiner;
+      int listInserter = 0;
+
+      listCombiner = Frobbables;
+      if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_170.Length != listInserter + listCombiner.Length )
+      {
+         System.Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_ModifyListGameObject_GameObjectList_170, listInserter + listCombiner.Length );
+      }
+      System.Array.Copy( listCombiner, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_170, listInserter, listCombiner.Length );
+      listInserter += listCombiner.Length;
+
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_170.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_170, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_170, out logic_uScriptAct_ModifyListGameObject_ListCount_170);
+      //Pass Output Event : 
+      Frobbables = logic_uScriptAct_ModifyListGameObject_GameObjectList_170;
+      NumFrobbables = logic_uScriptAct_ModifyListGameObject_ListCount_170;
+      //Pass Output Event : 
+
+      bool Out = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_170.Out;
+
+      // After dropping the checkee the pass moves on to the next list entry.
+      if ( Out )
+      {
+         Relay_In_172();
+      }
+
+   }
+
+   private void Relay_In_172()
+   {
+      System.Array listCombiner;
+      int listInserter = 0;
+
+      listCombiner = Frobbables;
+      if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_172.Length != listInserter + listCombiner.Length )
+      {
+         System.Array.Resize<UnityEngine.GameObject>( ref logic_uScriptAct_ForEachListGameObject_GameObjectList_172, listInserter + listCombiner.Length );
+      }
+      System.Array.Copy( listCombiner, 0, (System.Array)logic_uScriptAct_ForEachListGameObject_GameObjectList_172, listInserter, listCombiner.Length );
+      listInserter += listCombiner.Length;
+
+      logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_172.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_172, out logic_uScriptAct_ForEachListGameObject_go_172, out logic_uScriptAct_ForEachListGameObject_currentIndex_172);
+      //Pass Output Event : 
+      local_Checkee_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_172;
+      if ( local_Checkee_UnityEngine_GameObject_previous != local_Checkee_UnityEngine_GameObject || !m_RegisteredForEvents )
+      {
+         local_Checkee_UnityEngine_GameObject_previous = local_Checkee_UnityEngine_GameObject;
+      }
+      //Pass Output Event : 
+
+      bool done = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_172.Done;
+      bool iteration = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_172.Iteration;
+
+      // Each entry becomes the checkee of the renderer checks; when the list is used up the next
+      // cleanup is scheduled.
+      if ( done )
+      {
+         Relay_In_168();
+      }
+
+      if ( iteration )
+      {
+         Relay_In_162();
+      }
+
+   }
+
+   private void Relay_In_173()
+   {
+      if ( local_Checkee_UnityEngine_GameObject_previous != local_Checkee_UnityEngine_GameObject || !m_RegisteredForEvents )
+      {
+         local_Checkee_UnityEngine_GameObject_previous = local_Checkee_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_IsComponentActive_Target_173 = local_Checkee_UnityEngine_GameObject;
+
+      logic_uScriptAct_IsComponentActive_uScriptAct_IsComponentActive_173.In(logic_uScriptAct_IsComponentActive_Target_173, logic_uScriptAct_IsComponentActive_component_173);
+      //Pass Output Event : 
+
+      //Pass Output Event : 
+
+      bool active = logic_uScriptAct_IsComponentActive_uScriptAct_IsComponentActive_173.Active;
+      bool inactive = logic_uScriptAct_IsComponentActive_uScriptAct_IsComponentActive_173.Inactive;
+
+      // An active skinned mesh gets the skinned visibility test of Relay_In_149. A checkee with
+      // no active renderer of either kind has nothing to test and is kept.
+      if ( active )
+      {
+         Relay_In_149();
+      }
+
+      if ( inactive )
+      {
+         Relay_In_148();
+      }
+
+   }
+
+   private void Relay_In_176()
+   {
+      if ( UseHit_previous != UseHit || !m_RegisteredForEvents )
+      {
+         UseHit_previous = UseHit;
+      }
+      logic_uScriptCon_CompareGameObjects_A_176 = UseHit;
+      if ( CurUse_previous != CurUse || !m_RegisteredForEvents )
+      {
+         CurUse_previous = CurUse;
+      }
+      logic_uScriptCon_CompareGameObjects_B_176 = CurUse;
+
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_176.In(logic_uScriptCon_CompareGameObjects_A_176, logic_uScriptCon_CompareGameObjects_B_176, logic_uScriptCon_CompareGameObjects_CompareByTag_176, logic_uScriptCon_CompareGameObjects_CompareByName_176, logic_uScriptCon_CompareGameObjects_ReportNull_176);
+      //Pass Output Event : 
+
+      //Pass Output Event : 
+
+      bool same = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_176.Same;
+      bool different = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_176.Different;
+
+      if ( same )
+      {
+         Relay_WorldToScreenPoint_28();
+      }
+
+      if ( different )
+      {
+         Relay_In_67();
+      }
+
+   }
+
+   private void Relay_In_178()
+   {
+      if ( local_174_UnityEngine_GameObject_previous != local_174_UnityEngine_GameObject || !m_RegisteredForEvents )
+      {
+         local_174_UnityEngine_GameObject_previous = local_174_UnityEngine_GameObject;
+      }
+      logic_uScriptAct_Raycast_Start_178 = local_174_UnityEngine_GameObject;
+      if ( CurUse_previous != CurUse || !m_RegisteredForEvents )
+      {
+         CurUse_previous = CurUse;
+      }
+      logic_uScriptAct_Raycast_End_178 = CurUse;
+      logic_uScriptAct_Raycast_layerMask_178 = property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_175_Get_Refresh();
+
+      logic_uScriptAct_Raycast_uScriptAct_Raycast_178.In(logic_uScriptAct_Raycast_Start_178, logic_uScriptAct_Raycast_End_178, logic_uScriptAct_Raycast_layerMask_178, logic_uScriptAct_Raycast_include_178, logic_uScriptAct_Raycast_showRay_178, out logic_uScriptAct_Raycast_HitObject_178, out logic_uScriptAct_Raycast_HitDistance_178, out logic_uScriptAct_Raycast_HitLocation_178, out logic_uScriptAct_Raycast_HitNormal_178);
+      //Pass Output Event : 
+      UseHit = logic_uScriptAct_Raycast_HitObject_178;
+      if ( UseHit_previous != UseHit || !m_RegisteredForEvents )
+      {
+         UseHit_previous = UseHit;
+      }
+      //Pass Output Event : 
+
+      bool notObstructed = logic_uScriptAct_Raycast_uScriptAct_Raycast_178.NotObstructed;
+      bool obstructed = logic_uScriptAct_Raycast_uScriptAct_Raycast_178.Obstructed;
+
+      // As with the other rays, only a ray stopped by the candidate itself (Relay_In_176) reaches
+      // the screen-point step.
+      if ( notObstructed )
+      {
+         Relay_In_67();
+      }
+
+      if ( obstructed )
+      {
+         Relay_In_176();
+      }
+
+   }
+
+   private void Relay_In_181()
+   {
+      if ( UseHit_previous != UseHit || !m_RegisteredForEvents )
+      {
+         UseHit_previous = UseHit;
+      }
+      logic_uScriptCon_CompareGameObjects_A_181 = UseHit;
+      if ( CurUse_previous != CurUse || !m_RegisteredForEvents )
+      {
+         CurUse_previous = CurUse;
+      }
+      logic_uScriptCon_CompareGameObjects_B_181 = CurUse;
+
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_181.In(logic_uScriptCon_CompareGameObjects_A_181, logic_uScriptCon_CompareGameObjects_B_181, logic_uScriptCon_CompareGameObjects_CompareByTag_181, logic_uScriptCon_CompareGameObjects_CompareByName_181, logic_uScriptCon_CompareGameObjects_ReportNull_181);
+      //Pass Output Event : 
+
+      //Pass Output Event : 
+
+      bool same = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_181.Same;
+      bool different = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_181.Different;
+
+      // A hit on the candidate itself goes to the screen-point step; any other hit is compared
+      // against Eyes in Relay_In_113.
+      if ( same )
+      {
+         Relay_WorldToScreenPoint_28();
+      }
+
+      if ( different )
+      {
+         Relay_In_113();
+      }
+
+   }
+
+   private void Relay_OnEnterTrigger_429()
+   {
+      // The object entering UseProbe becomes UseInst and goes through the tag check of
+      // Relay_In_8 before it can join Frobbables.
+      local_UseInst_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_429;
+      if ( local_UseInst_UnityEngine_GameObject_previous != local_UseInst_UnityEngine_GameObject || !m_RegisteredForEvents )
+      {
+         local_UseInst_UnityEngine_GameObject_previous = local_UseInst_UnityEngine_GameObject;
+      }
+      Relay_In_8();
+   }
+
+   private void Relay_OnExitTrigger_429()
+   {
+      // The object leaving UseProbe becomes UseInst and is taken out of Frobbables through
+      // Relay_In_55.
+      local_UseInst_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_429;
+      if ( local_UseInst_UnityEngine_GameObject_previous != local_UseInst_UnityEngine_GameObject || !m_RegisteredForEvents )
+      {
+         local_UseInst_UnityEngine_GameObject_previous = local_UseInst_UnityEngine_GameObject;
+      }
+      Relay_In_55();
+   }
+
+   private void Relay_WhileInsideTrigger_429()
+   {
+      local_UseInst_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_429;
+      if ( local_UseInst_UnityEngine_GameObject_previous != local_UseInst_UnityEngine_GameObject || !m_RegisteredForEvents )
+      {
+         local_UseInst_UnityEngine_GameObject_previous = local_UseInst_UnityEngine_GameObject;
+      }
+   }
+
 }

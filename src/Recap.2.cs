@@ -545,5 +545,536 @@ private string property_text_Detox_ScriptEditor_Parameter_text_129 = "";
 
         return new String[0];
     }
+    private System.String property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_18_Get_Refresh()
+    {
+        Common_Component gameComponent = null;
+        if( null != this.local_Chap_UnityEngine_GameObject ) {
+            gameComponent = this.local_Chap_UnityEngine_GameObject.GetComponent<Common_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.MySaveName;
+        }
+
+        return "";
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_23_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_23 ) {
+            gameComponent = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_23;
+        }
+
+    }
+
+    private System.String[] property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_28_Get_Refresh()
+    {
+        Narrative_Component gameComponent = null;
+        if( null != this.property_ChapChars_Detox_ScriptEditor_Parameter_Instance_28 ) {
+            gameComponent = this.property_ChapChars_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<Narrative_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.ChapChars ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private System.String[] property_Recap_Detox_ScriptEditor_Parameter_Recap_31_Get_Refresh()
+    {
+        Chapter_Component gameComponent = null;
+        if( null != this.local_Chap_UnityEngine_GameObject ) {
+            gameComponent = this.local_Chap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.Recap ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private System.String[] property_Recap_Detox_ScriptEditor_Parameter_Recap_38_Get_Refresh()
+    {
+        Chapter_Component gameComponent = null;
+        if( null != this.local_Chap_UnityEngine_GameObject ) {
+            gameComponent = this.local_Chap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.Recap ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private System.String[] property_Recap_Detox_ScriptEditor_Parameter_Recap_43_Get_Refresh()
+    {
+        Chapter_Component gameComponent = null;
+        if( null != this.local_Chap_UnityEngine_GameObject ) {
+            gameComponent = this.local_Chap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.Recap ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private System.String[] property_Recap_Detox_ScriptEditor_Parameter_Recap_47_Get_Refresh()
+    {
+        Chapter_Component gameComponent = null;
+        if( null != this.local_Chap_UnityEngine_GameObject ) {
+            gameComponent = this.local_Chap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.Recap ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private System.String[] property_Recap_Detox_ScriptEditor_Parameter_Recap_91_Get_Refresh()
+    {
+        Chapter_Component gameComponent = null;
+        if( null != this.local_Chap_UnityEngine_GameObject ) {
+            gameComponent = this.local_Chap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.Recap ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private System.String[] property_Recap_Detox_ScriptEditor_Parameter_Recap_95_Get_Refresh()
+    {
+        Chapter_Component gameComponent = null;
+        if( null != this.local_Chap_UnityEngine_GameObject ) {
+            gameComponent = this.local_Chap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.Recap ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private System.String[] property_Recap_Detox_ScriptEditor_Parameter_Recap_97_Get_Refresh()
+    {
+        Chapter_Component gameComponent = null;
+        if( null != this.local_Chap_UnityEngine_GameObject ) {
+            gameComponent = this.local_Chap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.Recap ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_57_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_57 ) {
+            gameComponent = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_57;
+        }
+
+    }
+
+    private System.Boolean property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_60_Get_Refresh()
+    {
+        SaveAndLoad_Component gameComponent = null;
+        if( null != this.property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_60 ) {
+            gameComponent = this.property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_60.GetComponent<SaveAndLoad_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.LoadingComplete;
+        }
+
+        return false;
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_62_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_62 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_62.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.text = this.property_text_Detox_ScriptEditor_Parameter_text_62;
+        }
+
+    }
+
+    private System.String property_text_Detox_ScriptEditor_Parameter_text_70_Get_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_70 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_70.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.text;
+        }
+
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_70_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_70 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_70.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.text = this.property_text_Detox_ScriptEditor_Parameter_text_70;
+        }
+
+    }
+
+    private System.String property_text_Detox_ScriptEditor_Parameter_text_71_Get_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_71 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.text;
+        }
+
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_71_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_71 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.text = this.property_text_Detox_ScriptEditor_Parameter_text_71;
+        }
+
+    }
+
+    private System.String property_text_Detox_ScriptEditor_Parameter_text_73_Get_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_73 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.text;
+        }
+
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_73_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_73 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.text = this.property_text_Detox_ScriptEditor_Parameter_text_73;
+        }
+
+    }
+
+    private System.String property_text_Detox_ScriptEditor_Parameter_text_80_Get_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_80 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.text;
+        }
+
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_80_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_80 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.text = this.property_text_Detox_ScriptEditor_Parameter_text_80;
+        }
+
+    }
+
+    private System.String property_text_Detox_ScriptEditor_Parameter_text_98_Get_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_98 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.text;
+        }
+
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_98_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_98 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.text = this.property_text_Detox_ScriptEditor_Parameter_text_98;
+        }
+
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_72_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_72 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.text = this.property_text_Detox_ScriptEditor_Parameter_text_72;
+        }
+
+    }
+
+    private System.String[] property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_74_Get_Refresh()
+    {
+        Narrative_Component gameComponent = null;
+        if( null != this.property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_74 ) {
+            gameComponent = this.property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<Narrative_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.ChapCharOpts ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private System.Boolean property_History_Detox_ScriptEditor_Parameter_History_105_Get_Refresh()
+    {
+        Narrative_Component gameComponent = null;
+        if( null != this.property_History_Detox_ScriptEditor_Parameter_Instance_105 ) {
+            gameComponent = this.property_History_Detox_ScriptEditor_Parameter_Instance_105.GetComponent<Narrative_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.History;
+        }
+
+        return false;
+    }
+
+    private System.String[] property_Recap_Detox_ScriptEditor_Parameter_Recap_107_Get_Refresh()
+    {
+        Chapter_Component gameComponent = null;
+        if( null != this.local_110_UnityEngine_GameObject ) {
+            gameComponent = this.local_110_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return new List<System.String>( gameComponent.Recap ).ToArray();
+        }
+
+        return new String[0];
+    }
+
+    private System.String property_text_Detox_ScriptEditor_Parameter_text_113_Get_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_113 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.text;
+        }
+
+        return "";
+    }
+
+    private GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_128_Get_Refresh()
+    {
+        Narrative_Component gameComponent = null;
+        if( null != this.property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_128 ) {
+            gameComponent = this.property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<Narrative_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.CurrentChapter;
+        }
+
+        return null;
+    }
+
+    private System.String property_text_Detox_ScriptEditor_Parameter_text_129_Get_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_129 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_129.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.text;
+        }
+
+        return "";
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_129_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_text_Detox_ScriptEditor_Parameter_Instance_129 ) {
+            gameComponent = this.property_text_Detox_ScriptEditor_Parameter_Instance_129.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.text = this.property_text_Detox_ScriptEditor_Parameter_text_129;
+        }
+
+    }
+
+    private void property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_137_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_lineWidth_Detox_ScriptEditor_Parameter_Instance_137 ) {
+            gameComponent = this.property_lineWidth_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.lineWidth = this.property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_137;
+        }
+
+    }
+
+    private System.Int32 property_ScreenHeight_Detox_ScriptEditor_Parameter_ScreenHeight_138_Get_Refresh()
+    {
+        MainMenu_Component gameComponent = null;
+        if( null != this.property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_138 ) {
+            gameComponent = this.property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_138.GetComponent<MainMenu_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.ScreenHeight;
+        }
+
+        return 0;
+    }
+
+    private System.Int32 property_ScreenWidth_Detox_ScriptEditor_Parameter_ScreenWidth_139_Get_Refresh()
+    {
+        MainMenu_Component gameComponent = null;
+        if( null != this.property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_139 ) {
+            gameComponent = this.property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<MainMenu_Component>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.ScreenWidth;
+        }
+
+        return 0;
+    }
+
+    private UnityEngine.Vector2 property_relativeSize_Detox_ScriptEditor_Parameter_relativeSize_147_Get_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_relativeSize_Detox_ScriptEditor_Parameter_Instance_147 ) {
+            gameComponent = this.property_relativeSize_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.relativeSize;
+        }
+
+        return new UnityEngine.Vector2( );
+    }
+
+    private UnityEngine.Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_151_Get_Refresh()
+    {
+        Transform gameComponent = null;
+        if( null != this.property_localScale_Detox_ScriptEditor_Parameter_Instance_151 ) {
+            gameComponent = this.property_localScale_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<Transform>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            return gameComponent.localScale;
+        }
+
+        return new UnityEngine.Vector3( );
+    }
+
+    private void property_shrinkToFit_Detox_ScriptEditor_Parameter_shrinkToFit_159_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_159 ) {
+            gameComponent = this.property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_159.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.shrinkToFit = this.property_shrinkToFit_Detox_ScriptEditor_Parameter_shrinkToFit_159;
+        }
+
+    }
+
+    private void property_shrinkToFit_Detox_ScriptEditor_Parameter_shrinkToFit_162_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_162 ) {
+            gameComponent = this.property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.shrinkToFit = this.property_shrinkToFit_Detox_ScriptEditor_Parameter_shrinkToFit_162;
+        }
+
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_167_Set_Refresh()
+    {
+        UILabel gameComponent = null;
+        if( null != this.property_alpha_Detox_ScriptEditor_Parameter_Instance_167 ) {
+            gameComponent = this.property_alpha_Detox_ScriptEditor_Parameter_Instance_167.GetComponent<UILabel>();
+        }
+
+        if( null != (UnityEngine.Object)gameComponent ) {
+            gameComponent.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_167;
+        }
+
+    }
     #endregion
 }

@@ -233,5 +233,138 @@ public partial class Recap : uScriptLogic
       }
 
    }
+   private void SyncEventListeners()
+   {
+      if (property_Chaps_Detox_ScriptEditor_Parameter_Instance_6_previous != property_Chaps_Detox_ScriptEditor_Parameter_Instance_6 || m_RegisteredForEvents == false)
+         property_Chaps_Detox_ScriptEditor_Parameter_Instance_6_previous = property_Chaps_Detox_ScriptEditor_Parameter_Instance_6;
+      if (property_ChapterList_Detox_ScriptEditor_Parameter_Instance_9_previous != property_ChapterList_Detox_ScriptEditor_Parameter_Instance_9 || m_RegisteredForEvents == false)
+         property_ChapterList_Detox_ScriptEditor_Parameter_Instance_9_previous = property_ChapterList_Detox_ScriptEditor_Parameter_Instance_9;
+      if (property_Chaps_Detox_ScriptEditor_Parameter_Instance_11_previous != property_Chaps_Detox_ScriptEditor_Parameter_Instance_11 || m_RegisteredForEvents == false)
+         property_Chaps_Detox_ScriptEditor_Parameter_Instance_11_previous = property_Chaps_Detox_ScriptEditor_Parameter_Instance_11;
+      if (property_alpha_Detox_ScriptEditor_Parameter_Instance_23_previous != property_alpha_Detox_ScriptEditor_Parameter_Instance_23 || m_RegisteredForEvents == false)
+         property_alpha_Detox_ScriptEditor_Parameter_Instance_23_previous = property_alpha_Detox_ScriptEditor_Parameter_Instance_23;
+      if (property_ChapChars_Detox_ScriptEditor_Parameter_Instance_28_previous != property_ChapChars_Detox_ScriptEditor_Parameter_Instance_28 || m_RegisteredForEvents == false)
+         property_ChapChars_Detox_ScriptEditor_Parameter_Instance_28_previous = property_ChapChars_Detox_ScriptEditor_Parameter_Instance_28;
+      if (property_alpha_Detox_ScriptEditor_Parameter_Instance_57_previous != property_alpha_Detox_ScriptEditor_Parameter_Instance_57 || m_RegisteredForEvents == false)
+         property_alpha_Detox_ScriptEditor_Parameter_Instance_57_previous = property_alpha_Detox_ScriptEditor_Parameter_Instance_57;
+      if (property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_60_previous != property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_60 || m_RegisteredForEvents == false)
+         property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_60_previous = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_60;
+      if (property_text_Detox_ScriptEditor_Parameter_Instance_62_previous != property_text_Detox_ScriptEditor_Parameter_Instance_62 || m_RegisteredForEvents == false)
+         property_text_Detox_ScriptEditor_Parameter_Instance_62_previous = property_text_Detox_ScriptEditor_Parameter_Instance_62;
+      if (property_text_Detox_ScriptEditor_Parameter_Instance_70_previous != property_text_Detox_ScriptEditor_Parameter_Instance_70 || m_RegisteredForEvents == false)
+         property_text_Detox_ScriptEditor_Parameter_Instance_70_previous = property_text_Detox_ScriptEditor_Parameter_Instance_70;
+      if (property_text_Detox_ScriptEditor_Parameter_Instance_71_previous != property_text_Detox_ScriptEditor_Parameter_Instance_71 || m_RegisteredForEvents == false)
+         property_text_Detox_ScriptEditor_Parameter_Instance_71_previous = property_text_Detox_ScriptEditor_Parameter_Instance_71;
+      if (property_text_Detox_ScriptEditor_Parameter_Instance_72_previous != property_text_Detox_ScriptEditor_Parameter_Instance_72 || m_RegisteredForEvents == false)
+         property_text_Detox_ScriptEditor_Parameter_Instance_72_previous = property_text_Detox_ScriptEditor_Parameter_Instance_72;
+      if (property_text_Detox_ScriptEditor_Parameter_Instance_73_previous != property_text_Detox_ScriptEditor_Parameter_Instance_73 || m_RegisteredForEvents == false)
+         property_text_Detox_ScriptEditor_Parameter_Instance_73_previous = property_text_Detox_ScriptEditor_Parameter_Instance_73;
+      if (property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_74_previous != property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_74 || m_RegisteredForEvents == false)
+         property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_74_previous = property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_74;
+      if (property_text_Detox_ScriptEditor_Parameter_Instance_80_previous != property_text_Detox_ScriptEditor_Parameter_Instance_80 || m_RegisteredForEvents == false)
+         property_text_Detox_ScriptEditor_Parameter_Instance_80_previous = property_text_Detox_ScriptEditor_Parameter_Instance_80;
+      if (property_text_Detox_ScriptEditor_Parameter_Instance_98_previous != property_text_Detox_ScriptEditor_Parameter_Instance_98 || m_RegisteredForEvents == false)
+         property_text_Detox_ScriptEditor_Parameter_Instance_98_previous = property_text_Detox_ScriptEditor_Parameter_Instance_98;
+      if (property_History_Detox_ScriptEditor_Parameter_Instance_105_previous != property_History_Detox_ScriptEditor_Parameter_Instance_105 || m_RegisteredForEvents == false)
+         property_History_Detox_ScriptEditor_Parameter_Instance_105_previous = property_History_Detox_ScriptEditor_Parameter_Instance_105;
+      if (property_text_Detox_ScriptEditor_Parameter_Instance_113_previous != property_text_Detox_ScriptEditor_Parameter_Instance_113 || m_RegisteredForEvents == false)
+         property_text_Detox_ScriptEditor_Parameter_Instance_113_previous = property_text_Detox_ScriptEditor_Parameter_Instance_113;
+      if (property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_128_previous != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_128 || m_RegisteredForEvents == false)
+         property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_128_previous = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_128;
+      if (property_text_Detox_ScriptEditor_Parameter_Instance_129_previous != property_text_Detox_ScriptEditor_Parameter_Instance_129 || m_RegisteredForEvents == false)
+         property_text_Detox_ScriptEditor_Parameter_Instance_129_previous = property_text_Detox_ScriptEditor_Parameter_Instance_129;
+      if (property_lineWidth_Detox_ScriptEditor_Parameter_Instance_137_previous != property_lineWidth_Detox_ScriptEditor_Parameter_Instance_137 || m_RegisteredForEvents == false)
+         property_lineWidth_Detox_ScriptEditor_Parameter_Instance_137_previous = property_lineWidth_Detox_ScriptEditor_Parameter_Instance_137;
+      if (property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_138_previous != property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_138 || m_RegisteredForEvents == false)
+         property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_138_previous = property_ScreenHeight_Detox_ScriptEditor_Parameter_Instance_138;
+      if (property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_139_previous != property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_139 || m_RegisteredForEvents == false)
+         property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_139_previous = property_ScreenWidth_Detox_ScriptEditor_Parameter_Instance_139;
+      if (property_lineHeight_Detox_ScriptEditor_Parameter_Instance_146_previous != property_lineHeight_Detox_ScriptEditor_Parameter_Instance_146 || m_RegisteredForEvents == false)
+         property_lineHeight_Detox_ScriptEditor_Parameter_Instance_146_previous = property_lineHeight_Detox_ScriptEditor_Parameter_Instance_146;
+      if (property_relativeSize_Detox_ScriptEditor_Parameter_Instance_147_previous != property_relativeSize_Detox_ScriptEditor_Parameter_Instance_147 || m_RegisteredForEvents == false)
+         property_relativeSize_Detox_ScriptEditor_Parameter_Instance_147_previous = property_relativeSize_Detox_ScriptEditor_Parameter_Instance_147;
+      if (property_localScale_Detox_ScriptEditor_Parameter_Instance_151_previous != property_localScale_Detox_ScriptEditor_Parameter_Instance_151 || m_RegisteredForEvents == false)
+         property_localScale_Detox_ScriptEditor_Parameter_Instance_151_previous = property_localScale_Detox_ScriptEditor_Parameter_Instance_151;
+      if (property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_159_previous != property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_159 || m_RegisteredForEvents == false)
+         property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_159_previous = property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_159;
+      if (property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_162_previous != property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_162 || m_RegisteredForEvents == false)
+         property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_162_previous = property_shrinkToFit_Detox_ScriptEditor_Parameter_Instance_162;
+      if (property_lineHeight_Detox_ScriptEditor_Parameter_Instance_165_previous != property_lineHeight_Detox_ScriptEditor_Parameter_Instance_165 || m_RegisteredForEvents == false)
+         property_lineHeight_Detox_ScriptEditor_Parameter_Instance_165_previous = property_lineHeight_Detox_ScriptEditor_Parameter_Instance_165;
+      if (property_alpha_Detox_ScriptEditor_Parameter_Instance_167_previous != property_alpha_Detox_ScriptEditor_Parameter_Instance_167 || m_RegisteredForEvents == false)
+         property_alpha_Detox_ScriptEditor_Parameter_Instance_167_previous = property_alpha_Detox_ScriptEditor_Parameter_Instance_167;
+   }
+
+   private void RegisterForUnityHooks()
+   {
+      SyncEventListeners();
+      if (local_110_UnityEngine_GameObject_previous != local_110_UnityEngine_GameObject || m_RegisteredForEvents == false)
+         local_110_UnityEngine_GameObject_previous = local_110_UnityEngine_GameObject;
+      if (local_Chap_UnityEngine_GameObject_previous != local_Chap_UnityEngine_GameObject || m_RegisteredForEvents == false)
+         local_Chap_UnityEngine_GameObject_previous = local_Chap_UnityEngine_GameObject;
+      if (m_RegisteredForEvents == false)
+      {
+         if (null != owner_Connection_1)
+         {
+            uScript_Input component = (uScript_Input)owner_Connection_1.GetComponent<uScript_Input>();
+            if (null == component)
+               component = (uScript_Input)owner_Connection_1.AddComponent<uScript_Input>();
+            if (null != component)
+               component.KeyEvent += new uScript_Input.uScriptEventHandler(Instance_KeyEvent_0);
+         }
+         if (null != owner_Connection_5)
+         {
+            uScript_GameObject component = (uScript_GameObject)owner_Connection_5.GetComponent<uScript_GameObject>();
+            if (null == component)
+               component = (uScript_GameObject)owner_Connection_5.AddComponent<uScript_GameObject>();
+            if (null != component)
+            {
+               component.EnableEvent += new uScript_GameObject.uScriptEventHandler(Instance_EnableEvent_4);
+               component.DisableEvent += new uScript_GameObject.uScriptEventHandler(Instance_DisableEvent_4);
+               component.DestroyEvent += new uScript_GameObject.uScriptEventHandler(Instance_DestroyEvent_4);
+            }
+         }
+         if (null != owner_Connection_168)
+         {
+            uScript_Global component = (uScript_Global)owner_Connection_168.GetComponent<uScript_Global>();
+            if (null == component)
+               component = (uScript_Global)owner_Connection_168.AddComponent<uScript_Global>();
+            if (null != component)
+            {
+               component.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_170);
+               component.uScriptLateStart += new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_170);
+            }
+         }
+      }
+   }
+
+   private void UnregisterEventListeners()
+   {
+      if (null != owner_Connection_1)
+      {
+         uScript_Input component = (uScript_Input)owner_Connection_1.GetComponent<uScript_Input>();
+         if (null != component)
+            component.KeyEvent -= new uScript_Input.uScriptEventHandler(Instance_KeyEvent_0);
+      }
+      if (null != owner_Connection_5)
+      {
+         uScript_GameObject component = (uScript_GameObject)owner_Connection_5.GetComponent<uScript_GameObject>();
+         if (null != component)
+         {
+            component.EnableEvent -= new uScript_GameObject.uScriptEventHandler(Instance_EnableEvent_4);
+            component.DisableEvent -= new uScript_GameObject.uScriptEventHandler(Instance_DisableEvent_4);
+            component.DestroyEvent -= new uScript_GameObject.uScriptEventHandler(Instance_DestroyEvent_4);
+         }
+      }
+      if (null != owner_Connection_168)
+      {
+         uScript_Global component = (uScript_Global)owner_Connection_168.GetComponent<uScript_Global>();
+         if (null != component)
+         {
+            component.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_170);
+            component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_170);
+         }
+      }
+   }
    #endregion
 }

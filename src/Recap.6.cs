@@ -871,4 +871,241 @@ public partial class Recap : uScriptLogic
          }
       }
    }
+   private void Relay_uScriptStart_170()
+   {
+   }
+   private void Relay_uScriptLateStart_170()
+   {
+   }
+   private void Relay_OnOut_169()
+   {
+   }
+   private void Relay_OffOut_169()
+   {
+   }
+   private void Relay_ToggleOut_169()
+   {
+   }
+   /// <summary>
+   /// Turns shrinkToFit off (node 162) before a new recap is built, then starts the walk over the
+   /// chapters at the first character lookup.
+   /// </summary>
+   private void Relay_False_161()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_161.False(out logic_uScriptAct_SetBool_Target_161);
+      property_shrinkToFit_Detox_ScriptEditor_Parameter_shrinkToFit_162 = logic_uScriptAct_SetBool_Target_161;
+      property_shrinkToFit_Detox_ScriptEditor_Parameter_shrinkToFit_162_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_161.Out;
+         if(true == test_0)
+         {
+            Relay_AtIndex_25();
+         }
+      }
+   }
+   /// <summary>
+   /// History is off: a newline goes after the recap text before the current chapter's title line.
+   /// </summary>
+   private void Relay_In_130()
+   {
+      int logic_uScriptAct_Concatenate_A_130_uniqueCount_0 = 0;
+      if(logic_uScriptAct_Concatenate_A_130.Length <= logic_uScriptAct_Concatenate_A_130_uniqueCount_0)
+      {
+         System.Array.Resize(ref logic_uScriptAct_Concatenate_A_130, logic_uScriptAct_Concatenate_A_130_uniqueCount_0 + 1);
+      }
+      logic_uScriptAct_Concatenate_A_130[logic_uScriptAct_Concatenate_A_130_uniqueCount_0++] = (System.Object) property_text_Detox_ScriptEditor_Parameter_text_129_Get_Refresh();
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_130.In(logic_uScriptAct_Concatenate_A_130, logic_uScriptAct_Concatenate_B_130, logic_uScriptAct_Concatenate_Separator_130, out logic_uScriptAct_Concatenate_Result_130);
+      property_text_Detox_ScriptEditor_Parameter_text_129 = (System.String) logic_uScriptAct_Concatenate_Result_130;
+      property_text_Detox_ScriptEditor_Parameter_text_129_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_130.Out;
+         if(true == test_0)
+         {
+            Relay_AtIndex_118();
+         }
+      }
+   }
+   /// <summary>
+   /// One frame after the last chapter was written: the label has its new size, so it is measured.
+   /// </summary>
+   private void Relay_In_131()
+   {
+      logic_uScriptCon_CompareString_A_131 = (System.String) local_ChapName_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_131.In(logic_uScriptCon_CompareString_A_131, logic_uScriptCon_CompareString_B_131);
+      {
+         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_131.Same;
+         if(true == test_0)
+         {
+            Relay_In_133();
+         }
+      }
+      {
+         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_131.Different;
+         if(true == test_0)
+         {
+            Relay_In_148();
+         }
+      }
+   }
+   private void Relay_In_133()
+   {
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_133.In(logic_uScriptAct_SetGameObject_Value_133, out logic_uScriptAct_SetGameObject_TargetGameObject_133);
+      {
+         bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_133.Out;
+         if(true == test_0)
+         {
+            Relay_In_148();
+         }
+      }
+   }
+   /// <summary>
+   /// The recap text is complete: the label's line width follows the screen width (nodes 136,
+   /// 141) and the height limit follows the screen height (nodes 135, 145).
+   /// </summary>
+   private void Relay_In_136()
+   {
+      logic_uScriptAct_ConvertVariable_Target_136 = property_ScreenWidth_Detox_ScriptEditor_Parameter_ScreenWidth_139_Get_Refresh();
+      logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_136.In(logic_uScriptAct_ConvertVariable_Target_136, out logic_uScriptAct_ConvertVariable_IntValue_136, out logic_uScriptAct_ConvertVariable_Int64Value_136, out logic_uScriptAct_ConvertVariable_FloatValue_136, out logic_uScriptAct_ConvertVariable_StringValue_136, out logic_uScriptAct_ConvertVariable_BooleanValue_136, out logic_uScriptAct_ConvertVariable_Vector3Value_136, logic_uScriptAct_ConvertVariable_FloatGroupSeparator_136);
+      local_142_System_Single = logic_uScriptAct_ConvertVariable_FloatValue_136;
+      {
+         bool test_0 = logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_136.Out;
+         if(true == test_0)
+         {
+            Relay_In_141();
+         }
+      }
+   }
+   private void Relay_In_141()
+   {
+      logic_uScriptAct_MultiplyFloat_v2_A_141 = local_142_System_Single;
+      logic_uScriptAct_MultiplyFloat_v2_B_141 = WidthMult;
+      logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_141.In(logic_uScriptAct_MultiplyFloat_v2_A_141, logic_uScriptAct_MultiplyFloat_v2_B_141, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_141, out logic_uScriptAct_MultiplyFloat_v2_IntResult_141);
+      property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_137 = logic_uScriptAct_MultiplyFloat_v2_IntResult_141;
+      property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_137_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_141.Out;
+         if(true == test_0)
+         {
+            Relay_In_135();
+         }
+      }
+   }
+   private void Relay_In_135()
+   {
+      logic_uScriptAct_ConvertVariable_Target_135 = property_ScreenHeight_Detox_ScriptEditor_Parameter_ScreenHeight_138_Get_Refresh();
+      logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_135.In(logic_uScriptAct_ConvertVariable_Target_135, out logic_uScriptAct_ConvertVariable_IntValue_135, out logic_uScriptAct_ConvertVariable_Int64Value_135, out logic_uScriptAct_ConvertVariable_FloatValue_135, out logic_uScriptAct_ConvertVariable_StringValue_135, out logic_uScriptAct_ConvertVariable_BooleanValue_135, out logic_uScriptAct_ConvertVariable_Vector3Value_135, logic_uScriptAct_ConvertVariable_FloatGroupSeparator_135);
+      local_143_System_Single = logic_uScriptAct_ConvertVariable_FloatValue_135;
+      {
+         bool test_0 = logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_135.Out;
+         if(true == test_0)
+         {
+            Relay_In_145();
+         }
+      }
+   }
+   private void Relay_In_145()
+   {
+      logic_uScriptAct_MultiplyFloat_v2_A_145 = local_143_System_Single;
+      logic_uScriptAct_MultiplyFloat_v2_B_145 = HeightMult;
+      logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_145.In(logic_uScriptAct_MultiplyFloat_v2_A_145, logic_uScriptAct_MultiplyFloat_v2_B_145, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_145, out logic_uScriptAct_MultiplyFloat_v2_IntResult_145);
+      MaxAllowableY = logic_uScriptAct_MultiplyFloat_v2_FloatResult_145;
+      {
+         bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_145.Out;
+         if(true == test_0)
+         {
+            Relay_MakePixelPerfect_160();
+         }
+      }
+   }
+   private void Relay_MakePixelPerfect_160()
+   {
+      UILabel component_0 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_160.GetComponent<UILabel>();
+      if(null != component_0)
+      {
+         component_0.MakePixelPerfect();
+      }
+   }
+   private void Relay_In_148()
+   {
+      logic_uScriptAct_GetComponentsVector2_InputVector2_148 = property_relativeSize_Detox_ScriptEditor_Parameter_relativeSize_147_Get_Refresh();
+      logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_148.In(logic_uScriptAct_GetComponentsVector2_InputVector2_148, out logic_uScriptAct_GetComponentsVector2_X_148, out logic_uScriptAct_GetComponentsVector2_Y_148);
+      RelSizeY = logic_uScriptAct_GetComponentsVector2_Y_148;
+      {
+         bool test_0 = logic_uScriptAct_GetComponentsVector2_uScriptAct_GetComponentsVector2_148.Out;
+         if(true == test_0)
+         {
+            Relay_In_150();
+         }
+      }
+   }
+   private void Relay_In_150()
+   {
+      logic_uScriptAct_GetComponentsVector3_InputVector3_150 = property_localScale_Detox_ScriptEditor_Parameter_localScale_151_Get_Refresh();
+      logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_150.In(logic_uScriptAct_GetComponentsVector3_InputVector3_150, out logic_uScriptAct_GetComponentsVector3_X_150, out logic_uScriptAct_GetComponentsVector3_Y_150, out logic_uScriptAct_GetComponentsVector3_Z_150);
+      LocScaleY = logic_uScriptAct_GetComponentsVector3_Y_150;
+      {
+         bool test_0 = logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_150.Out;
+         if(true == test_0)
+         {
+            Relay_In_153();
+         }
+      }
+   }
+   private void Relay_In_153()
+   {
+      logic_uScriptAct_MultiplyFloat_v2_A_153 = RelSizeY;
+      logic_uScriptAct_MultiplyFloat_v2_B_153 = LocScaleY;
+      logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_153.In(logic_uScriptAct_MultiplyFloat_v2_A_153, logic_uScriptAct_MultiplyFloat_v2_B_153, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_153, out logic_uScriptAct_MultiplyFloat_v2_IntResult_153);
+      AdjustedY = logic_uScriptAct_MultiplyFloat_v2_FloatResult_153;
+      {
+         bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_153.Out;
+         if(true == test_0)
+         {
+            Relay_In_155();
+         }
+      }
+   }
+   /// <summary>
+   /// A recap taller than MaxAllowableY turns shrinkToFit on (node 158) before the label is shown;
+   /// one that fits is shown as it is.
+   /// </summary>
+   private void Relay_In_155()
+   {
+      logic_uScriptCon_CompareFloat_A_155 = AdjustedY;
+      logic_uScriptCon_CompareFloat_B_155 = MaxAllowableY;
+      logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_155.In(logic_uScriptCon_CompareFloat_A_155, logic_uScriptCon_CompareFloat_B_155);
+      {
+         bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_155.GreaterThan;
+         if(true == test_0)
+         {
+            Relay_True_158();
+         }
+      }
+      {
+         bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_155.LessThanOrEqualTo;
+         if(true == test_0)
+         {
+            Relay_In_56();
+         }
+      }
+   }
+   private void Relay_True_158()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_158.True(out logic_uScriptAct_SetBool_Target_158);
+      property_shrinkToFit_Detox_ScriptEditor_Parameter_shrinkToFit_159 = logic_uScriptAct_SetBool_Target_158;
+      property_shrinkToFit_Detox_ScriptEditor_Parameter_shrinkToFit_159_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_158.Out;
+         if(true == test_0)
+         {
+            Relay_In_166();
+         }
+      }
+   }
+   private void Relay_In_166()
+   {
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_166.In(logic_uScriptAct_SetFloat_Value_166, out logic_uScriptAct_SetFloat_Target_166);
+      property_alpha_Detox_ScriptEditor_Parameter_alpha_167 = logic_uScriptAct_SetFloat_Target_166;
+      property_alpha_Detox_ScriptEditor_Parameter_alpha_167_Set_Refresh();
+   }
 }

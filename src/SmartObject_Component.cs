@@ -22,4 +22,7 @@ public class SmartObject_Component : MonoBehaviour
 	
 	#endregion
 	
+
+	// Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+	public bool InUse = (bool)false;
 }

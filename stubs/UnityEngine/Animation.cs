@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's Animation, AnimationState, AnimationClip and WrapMode (the engine is not part of this project).
+// Stand-in for the Unity engine's Animation, AnimationState, AnimationClip, WrapMode and PlayMode (the engine is not part of this project).
 using System.Collections;
 using System.Collections.Generic;
 
@@ -12,7 +12,6 @@ namespace UnityEngine
 	public class AnimationClip : Object
 	{
 		public float length;
-		public WrapMode wrapMode;
 	}
 
 	/// <summary>One named clip of an Animation: its time advances while it plays.</summary>
@@ -30,50 +29,38 @@ namespace UnityEngine
 		public float normalizedTime { get { return length > 0f ? time / length : 0f; } set { time = value * length; } }
 	}
 
-	/// <summary>Plays named clips for their length in game time.</summary>
+	/// <summary>Plays named clips for their length in game time (one at a time; a cross-fade switches at once).</summary>
 	public class Animation : Behaviour, IEnumerable
 	{
 		readonly List<AnimationState> states = new List<AnimationState>();
 
-		public AnimationClip clip;
 		public WrapMode wrapMode;
-		public bool playAutomatically = true;
 
 		public AnimationState this[string name] { get { return states.Find(s => s.name == name); } }
 		public IEnumerator GetEnumerator() { return states.ToArray().GetEnumerator(); }
-		public int GetClipCount() { return states.Count; }
 
 		public void AddClip(AnimationClip clip, string newName)
 		{
-			RemoveClip(newName);
-			states.Add(new AnimationState { clip = clip, name = newName, wrapMode = clip.wrapMode });
-			if (this.clip == null) this.clip = clip;
+			states.RemoveAll(s => s.name == newName);
+			states.Add(new AnimationState { clip = clip, name = newName });
 		}
-		public void RemoveClip(string clipName) { states.RemoveAll(s => s.name == clipName); }
-		public AnimationClip GetClip(string name) { AnimationState s = this[name]; return s == null ? null : s.clip; }
 
-		public bool isPlaying { get { return states.Exists(s => s.enabled); } }
 		public bool IsPlaying(string name) { AnimationState s = this[name]; return s != null && s.enabled; }
 
-		public bool Play() { return clip != null && Play(clip.name); }
-		public bool Play(PlayMode mode) { return Play(); }
-		public bool Play(string animation) { return Play(animation, PlayMode.StopSameLayer); }
-		public bool Play(string animation, PlayMode mode)
+		public bool Play(string animation)
 		{
 			AnimationState s = this[animation];
 			if (s == null) return false;
-			foreach (AnimationState o in states) if (o != s) o.enabled = false;
+			foreach (AnimationState o in states) o.enabled = false;
 			s.enabled = true;
 			s.time = 0f;
 			return true;
 		}
-		public void CrossFade(string animation) { Play(animation); }
 		public void CrossFade(string animation, float fadeLength) { Play(animation); }
 		public void CrossFade(string animation, float fadeLength, PlayMode mode) { Play(animation); }
 
 		public void Stop() { foreach (AnimationState s in states) { s.enabled = false; s.time = 0f; } }
 		public void Stop(string name) { AnimationState s = this[name]; if (s != null) { s.enabled = false; s.time = 0f; } }
-		public void Sample() { }
 
 		internal override void Tick()
 		{

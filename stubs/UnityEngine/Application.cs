@@ -33,17 +33,10 @@ namespace UnityEngine
 		}
 
 		public static string persistentDataPath { get { return Engine.DataPath; } }
-		public static string dataPath { get { return Engine.DataPath; } }
 
 		public static void Quit() { Engine.QuitRequested = true; }
 
-		public static string loadedLevelName { get { return Engine.CurrentScene; } }
-		public static int loadedLevel { get { return Engine.SceneIndex(Engine.CurrentScene); } }
-
 		/// <summary>At the end of this frame: clears the scene's objects (not the DontDestroyOnLoad ones) and builds the named scene.</summary>
-		public static void LoadLevel(string name) { Engine.RequestLoad(name); }
-		public static void LoadLevel(int index) { Engine.RequestLoad(index); }
-		public static AsyncOperation LoadLevelAsync(string name) { return Engine.RequestLoad(name); }
-		public static AsyncOperation LoadLevelAsync(int index) { return Engine.RequestLoad(index); }
+		public static void LoadLevel(string name) { Engine.RequestLoad(name, false); }
 	}
 }

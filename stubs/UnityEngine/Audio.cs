@@ -8,7 +8,6 @@ namespace UnityEngine
 		public int channels { get; private set; }
 		public int frequency { get; private set; }
 		public float length { get { return frequency > 0 ? (float)samples / frequency : 0f; } }
-		public bool isReadyToPlay { get { return true; } }
 
 		public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
 		{
@@ -21,15 +20,13 @@ namespace UnityEngine
 	{
 		public AudioClip clip;
 		public float volume = 1f;
-		public float pitch = 1f;
 		public bool loop;
-		public bool mute;
 		public bool playOnAwake = true;
 		bool playing;
 		float startTime;
 		float pausedAt = -1f;
 
-		float Elapsed { get { return pausedAt >= 0f ? pausedAt : (Time.time - startTime) * pitch; } }
+		float Elapsed { get { return pausedAt >= 0f ? pausedAt : Time.time - startTime; } }
 
 		public bool isPlaying
 		{
@@ -40,31 +37,35 @@ namespace UnityEngine
 			}
 		}
 
-		/// <summary>Playback position in seconds.</summary>
-		public float time
-		{
-			get { return clip == null || !playing ? 0f : loop && clip.length > 0f ? Elapsed % clip.length : Mathf.Min(Elapsed, clip.length); }
-			set { if (pausedAt >= 0f) pausedAt = value; else startTime = Time.time - value / pitch; }
-		}
-
+		/// <summary>Playback position in samples of the clip.</summary>
 		public int timeSamples
 		{
-			get { return clip == null ? 0 : (int)(time * clip.frequency); }
-			set { if (clip != null && clip.frequency > 0) time = (float)value / clip.frequency; }
+			get
+			{
+				if (clip == null || !playing) return 0;
+				float t = loop && clip.length > 0f ? Elapsed % clip.length : Mathf.Min(Elapsed, clip.length);
+				return (int)(t * clip.frequency);
+			}
+			set
+			{
+				if (clip == null || clip.frequency <= 0) return;
+				float t = (float)value / clip.frequency;
+				if (pausedAt >= 0f) pausedAt = t; else startTime = Time.time - t;
+			}
 		}
 
 		public void Play() { playing = true; pausedAt = -1f; startTime = Time.time; }
 		public void Stop() { playing = false; pausedAt = -1f; }
 		public void Pause() { if (playing && pausedAt < 0f) pausedAt = Elapsed; }
-		public void UnPause() { if (pausedAt >= 0f) { startTime = Time.time - pausedAt / pitch; pausedAt = -1f; } }
+		public void UnPause() { if (pausedAt >= 0f) { startTime = Time.time - pausedAt; pausedAt = -1f; } }
+
+		/// <summary>A one-shot plays over the source without changing its clip or state (no sound output).</summary>
 		public void PlayOneShot(AudioClip clip) { }
-		public void PlayOneShot(AudioClip clip, float volumeScale) { }
 	}
 
 	/// <summary>The listener's master volume, kept.</summary>
 	public class AudioListener : Behaviour
 	{
 		public static float volume = 1f;
-		public static bool pause;
 	}
 }

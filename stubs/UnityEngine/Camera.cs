@@ -5,11 +5,6 @@ namespace UnityEngine
 	public class Camera : Behaviour
 	{
 		public float fieldOfView = 60f;
-		public float nearClipPlane = 0.3f;
-		public float farClipPlane = 1000f;
-		public float depth;
-		public Color backgroundColor = Color.black;
-		public int cullingMask = -1;
 
 		/// <summary>The first enabled camera tagged "MainCamera" on an active object.</summary>
 		public static Camera main
@@ -24,16 +19,15 @@ namespace UnityEngine
 
 		public int pixelWidth { get { return Screen.width; } }
 		public int pixelHeight { get { return Screen.height; } }
-		public float aspect { get { return (float)Screen.width / Screen.height; } }
 
 		/// <summary>Screen pixels (x, y) and the depth z in world units in front of the camera.</summary>
 		public Vector3 WorldToScreenPoint(Vector3 position)
 		{
 			Vector3 p = transform.InverseTransformPoint(position);
-			float f = 1f / Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+			float f = 1f / (float)System.Math.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
 			float z = p.z == 0f ? 1e-6f : p.z;
-			float nx = p.x * f / aspect / z, ny = p.y * f / z;
-			return new Vector3((nx + 1f) * 0.5f * pixelWidth, (ny + 1f) * 0.5f * pixelHeight, p.z);
+			float aspect = (float)pixelWidth / pixelHeight;
+			return new Vector3((p.x * f / aspect / z + 1f) * 0.5f * pixelWidth, (p.y * f / z + 1f) * 0.5f * pixelHeight, p.z);
 		}
 	}
 }

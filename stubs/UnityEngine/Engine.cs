@@ -15,25 +15,22 @@ namespace UnityEngine
 	/// </summary>
 	public static class Engine
 	{
-		class Timed { public Object target; public MonoBehaviour owner; public string method; public float at; public float repeat; }
+		class Timed { public Object target; public MonoBehaviour owner; public string method; public float at; }
 
 		static readonly List<GameObject> objects = new List<GameObject>();
 		static readonly List<Timed> destroys = new List<Timed>();
 		static readonly List<Timed> invokes = new List<Timed>();
 		static readonly List<Coroutine> coroutines = new List<Coroutine>();
 		static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
-		static readonly List<string> sceneOrder = new List<string>();
 		static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
 		static string pendingScene;
+		static bool pendingAdditive;
 		static AsyncOperation pendingLoad;
 		static float fixedAccumulator;
 		static string dataPath;
 
 		/// <summary>Set by Application.Quit.</summary>
 		public static bool QuitRequested;
-
-		/// <summary>The loaded scene's name ("" before any load).</summary>
-		public static string CurrentScene { get; private set; } = "";
 
 		/// <summary>Folder for PlayerPrefs and save files: GAME_DATA_DIR, else a folder under the user's local app data.</summary>
 		public static string DataPath
@@ -50,11 +47,10 @@ namespace UnityEngine
 			set { dataPath = value; PlayerPrefs.Forget(); }
 		}
 
-		/// <summary>Registers the builder that SceneManager.LoadScene/Application.LoadLevel call for this scene; the order gives the build index.</summary>
+		/// <summary>Registers the builder that SceneManager.LoadScene/Application.LoadLevel call for this scene.</summary>
 		public static void RegisterScene(string name, Action build)
 		{
 			scenes[name] = build;
-			if (!sceneOrder.Contains(name)) sceneOrder.Add(name);
 		}
 
 		/// <summary>Runs frames until Application.Quit was called or the count is reached; returns the frames run.</summary>
@@ -87,11 +83,10 @@ namespace UnityEngine
 				else if (Runs(c)) c.Tick();
 			}
 			RunInvokes();
-			RunCoroutines(false);
+			RunCoroutines();
 			live = LiveComponents();
 			foreach (Component c in live) if (c is MonoBehaviour && ((MonoBehaviour)c).started && Runs(c)) Call(c, "LateUpdate");
 			foreach (Component c in live) if (c is MonoBehaviour && ((MonoBehaviour)c).started && Runs(c)) Call(c, "OnGUI");
-			RunCoroutines(true);
 			foreach (Timed d in destroys.ToArray())
 				if (d.at <= Time.time) { destroys.Remove(d); DestroyNow(d.target); }
 			if (pendingScene != null) LoadNow();
@@ -112,11 +107,9 @@ namespace UnityEngine
 			invokes.Clear();
 			coroutines.Clear();
 			scenes.Clear();
-			sceneOrder.Clear();
 			pendingScene = null;
 			pendingLoad = null;
 			fixedAccumulator = 0f;
-			CurrentScene = "";
 			QuitRequested = false;
 			Time.Reset();
 			Input.Reset();
@@ -315,19 +308,13 @@ namespace UnityEngine
 
 		// ---- scenes ----
 
-		internal static AsyncOperation RequestLoad(string name)
+		internal static AsyncOperation RequestLoad(string name, bool additive)
 		{
 			pendingScene = name;
+			pendingAdditive = additive;
 			pendingLoad = new AsyncOperation();
 			return pendingLoad;
 		}
-
-		internal static AsyncOperation RequestLoad(int index)
-		{
-			return RequestLoad(index >= 0 && index < sceneOrder.Count ? sceneOrder[index] : index.ToString());
-		}
-
-		internal static int SceneIndex(string name) { return sceneOrder.IndexOf(name); }
 
 		static void LoadNow()
 		{
@@ -335,11 +322,12 @@ namespace UnityEngine
 			AsyncOperation op = pendingLoad;
 			pendingScene = null;
 			pendingLoad = null;
-			foreach (GameObject g in objects.ToArray())
-				if (!g.destroyed && g.transform.parentTr == null && !g.keepOnLoad) DestroyNow(g);
-			destroys.Clear();
-			CurrentScene = name;
-			Time.timeSinceLevelLoad = 0f;
+			if (!pendingAdditive)
+			{
+				foreach (GameObject g in objects.ToArray())
+					if (!g.destroyed && g.transform.parentTr == null && !g.keepOnLoad) DestroyNow(g);
+				destroys.Clear();
+			}
 			Action build;
 			if (scenes.TryGetValue(name, out build)) build();
 			op.isDone = true;
@@ -360,13 +348,10 @@ namespace UnityEngine
 		}
 
 		/// <summary>Calls a parameterless method by name (any visibility); an exception is logged, as the engine does.</summary>
-		internal static object Call(object target, string name) { return Call(target, name, new object[0]); }
-
-		internal static object Call(object target, string name, object[] args)
+		internal static void Call(object target, string name)
 		{
-			MethodInfo m = FindMethod(target.GetType(), name, args.Length);
-			if (m == null) return null;
-			return Invoke(m, target, m.GetParameters().Length == 0 ? null : args);
+			MethodInfo m = FindMethod(target.GetType(), name, 0);
+			if (m != null) Invoke(m, target, null);
 		}
 
 		/// <summary>SendMessage: calls the named method with the value if it takes one; false when there is none.</summary>
@@ -378,60 +363,40 @@ namespace UnityEngine
 			return true;
 		}
 
-		static object Invoke(MethodInfo m, object target, object[] args)
+		static void Invoke(MethodInfo m, object target, object[] args)
 		{
-			try { return m.Invoke(target, args); }
-			catch (TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); return null; }
-			catch (ArgumentException e) { Debug.LogException(e); return null; }
+			try { m.Invoke(target, args); }
+			catch (TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); }
+			catch (ArgumentException e) { Debug.LogException(e); }
 		}
 
 		// ---- Invoke ----
 
-		internal static void AddInvoke(MonoBehaviour owner, string method, float time, float repeat)
+		internal static void AddInvoke(MonoBehaviour owner, string method, float time)
 		{
-			invokes.Add(new Timed { owner = owner, method = method, at = Time.time + time, repeat = repeat });
-		}
-
-		internal static void CancelInvoke(MonoBehaviour owner, string method)
-		{
-			invokes.RemoveAll(i => i.owner == (object)owner && (method == null || i.method == method));
-		}
-
-		internal static bool IsInvoking(MonoBehaviour owner, string method)
-		{
-			return invokes.Exists(i => i.owner == (object)owner && (method == null || i.method == method));
+			invokes.Add(new Timed { owner = owner, method = method, at = Time.time + time });
 		}
 
 		static void RunInvokes()
 		{
 			foreach (Timed i in invokes.ToArray())
 			{
-				if (i.at > Time.time || !invokes.Contains(i)) continue;
-				if (i.repeat >= 0f) i.at += Math.Max(i.repeat, Time.deltaTime); else invokes.Remove(i);
+				if (i.at > Time.time) continue;
+				invokes.Remove(i);
 				if (!i.owner.destroyed) Call(i.owner, i.method);
 			}
 		}
 
 		// ---- coroutines ----
 
-		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
 		{
-			Coroutine co = new Coroutine { owner = owner, methodName = methodName };
+			Coroutine co = new Coroutine { owner = owner };
 			if (routine == null) { co.done = true; return co; }
 			co.stack.Push(routine);
 			Step(co);
 			if (!co.done) coroutines.Add(co);
 			return co;
-		}
-
-		internal static void StopCoroutines(MonoBehaviour owner, Coroutine routine, string methodName)
-		{
-			foreach (Coroutine co in coroutines.ToArray())
-				if (co.owner == (object)owner && (routine == null || co == routine) && (methodName == null || co.methodName == methodName))
-				{
-					co.done = true;
-					coroutines.Remove(co);
-				}
 		}
 
 		static void Step(Coroutine co)
@@ -450,20 +415,19 @@ namespace UnityEngine
 				}
 				object y = top.Current;
 				if (y is IEnumerator) { co.stack.Push((IEnumerator)y); continue; }
-				co.waitFor = y is Coroutine || y is AsyncOperation || y is WaitForEndOfFrame ? y : null;
+				co.waitFor = y is Coroutine || y is AsyncOperation ? y : null;
 				co.waitUntil = y is WaitForSeconds ? Time.time + ((WaitForSeconds)y).seconds : 0f;
 				co.resumeFrame = Time.frameCount + 1;
 				return;
 			}
 		}
 
-		static void RunCoroutines(bool endOfFrame)
+		static void RunCoroutines()
 		{
 			foreach (Coroutine co in coroutines.ToArray())
 			{
 				if (co.done || co.owner.destroyed) { coroutines.Remove(co); continue; }
-				if ((co.waitFor is WaitForEndOfFrame) != endOfFrame) continue;
-				if (!endOfFrame && Time.frameCount < co.resumeFrame) continue;
+				if (Time.frameCount < co.resumeFrame) continue;
 				if (co.waitFor is Coroutine && !((Coroutine)co.waitFor).done) continue;
 				if (co.waitFor is AsyncOperation && !((AsyncOperation)co.waitFor).isDone) continue;
 				if (co.waitUntil > Time.time) continue;

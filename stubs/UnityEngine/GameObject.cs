@@ -138,7 +138,6 @@ namespace UnityEngine
 				if (g.activeInHierarchy && g.tag == tag) return g;
 			return null;
 		}
-		public static GameObject FindGameObjectWithTag(string tag) { return FindWithTag(tag); }
 
 		public static GameObject[] FindGameObjectsWithTag(string tag)
 		{

@@ -1,6 +1,8 @@
-// Stand-in for small parts of the Unity engine: ParticleEmitter, Resources, WWW, FontStyle, TextAnchor (the engine is not part of this project).
+// Stand-in for small parts of the Unity engine: ParticleEmitter, Resources, WWW, Space, FontStyle, TextAnchor (the engine is not part of this project).
 namespace UnityEngine
 {
+	public enum Space { World = 0, Self = 1 }
+
 	public enum FontStyle { Normal = 0, Bold = 1, Italic = 2, BoldAndItalic = 3 }
 
 	public enum TextAnchor { UpperLeft = 0, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
@@ -8,7 +10,6 @@ namespace UnityEngine
 	/// <summary>The legacy particle emitter keeps its emit switch (nothing is drawn).</summary>
 	public class ParticleEmitter : Component
 	{
-		public bool enabled = true;
 		public bool emit = true;
 	}
 
@@ -16,8 +17,6 @@ namespace UnityEngine
 	public static class Resources
 	{
 		public static Object Load(string path) { return null; }
-		public static Object Load(string path, System.Type systemTypeInstance) { return null; }
-		public static T Load<T>(string path) where T : Object { return null; }
 		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation { isDone = true }; }
 	}
 

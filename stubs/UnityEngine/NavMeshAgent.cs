@@ -1,40 +1,33 @@
 // Stand-in for the Unity engine's NavMeshAgent (the engine is not part of this project).
 namespace UnityEngine
 {
-	/// <summary>No navigation mesh: the agent moves straight towards its destination at its speed each frame.</summary>
+	/// <summary>No navigation mesh: the agent moves straight towards its destination at its speed each frame, facing where it goes.</summary>
 	public class NavMeshAgent : Behaviour
 	{
 		Vector3 target;
 
 		public float speed = 3.5f;
-		public float angularSpeed = 120f;
-		public float acceleration = 8f;
 		public float stoppingDistance;
-		public bool updateRotation = true;
 		public bool isStopped;
 		public bool hasPath { get; private set; }
 		public bool pathPending { get { return false; } }
-		public Vector3 velocity { get; private set; }
 
 		public Vector3 destination { get { return hasPath ? target : transform.position; } set { SetDestination(value); } }
-		public float remainingDistance { get { return hasPath ? Vector3.Distance(transform.position, target) : 0f; } }
 
 		public bool SetDestination(Vector3 target) { this.target = target; hasPath = true; return true; }
-		public void Stop() { isStopped = true; velocity = Vector3.zero; }
+		public void Stop() { isStopped = true; }
 		public void Resume() { isStopped = false; }
-		public void ResetPath() { hasPath = false; velocity = Vector3.zero; }
-		public bool Warp(Vector3 newPosition) { transform.position = newPosition; hasPath = false; return true; }
+		public void ResetPath() { hasPath = false; }
 
 		internal override void Tick()
 		{
-			if (!hasPath || isStopped) { velocity = Vector3.zero; return; }
+			if (!hasPath || isStopped) return;
 			Vector3 pos = transform.position;
 			Vector3 next = Vector3.MoveTowards(pos, target, speed * Time.deltaTime);
-			velocity = Time.deltaTime > 0f ? (next - pos) / Time.deltaTime : Vector3.zero;
 			Vector3 flat = new Vector3(next.x - pos.x, 0f, next.z - pos.z);
-			if (updateRotation && flat.sqrMagnitude > 1e-8f) transform.rotation = Quaternion.LookRotation(flat);
+			if (flat.sqrMagnitude > 1e-8f) transform.rotation = Quaternion.LookRotation(flat);
 			transform.position = next;
-			if (Vector3.Distance(next, target) <= Mathf.Max(stoppingDistance, 1e-4f)) { hasPath = false; velocity = Vector3.zero; }
+			if (Vector3.Distance(next, target) <= Mathf.Max(stoppingDistance, 1e-4f)) hasPath = false;
 		}
 	}
 }

@@ -7,7 +7,6 @@ namespace UnityEngine
 		static int currentSeed = System.Environment.TickCount;
 		static System.Random rng = new System.Random(currentSeed);
 
-		public static int seed { get { return currentSeed; } set { InitState(value); } }
 		public static void InitState(int s) { currentSeed = s; rng = new System.Random(s); }
 
 		public static float value { get { return (float)rng.NextDouble(); } }
@@ -27,7 +26,5 @@ namespace UnityEngine
 				return v;
 			}
 		}
-
-		internal static void Reset() { InitState(System.Environment.TickCount); }
 	}
 }

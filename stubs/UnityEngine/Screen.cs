@@ -40,7 +40,6 @@ namespace UnityEngine
 		public static int width { get { return curWidth; } }
 		public static int height { get { return curHeight; } }
 		public static bool fullScreen { get { return full; } set { full = value; } }
-		public static float dpi { get { return 96f; } }
 
 		public static void SetResolution(int width, int height, bool fullscreen) { curWidth = width; curHeight = height; full = fullscreen; }
 		public static void SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate) { SetResolution(width, height, fullscreen); }

@@ -7,9 +7,7 @@ namespace UnityEngine
 		internal const float Step = 1f / 60f;
 
 		public static float time { get; internal set; }
-		public static float unscaledTime { get; internal set; }
 		public static float realtimeSinceStartup { get; internal set; }
-		public static float timeSinceLevelLoad { get; internal set; }
 		public static int frameCount { get; internal set; }
 		public static float timeScale = 1f;
 		public static float fixedDeltaTime = 0.02f;
@@ -18,20 +16,18 @@ namespace UnityEngine
 		public static float deltaTime { get { return Step * timeScale; } }
 		public static float unscaledDeltaTime { get { return Step; } }
 		public static float smoothDeltaTime { get { return deltaTime; } }
-		public static float fixedTime { get { return time; } }
 
 		internal static void Advance()
 		{
 			time += deltaTime;
-			timeSinceLevelLoad += deltaTime;
-			unscaledTime += Step;
 			realtimeSinceStartup += Step;
 			frameCount++;
 		}
 
 		internal static void Reset()
 		{
-			time = unscaledTime = realtimeSinceStartup = timeSinceLevelLoad = 0f;
+			time = 0f;
+			realtimeSinceStartup = 0f;
 			frameCount = 0;
 			timeScale = 1f;
 			fixedDeltaTime = 0.02f;

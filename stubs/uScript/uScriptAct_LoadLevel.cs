@@ -28,11 +28,11 @@ public class uScriptAct_LoadLevel : uScriptLogic
 		operation = null;
 		if (blockUntilLoaded)
 		{
-			SceneManager.LoadScene(name);
+			SceneManager.LoadScene(name, mode);
 		}
 		else
 		{
-			operation = SceneManager.LoadSceneAsync(name);
+			operation = SceneManager.LoadSceneAsync(name, mode);
 		}
 		loading = true;
 	}
