@@ -4,6 +4,599 @@ using UnityEngine.Serialization ;
 public partial class BedSetup : uScriptLogic
 {
     
+    /// <summary>
+    /// Properties without an Instance field are read from and written to the graph local that holds
+    /// their object: DanHist and AldeniaHist (HistoryImage objects), the Geo locals (HumanChapterData),
+    /// PrevChap (Chapter) and local_105 (the Geo that gets the occluder).
+    /// </summary>
+    System.Int32 property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_5_Get_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_5)
+        {
+            cachedComponent = this.property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.StatusTommy;
+        }
+        return default(System.Int32);
+    }
+    
+    System.Int32 property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_6_Get_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_6)
+        {
+            cachedComponent = this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.FamilyCutoff;
+        }
+        return default(System.Int32);
+    }
+    
+    UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Geo_13_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Geo;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    System.Boolean property_Ready_Detox_ScriptEditor_Parameter_Ready_14_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Ready;
+        }
+        return default(System.Boolean);
+    }
+    
+    UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_15_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.PosPlaced;
+        }
+        return default(UnityEngine.Vector3);
+    }
+    
+    void property_position_Detox_ScriptEditor_Parameter_position_17_Set_Refresh()
+    {
+        UnityEngine.Transform cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_17;
+        }
+    }
+    
+    void property_position_Detox_ScriptEditor_Parameter_position_20_Set_Refresh()
+    {
+        UnityEngine.Transform cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_20;
+        }
+    }
+    
+    void property_Placed_Detox_ScriptEditor_Parameter_Placed_22_Set_Refresh()
+    {
+        Common_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<Common_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.Placed = this.property_Placed_Detox_ScriptEditor_Parameter_Placed_22;
+        }
+    }
+    
+    UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Geo_24_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Geo;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    void property_Placed_Detox_ScriptEditor_Parameter_Placed_25_Set_Refresh()
+    {
+        Common_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<Common_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.Placed = this.property_Placed_Detox_ScriptEditor_Parameter_Placed_25;
+        }
+    }
+    
+    System.Boolean property_Ready_Detox_ScriptEditor_Parameter_Ready_27_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Ready;
+        }
+        return default(System.Boolean);
+    }
+    
+    UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_33_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.PosPlaced;
+        }
+        return default(UnityEngine.Vector3);
+    }
+    
+    System.Boolean property_History_Detox_ScriptEditor_Parameter_History_34_Get_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_History_Detox_ScriptEditor_Parameter_Instance_34)
+        {
+            cachedComponent = this.property_History_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.History;
+        }
+        return default(System.Boolean);
+    }
+    
+    System.Int32 property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_38_Get_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_38)
+        {
+            cachedComponent = this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.FamilyCutoff;
+        }
+        return default(System.Int32);
+    }
+    
+    System.Int32 property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_39_Get_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_39)
+        {
+            cachedComponent = this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.StatusAldenia;
+        }
+        return default(System.Int32);
+    }
+    
+    System.Int32 property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_42_Get_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_42)
+        {
+            cachedComponent = this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.StatusAldenia;
+        }
+        return default(System.Int32);
+    }
+    
+    System.Int32 property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_43_Get_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_43)
+        {
+            cachedComponent = this.property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.JointCutoff;
+        }
+        return default(System.Int32);
+    }
+    
+    System.Boolean property_Ready_Detox_ScriptEditor_Parameter_Ready_66_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Ready_Detox_ScriptEditor_Parameter_Instance_66)
+        {
+            cachedComponent = this.property_Ready_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Ready;
+        }
+        return default(System.Boolean);
+    }
+    
+    UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Geo_67_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Geo_Detox_ScriptEditor_Parameter_Instance_67)
+        {
+            cachedComponent = this.property_Geo_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Geo;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_69_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_69)
+        {
+            cachedComponent = this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.PosPlaced;
+        }
+        return default(UnityEngine.Vector3);
+    }
+    
+    void property_Placed_Detox_ScriptEditor_Parameter_Placed_72_Set_Refresh()
+    {
+        Common_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Placed_Detox_ScriptEditor_Parameter_Instance_72)
+        {
+            cachedComponent = this.property_Placed_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<Common_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.Placed = this.property_Placed_Detox_ScriptEditor_Parameter_Placed_72;
+        }
+    }
+    
+    void property_position_Detox_ScriptEditor_Parameter_position_73_Set_Refresh()
+    {
+        UnityEngine.Transform cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_position_Detox_ScriptEditor_Parameter_Instance_73)
+        {
+            cachedComponent = this.property_position_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<UnityEngine.Transform>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_73;
+        }
+    }
+    
+    System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_79_Get_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_TommyGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.StatusThoughts;
+        }
+        return new System.String[] {};
+    }
+    
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_79_Set_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_TommyGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_79;
+        }
+    }
+    
+    System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_82_Get_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.StatusThoughts;
+        }
+        return new System.String[] {};
+    }
+    
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_82_Set_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_82;
+        }
+    }
+    
+    System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85_Get_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_AldeniaGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.StatusThoughts;
+        }
+        return new System.String[] {};
+    }
+    
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85_Set_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_AldeniaGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85;
+        }
+    }
+    
+    System.String[] property_DreamsTommy_Detox_ScriptEditor_Parameter_DreamsTommy_94_Get_Refresh()
+    {
+        Chapter_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_PrevChap_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.DreamsTommy;
+        }
+        return new System.String[] {};
+    }
+    
+    System.String[] property_DreamsDan_Detox_ScriptEditor_Parameter_DreamsDan_95_Get_Refresh()
+    {
+        Chapter_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_PrevChap_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.DreamsDan;
+        }
+        return new System.String[] {};
+    }
+    
+    System.String[] property_DreamsAldenia_Detox_ScriptEditor_Parameter_DreamsAldenia_96_Get_Refresh()
+    {
+        Chapter_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_PrevChap_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.DreamsAldenia;
+        }
+        return new System.String[] {};
+    }
+    
+    UnityEngine.GameObject property_Occluder_Detox_ScriptEditor_Parameter_Occluder_99_Get_Refresh()
+    {
+        Common_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_105_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_105_UnityEngine_GameObject.GetComponent<Common_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Occluder;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    void property_Occluder_Detox_ScriptEditor_Parameter_Occluder_99_Set_Refresh()
+    {
+        Common_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_105_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_105_UnityEngine_GameObject.GetComponent<Common_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.Occluder = this.property_Occluder_Detox_ScriptEditor_Parameter_Occluder_99;
+        }
+    }
+    
+    UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Geo_103_Get_Refresh()
+    {
+        HistoryImage_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Geo;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108_Get_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_TommyGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.StatusThoughts;
+        }
+        return new System.String[] {};
+    }
+    
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108_Set_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_TommyGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108;
+        }
+    }
+    
+    System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109_Get_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.StatusThoughts;
+        }
+        return new System.String[] {};
+    }
+    
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109_Set_Refresh()
+    {
+        HumanChapterData_Component cachedComponent = null;
+        
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanGeo_UnityEngine_GameObject)
+        {
+            cachedComponent = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109;
+        }
+    }
+    
+    UnityEngine.GameObject property_PreviousChap_Detox_ScriptEditor_Parameter_PreviousChap_115_Get_Refresh()
+    {
+        Narrative_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_115)
+        {
+            cachedComponent = this.property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<Narrative_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.PreviousChap;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
+    UnityEngine.GameObject property_Sheets_Detox_ScriptEditor_Parameter_Sheets_122_Get_Refresh()
+    {
+        General_Component cachedComponent = null;
+
+        if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122)
+        {
+            cachedComponent = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<General_Component>();
+        }
+        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        {
+            return cachedComponent.Sheets;
+        }
+        return default(UnityEngine.GameObject);
+    }
+    
     void property_Sheets_Detox_ScriptEditor_Parameter_Sheets_122_Set_Refresh()
     {
         // Each Set_Refresh copies the graph's stored parameter value onto the component of its

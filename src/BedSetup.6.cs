@@ -637,4 +637,182 @@ public partial class BedSetup : uScriptLogic
             Relay_AddToList_80();
         }
     }
+
+    /// <summary>
+    /// Dan's status thoughts are cleared before his dreams are added in Relay_AddToList_80, as node
+    /// 106 does for Tommy before Relay_AddToList_78.
+    /// </summary>
+    private void Relay_EmptyList_111()
+    {
+        {
+            System.Array tempArray = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109_Get_Refresh();
+            int concatIndex = 0;
+            if (logic_uScriptAct_ModifyListString_StringList_111.Length != concatIndex + tempArray.Length)
+            {
+                System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_111, concatIndex + tempArray.Length);
+            }
+            System.Array.Copy(tempArray, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_111, concatIndex, tempArray.Length);
+            concatIndex += tempArray.Length;
+        }
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_111.EmptyList(logic_uScriptAct_ModifyListString_Target_111, ref logic_uScriptAct_ModifyListString_StringList_111, out logic_uScriptAct_ModifyListString_ListCount_111);
+        property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109 = logic_uScriptAct_ModifyListString_StringList_111;
+        property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109_Set_Refresh();
+        if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_111.Out)
+        {
+            Relay_AddToList_80();
+        }
+    }
+
+    /// <summary>
+    /// Aldenia's status thoughts (the list node 88 fills, on AldeniaGeo) are cleared before her
+    /// dreams are added in Relay_AddToList_88, as nodes 106 and 111 do for Tommy and Dan.
+    /// </summary>
+    private void Relay_EmptyList_114()
+    {
+        {
+            System.Array tempArray = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85_Get_Refresh();
+            int concatIndex = 0;
+            if (logic_uScriptAct_ModifyListString_StringList_114.Length != concatIndex + tempArray.Length)
+            {
+                System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_114, concatIndex + tempArray.Length);
+            }
+            System.Array.Copy(tempArray, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_114, concatIndex, tempArray.Length);
+            concatIndex += tempArray.Length;
+        }
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_114.EmptyList(logic_uScriptAct_ModifyListString_Target_114, ref logic_uScriptAct_ModifyListString_StringList_114, out logic_uScriptAct_ModifyListString_ListCount_114);
+        property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85 = logic_uScriptAct_ModifyListString_StringList_114;
+        property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85_Set_Refresh();
+        if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_114.Out)
+        {
+            Relay_AddToList_88();
+        }
+    }
+
+    /// <summary>
+    /// The bed chosen by the Aldenia band is published on the General component: its sheet here,
+    /// Dan's and Aldenia's sleeping figures in Relay_In_116 and Relay_In_120.
+    /// </summary>
+    private void Relay_In_121()
+    {
+        if (local_Sheets_UnityEngine_GameObject != local_Sheets_UnityEngine_GameObject_previous || !m_RegisteredForEvents)
+        {
+            local_Sheets_UnityEngine_GameObject_previous = local_Sheets_UnityEngine_GameObject;
+        }
+        logic_uScriptAct_SetGameObject_Value_121 = local_Sheets_UnityEngine_GameObject;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_121.In(logic_uScriptAct_SetGameObject_Value_121, out logic_uScriptAct_SetGameObject_TargetGameObject_121);
+        property_Sheets_Detox_ScriptEditor_Parameter_Sheets_122 = logic_uScriptAct_SetGameObject_TargetGameObject_121;
+        property_Sheets_Detox_ScriptEditor_Parameter_Sheets_122_Set_Refresh();
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_121.Out)
+        {
+            Relay_In_116();
+        }
+    }
+
+    private void Relay_In_116()
+    {
+        if (local_DanHist_UnityEngine_GameObject != local_DanHist_UnityEngine_GameObject_previous || !m_RegisteredForEvents)
+        {
+            local_DanHist_UnityEngine_GameObject_previous = local_DanHist_UnityEngine_GameObject;
+        }
+        logic_uScriptAct_SetGameObject_Value_116 = local_DanHist_UnityEngine_GameObject;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_116.In(logic_uScriptAct_SetGameObject_Value_116, out logic_uScriptAct_SetGameObject_TargetGameObject_116);
+        property_DanHist_Detox_ScriptEditor_Parameter_DanHist_123 = logic_uScriptAct_SetGameObject_TargetGameObject_116;
+        property_DanHist_Detox_ScriptEditor_Parameter_DanHist_123_Set_Refresh();
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_116.Out)
+        {
+            Relay_In_120();
+        }
+    }
+
+    /// <summary>
+    /// After the last of the three, the chosen sheet is switched on (toggle 98), which goes on to
+    /// the occluder and the placing of Tommy, Dan and Aldenia.
+    /// </summary>
+    private void Relay_In_120()
+    {
+        if (local_AldeniaHist_UnityEngine_GameObject != local_AldeniaHist_UnityEngine_GameObject_previous || !m_RegisteredForEvents)
+        {
+            local_AldeniaHist_UnityEngine_GameObject_previous = local_AldeniaHist_UnityEngine_GameObject;
+        }
+        logic_uScriptAct_SetGameObject_Value_120 = local_AldeniaHist_UnityEngine_GameObject;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_120.In(logic_uScriptAct_SetGameObject_Value_120, out logic_uScriptAct_SetGameObject_TargetGameObject_120);
+        property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_124 = logic_uScriptAct_SetGameObject_TargetGameObject_120;
+        property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_124_Set_Refresh();
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_120.Out)
+        {
+            Relay_TurnOn_98();
+        }
+    }
+
+    /// <summary>
+    /// The previous chapter is compared with the DarkEnding chapter. Any other chapter sets up the
+    /// sleeping family: the kid's sleeping sheet is switched on (toggle 11), whose on output goes on
+    /// to the adult sheets and Aldenia's band. What follows a DarkEnding previous chapter is not in
+    /// the graph as it survives, so Same ends here.
+    /// </summary>
+    private void Relay_In_126()
+    {
+        if (local_PrevChap_UnityEngine_GameObject != local_PrevChap_UnityEngine_GameObject_previous || !m_RegisteredForEvents)
+        {
+            local_PrevChap_UnityEngine_GameObject_previous = local_PrevChap_UnityEngine_GameObject;
+        }
+        logic_uScriptCon_CompareGameObjects_A_126 = local_PrevChap_UnityEngine_GameObject;
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_126.In(logic_uScriptCon_CompareGameObjects_A_126, logic_uScriptCon_CompareGameObjects_B_126, logic_uScriptCon_CompareGameObjects_CompareByTag_126, logic_uScriptCon_CompareGameObjects_CompareByName_126, logic_uScriptCon_CompareGameObjects_ReportNull_126);
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_126.Different)
+        {
+            Relay_TurnOn_11();
+        }
+    }
+
+    /// <summary>
+    /// Toggles 125, 133, 134 and 143 are created and hooked, but no input of theirs is reached in
+    /// the graph as it survives, so nothing is known to follow their outputs.
+    /// </summary>
+    private void Relay_OnOut_125()
+    {
+    }
+
+    private void Relay_OffOut_125()
+    {
+    }
+
+    private void Relay_ToggleOut_125()
+    {
+    }
+
+    private void Relay_OnOut_133()
+    {
+    }
+
+    private void Relay_OffOut_133()
+    {
+    }
+
+    private void Relay_ToggleOut_133()
+    {
+    }
+
+    private void Relay_OnOut_134()
+    {
+    }
+
+    private void Relay_OffOut_134()
+    {
+    }
+
+    private void Relay_ToggleOut_134()
+    {
+    }
+
+    private void Relay_OnOut_143()
+    {
+    }
+
+    private void Relay_OffOut_143()
+    {
+    }
+
+    private void Relay_ToggleOut_143()
+    {
+    }
 }

@@ -480,7 +480,7 @@ public partial class BedSetup : uScriptLogic
    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_41 = new uScriptCon_CompareInt( );
 
    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
-   private UnityEngine.GameObject[] local_SleepingSheets_UnityEngine_GameObjectArray = new UnityEngine.GameObject[] {};
+   private UnityEngine.GameObject[] local_SleepingSheets_UnityEngine_GameObjectArray = new UnityEngine.GameObject[7];
    private float logic_BoolCheck_Interval_40 = (float)0;
    private float logic_BoolCheck_Interval_68 = (float)0;
    private float logic_BoolCheck_Interval_74 = (float)0;
@@ -503,16 +503,16 @@ public partial class BedSetup : uScriptLogic
    private UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_26 = default(UnityEngine.Vector3);
    private UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_30 = default(UnityEngine.Vector3);
    private UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_70 = default(UnityEngine.Vector3);
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_1 = new UnityEngine.GameObject[] {};
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_10 = new UnityEngine.GameObject[] {};
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_11 = new UnityEngine.GameObject[] {};
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_125 = new UnityEngine.GameObject[] {};
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_133 = new UnityEngine.GameObject[] {};
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_134 = new UnityEngine.GameObject[] {};
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_2 = new UnityEngine.GameObject[] {};
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_3 = new UnityEngine.GameObject[] {};
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_36 = new UnityEngine.GameObject[] {};
-   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_7 = new UnityEngine.GameObject[] {};
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_1 = new UnityEngine.GameObject[2];
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_10 = new UnityEngine.GameObject[3];
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_11 = new UnityEngine.GameObject[1];
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_125 = new UnityEngine.GameObject[13];
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_133 = new UnityEngine.GameObject[2];
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_134 = new UnityEngine.GameObject[3];
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_2 = new UnityEngine.GameObject[1];
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_3 = new UnityEngine.GameObject[1];
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_36 = new UnityEngine.GameObject[6];
+   private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_7 = new UnityEngine.GameObject[1];
    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_92 = new UnityEngine.GameObject[] {};
    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_98 = new UnityEngine.GameObject[] {};
    private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_135 = default(UnityEngine.Vector3);
@@ -527,25 +527,10 @@ public partial class BedSetup : uScriptLogic
    private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_79 = new System.String[] {};
    private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_82 = new System.String[] {};
    private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85 = new System.String[] {};
-   private UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Instance_103 = null;
-   private UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Instance_13 = null;
-   private UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Instance_24 = null;
-   private UnityEngine.GameObject property_Occluder_Detox_ScriptEditor_Parameter_Instance_99 = null;
-   private UnityEngine.GameObject property_Placed_Detox_ScriptEditor_Parameter_Instance_22 = null;
-   private UnityEngine.GameObject property_Placed_Detox_ScriptEditor_Parameter_Instance_25 = null;
-   private UnityEngine.GameObject property_position_Detox_ScriptEditor_Parameter_Instance_17 = null;
-   private UnityEngine.GameObject property_position_Detox_ScriptEditor_Parameter_Instance_20 = null;
    private UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_15 = default(UnityEngine.Vector3);
-   private UnityEngine.GameObject property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_15 = null;
    private UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_33 = default(UnityEngine.Vector3);
-   private UnityEngine.GameObject property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_33 = null;
    private UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_69 = default(UnityEngine.Vector3);
-   private UnityEngine.GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_108 = null;
-   private UnityEngine.GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_109 = null;
-   private UnityEngine.GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_79 = null;
-   private UnityEngine.GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_82 = null;
-   private UnityEngine.GameObject property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_85 = null;
    private string[] logic_uScriptAct_ModifyListString_Target_114 = new System.String[] {};
    private string[] logic_uScriptAct_ModifyListString_StringList_114 = new System.String[] {};
-   private bool logic_uScriptCon_CompareGameObjects_ReportNull_126 = (bool)false;
+   private bool logic_uScriptCon_CompareGameObjects_ReportNull_126 = (bool)true;
 }

@@ -296,4 +296,5 @@ public partial class ChapterSelection : uScriptLogic
    private UnityEngine.GameObject[] property_HistoryList_Detox_ScriptEditor_Parameter_HistoryList_42 = new UnityEngine.GameObject[] {};
    private UnityEngine.GameObject property_Major_Detox_ScriptEditor_Parameter_Instance_56 = null;
    private UnityEngine.GameObject property_Major_Detox_ScriptEditor_Parameter_Instance_58 = null;
+
 }

@@ -111,6 +111,18 @@ public class Chapter_Component : uScriptCode
         }
     }
 
+    public string[] Recap
+    {
+        get
+        {
+            return this.ExposedVariables.Recap;
+        }
+        set
+        {
+            this.ExposedVariables.Recap = value;
+        }
+    }
+
     private void Awake()
     {
         this.useGUILayout = false;

@@ -739,4 +739,34 @@ using UnityEngine;
 			// The label's own text is passed through unchanged.
 			return string.Empty;
 		}
+		void property_text_Detox_ScriptEditor_Parameter_text_199_Set_Refresh()
+		{
+			UILabel accessTarget = null;
+			if(property_text_Detox_ScriptEditor_Parameter_Instance_199 != null )
+			{
+				accessTarget = property_text_Detox_ScriptEditor_Parameter_Instance_199.GetComponent<UILabel>();
+			}
+			if( null != accessTarget )
+			{
+				accessTarget.text = property_text_Detox_ScriptEditor_Parameter_text_199;
+			}
+		}
+		/// <summary>
+		/// Reads the default help text from the MenuHelp_Component on Panel-Help (the _201 instance);
+		/// an empty string when the panel or the component is missing.
+		/// </summary>
+		string property_HelpDefault_Detox_ScriptEditor_Parameter_HelpDefault_201_Get_Refresh()
+		{
+			MenuHelp_Component accessTarget = null;
+			if(property_HelpDefault_Detox_ScriptEditor_Parameter_Instance_201 != null )
+			{
+				accessTarget = property_HelpDefault_Detox_ScriptEditor_Parameter_Instance_201.GetComponent<MenuHelp_Component>();
+			}
+			if( null != accessTarget )
+			{
+				return accessTarget.HelpDefault;
+			}
+			return string.Empty;
+		}
+
 	}

@@ -867,4 +867,313 @@ public partial class Controls : uScriptLogic {
 
     }
 
+    /// <summary>
+    /// Vertical easing from above: the stepped value is written while it stays above B_147 (zero),
+    /// otherwise the axis is set to rest by Relay_In_149.
+    /// </summary>
+    private void Relay_In_147() {
+        logic_uScriptCon_CompareFloat_A_147 = local_VerTemp_System_Single;
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_147.In(logic_uScriptCon_CompareFloat_A_147, logic_uScriptCon_CompareFloat_B_147);
+        bool logic_uScriptCon_CompareFloat_GreaterThan_147 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_147.GreaterThan;
+        bool logic_uScriptCon_CompareFloat_LessThanOrEqualTo_147 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_147.LessThanOrEqualTo;
+
+        if (logic_uScriptCon_CompareFloat_GreaterThan_147 == true)
+            Relay_In_146();
+
+        if (logic_uScriptCon_CompareFloat_LessThanOrEqualTo_147 == true)
+            Relay_In_149();
+
+    }
+
+    /// <summary>
+    /// Forward held: the axis is increased by GravSteps, then bounded by Relay_In_150.
+    /// </summary>
+    private void Relay_In_148() {
+        logic_uScriptAct_AddFloat_v2_A_148 = GravSteps;
+        logic_uScriptAct_AddFloat_v2_B_148 = (property_Ver_Detox_ScriptEditor_Parameter_Ver_88_Get_Refresh());
+        logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_148.In(logic_uScriptAct_AddFloat_v2_A_148, logic_uScriptAct_AddFloat_v2_B_148, out logic_uScriptAct_AddFloat_v2_FloatResult_148, out logic_uScriptAct_AddFloat_v2_IntResult_148);
+
+
+        local_VerTemp_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_148;
+
+        bool logic_uScriptAct_AddFloat_v2_Out_148 = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_148.Out;
+
+        if (logic_uScriptAct_AddFloat_v2_Out_148 == true)
+            Relay_In_150();
+
+    }
+
+    private void Relay_In_149() {
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_149.In(logic_uScriptAct_SetFloat_Value_149, out logic_uScriptAct_SetFloat_Target_149);
+
+        property_Ver_Detox_ScriptEditor_Parameter_Ver_64 = logic_uScriptAct_SetFloat_Target_149;
+
+        property_Ver_Detox_ScriptEditor_Parameter_Ver_64_Set_Refresh();
+
+    }
+
+    /// <summary>
+    /// Upper limit while forward is held: at or above B_150 the fixed value of Relay_In_152 is
+    /// written, below it the stepped value (Relay_In_130).
+    /// </summary>
+    private void Relay_In_150() {
+        logic_uScriptCon_CompareFloat_A_150 = local_VerTemp_System_Single;
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_150.In(logic_uScriptCon_CompareFloat_A_150, logic_uScriptCon_CompareFloat_B_150);
+        bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_150 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_150.GreaterThanOrEqualTo;
+        bool logic_uScriptCon_CompareFloat_LessThan_150 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_150.LessThan;
+
+        if (logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_150 == true)
+            Relay_In_152();
+
+        if (logic_uScriptCon_CompareFloat_LessThan_150 == true)
+            Relay_In_130();
+
+    }
+
+    private void Relay_In_151() {
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_151.In(logic_uScriptAct_SetFloat_Value_151, out logic_uScriptAct_SetFloat_Target_151);
+
+        property_Hor_Detox_ScriptEditor_Parameter_Hor_157 = logic_uScriptAct_SetFloat_Target_151;
+
+        property_Hor_Detox_ScriptEditor_Parameter_Hor_157_Set_Refresh();
+
+    }
+
+    private void Relay_In_152() {
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_152.In(logic_uScriptAct_SetFloat_Value_152, out logic_uScriptAct_SetFloat_Target_152);
+
+        property_Ver_Detox_ScriptEditor_Parameter_Ver_112 = logic_uScriptAct_SetFloat_Target_152;
+
+        property_Ver_Detox_ScriptEditor_Parameter_Ver_112_Set_Refresh();
+
+    }
+
+    /// <summary>
+    /// Vertical easing from below: below B_159 the stepped value is written (Relay_In_129), at or
+    /// above it the axis is set to rest by Relay_In_70.
+    /// </summary>
+    private void Relay_In_159() {
+        logic_uScriptCon_CompareFloat_A_159 = local_VerTemp_System_Single;
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_159.In(logic_uScriptCon_CompareFloat_A_159, logic_uScriptCon_CompareFloat_B_159);
+        bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_159 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_159.GreaterThanOrEqualTo;
+        bool logic_uScriptCon_CompareFloat_LessThan_159 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_159.LessThan;
+
+        if (logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_159 == true)
+            Relay_In_70();
+
+        if (logic_uScriptCon_CompareFloat_LessThan_159 == true)
+            Relay_In_129();
+
+    }
+
+    private void Relay_In_162() {
+        logic_uScriptAct_SetFloat_Value_162 = local_HorTemp_System_Single;
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_162.In(logic_uScriptAct_SetFloat_Value_162, out logic_uScriptAct_SetFloat_Target_162);
+
+        property_Hor_Detox_ScriptEditor_Parameter_Hor_158 = logic_uScriptAct_SetFloat_Target_162;
+
+        property_Hor_Detox_ScriptEditor_Parameter_Hor_158_Set_Refresh();
+
+    }
+
+    /// <summary>
+    /// Back key press sets BackDown and release clears it, like the other movement keys.
+    /// </summary>
+    private void Relay_In_163() {
+        logic_uScriptAct_OnInputEventFilter_KeyCode_163 = KeyBack;
+        logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_163.In(logic_uScriptAct_OnInputEventFilter_KeyCode_163);
+        bool logic_uScriptAct_OnInputEventFilter_KeyDown_163 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_163.KeyDown;
+        bool logic_uScriptAct_OnInputEventFilter_KeyUp_163 = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_163.KeyUp;
+
+        if (logic_uScriptAct_OnInputEventFilter_KeyDown_163 == true)
+            Relay_True_117();
+
+        if (logic_uScriptAct_OnInputEventFilter_KeyUp_163 == true)
+            Relay_False_117();
+    }
+
+    /// <summary>
+    /// Horizontal easing from below: below B_167 the stepped value is written (Relay_In_174), at or
+    /// above it the axis is set to rest by Relay_In_132.
+    /// </summary>
+    private void Relay_In_167() {
+        logic_uScriptCon_CompareFloat_A_167 = local_HorTemp_System_Single;
+        logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_167.In(logic_uScriptCon_CompareFloat_A_167, logic_uScriptCon_CompareFloat_B_167);
+        bool logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_167 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_167.GreaterThanOrEqualTo;
+        bool logic_uScriptCon_CompareFloat_LessThan_167 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_167.LessThan;
+
+        if (logic_uScriptCon_CompareFloat_GreaterThanOrEqualTo_167 == true)
+            Relay_In_132();
+
+        if (logic_uScriptCon_CompareFloat_LessThan_167 == true)
+            Relay_In_174();
+
+    }
+
+    /// <summary>
+    /// The possess key's press and release set and clear PossB.
+    /// </summary>
+    private void Relay_True_170() {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_170.True(out logic_uScriptAct_SetBool_Target_170);
+
+        property_PossB_Detox_ScriptEditor_Parameter_PossB_78 = logic_uScriptAct_SetBool_Target_170;
+
+        property_PossB_Detox_ScriptEditor_Parameter_PossB_78_Set_Refresh();
+
+    }
+
+    private void Relay_False_170() {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_170.False(out logic_uScriptAct_SetBool_Target_170);
+
+        property_PossB_Detox_ScriptEditor_Parameter_PossB_78 = logic_uScriptAct_SetBool_Target_170;
+
+        property_PossB_Detox_ScriptEditor_Parameter_PossB_78_Set_Refresh();
+
+    }
+
+    private void Relay_In_174() {
+        logic_uScriptAct_SetFloat_Value_174 = local_HorTemp_System_Single;
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_174.In(logic_uScriptAct_SetFloat_Value_174, out logic_uScriptAct_SetFloat_Target_174);
+
+        property_Hor_Detox_ScriptEditor_Parameter_Hor_172 = logic_uScriptAct_SetFloat_Target_174;
+
+        property_Hor_Detox_ScriptEditor_Parameter_Hor_172_Set_Refresh();
+
+    }
+
+    /// <summary>
+    /// The second start hook begins the GravSteps chain (144, 58, 118).
+    /// </summary>
+    private void Relay_uScriptStart_178() {
+        Relay_In_144();
+    }
+    private void Relay_uScriptLateStart_178() {
+    }
+
+    private void Relay_In_179() {
+        logic_uScriptAct_SetFloat_Value_179 = local_HorTemp_System_Single;
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_179.In(logic_uScriptAct_SetFloat_Value_179, out logic_uScriptAct_SetFloat_Target_179);
+
+        property_Hor_Detox_ScriptEditor_Parameter_Hor_67 = logic_uScriptAct_SetFloat_Target_179;
+
+        property_Hor_Detox_ScriptEditor_Parameter_Hor_67_Set_Refresh();
+
+    }
+
+    /// <summary>
+    /// "RestoreDefaults" empties UserControls (189), refills it from DefaultControls
+    /// (Relay_AddToList_45) and reads the bindings again.
+    /// </summary>
+    private void Relay_In_187() {
+        logic_uScriptCon_CompareString_A_187 = local_185_System_String;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_187.In(logic_uScriptCon_CompareString_A_187, logic_uScriptCon_CompareString_B_187);
+        bool logic_uScriptCon_CompareString_Same_187 = logic_uScriptCon_CompareString_uScriptCon_CompareString_187.Same;
+
+        if (logic_uScriptCon_CompareString_Same_187 == true)
+            Relay_EmptyList_189();
+
+    }
+
+    private void Relay_OnCustomEvent_188() {
+        local_185_System_String = event_UnityEngine_GameObject_EventName_188;
+        Relay_In_187();
+    }
+
+    private void Relay_EmptyList_189() {
+        {
+            System.Array tA_0;
+            int tC_0 = 0;
+            tA_0 = UserControls;
+            if (logic_uScriptAct_ModifyListString_StringList_189.Length != tC_0 + tA_0.Length) {
+                System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_189, tC_0 + tA_0.Length);
+            }
+            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_189, tC_0, tA_0.Length);
+            tC_0 += tA_0.Length;
+        }
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_189.EmptyList(logic_uScriptAct_ModifyListString_Target_189, ref logic_uScriptAct_ModifyListString_StringList_189, out logic_uScriptAct_ModifyListString_ListCount_189);
+        UserControls = logic_uScriptAct_ModifyListString_StringList_189;
+        bool logic_uScriptAct_ModifyListString_Out_189 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_189.Out;
+        if (logic_uScriptAct_ModifyListString_Out_189 == true)
+            Relay_AddToList_45();
+    }
+
+    /// <summary>
+    /// "AssignKey" means UserControls was changed elsewhere: the bindings are read again from it.
+    /// </summary>
+    private void Relay_In_192() {
+        logic_uScriptCon_CompareString_A_192 = local_191_System_String;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_192.In(logic_uScriptCon_CompareString_A_192, logic_uScriptCon_CompareString_B_192);
+        bool logic_uScriptCon_CompareString_Same_192 = logic_uScriptCon_CompareString_uScriptCon_CompareString_192.Same;
+
+        if (logic_uScriptCon_CompareString_Same_192 == true)
+            Relay_AtIndex_10();
+
+    }
+
+    private void Relay_OnCustomEvent_194() {
+        local_191_System_String = event_UnityEngine_GameObject_EventName_194;
+        Relay_In_192();
+    }
+
+    /// <summary>
+    /// Keys are passed to the movement filters only while the main menu is not up.
+    /// </summary>
+    private void Relay_In_196() {
+        logic_uScriptCon_CompareBool_Bool_196 = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_195_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_196.In(logic_uScriptCon_CompareBool_Bool_196);
+        bool logic_uScriptCon_CompareBool_False_196 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_196.False;
+
+        if (logic_uScriptCon_CompareBool_False_196 == true) {
+            Relay_In_54();
+            Relay_In_66();
+            Relay_In_83();
+            Relay_In_98();
+            Relay_In_163();
+        }
+
+    }
+
+    private void Relay_KeyEvent_198() {
+        Relay_In_196();
+    }
+
+    private void Relay_Out_200() {
+    }
+
+    /// <summary>
+    /// The help text is fitted to the current bindings; ControlString_Out_200 writes it to Label-Help.
+    /// </summary>
+    private void Relay_In_200() {
+        logic_ControlString_Original_String_200 = property_HelpDefault_Detox_ScriptEditor_Parameter_HelpDefault_201_Get_Refresh();
+        logic_ControlString_ControlString_200.In(logic_ControlString_Original_String_200);
+    }
+
+    /// <summary>
+    /// A received signal is kept in local_4 and compared with "SaveSettings" in Relay_In_5.
+    /// </summary>
+    private void Relay_OnReceiveSignal_202() {
+        local_4_System_String = event_UnityEngine_GameObject_Signal_202;
+        Relay_In_5();
+    }
+
+    private void Relay_Out_203() {
+    }
+
+    /// <summary>
+    /// Saves UserControls under Key_Name_203.
+    /// </summary>
+    private void Relay_In_203() {
+        {
+            System.Array tA_0;
+            int tC_0 = 0;
+            tA_0 = UserControls;
+            if (logic_SaveStringListSettings_String_List_203.Length != tC_0 + tA_0.Length) {
+                System.Array.Resize(ref logic_SaveStringListSettings_String_List_203, tC_0 + tA_0.Length);
+            }
+            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_SaveStringListSettings_String_List_203, tC_0, tA_0.Length);
+            tC_0 += tA_0.Length;
+        }
+        logic_SaveStringListSettings_SaveStringListSettings_203.In(logic_SaveStringListSettings_Key_Name_203, logic_SaveStringListSettings_String_List_203);
+    }
+
 }

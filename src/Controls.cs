@@ -138,7 +138,7 @@ public partial class Controls : uScriptLogic
     //input dynamic literal in
     private bool logic_uScriptCon_CompareBool_Bool_68 = (bool)false;
     //target Set variables
-    private float logic_uScriptAct_SetFloat_Value_70 = (float)-0.699999988;
+    private float logic_uScriptAct_SetFloat_Value_70 = (float)0;
     private float logic_uScriptAct_SetFloat_Target_70;
     //input dynamic literal in
     private bool logic_uScriptCon_CompareBool_Bool_71 = (bool)true;
@@ -158,12 +158,11 @@ public partial class Controls : uScriptLogic
     private float logic_uScriptAct_AddFloat_v2_FloatResult_75;
     private int logic_uScriptAct_AddFloat_v2_IntResult_75;
     /// <summary>
-    /// Together with the limit of -4.2 at 109, this bounds the view value. The presets -0.7 (93),
-    /// -4.2 (98, 133, 174) and -5.2 (131, 169) are the fixed positions the view steps between, and
-    /// the lower bound is reached after two -2 steps from -1.2.
+    /// B_82 is the rest point that Relay_In_82 eases the horizontal axis toward: 0, where the
+    /// easing steps end (Relay_In_56/105 from above, Relay_In_167/132 from below).
     /// </summary>
     private float logic_uScriptCon_CompareFloat_A_82 = (float)-3.29999995;
-    private float logic_uScriptCon_CompareFloat_B_82 = (float)-4.19999981;
+    private float logic_uScriptCon_CompareFloat_B_82 = (float)0;
     private KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_83 = KeyCode.V;
     //input dynamic literal in
     private bool logic_uScriptCon_CompareBool_Bool_84 = (bool)false;
@@ -192,7 +191,7 @@ public partial class Controls : uScriptLogic
     private int logic_uScriptAct_SubtractFloat_IntResult_101;
     private float logic_uScriptCon_CompareFloat_A_104 = (float)-5.19999981;
     //target Set variables
-    private float logic_uScriptAct_SetFloat_Value_105 = (float)-4.19999981;
+    private float logic_uScriptAct_SetFloat_Value_105 = (float)0;
     private float logic_uScriptAct_SetFloat_Target_105;
     //input dynamic literal in
     private bool logic_uScriptCon_CompareBool_Bool_111 = (bool)true;
@@ -218,10 +217,10 @@ public partial class Controls : uScriptLogic
     private bool logic_uScriptCon_CompareBool_Bool_120 = (bool)false;
     private float logic_uScriptCon_CompareFloat_A_122;
     /// <summary>
-    /// Upper limit of 40 for the compared value. Changes to the step sizes nearby should keep
-    /// values able to reach this limit and to stay at or under it.
+    /// B_122 is the rest point that Relay_In_122 eases the vertical axis toward: 0, where the
+    /// easing steps end (Relay_In_147/149 from above, Relay_In_159/70 from below).
     /// </summary>
-    private float logic_uScriptCon_CompareFloat_B_122 = (float)40;
+    private float logic_uScriptCon_CompareFloat_B_122 = (float)0;
     //dynamic inputs for add
     private float logic_uScriptAct_AddFloat_v2_A_123;
     private float logic_uScriptAct_AddFloat_v2_B_123 = (float)0;

@@ -494,4 +494,5 @@ public partial class DuckMusic : uScriptLogic
    private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_91 = (int)-1;
    private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_94 = (int)-1;
    private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_5 = (int)-1;
+
 }

@@ -521,4 +521,106 @@ public partial class HumanChapterData : uScriptLogic
     private void BoolCheck_False_200(object o, BoolCheck.LogicEventArgs e) {
         Relay_False_200();
     }
+    private void uScriptAct_Toggle_OnOut_221(object o, EventArgs e) {
+        Relay_OnOut_221();
+    }
+    private void uScriptAct_Toggle_OffOut_221(object o, EventArgs e) {
+        Relay_OffOut_221();
+    }
+    private void uScriptAct_Toggle_ToggleOut_221(object o, EventArgs e) {
+        Relay_ToggleOut_221();
+    }
+    /// <summary>
+    /// Reads Char from the Narrative_Component on the master object (instance 138). A missing
+    /// instance or component reads as null.
+    /// </summary>
+    private GameObject property_Char_Detox_ScriptEditor_Parameter_Char_138_Get_Refresh() {
+        Narrative_Component cachedComponent = null;
+        if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_138)
+        {
+            cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_138.GetComponent<Narrative_Component>();
+        }
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Char;
+        }
+        return default(GameObject);
+    }
+    /// <summary>
+    /// The entry points and node outputs below are the ones this graph's handlers call. No part of
+    /// the graph shows where they lead (see /work/tools/GRAPHS.md), so they end here.
+    /// </summary>
+    private void Relay_uScriptStart_9() {
+    }
+    private void Relay_uScriptLateStart_9() {
+    }
+    private void Relay_OnCustomEvent_19() {
+    }
+    private void Relay_OnCustomEvent_25() {
+    }
+    private void Relay_OnCustomEventGameObject_42() {
+    }
+    private void Relay_uScriptStart_53() {
+    }
+    private void Relay_uScriptLateStart_53() {
+    }
+    private void Relay_OnCustomEvent_122() {
+    }
+    private void Relay_OnCustomEvent_165() {
+    }
+    private void Relay_OnCustomEvent_232() {
+    }
+    private void Relay_OnReceiveSignal_257() {
+    }
+    private void Relay_Saved_22() {
+    }
+    private void Relay_Restored_22() {
+    }
+    private void Relay_Prefs_Deleted_22() {
+    }
+    private void Relay_Not_Found_22() {
+    }
+    private void Relay_Saved_23() {
+    }
+    private void Relay_Restored_23() {
+    }
+    private void Relay_Prefs_Deleted_23() {
+    }
+    private void Relay_Not_Found_23() {
+    }
+    private void Relay_OnOut_139() {
+    }
+    private void Relay_OffOut_139() {
+    }
+    private void Relay_ToggleOut_139() {
+    }
+    private void Relay_OnOut_146() {
+    }
+    private void Relay_OffOut_146() {
+    }
+    private void Relay_ToggleOut_146() {
+    }
+    private void Relay_True_200() {
+    }
+    private void Relay_False_200() {
+    }
+    private void Relay_OnOut_221() {
+    }
+    private void Relay_OffOut_221() {
+    }
+    private void Relay_ToggleOut_221() {
+    }
+    /// <summary>
+    /// Polled from Update while the delay runs: DrivenDelay() returns false once the delay needs no
+    /// more driving, which stops the polling.
+    /// </summary>
+    private void Relay_DrivenDelay_47() {
+        logic_uScriptAct_Delay_DrivenDelay_47 = logic_uScriptAct_Delay_uScriptAct_Delay_47.DrivenDelay();
+    }
+    private void Relay_DrivenDelay_130() {
+        logic_uScriptAct_Delay_DrivenDelay_130 = logic_uScriptAct_Delay_uScriptAct_Delay_130.DrivenDelay();
+    }
+    private void Relay_DrivenDelay_231() {
+        logic_uScriptAct_Delay_DrivenDelay_231 = logic_uScriptAct_Delay_uScriptAct_Delay_231.DrivenDelay();
+    }
 }

@@ -27,6 +27,12 @@ public partial class HumanChapterData : uScriptLogic
     /// Keep each pair together when renaming or removing fields.
     /// </summary>
     private UnityEngine.GameObject BookLabel_previous;
+    /// <summary>
+    /// Clue and WrapOpt start as empty strings and the arrays as empty arrays, as the inspector
+    /// serializes them: the readers in other graphs copy the arrays and do not expect null.
+    /// </summary>
+    public string Clue = "";
+    public UnityEngine.GameObject[] Clues = new UnityEngine.GameObject[0];
     public bool HistoryImage;
     /// <summary>
     /// Locals are grouped by the number in their name. Fields with the same number belong together.
@@ -57,7 +63,9 @@ public partial class HumanChapterData : uScriptLogic
     /// <summary>
     /// NumCluesFound and NumMemCluesFound are separate counters. Both start at 0.
     /// </summary>
+    public int NumClues;
     public int NumCluesFound;
+    public int NumMemClues;
     public int NumMemCluesFound;
     public UnityEngine.GameObject OptWrapScene;
     private UnityEngine.GameObject OptWrapScene_previous;
@@ -66,6 +74,8 @@ public partial class HumanChapterData : uScriptLogic
     public bool SmartsReady;
     public UnityEngine.GameObject SmartZone;
     private UnityEngine.GameObject SmartZone_previous;
+    public string[] StatusThoughts = new string[0];
+    public string[] StatusThoughtsUsed = new string[0];
     public bool StoryClueEnabled;
     public bool StoryClueSeen;
     public UnityEngine.GameObject StoryObject;
@@ -77,6 +87,7 @@ public partial class HumanChapterData : uScriptLogic
     private UnityEngine.GameObject ThoughtSpot_previous;
     public bool UnreadMems;
     public bool WatchingTommy;
+    public string WrapOpt = "";
 
     /// <summary>
     /// There is one owner field per numbered connection. The number matches the suffix used by
@@ -105,6 +116,105 @@ public partial class HumanChapterData : uScriptLogic
     private UnityEngine.GameObject owner_Connection_227;
     private UnityEngine.GameObject owner_Connection_246;
     private UnityEngine.GameObject owner_Connection_254;
+
+    /// <summary>
+    /// One instance per graph node, in the order SetParent parents them. The node's working values
+    /// below share its number.
+    /// </summary>
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_3 = new uScriptCon_CompareString();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_4 = new uScriptAct_Concatenate();
+    private uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_8 = new uScriptAct_SetPreferenceKeyBool();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_13 = new uScriptAct_Concatenate();
+    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_16 = new uScriptAct_GetPreferenceKeyBool();
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_18 = new uScriptCon_CompareString();
+    private SaveBasics logic_SaveBasics_SaveBasics_22 = new SaveBasics();
+    private SaveBasics logic_SaveBasics_SaveBasics_23 = new SaveBasics();
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_27 = new uScriptCon_CompareString();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_30 = new uScriptAct_Concatenate();
+    private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_34 = new uScriptAct_SetPreferenceKeyInt();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_38 = new uScriptAct_Concatenate();
+    private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_39 = new uScriptAct_GetPreferenceKeyInt();
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_43 = new uScriptCon_CompareString();
+    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_47 = new uScriptAct_Delay();
+    private uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_50 = new uScriptAct_ModifyListGameObject();
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_51 = new uScriptCon_CompareString();
+    private uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_57 = new uScriptAct_ModifyListGameObject();
+    private uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_61 = new uScriptAct_ModifyListGameObject();
+    private uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_65 = new uScriptAct_AccessListGameObject();
+    private uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_69 = new uScriptAct_ModifyListInt();
+    private uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_72 = new uScriptAct_ModifyListInt();
+    private uScriptCon_IntEquality logic_uScriptCon_IntEquality_uScriptCon_IntEquality_75 = new uScriptCon_IntEquality();
+    private uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_78 = new uScriptAct_Log();
+    private uScriptAct_AccessListInt logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_81 = new uScriptAct_AccessListInt();
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_85 = new uScriptAct_SetInt();
+    private uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_89 = new uScriptAct_ModifyListGameObject();
+    private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_92 = new uScriptAct_SetInt();
+    private uScriptAct_AddInt_v2 logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_93 = new uScriptAct_AddInt_v2();
+    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_95 = new uScriptCon_CompareInt();
+    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_97 = new uScriptAct_Passthrough();
+    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_98 = new uScriptCon_CompareInt();
+    private uScriptAct_AddInt_v2 logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_100 = new uScriptAct_AddInt_v2();
+    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_101 = new uScriptAct_Passthrough();
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_104 = new uScriptCon_CompareString();
+    private uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_105 = new uScriptAct_ModifyListGameObject();
+    private uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_107 = new uScriptAct_ModifyListInt();
+    private uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_111 = new uScriptAct_ModifyListGameObject();
+    private uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_112 = new uScriptAct_ModifyListInt();
+    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_117 = new uScriptAct_Passthrough();
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_118 = new uScriptAct_SetBool();
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_120 = new uScriptAct_SetBool();
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_125 = new uScriptCon_CompareString();
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_128 = new uScriptCon_CompareString();
+    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_130 = new uScriptAct_Delay();
+    private uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_133 = new uScriptAct_ForEachListGameObject();
+    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_136 = new uScriptCon_CompareGameObjects();
+    private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_139 = new uScriptAct_Toggle();
+    private uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_141 = new uScriptAct_ForEachListGameObject();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143 = new uScriptCon_CompareBool();
+    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_145 = new uScriptAct_Passthrough();
+    private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_146 = new uScriptAct_Toggle();
+    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_147 = new uScriptAct_Passthrough();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_148 = new uScriptCon_CompareBool();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150 = new uScriptCon_CompareBool();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_152 = new uScriptCon_CompareBool();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_154 = new uScriptCon_CompareBool();
+    private uScriptAct_AddInt_v2 logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_157 = new uScriptAct_AddInt_v2();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_160 = new uScriptCon_CompareBool();
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_163 = new uScriptCon_CompareString();
+    private uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_167 = new uScriptAct_ModifyListGameObject();
+    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_170 = new uScriptAct_GetPreferenceKeyBool();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_173 = new uScriptAct_Concatenate();
+    private uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_175 = new uScriptAct_SetPreferenceKeyBool();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_178 = new uScriptAct_Concatenate();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_182 = new uScriptCon_CompareBool();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_186 = new uScriptAct_Concatenate();
+    private uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_188 = new uScriptAct_SetPreferenceKeyBool();
+    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_191 = new uScriptAct_GetPreferenceKeyBool();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_193 = new uScriptAct_Concatenate();
+    private BoolCheck logic_BoolCheck_BoolCheck_200 = new BoolCheck();
+    private uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_201 = new uScriptAct_SetVector3();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_205 = new uScriptAct_Concatenate();
+    private uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_208 = new uScriptAct_SetPreferenceKeyBool();
+    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_211 = new uScriptAct_GetPreferenceKeyBool();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_214 = new uScriptAct_Concatenate();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_218 = new uScriptCon_CompareBool();
+    private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_221 = new uScriptAct_Toggle();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_222 = new uScriptCon_CompareBool();
+    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_226 = new uScriptAct_Passthrough();
+    private uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_228 = new uScriptAct_ForEachListGameObject();
+    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_229 = new uScriptCon_CompareString();
+    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_231 = new uScriptAct_Delay();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_236 = new uScriptCon_CompareBool();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_239 = new uScriptCon_CompareBool();
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_240 = new uScriptAct_SetBool();
+    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_241 = new uScriptAct_SetBool();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_245 = new uScriptAct_Concatenate();
+    private uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_249 = new uScriptAct_SetPreferenceKeyInt();
+    private uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_252 = new uScriptAct_GetPreferenceKeyInt();
+    private uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_255 = new uScriptAct_Concatenate();
+    private uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_259 = new uScriptAct_Log();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_261 = new uScriptCon_CompareBool();
+    private uScriptAct_Break logic_uScriptAct_Break_uScriptAct_Break_262 = new uScriptAct_Break();
 
     /// <summary>
     /// Each node's working values share the node's number as a suffix. Concatenate_Result_4 and
@@ -266,6 +376,17 @@ public partial class HumanChapterData : uScriptLogic
     private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_165;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Sender_232;
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_257;
+    /// <summary>
+    /// The event names and the signal text are stored by the handlers before each relay runs. They
+    /// start empty.
+    /// </summary>
+    private string event_UnityEngine_GameObject_EventName_19 = "";
+    private string event_UnityEngine_GameObject_EventName_25 = "";
+    private string event_UnityEngine_GameObject_EventName_42 = "";
+    private string event_UnityEngine_GameObject_EventName_122 = "";
+    private string event_UnityEngine_GameObject_EventName_165 = "";
+    private string event_UnityEngine_GameObject_EventName_232 = "";
+    private string event_UnityEngine_GameObject_Signal_257 = "";
 
     /// <summary>
     /// Character parameter values are grouped by node number. A parameter name can appear under
@@ -310,109 +431,4 @@ public partial class HumanChapterData : uScriptLogic
     private bool property_MemInt_Detox_ScriptEditor_Parameter_MemInt_237;
     private bool property_Interactive_Detox_ScriptEditor_Parameter_Interactive_238;
     private bool property_isEditor_Detox_ScriptEditor_Parameter_isEditor_260;
-
-    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
-    BoolCheck logic_BoolCheck_BoolCheck_200 = new BoolCheck( );
-    SaveBasics logic_SaveBasics_SaveBasics_22 = new SaveBasics( );
-    SaveBasics logic_SaveBasics_SaveBasics_23 = new SaveBasics( );
-    uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_65 = new uScriptAct_AccessListGameObject( );
-    uScriptAct_AccessListInt logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_81 = new uScriptAct_AccessListInt( );
-    uScriptAct_AddInt_v2 logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_100 = new uScriptAct_AddInt_v2( );
-    uScriptAct_AddInt_v2 logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_157 = new uScriptAct_AddInt_v2( );
-    uScriptAct_AddInt_v2 logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_93 = new uScriptAct_AddInt_v2( );
-    uScriptAct_Break logic_uScriptAct_Break_uScriptAct_Break_262 = new uScriptAct_Break( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_13 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_173 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_178 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_186 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_193 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_205 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_214 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_245 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_255 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_30 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_38 = new uScriptAct_Concatenate( );
-    uScriptAct_Concatenate logic_uScriptAct_Concatenate_uScriptAct_Concatenate_4 = new uScriptAct_Concatenate( );
-    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_130 = new uScriptAct_Delay( );
-    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_231 = new uScriptAct_Delay( );
-    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_47 = new uScriptAct_Delay( );
-    uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_133 = new uScriptAct_ForEachListGameObject( );
-    uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_141 = new uScriptAct_ForEachListGameObject( );
-    uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_228 = new uScriptAct_ForEachListGameObject( );
-    uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_16 = new uScriptAct_GetPreferenceKeyBool( );
-    uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_170 = new uScriptAct_GetPreferenceKeyBool( );
-    uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_191 = new uScriptAct_GetPreferenceKeyBool( );
-    uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_211 = new uScriptAct_GetPreferenceKeyBool( );
-    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_252 = new uScriptAct_GetPreferenceKeyInt( );
-    uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_39 = new uScriptAct_GetPreferenceKeyInt( );
-    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_259 = new uScriptAct_Log( );
-    uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_78 = new uScriptAct_Log( );
-    uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_105 = new uScriptAct_ModifyListGameObject( );
-    uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_111 = new uScriptAct_ModifyListGameObject( );
-    uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_167 = new uScriptAct_ModifyListGameObject( );
-    uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_50 = new uScriptAct_ModifyListGameObject( );
-    uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_57 = new uScriptAct_ModifyListGameObject( );
-    uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_61 = new uScriptAct_ModifyListGameObject( );
-    uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_89 = new uScriptAct_ModifyListGameObject( );
-    uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_107 = new uScriptAct_ModifyListInt( );
-    uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_112 = new uScriptAct_ModifyListInt( );
-    uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_69 = new uScriptAct_ModifyListInt( );
-    uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_72 = new uScriptAct_ModifyListInt( );
-    uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_101 = new uScriptAct_Passthrough( );
-    uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_117 = new uScriptAct_Passthrough( );
-    uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_145 = new uScriptAct_Passthrough( );
-    uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_147 = new uScriptAct_Passthrough( );
-    uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_226 = new uScriptAct_Passthrough( );
-    uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_97 = new uScriptAct_Passthrough( );
-    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_118 = new uScriptAct_SetBool( );
-    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_120 = new uScriptAct_SetBool( );
-    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_240 = new uScriptAct_SetBool( );
-    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_241 = new uScriptAct_SetBool( );
-    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_85 = new uScriptAct_SetInt( );
-    uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_92 = new uScriptAct_SetInt( );
-    uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_175 = new uScriptAct_SetPreferenceKeyBool( );
-    uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_188 = new uScriptAct_SetPreferenceKeyBool( );
-    uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_208 = new uScriptAct_SetPreferenceKeyBool( );
-    uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_8 = new uScriptAct_SetPreferenceKeyBool( );
-    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_249 = new uScriptAct_SetPreferenceKeyInt( );
-    uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_34 = new uScriptAct_SetPreferenceKeyInt( );
-    uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_201 = new uScriptAct_SetVector3( );
-    uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_139 = new uScriptAct_Toggle( );
-    uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_146 = new uScriptAct_Toggle( );
-    uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_221 = new uScriptAct_Toggle( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_148 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_152 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_154 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_160 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_182 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_218 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_222 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_236 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_239 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_261 = new uScriptCon_CompareBool( );
-    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_136 = new uScriptCon_CompareGameObjects( );
-    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_95 = new uScriptCon_CompareInt( );
-    uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_98 = new uScriptCon_CompareInt( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_104 = new uScriptCon_CompareString( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_125 = new uScriptCon_CompareString( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_128 = new uScriptCon_CompareString( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_163 = new uScriptCon_CompareString( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_18 = new uScriptCon_CompareString( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_229 = new uScriptCon_CompareString( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_27 = new uScriptCon_CompareString( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_3 = new uScriptCon_CompareString( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_43 = new uScriptCon_CompareString( );
-    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_51 = new uScriptCon_CompareString( );
-    uScriptCon_IntEquality logic_uScriptCon_IntEquality_uScriptCon_IntEquality_75 = new uScriptCon_IntEquality( );
-
-    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
-    private string event_UnityEngine_GameObject_EventName_122 = "";
-    private string event_UnityEngine_GameObject_EventName_165 = "";
-    private string event_UnityEngine_GameObject_EventName_19 = "";
-    private string event_UnityEngine_GameObject_EventName_232 = "";
-    private string event_UnityEngine_GameObject_EventName_25 = "";
-    private string event_UnityEngine_GameObject_EventName_42 = "";
-    private string event_UnityEngine_GameObject_Signal_257 = "";
 }

@@ -856,4 +856,232 @@ public partial class IntroCoreLoop : uScriptLogic
    {
       this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_221.TurnOff(this.logic_uScriptAct_ToggleComponent_Target_221, this.logic_uScriptAct_ToggleComponent_ComponentName_221);
    }
+
+   private void Relay_OnOut_222()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_OffOut_222()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_ToggleOut_222()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_TurnOff_222()
+   {
+      this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_222.TurnOff(this.logic_uScriptAct_ToggleComponent_Target_222, this.logic_uScriptAct_ToggleComponent_ComponentName_222);
+   }
+
+   private void Relay_OnOut_223()
+   {
+      // With its target lit, the graph waits in check 248 for the training panel to close.
+      this.Relay_In_248();
+   }
+
+   private void Relay_OffOut_223()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_ToggleOut_223()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_TurnOn_223()
+   {
+      // No Out check here. The continuation comes through Relay_OnOut_223.
+      this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_223.TurnOn(this.logic_uScriptAct_ToggleComponent_Target_223, this.logic_uScriptAct_ToggleComponent_ComponentName_223);
+   }
+
+   private void Relay_SendCustomEvent_224()
+   {
+      this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_224.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_224, this.logic_uScriptAct_SendCustomEvent_sendGroup_224, this.logic_uScriptAct_SendCustomEvent_EventSender_224);
+   }
+
+   private void Relay_Out_227()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_Close_227()
+   {
+      this.logic_uScriptCon_Gate_uScriptCon_Gate_227.Close(this.logic_uScriptCon_Gate_StartOpen_227, this.logic_uScriptCon_Gate_AutoCloseCount_227, out this.logic_uScriptCon_Gate_IsOpen_227);
+   }
+
+   private void Relay_In_229()
+   {
+      this.logic_uScriptCon_CompareString_A_229 = this.local_230_System_String;
+      this.logic_uScriptCon_CompareString_uScriptCon_CompareString_229.In(this.logic_uScriptCon_CompareString_A_229, this.logic_uScriptCon_CompareString_B_229);
+      // "ClueUpdate" brings up the find-journal hint (event 17).
+      bool test_0 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_229.Same;
+      if ( test_0 == true )
+      {
+         this.Relay_SendCustomEvent_17();
+      }
+   }
+
+   private void Relay_OnCustomEvent_231()
+   {
+      // The incoming event name is kept in local_230 and compared with B_229.
+      this.local_230_System_String = this.event_UnityEngine_GameObject_EventName_231;
+      this.Relay_In_229();
+   }
+
+   private void Relay_True_232()
+   {
+      this.logic_uScriptAct_SetBool_uScriptAct_SetBool_232.True(out this.logic_uScriptAct_SetBool_Target_232);
+      this.property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_233 = this.logic_uScriptAct_SetBool_Target_232;
+      this.property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_233_Set_Refresh();
+   }
+
+   private void Relay_In_237()
+   {
+      this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_237.In(this.logic_uScriptCon_CompareBool_Bool_237);
+   }
+
+   private void Relay_False_241()
+   {
+      this.logic_uScriptAct_SetBool_uScriptAct_SetBool_241.False(out this.logic_uScriptAct_SetBool_Target_241);
+      this.property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_240 = this.logic_uScriptAct_SetBool_Target_241;
+      this.property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_240_Set_Refresh();
+   }
+
+   private void Relay_In_242()
+   {
+      this.logic_uScriptAct_Delay_uScriptAct_Delay_242.In(this.logic_uScriptAct_Delay_Duration_242, this.logic_uScriptAct_Delay_SingleFrame_242);
+      this.logic_uScriptAct_Delay_DrivenDelay_242 = true;
+   }
+
+   private void Relay_DrivenDelay_242()
+   {
+      this.logic_uScriptAct_Delay_DrivenDelay_242 = this.logic_uScriptAct_Delay_uScriptAct_Delay_242.DrivenDelay();
+   }
+
+   private void Relay_In_245()
+   {
+      // Same wait as 190 and 192: while InMemory is true, delay 88 runs again and comes back through
+      // the Paused check in 128.
+      this.logic_uScriptCon_CompareBool_Bool_245 = this.property_InMemory_Detox_ScriptEditor_Parameter_InMemory_246_Get_Refresh();
+      this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_245.In(this.logic_uScriptCon_CompareBool_Bool_245);
+      bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_245.True;
+      if ( test_0 == true )
+      {
+         this.Relay_In_88();
+      }
+   }
+
+   private void Relay_SendCustomEvent_247()
+   {
+      this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_247.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_247, this.logic_uScriptAct_SendCustomEvent_sendGroup_247, this.logic_uScriptAct_SendCustomEvent_EventSender_247);
+   }
+
+   private void Relay_True_248()
+   {
+      // A True result re-enters the check, as in 161: the wait ends when TrainingUp reads false.
+      this.Relay_In_248();
+   }
+
+   private void Relay_False_248()
+   {
+      // Switching component 220 off brings up the ReadThoughts message (Relay_OffOut_220).
+      this.Relay_TurnOff_220();
+   }
+
+   private void Relay_In_248()
+   {
+      this.logic_BoolCheck_Bool_248 = this.property_TrainingUp_Detox_ScriptEditor_Parameter_TrainingUp_249_Get_Refresh();
+      this.logic_BoolCheck_BoolCheck_248.In(this.logic_BoolCheck_Bool_248, this.logic_BoolCheck_Interval_248, this.logic_BoolCheck_Single_Frame__248, this.logic_BoolCheck_Check_for_False__248);
+   }
+
+   private void Relay_In_250()
+   {
+      this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_250.In(this.logic_uScriptCon_CompareBool_Bool_250);
+   }
+
+   private void Relay_OnOut_252()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_OffOut_252()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_ToggleOut_252()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_Out_262()
+   {
+      // local_263 already holds the fixed string (ControlString_Out_262); event 207 sends it.
+      this.Relay_SendCustomEvent_207();
+   }
+
+   private void Relay_In_262()
+   {
+      this.logic_ControlString_Original_String_262 = this.TrnMsgReadThoughts;
+      this.logic_ControlString_ControlString_262.In(this.logic_ControlString_Original_String_262);
+   }
+
+   private void Relay_Out_264()
+   {
+      // local_265 already holds the fixed string (ControlString_Out_264); event 82 sends it.
+      this.Relay_SendCustomEvent_82();
+   }
+
+   private void Relay_Out_266()
+   {
+      // local_267 already holds the fixed string (ControlString_Out_266); event 99 sends it.
+      this.Relay_SendCustomEvent_99();
+   }
+
+   private void Relay_In_266()
+   {
+      this.logic_ControlString_Original_String_266 = this.TrnMsgObjectives;
+      this.logic_ControlString_ControlString_266.In(this.logic_ControlString_Original_String_266);
+   }
+
+   private void Relay_In_269()
+   {
+      this.logic_uScriptCon_CompareBool_Bool_269 = this.property_Objectives_Detox_ScriptEditor_Parameter_Objectives_268_Get_Refresh();
+      this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_269.In(this.logic_uScriptCon_CompareBool_Bool_269);
+   }
+
+   private void Relay_OnOut_273()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_OffOut_273()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_ToggleOut_273()
+   {
+      // No link from this output is known (see /work/tools/GRAPHS.md).
+   }
+
+   private void Relay_OnReceiveSignal_275()
+   {
+      // The signal text is stored before Relay_In_32 compares it with "SaveTheGame".
+      this.local_30_System_String = this.event_UnityEngine_GameObject_Signal_275;
+      this.Relay_In_32();
+   }
+
+   private void Relay_In_593()
+   {
+      // The EasySave helper object is read fresh from GlobalObjects into local_ESLoc.
+      this.logic_uScriptAct_SetGameObject_Value_593 = this.property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_595_Get_Refresh();
+      this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_593.In(this.logic_uScriptAct_SetGameObject_Value_593, out this.logic_uScriptAct_SetGameObject_TargetGameObject_593);
+      this.local_ESLoc_UnityEngine_GameObject = this.logic_uScriptAct_SetGameObject_TargetGameObject_593;
+   }
 }

@@ -349,14 +349,12 @@ public partial class IntroCoreLoop : uScriptLogic
 
     /// <summary>
     /// Hooks are synced and the graph is marked registered before the nodes start. The node list is
-    /// the one in Awake: only the nodes that take part in the Unity lifecycle.
+    /// the one in Awake, without the two SmartObjectSelection nodes, which have only an Awake.
     /// </summary>
     public void Start()
     {
         SyncUnityHooks();
         m_RegisteredForEvents = true;
-        logic_SmartObjectSelection_SmartObjectSelection_7.Start();
-        logic_SmartObjectSelection_SmartObjectSelection_14.Start();
         logic_BoolCheck_BoolCheck_45.Start();
         logic_BoolCheck_BoolCheck_55.Start();
         logic_BoolCheck_BoolCheck_59.Start();
@@ -389,8 +387,6 @@ public partial class IntroCoreLoop : uScriptLogic
     {
         RegisterForUnityHooks();
         m_RegisteredForEvents = true;
-        logic_SmartObjectSelection_SmartObjectSelection_7.OnEnable();
-        logic_SmartObjectSelection_SmartObjectSelection_14.OnEnable();
         logic_BoolCheck_BoolCheck_45.OnEnable();
         logic_BoolCheck_BoolCheck_55.OnEnable();
         logic_BoolCheck_BoolCheck_59.OnEnable();
@@ -421,8 +417,6 @@ public partial class IntroCoreLoop : uScriptLogic
 
     public void OnDisable()
     {
-        logic_SmartObjectSelection_SmartObjectSelection_7.OnDisable();
-        logic_SmartObjectSelection_SmartObjectSelection_14.OnDisable();
         logic_BoolCheck_BoolCheck_45.OnDisable();
         logic_BoolCheck_BoolCheck_55.OnDisable();
         logic_BoolCheck_BoolCheck_59.OnDisable();
@@ -460,8 +454,6 @@ public partial class IntroCoreLoop : uScriptLogic
     public void Update()
     {
         SyncEventListeners();
-        logic_SmartObjectSelection_SmartObjectSelection_7.Update();
-        logic_SmartObjectSelection_SmartObjectSelection_14.Update();
         logic_BoolCheck_BoolCheck_45.Update();
         logic_BoolCheck_BoolCheck_55.Update();
         logic_BoolCheck_BoolCheck_59.Update();
@@ -537,8 +529,6 @@ public partial class IntroCoreLoop : uScriptLogic
     /// </summary>
     public void OnDestroy()
     {
-        logic_SmartObjectSelection_SmartObjectSelection_7.OnDestroy();
-        logic_SmartObjectSelection_SmartObjectSelection_14.OnDestroy();
         logic_BoolCheck_BoolCheck_45.OnDestroy();
         logic_BoolCheck_BoolCheck_55.OnDestroy();
         logic_BoolCheck_BoolCheck_59.OnDestroy();

@@ -1347,4 +1347,1196 @@ public partial class MenuOptions : uScriptLogic
     )
     {
     }
+
+    private void
+    Relay_ToggleOut_281(
+    )
+    {
+    }
+
+
+    private void
+    Relay_TurnOn_281(
+    )
+    {
+
+
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_281.TurnOn(logic_uScriptAct_Toggle_Target_281, logic_uScriptAct_Toggle_IgnoreChildren_281);
+    }
+
+
+    private void
+    Relay_TurnOff_281(
+    )
+    {
+
+
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_281.TurnOff(logic_uScriptAct_Toggle_Target_281, logic_uScriptAct_Toggle_IgnoreChildren_281);
+    }
+
+
+    private void
+    Relay_Toggle_281(
+    )
+    {
+
+
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_281.Toggle(logic_uScriptAct_Toggle_Target_281, logic_uScriptAct_Toggle_IgnoreChildren_281);
+    }
+
+    /// <summary>
+    /// After an applied resolution the browsed size is stored in ScreenWidth and ScreenHeight, then
+    /// the window mode is read back in Relay_In_290.
+    /// </summary>
+    private void
+    Relay_In_288(
+    )
+    {
+
+
+        logic_uScriptAct_SetInt_Value_288 = local_LabWidth_System_Int32;
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_288.In(
+            logic_uScriptAct_SetInt_Value_288,
+            out logic_uScriptAct_SetInt_Target_288);
+
+
+
+        property_ScreenWidth_Detox_ScriptEditor_Parameter_ScreenWidth_285 = logic_uScriptAct_SetInt_Target_288;
+        property_ScreenWidth_Detox_ScriptEditor_Parameter_ScreenWidth_285_Set_Refresh();
+
+
+        bool test = logic_uScriptAct_SetInt_uScriptAct_SetInt_288.Out;
+        if(test)
+        {
+            Relay_In_289();
+        }
+    }
+
+    private void
+    Relay_In_289(
+    )
+    {
+
+
+        logic_uScriptAct_SetInt_Value_289 = local_LabHeight_System_Int32;
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_289.In(
+            logic_uScriptAct_SetInt_Value_289,
+            out logic_uScriptAct_SetInt_Target_289);
+
+
+
+        property_ScreenHeight_Detox_ScriptEditor_Parameter_ScreenHeight_286 = logic_uScriptAct_SetInt_Target_289;
+        property_ScreenHeight_Detox_ScriptEditor_Parameter_ScreenHeight_286_Set_Refresh();
+
+
+        bool test = logic_uScriptAct_SetInt_uScriptAct_SetInt_289.Out;
+        if(test)
+        {
+            Relay_In_290();
+        }
+    }
+
+    /// <summary>
+    /// Reads the window mode: it is stored in ScreenFull through 291 and shown on the fullscreen
+    /// label ("On" through 10, "Off" through 8).
+    /// </summary>
+    private void
+    Relay_In_290(
+    )
+    {
+
+
+        logic_uScriptCon_CompareBool_Bool_290 = property_fullScreen_Detox_ScriptEditor_Parameter_fullScreen_282_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_290.In(
+            logic_uScriptCon_CompareBool_Bool_290);
+
+
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_290.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_290.False;
+        if(test_0)
+        {
+            Relay_True_291();
+            Relay_In_10();
+        }
+        if(test_1)
+        {
+            Relay_False_291();
+            Relay_In_8();
+        }
+    }
+
+    private void
+    Relay_True_291(
+    )
+    {
+
+
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_291.True(
+            out logic_uScriptAct_SetBool_Target_291);
+
+
+
+        property_ScreenFull_Detox_ScriptEditor_Parameter_ScreenFull_287 = logic_uScriptAct_SetBool_Target_291;
+        property_ScreenFull_Detox_ScriptEditor_Parameter_ScreenFull_287_Set_Refresh();
+    }
+
+    private void
+    Relay_False_291(
+    )
+    {
+
+
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_291.False(
+            out logic_uScriptAct_SetBool_Target_291);
+
+
+
+        property_ScreenFull_Detox_ScriptEditor_Parameter_ScreenFull_287 = logic_uScriptAct_SetBool_Target_291;
+        property_ScreenFull_Detox_ScriptEditor_Parameter_ScreenFull_287_Set_Refresh();
+    }
+
+    /// <summary>
+    /// Stores the window mode found by Relay_In_221 in ScreenFull, then shows it on the label.
+    /// </summary>
+    private void
+    Relay_True_292(
+    )
+    {
+
+
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_292.True(
+            out logic_uScriptAct_SetBool_Target_292);
+
+
+
+        property_ScreenFull_Detox_ScriptEditor_Parameter_ScreenFull_293 = logic_uScriptAct_SetBool_Target_292;
+        property_ScreenFull_Detox_ScriptEditor_Parameter_ScreenFull_293_Set_Refresh();
+
+
+        bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_292.Out;
+        if(test)
+        {
+            Relay_In_290();
+        }
+    }
+
+    private void
+    Relay_False_292(
+    )
+    {
+
+
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_292.False(
+            out logic_uScriptAct_SetBool_Target_292);
+
+
+
+        property_ScreenFull_Detox_ScriptEditor_Parameter_ScreenFull_293 = logic_uScriptAct_SetBool_Target_292;
+        property_ScreenFull_Detox_ScriptEditor_Parameter_ScreenFull_293_Set_Refresh();
+
+
+        bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_292.Out;
+        if(test)
+        {
+            Relay_In_290();
+        }
+    }
+
+    /// <summary>
+    /// Waits after the window mode was changed by Relay_In_470 before it is read back in 290.
+    /// </summary>
+    private void
+    Relay_In_294(
+    )
+    {
+
+
+        logic_uScriptAct_Delay_uScriptAct_Delay_294.In(
+            logic_uScriptAct_Delay_Duration_294,
+            logic_uScriptAct_Delay_SingleFrame_294);
+
+
+        logic_uScriptAct_Delay_DrivenDelay_294 = true;
+        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_294.AfterDelay;
+        if(test)
+        {
+            Relay_In_290();
+        }
+    }
+
+    private void
+    Relay_Stop_294(
+    )
+    {
+
+
+        logic_uScriptAct_Delay_uScriptAct_Delay_294.Stop(
+            logic_uScriptAct_Delay_Duration_294,
+            logic_uScriptAct_Delay_SingleFrame_294);
+
+
+        logic_uScriptAct_Delay_DrivenDelay_294 = true;
+        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_294.AfterDelay;
+        if(test)
+        {
+            Relay_In_290();
+        }
+    }
+
+    private void
+    Relay_DrivenDelay_294(
+    )
+    {
+
+
+        logic_uScriptAct_Delay_DrivenDelay_294 = logic_uScriptAct_Delay_uScriptAct_Delay_294.DrivenDelay();
+
+
+        if (((true == logic_uScriptAct_Delay_DrivenDelay_294) &&
+            (true == logic_uScriptAct_Delay_uScriptAct_Delay_294.AfterDelay)))
+        {
+            Relay_In_290();
+        }
+    }
+
+    /// <summary>
+    /// Flips ChoiceCheck and writes it back before Relay_In_302 redraws the label. Both buttons 296
+    /// and 297 land here.
+    /// </summary>
+    private void
+    Relay_Toggle_295(
+    )
+    {
+
+
+        logic_uScriptAct_ToggleBool_Target_295 = property_ChoiceCheck_Detox_ScriptEditor_Parameter_ChoiceCheck_303_Get_Refresh();
+        logic_uScriptAct_ToggleBool_uScriptAct_ToggleBool_295.Toggle(
+            logic_uScriptAct_ToggleBool_Target_295,
+            out logic_uScriptAct_ToggleBool_Result_295);
+
+
+
+        property_ChoiceCheck_Detox_ScriptEditor_Parameter_ChoiceCheck_303 = logic_uScriptAct_ToggleBool_Result_295;
+        property_ChoiceCheck_Detox_ScriptEditor_Parameter_ChoiceCheck_303_Set_Refresh();
+
+
+        bool test = logic_uScriptAct_ToggleBool_uScriptAct_ToggleBool_295.Out;
+        if(test)
+        {
+            Relay_In_302();
+        }
+    }
+
+    private void
+    Relay_onClick_296(
+    )
+    {
+        Relay_Toggle_295();
+    }
+
+
+    private void
+    Relay_onClick_297(
+    )
+    {
+        Relay_Toggle_295();
+    }
+
+    private void
+    Relay_In_300(
+    )
+    {
+
+
+        logic_uScriptAct_SetString_uScriptAct_SetString_300.In(
+            logic_uScriptAct_SetString_Value_300,
+
+            logic_uScriptAct_SetString_ToUpperCase_300,
+             logic_uScriptAct_SetString_ToLowerCase_300,
+             logic_uScriptAct_SetString_TrimWhitespace_300,
+            out logic_uScriptAct_SetString_Target_300);
+
+
+
+        property_text_Detox_ScriptEditor_Parameter_text_298 = logic_uScriptAct_SetString_Target_300;
+        property_text_Detox_ScriptEditor_Parameter_text_298_Set_Refresh();
+    }
+
+    private void
+    Relay_In_301(
+    )
+    {
+
+
+        logic_uScriptAct_SetString_uScriptAct_SetString_301.In(
+            logic_uScriptAct_SetString_Value_301,
+
+            logic_uScriptAct_SetString_ToUpperCase_301,
+             logic_uScriptAct_SetString_ToLowerCase_301,
+             logic_uScriptAct_SetString_TrimWhitespace_301,
+            out logic_uScriptAct_SetString_Target_301);
+
+
+
+        property_text_Detox_ScriptEditor_Parameter_text_299 = logic_uScriptAct_SetString_Target_301;
+        property_text_Detox_ScriptEditor_Parameter_text_299_Set_Refresh();
+    }
+
+    /// <summary>
+    /// True writes "On" (300) and false writes "Off" (301) on the ChoiceCheck label.
+    /// </summary>
+    private void
+    Relay_In_302(
+    )
+    {
+
+
+        logic_uScriptCon_CompareBool_Bool_302 = property_ChoiceCheck_Detox_ScriptEditor_Parameter_ChoiceCheck_303_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_302.In(
+            logic_uScriptCon_CompareBool_Bool_302);
+
+
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_302.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_302.False;
+        if(test_0)
+        {
+            Relay_In_300();
+        }
+        if(test_1)
+        {
+            Relay_In_301();
+        }
+    }
+
+
+    /// <summary>
+    /// On enable, the ChoiceCheck label is shown for the stored value without flipping it.
+    /// </summary>
+    private void
+    Relay_EnableEvent_305(
+    )
+    {
+        Relay_In_302();
+    }
+
+
+    private void
+    Relay_DisableEvent_305(
+    )
+    {
+    }
+
+
+    private void
+    Relay_DestroyEvent_305(
+    )
+    {
+    }
+
+
+    /// <summary>
+    /// This button steps CrossAlpha up by one interval.
+    /// </summary>
+    private void
+    Relay_onClick_310(
+    )
+    {
+        Relay_In_317();
+    }
+
+    /// <summary>
+    /// Steps CrossAlpha down: the negated interval from Relay_In_321 is added to it, and the sum is
+    /// clamped in Relay_In_315.
+    /// </summary>
+    private void
+    Relay_In_312(
+    )
+    {
+
+
+        logic_uScriptAct_AddFloat_v2_A_312 = property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_306_Get_Refresh();
+        logic_uScriptAct_AddFloat_v2_B_312 = local_323_System_Single;
+        logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_312.In(
+            logic_uScriptAct_AddFloat_v2_A_312,
+             logic_uScriptAct_AddFloat_v2_B_312,
+            out logic_uScriptAct_AddFloat_v2_FloatResult_312,
+            out logic_uScriptAct_AddFloat_v2_IntResult_312);
+
+
+
+        local_313_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_312;
+
+
+        bool test = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_312.Out;
+        if(test)
+        {
+            Relay_In_315();
+        }
+    }
+
+    /// <summary>
+    /// This button steps CrossAlpha down by one interval.
+    /// </summary>
+    private void
+    Relay_onClick_314(
+    )
+    {
+        Relay_In_321();
+    }
+
+    /// <summary>
+    /// Both steps end here: the new value is held between Min_315 and CrossAlphaMax, written to
+    /// CrossAlpha and then shown on the label.
+    /// </summary>
+    private void
+    Relay_In_315(
+    )
+    {
+
+
+        logic_uScriptAct_ClampFloat_Target_315 = local_313_System_Single;
+        logic_uScriptAct_ClampFloat_Max_315 = CrossAlphaMax;
+        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_315.In(
+            logic_uScriptAct_ClampFloat_Target_315,
+             logic_uScriptAct_ClampFloat_Min_315,
+             logic_uScriptAct_ClampFloat_Max_315,
+            out logic_uScriptAct_ClampFloat_FloatResult_315,
+            out logic_uScriptAct_ClampFloat_IntResult_315);
+
+
+
+        property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_318 = logic_uScriptAct_ClampFloat_FloatResult_315;
+        property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_318_Set_Refresh();
+
+
+        bool test = logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_315.Out;
+        if(test)
+        {
+            Relay_In_325();
+        }
+    }
+
+
+    /// <summary>
+    /// On enable, the CrossAlpha label is shown for the stored value without changing it.
+    /// </summary>
+    private void
+    Relay_EnableEvent_316(
+    )
+    {
+        Relay_In_325();
+    }
+
+
+    private void
+    Relay_DisableEvent_316(
+    )
+    {
+    }
+
+
+    private void
+    Relay_DestroyEvent_316(
+    )
+    {
+    }
+
+    private void
+    Relay_In_317(
+    )
+    {
+
+
+        logic_uScriptAct_AddFloat_v2_A_317 = property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_306_Get_Refresh();
+        logic_uScriptAct_AddFloat_v2_B_317 = CrossAlphaInterval;
+        logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_317.In(
+            logic_uScriptAct_AddFloat_v2_A_317,
+             logic_uScriptAct_AddFloat_v2_B_317,
+            out logic_uScriptAct_AddFloat_v2_FloatResult_317,
+            out logic_uScriptAct_AddFloat_v2_IntResult_317);
+
+
+
+        local_313_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_317;
+
+
+        bool test = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_317.Out;
+        if(test)
+        {
+            Relay_In_315();
+        }
+    }
+
+    private void
+    Relay_In_321(
+    )
+    {
+
+
+        logic_uScriptAct_InvertFloat_Target_321 = CrossAlphaInterval;
+        logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_321.In(
+            logic_uScriptAct_InvertFloat_Target_321,
+            out logic_uScriptAct_InvertFloat_Value_321);
+
+
+
+        local_323_System_Single = logic_uScriptAct_InvertFloat_Value_321;
+
+
+        bool test = logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_321.Out;
+        if(test)
+        {
+            Relay_In_312();
+        }
+    }
+
+    /// <summary>
+    /// CrossAlpha is shown in whole intervals: the quotient's integer part goes to local_307.
+    /// </summary>
+    private void
+    Relay_In_325(
+    )
+    {
+
+
+        logic_uScriptAct_DivideFloat_A_325 = property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_319_Get_Refresh();
+        logic_uScriptAct_DivideFloat_B_325 = CrossAlphaInterval;
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_325.In(
+            logic_uScriptAct_DivideFloat_A_325,
+             logic_uScriptAct_DivideFloat_B_325,
+            out logic_uScriptAct_DivideFloat_FloatResult_325,
+            out logic_uScriptAct_DivideFloat_IntResult_325);
+
+
+
+        local_307_System_Int32 = logic_uScriptAct_DivideFloat_IntResult_325;
+
+
+        bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_325.Out;
+        if(test)
+        {
+            Relay_In_327();
+        }
+    }
+
+    /// <summary>
+    /// A CrossAlpha above zero is written as its number of intervals (329); zero or below writes
+    /// the fixed "0" (328).
+    /// </summary>
+    private void
+    Relay_In_327(
+    )
+    {
+
+
+        logic_uScriptCon_FloatSignCheck_A_327 = property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_319_Get_Refresh();
+        logic_uScriptCon_FloatSignCheck_uScriptCon_FloatSignCheck_327.In(
+            logic_uScriptCon_FloatSignCheck_A_327);
+
+
+        bool test_0 = logic_uScriptCon_FloatSignCheck_uScriptCon_FloatSignCheck_327.GreaterThan;
+        bool test_1 = logic_uScriptCon_FloatSignCheck_uScriptCon_FloatSignCheck_327.EqualTo;
+        bool test_2 = logic_uScriptCon_FloatSignCheck_uScriptCon_FloatSignCheck_327.LessThan;
+        if(test_0)
+        {
+            Relay_In_329();
+        }
+        if(test_1)
+        {
+            Relay_In_328();
+        }
+        if(test_2)
+        {
+            Relay_In_328();
+        }
+    }
+
+    private void
+    Relay_In_328(
+    )
+    {
+
+
+        logic_uScriptAct_SetString_uScriptAct_SetString_328.In(
+            logic_uScriptAct_SetString_Value_328,
+
+            logic_uScriptAct_SetString_ToUpperCase_328,
+             logic_uScriptAct_SetString_ToLowerCase_328,
+             logic_uScriptAct_SetString_TrimWhitespace_328,
+            out logic_uScriptAct_SetString_Target_328);
+
+
+
+        property_text_Detox_ScriptEditor_Parameter_text_309 = logic_uScriptAct_SetString_Target_328;
+        property_text_Detox_ScriptEditor_Parameter_text_309_Set_Refresh();
+    }
+
+    private void
+    Relay_In_329(
+    )
+    {
+
+
+        logic_uScriptAct_ConvertVariable_Target_329 = local_307_System_Int32;
+        logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_329.In(
+            logic_uScriptAct_ConvertVariable_Target_329,
+            out logic_uScriptAct_ConvertVariable_IntValue_329,
+            out logic_uScriptAct_ConvertVariable_Int64Value_329,
+            out logic_uScriptAct_ConvertVariable_FloatValue_329,
+            out logic_uScriptAct_ConvertVariable_StringValue_329,
+            out logic_uScriptAct_ConvertVariable_BooleanValue_329,
+            out logic_uScriptAct_ConvertVariable_Vector3Value_329,
+            logic_uScriptAct_ConvertVariable_FloatGroupSeparator_329);
+
+
+
+        property_text_Detox_ScriptEditor_Parameter_text_330 = logic_uScriptAct_ConvertVariable_StringValue_329;
+        property_text_Detox_ScriptEditor_Parameter_text_330_Set_Refresh();
+    }
+
+    /// <summary>
+    /// Compares the tested width with MinWidth. Narrower modes skip to the next one through
+    /// Relay_In_167; the others go on to the height check in 338.
+    /// </summary>
+    private void
+    Relay_In_337(
+    )
+    {
+
+
+        logic_uScriptCon_CompareInt_A_337 = local_W_System_Int32;
+        logic_uScriptCon_CompareInt_B_337 = property_MinWidth_Detox_ScriptEditor_Parameter_MinWidth_427_Get_Refresh();
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_337.In(
+            logic_uScriptCon_CompareInt_A_337,
+             logic_uScriptCon_CompareInt_B_337);
+
+
+        bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_337.GreaterThanOrEqualTo;
+        bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_337.LessThan;
+        if(test_0)
+        {
+            Relay_In_338();
+        }
+        if(test_1)
+        {
+            Relay_In_167();
+        }
+    }
+
+    /// <summary>
+    /// A mode at least MinHeight high is added to ValidReses; a lower one is skipped.
+    /// </summary>
+    private void
+    Relay_In_338(
+    )
+    {
+
+
+        logic_uScriptCon_CompareInt_A_338 = local_H_System_Int32;
+        logic_uScriptCon_CompareInt_B_338 = property_MinHeight_Detox_ScriptEditor_Parameter_MinHeight_426_Get_Refresh();
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_338.In(
+            logic_uScriptCon_CompareInt_A_338,
+             logic_uScriptCon_CompareInt_B_338);
+
+
+        bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_338.GreaterThanOrEqualTo;
+        bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_338.LessThan;
+        if(test_0)
+        {
+            Relay_AddToList_431();
+        }
+        if(test_1)
+        {
+            Relay_In_167();
+        }
+    }
+
+    /// <summary>
+    /// On the listed platforms the mouse value runs 5 to 750 and is shown divided by the Windows
+    /// increment (414, 342); elsewhere it runs 1 to 150 and is shown as it is (415, 344).
+    /// </summary>
+    private void
+    Relay_In_340(
+    )
+    {
+
+
+        logic_uScriptCon_IsPlatform_uScriptCon_IsPlatform_340.In(
+            logic_uScriptCon_IsPlatform_ValidPlatforms_340);
+
+
+        bool test_0 = logic_uScriptCon_IsPlatform_uScriptCon_IsPlatform_340.IsPlatform;
+        bool test_1 = logic_uScriptCon_IsPlatform_uScriptCon_IsPlatform_340.IsNotPlatform;
+        if(test_0)
+        {
+            Relay_In_414();
+        }
+        if(test_1)
+        {
+            Relay_In_415();
+        }
+    }
+
+    private void
+    Relay_In_342(
+    )
+    {
+
+
+        logic_uScriptAct_DivideFloat_A_342 = property_MouseMult_Detox_ScriptEditor_Parameter_MouseMult_346_Get_Refresh();
+        logic_uScriptAct_DivideFloat_B_342 = property_MouseSensIncrementWin_Detox_ScriptEditor_Parameter_MouseSensIncrementWin_341_Get_Refresh();
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_342.In(
+            logic_uScriptAct_DivideFloat_A_342,
+             logic_uScriptAct_DivideFloat_B_342,
+            out logic_uScriptAct_DivideFloat_FloatResult_342,
+            out logic_uScriptAct_DivideFloat_IntResult_342);
+
+
+
+        local_345_System_Int32 = logic_uScriptAct_DivideFloat_IntResult_342;
+
+
+        bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_342.Out;
+        if(test)
+        {
+            Relay_In_55();
+        }
+    }
+
+    private void
+    Relay_In_344(
+    )
+    {
+
+
+        logic_uScriptAct_ConvertVariable_Target_344 = property_MouseMult_Detox_ScriptEditor_Parameter_MouseMult_343_Get_Refresh();
+        logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_344.In(
+            logic_uScriptAct_ConvertVariable_Target_344,
+            out logic_uScriptAct_ConvertVariable_IntValue_344,
+            out logic_uScriptAct_ConvertVariable_Int64Value_344,
+            out logic_uScriptAct_ConvertVariable_FloatValue_344,
+            out logic_uScriptAct_ConvertVariable_StringValue_344,
+            out logic_uScriptAct_ConvertVariable_BooleanValue_344,
+            out logic_uScriptAct_ConvertVariable_Vector3Value_344,
+            logic_uScriptAct_ConvertVariable_FloatGroupSeparator_344);
+
+
+
+        local_345_System_Int32 = logic_uScriptAct_ConvertVariable_IntValue_344;
+
+
+        bool test = logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_344.Out;
+        if(test)
+        {
+            Relay_In_55();
+        }
+    }
+
+    private void
+    Relay_In_347(
+    )
+    {
+
+
+        logic_uScriptAct_SetString_uScriptAct_SetString_347.In(
+            logic_uScriptAct_SetString_Value_347,
+
+            logic_uScriptAct_SetString_ToUpperCase_347,
+             logic_uScriptAct_SetString_ToLowerCase_347,
+             logic_uScriptAct_SetString_TrimWhitespace_347,
+            out logic_uScriptAct_SetString_Target_347);
+
+
+
+        property_text_Detox_ScriptEditor_Parameter_text_350 = logic_uScriptAct_SetString_Target_347;
+        property_text_Detox_ScriptEditor_Parameter_text_350_Set_Refresh();
+    }
+
+    private void
+    Relay_onClick_349(
+    )
+    {
+        Relay_Toggle_351();
+    }
+
+    /// <summary>
+    /// Flips PossAlign and writes it back before Relay_In_354 redraws the label. Both buttons 349
+    /// and 356 land here.
+    /// </summary>
+    private void
+    Relay_Toggle_351(
+    )
+    {
+
+
+        logic_uScriptAct_ToggleBool_Target_351 = property_PossAlign_Detox_ScriptEditor_Parameter_PossAlign_357_Get_Refresh();
+        logic_uScriptAct_ToggleBool_uScriptAct_ToggleBool_351.Toggle(
+            logic_uScriptAct_ToggleBool_Target_351,
+            out logic_uScriptAct_ToggleBool_Result_351);
+
+
+
+        property_PossAlign_Detox_ScriptEditor_Parameter_PossAlign_357 = logic_uScriptAct_ToggleBool_Result_351;
+        property_PossAlign_Detox_ScriptEditor_Parameter_PossAlign_357_Set_Refresh();
+
+
+        bool test = logic_uScriptAct_ToggleBool_uScriptAct_ToggleBool_351.Out;
+        if(test)
+        {
+            Relay_In_354();
+        }
+    }
+
+
+    /// <summary>
+    /// On enable, the AlignView label is shown for the stored value without flipping it.
+    /// </summary>
+    private void
+    Relay_EnableEvent_352(
+    )
+    {
+        Relay_In_354();
+    }
+
+
+    private void
+    Relay_DisableEvent_352(
+    )
+    {
+    }
+
+
+    private void
+    Relay_DestroyEvent_352(
+    )
+    {
+    }
+
+    private void
+    Relay_In_353(
+    )
+    {
+
+
+        logic_uScriptAct_SetString_uScriptAct_SetString_353.In(
+            logic_uScriptAct_SetString_Value_353,
+
+            logic_uScriptAct_SetString_ToUpperCase_353,
+             logic_uScriptAct_SetString_ToLowerCase_353,
+             logic_uScriptAct_SetString_TrimWhitespace_353,
+            out logic_uScriptAct_SetString_Target_353);
+
+
+
+        property_text_Detox_ScriptEditor_Parameter_text_355 = logic_uScriptAct_SetString_Target_353;
+        property_text_Detox_ScriptEditor_Parameter_text_355_Set_Refresh();
+    }
+
+    /// <summary>
+    /// True writes "On" (353) and false writes "Off" (347) on the AlignView label.
+    /// </summary>
+    private void
+    Relay_In_354(
+    )
+    {
+
+
+        logic_uScriptCon_CompareBool_Bool_354 = property_PossAlign_Detox_ScriptEditor_Parameter_PossAlign_357_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_354.In(
+            logic_uScriptCon_CompareBool_Bool_354);
+
+
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_354.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_354.False;
+        if(test_0)
+        {
+            Relay_In_353();
+        }
+        if(test_1)
+        {
+            Relay_In_347();
+        }
+    }
+
+    private void
+    Relay_onClick_356(
+    )
+    {
+        Relay_Toggle_351();
+    }
+
+    private void
+    Relay_OnOut_358(
+    )
+    {
+    }
+
+
+    private void
+    Relay_OffOut_358(
+    )
+    {
+    }
+
+
+    private void
+    Relay_ToggleOut_358(
+    )
+    {
+    }
+
+
+    private void
+    Relay_TurnOn_358(
+    )
+    {
+
+
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_358.TurnOn(logic_uScriptAct_Toggle_Target_358, logic_uScriptAct_Toggle_IgnoreChildren_358);
+    }
+
+
+    private void
+    Relay_TurnOff_358(
+    )
+    {
+
+
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_358.TurnOff(logic_uScriptAct_Toggle_Target_358, logic_uScriptAct_Toggle_IgnoreChildren_358);
+    }
+
+
+    private void
+    Relay_Toggle_358(
+    )
+    {
+
+
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_358.Toggle(logic_uScriptAct_Toggle_Target_358, logic_uScriptAct_Toggle_IgnoreChildren_358);
+    }
+
+    /// <summary>
+    /// Hovering the resolution row stores its state in ResHov and goes on to Relay_In_362.
+    /// </summary>
+    private void
+    Relay_onHover_361(
+    )
+    {
+        local_ResHov_System_Boolean = event_UnityEngine_GameObject_state_361;
+        Relay_In_362();
+    }
+
+    /// <summary>
+    /// Hover enter shows the resolution description (387). Hover exit only starts delay 367, so
+    /// the arrows and the row are checked again before the description is hidden.
+    /// </summary>
+    private void
+    Relay_In_362(
+    )
+    {
+
+
+        logic_uScriptCon_CompareBool_Bool_362 = local_ResHov_System_Boolean;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_362.In(
+            logic_uScriptCon_CompareBool_Bool_362);
+
+
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_362.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_362.False;
+        if(test_0)
+        {
+            Relay_In_387();
+        }
+        if(test_1)
+        {
+            Relay_In_367();
+        }
+    }
+
+    /// <summary>
+    /// Only a left arrow that is not hovered moves on to the right-arrow check.
+    /// </summary>
+    private void
+    Relay_In_363(
+    )
+    {
+
+
+        logic_uScriptCon_CompareBool_Bool_363 = local_ResLeft_System_Boolean;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_363.In(
+            logic_uScriptCon_CompareBool_Bool_363);
+
+
+        bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_363.False;
+        if(test)
+        {
+            Relay_In_365();
+        }
+    }
+
+    private void
+    Relay_onHover_364(
+    )
+    {
+        local_ResLeft_System_Boolean = event_UnityEngine_GameObject_state_364;
+        Relay_In_363();
+    }
+
+    /// <summary>
+    /// Only a right arrow that is not hovered starts the last delay before hiding.
+    /// </summary>
+    private void
+    Relay_In_365(
+    )
+    {
+
+
+        logic_uScriptCon_CompareBool_Bool_365 = local_ResRight_System_Boolean;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_365.In(
+            logic_uScriptCon_CompareBool_Bool_365);
+
+
+        bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_365.False;
+        if(test)
+        {
+            Relay_In_370();
+        }
+    }
+
+    private void
+    Relay_onHover_366(
+    )
+    {
+        local_ResRight_System_Boolean = event_UnityEngine_GameObject_state_366;
+        Relay_In_365();
+    }
+
+    private void
+    Relay_In_367(
+    )
+    {
+
+
+        logic_uScriptAct_Delay_uScriptAct_Delay_367.In(
+            logic_uScriptAct_Delay_Duration_367,
+            logic_uScriptAct_Delay_SingleFrame_367);
+
+
+        logic_uScriptAct_Delay_DrivenDelay_367 = true;
+        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_367.AfterDelay;
+        if(test)
+        {
+            Relay_In_363();
+        }
+    }
+
+    private void
+    Relay_Stop_367(
+    )
+    {
+
+
+        logic_uScriptAct_Delay_uScriptAct_Delay_367.Stop(
+            logic_uScriptAct_Delay_Duration_367,
+            logic_uScriptAct_Delay_SingleFrame_367);
+
+
+        logic_uScriptAct_Delay_DrivenDelay_367 = true;
+        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_367.AfterDelay;
+        if(test)
+        {
+            Relay_In_363();
+        }
+    }
+
+    private void
+    Relay_DrivenDelay_367(
+    )
+    {
+
+
+        logic_uScriptAct_Delay_DrivenDelay_367 = logic_uScriptAct_Delay_uScriptAct_Delay_367.DrivenDelay();
+
+
+        if (((true == logic_uScriptAct_Delay_DrivenDelay_367) &&
+            (true == logic_uScriptAct_Delay_uScriptAct_Delay_367.AfterDelay)))
+        {
+            Relay_In_363();
+        }
+    }
+
+    private void
+    Relay_In_370(
+    )
+    {
+
+
+        logic_uScriptAct_Delay_uScriptAct_Delay_370.In(
+            logic_uScriptAct_Delay_Duration_370,
+            logic_uScriptAct_Delay_SingleFrame_370);
+
+
+        logic_uScriptAct_Delay_DrivenDelay_370 = true;
+        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_370.AfterDelay;
+        if(test)
+        {
+            Relay_In_371();
+        }
+    }
+
+    private void
+    Relay_Stop_370(
+    )
+    {
+
+
+        logic_uScriptAct_Delay_uScriptAct_Delay_370.Stop(
+            logic_uScriptAct_Delay_Duration_370,
+            logic_uScriptAct_Delay_SingleFrame_370);
+
+
+        logic_uScriptAct_Delay_DrivenDelay_370 = true;
+        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_370.AfterDelay;
+        if(test)
+        {
+            Relay_In_371();
+        }
+    }
+
+    private void
+    Relay_DrivenDelay_370(
+    )
+    {
+
+
+        logic_uScriptAct_Delay_DrivenDelay_370 = logic_uScriptAct_Delay_uScriptAct_Delay_370.DrivenDelay();
+
+
+        if (((true == logic_uScriptAct_Delay_DrivenDelay_370) &&
+            (true == logic_uScriptAct_Delay_uScriptAct_Delay_370.AfterDelay)))
+        {
+            Relay_In_371();
+        }
+    }
+
+    /// <summary>
+    /// Last check before hiding: if the row is hovered again by now, the description stays.
+    /// </summary>
+    private void
+    Relay_In_371(
+    )
+    {
+
+
+        logic_uScriptCon_CompareBool_Bool_371 = local_ResHov_System_Boolean;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371.In(
+            logic_uScriptCon_CompareBool_Bool_371);
+
+
+        bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371.False;
+        if(test)
+        {
+            Relay_TurnOff_358();
+        }
+    }
 }

@@ -15,6 +15,19 @@ public partial class MenuOptions : uScriptLogic
     {
         logic_uScriptAct_Toggle_uScriptAct_Toggle_372.Toggle(logic_uScriptAct_Toggle_Target_372, logic_uScriptAct_Toggle_IgnoreChildren_372);
     }
+    /// <summary>
+    /// When toggle 372 shows the resolution description, it is recorded as the active one.
+    /// </summary>
+    private void Relay_OnOut_372()
+    {
+        Relay_In_381();
+    }
+    private void Relay_OffOut_372()
+    {
+    }
+    private void Relay_ToggleOut_372()
+    {
+    }
     private void Relay_In_373()
     {
         // ResHov, ResLeft and ResRight are checked in turn, and a false result moves on to the
@@ -713,5 +726,397 @@ public partial class MenuOptions : uScriptLogic
             Relay_In_167();
         }
         
+    }
+    /// <summary>
+    /// Walks ResList one resolution per call. Each one is tested in Relay_In_162; when the list is
+    /// used up the current screen size is looked for in ValidReses, starting at Relay_In_451.
+    /// </summary>
+    private void Relay_In_433()
+    {
+        Array temp_0;
+        
+        int index = 0,
+            length = 0;
+        temp_0 = local_ResList_UnityEngine_ResolutionArray;
+        length = Convert.ToInt32(0 + temp_0.Length);
+        if (logic_uScriptAct_ForEachListResolution_List_433.Length != length)
+        {
+            Array.Resize(ref logic_uScriptAct_ForEachListResolution_List_433, length);
+        }
+        Array.Copy(temp_0, 0, logic_uScriptAct_ForEachListResolution_List_433, index, temp_0.Length);
+        index += temp_0.Length;
+        logic_uScriptAct_ForEachListResolution_uScriptAct_ForEachListResolution_433.In(logic_uScriptAct_ForEachListResolution_List_433, out logic_uScriptAct_ForEachListResolution_Value_433, out logic_uScriptAct_ForEachListResolution_currentIndex_433);
+        local_TestedRes_UnityEngine_Resolution = logic_uScriptAct_ForEachListResolution_Value_433;
+        bool test_0 = logic_uScriptAct_ForEachListResolution_uScriptAct_ForEachListResolution_433.Done;
+        bool test_1 = logic_uScriptAct_ForEachListResolution_uScriptAct_ForEachListResolution_433.Iteration;
+        if (test_0 == true)
+        {
+            Relay_In_451();
+        }
+        if (test_1 == true)
+        {
+            Relay_In_162();
+        }
+        
+    }
+    private void Relay_In_434()
+    {
+        logic_uScriptAct_GetComponentsResolution_InputResolution_434 = local_437_UnityEngine_Resolution;
+        logic_uScriptAct_GetComponentsResolution_uScriptAct_GetComponentsResolution_434.In(logic_uScriptAct_GetComponentsResolution_InputResolution_434, out logic_uScriptAct_GetComponentsResolution_width_434, out logic_uScriptAct_GetComponentsResolution_height_434, out logic_uScriptAct_GetComponentsResolution_refreshRate_434);
+        local_438_System_Int32 = logic_uScriptAct_GetComponentsResolution_width_434;
+        local_439_System_Int32 = logic_uScriptAct_GetComponentsResolution_height_434;
+        bool test_0 = logic_uScriptAct_GetComponentsResolution_uScriptAct_GetComponentsResolution_434.Out;
+        if (test_0 == true)
+        {
+            Relay_In_444();
+        }
+        
+    }
+    /// <summary>
+    /// The search for the current screen size starts at index 0 of ValidReses.
+    /// </summary>
+    private void Relay_In_441()
+    {
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_441.In(logic_uScriptAct_SetInt_Value_441, out logic_uScriptAct_SetInt_Target_441);
+        ResDex = logic_uScriptAct_SetInt_Target_441;
+        bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_441.Out;
+        if (test_0 == true)
+        {
+            Relay_In_442();
+        }
+        
+    }
+    private void Relay_In_442()
+    {
+        Array temp_0;
+        
+        int index = 0,
+            length = 0;
+        temp_0 = local_ValidReses_UnityEngine_ResolutionArray;
+        length = Convert.ToInt32(0 + temp_0.Length);
+        if (logic_uScriptAct_AccessListResolution_ResolutionList_442.Length != length)
+        {
+            Array.Resize(ref logic_uScriptAct_AccessListResolution_ResolutionList_442, length);
+        }
+        Array.Copy(temp_0, 0, logic_uScriptAct_AccessListResolution_ResolutionList_442, index, temp_0.Length);
+        index += temp_0.Length;
+        logic_uScriptAct_AccessListResolution_Index_442 = ResDex;
+        logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_442.AtIndex(logic_uScriptAct_AccessListResolution_ResolutionList_442, logic_uScriptAct_AccessListResolution_Index_442, out logic_uScriptAct_AccessListResolution_Value_442);
+        local_437_UnityEngine_Resolution = logic_uScriptAct_AccessListResolution_Value_442;
+        bool test_0 = logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_442.Out;
+        if (test_0 == true)
+        {
+            Relay_In_434();
+        }
+        
+    }
+    /// <summary>
+    /// 444 and 447 compare the entry at ResDex with the screen size read in Relay_In_158. A match
+    /// keeps ResDex (449); any difference moves on to the next entry (455).
+    /// </summary>
+    private void Relay_In_444()
+    {
+        logic_uScriptCon_IntEquality_A_444 = local_438_System_Int32;
+        logic_uScriptCon_IntEquality_B_444 = local_CurW_System_Int32;
+        logic_uScriptCon_IntEquality_uScriptCon_IntEquality_444.In(logic_uScriptCon_IntEquality_A_444, logic_uScriptCon_IntEquality_B_444);
+        bool test_0 = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_444.EqualTo;
+        bool test_1 = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_444.NotEqualTo;
+        if (test_0 == true)
+        {
+            Relay_In_447();
+        }
+        if (test_1 == true)
+        {
+            Relay_In_455();
+        }
+        
+    }
+    private void Relay_In_447()
+    {
+        logic_uScriptCon_IntEquality_A_447 = local_439_System_Int32;
+        logic_uScriptCon_IntEquality_B_447 = local_CurH_System_Int32;
+        logic_uScriptCon_IntEquality_uScriptCon_IntEquality_447.In(logic_uScriptCon_IntEquality_A_447, logic_uScriptCon_IntEquality_B_447);
+        bool test_0 = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_447.EqualTo;
+        bool test_1 = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_447.NotEqualTo;
+        if (test_0 == true)
+        {
+            Relay_In_449();
+        }
+        if (test_1 == true)
+        {
+            Relay_In_455();
+        }
+        
+    }
+    /// <summary>
+    /// The found index is kept in ResDexCur, which Cancel (Relay_In_205) returns to.
+    /// </summary>
+    private void Relay_In_449()
+    {
+        logic_uScriptAct_SetInt_Value_449 = ResDex;
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_449.In(logic_uScriptAct_SetInt_Value_449, out logic_uScriptAct_SetInt_Target_449);
+        local_ResDexCur_System_Int32 = logic_uScriptAct_SetInt_Target_449;
+        bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_449.Out;
+        if (test_0 == true)
+        {
+            Relay_In_462();
+        }
+        
+    }
+    /// <summary>
+    /// ResSize holds the count of ValidReses; one is taken off so it is the last valid index, the
+    /// bound that the clamp in Relay_In_175 and the search use.
+    /// </summary>
+    private void Relay_In_451()
+    {
+        logic_uScriptAct_SubtractInt_A_451 = local_ResSize_System_Int32;
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_451.In(logic_uScriptAct_SubtractInt_A_451, logic_uScriptAct_SubtractInt_B_451, out logic_uScriptAct_SubtractInt_IntResult_451, out logic_uScriptAct_SubtractInt_FloatResult_451);
+        local_ResSize_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_451;
+        bool test_0 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_451.Out;
+        if (test_0 == true)
+        {
+            Relay_In_441();
+        }
+        
+    }
+    private void Relay_In_455()
+    {
+        logic_uScriptAct_AddInt_v2_B_455 = ResDex;
+        logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_455.In(logic_uScriptAct_AddInt_v2_A_455, logic_uScriptAct_AddInt_v2_B_455, out logic_uScriptAct_AddInt_v2_IntResult_455, out logic_uScriptAct_AddInt_v2_FloatResult_455);
+        ResDex = logic_uScriptAct_AddInt_v2_IntResult_455;
+        bool test_0 = logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_455.Out;
+        if (test_0 == true)
+        {
+            Relay_In_459();
+        }
+        
+    }
+    private void Relay_In_456()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_456.In();
+        bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_456.Out;
+        if (test_0 == true)
+        {
+            Relay_In_442();
+        }
+        
+    }
+    private void Relay_In_457()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_457.In();
+        bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_457.Out;
+        if (test_0 == true)
+        {
+            Relay_In_476();
+        }
+        
+    }
+    /// <summary>
+    /// While ResDex is still a valid index the search reads the next entry (456); past the end the
+    /// screen size was not found and the last entry is taken (457).
+    /// </summary>
+    private void Relay_In_459()
+    {
+        logic_uScriptCon_CompareInt_A_459 = ResDex;
+        logic_uScriptCon_CompareInt_B_459 = local_ResSize_System_Int32;
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_459.In(logic_uScriptCon_CompareInt_A_459, logic_uScriptCon_CompareInt_B_459);
+        bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_459.LessThanOrEqualTo;
+        bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_459.GreaterThan;
+        if (test_0 == true)
+        {
+            Relay_In_456();
+        }
+        if (test_1 == true)
+        {
+            Relay_In_457();
+        }
+        
+    }
+    /// <summary>
+    /// Both ends of the search meet here and show the entry at ResDex through the clamp in 175.
+    /// </summary>
+    private void Relay_In_462()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_462.In();
+        bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_462.Out;
+        if (test_0 == true)
+        {
+            Relay_In_175();
+        }
+        
+    }
+    /// <summary>
+    /// The plus side of the mouse sensitivity: MouseSensIncrement is added to MouseMult, and the sum
+    /// is rounded and shown through Relay_In_89 as with the minus side (Relay_In_53).
+    /// </summary>
+    private void Relay_In_463()
+    {
+        logic_uScriptAct_AddFloat_v2_A_463 = property_MouseMult_Detox_ScriptEditor_Parameter_MouseMult_57_Get_Refresh();
+        logic_uScriptAct_AddFloat_v2_B_463 = property_MouseSensIncrement_Detox_ScriptEditor_Parameter_MouseSensIncrement_58_Get_Refresh();
+        logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_463.In(logic_uScriptAct_AddFloat_v2_A_463, logic_uScriptAct_AddFloat_v2_B_463, out logic_uScriptAct_AddFloat_v2_FloatResult_463, out logic_uScriptAct_AddFloat_v2_IntResult_463);
+        property_MouseMult_Detox_ScriptEditor_Parameter_MouseMult_57 = logic_uScriptAct_AddFloat_v2_FloatResult_463;
+        property_MouseMult_Detox_ScriptEditor_Parameter_MouseMult_57_Set_Refresh();
+        bool test_0 = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_463.Out;
+        if (test_0 == true)
+        {
+            Relay_In_89();
+        }
+        
+    }
+    /// <summary>
+    /// Saves the settings through the EasySaveHelper on local_ESLoc (set in Relay_In_465). A missing
+    /// helper skips the save, and the way back to the main menu goes on through Relay_In_218.
+    /// </summary>
+    private void Relay_SaveSettings_464()
+    {
+        EasySaveHelper component = local_ESLoc_UnityEngine_GameObject != null ? local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>() : null;
+        if (null != component)
+        {
+            component.SaveSettings();
+        }
+        Relay_In_218();
+    }
+    private void Relay_In_465()
+    {
+        property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467 = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467_Get_Refresh();
+        if ((UnityEngine.Object)property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467_previous != property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467 || m_RegisteredForEvents == false)
+        {
+            property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467_previous = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467;
+        }
+        logic_uScriptAct_SetGameObject_Value_465 = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_465.In(logic_uScriptAct_SetGameObject_Value_465, out logic_uScriptAct_SetGameObject_TargetGameObject_465);
+        local_ESLoc_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_465;
+        if ((UnityEngine.Object)local_ESLoc_UnityEngine_GameObject_previous != local_ESLoc_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_ESLoc_UnityEngine_GameObject_previous = local_ESLoc_UnityEngine_GameObject;
+        }
+        
+    }
+    /// <summary>
+    /// Applies the flipped window mode (local_481) at the current screen size, then waits in 294
+    /// before the mode is read back.
+    /// </summary>
+    private void Relay_In_470()
+    {
+        logic_uScriptAct_SetResolution_Width_470 = local_CurW_System_Int32;
+        logic_uScriptAct_SetResolution_Height_470 = local_CurH_System_Int32;
+        logic_uScriptAct_SetResolution_Fullscreen_470 = local_481_System_Boolean;
+        logic_uScriptAct_SetResolution_uScriptAct_SetResolution_470.In(logic_uScriptAct_SetResolution_Width_470, logic_uScriptAct_SetResolution_Height_470, logic_uScriptAct_SetResolution_Fullscreen_470, logic_uScriptAct_SetResolution_PreferredRefreshRate_470);
+        bool test_0 = logic_uScriptAct_SetResolution_uScriptAct_SetResolution_470.Out;
+        if (test_0 == true)
+        {
+            Relay_In_294();
+        }
+        
+    }
+    /// <summary>
+    /// Not found: the last valid entry becomes both ResDex and ResDexCur.
+    /// </summary>
+    private void Relay_In_476()
+    {
+        logic_uScriptAct_SetInt_Value_476 = local_ResSize_System_Int32;
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_476.In(logic_uScriptAct_SetInt_Value_476, out logic_uScriptAct_SetInt_Target_476);
+        ResDex = logic_uScriptAct_SetInt_Target_476;
+        bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_476.Out;
+        if (test_0 == true)
+        {
+            Relay_In_479();
+        }
+        
+    }
+    private void Relay_In_479()
+    {
+        logic_uScriptAct_SetInt_Value_479 = local_ResSize_System_Int32;
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_479.In(logic_uScriptAct_SetInt_Value_479, out logic_uScriptAct_SetInt_Target_479);
+        local_ResDexCur_System_Int32 = logic_uScriptAct_SetInt_Target_479;
+        bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_479.Out;
+        if (test_0 == true)
+        {
+            Relay_In_462();
+        }
+        
+    }
+    /// <summary>
+    /// Once the version label is back, the screen size is read again (Relay_In_158), so the current
+    /// size, its label and the resolution list follow a changed window mode or resolution.
+    /// </summary>
+    private void Relay_OnOut_1054()
+    {
+        Relay_In_158();
+    }
+    private void Relay_OffOut_1054()
+    {
+    }
+    private void Relay_ToggleOut_1054()
+    {
+    }
+    private void Relay_TurnOn_1054()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_1054.TurnOn(logic_uScriptAct_Toggle_Target_1054, logic_uScriptAct_Toggle_IgnoreChildren_1054);
+    }
+    private void Relay_TurnOff_1054()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_1054.TurnOff(logic_uScriptAct_Toggle_Target_1054, logic_uScriptAct_Toggle_IgnoreChildren_1054);
+    }
+    private void Relay_Toggle_1054()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_1054.Toggle(logic_uScriptAct_Toggle_Target_1054, logic_uScriptAct_Toggle_IgnoreChildren_1054);
+    }
+    /// <summary>
+    /// Once the fullscreen label is written and 1056 has hidden the resolution buttons and the
+    /// version label, the version label comes back after this delay (1054).
+    /// </summary>
+    private void Relay_In_1055()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_1055.In(logic_uScriptAct_Delay_Duration_1055, logic_uScriptAct_Delay_SingleFrame_1055);
+        logic_uScriptAct_Delay_DrivenDelay_1055 = true;
+        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_1055.AfterDelay;
+        if (test_0 == true)
+        {
+            Relay_TurnOn_1054();
+        }
+        
+    }
+    private void Relay_Stop_1055()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_1055.Stop(logic_uScriptAct_Delay_Duration_1055, logic_uScriptAct_Delay_SingleFrame_1055);
+        logic_uScriptAct_Delay_DrivenDelay_1055 = true;
+        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_1055.AfterDelay;
+        if (test_0 == true)
+        {
+            Relay_TurnOn_1054();
+        }
+        
+    }
+    private void Relay_DrivenDelay_1055()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_1055 = logic_uScriptAct_Delay_uScriptAct_Delay_1055.DrivenDelay();
+        if (logic_uScriptAct_Delay_DrivenDelay_1055 == true && logic_uScriptAct_Delay_uScriptAct_Delay_1055.AfterDelay == true)
+        {
+            Relay_TurnOn_1054();
+        }
+        
+    }
+    private void Relay_OnOut_1056()
+    {
+    }
+    private void Relay_OffOut_1056()
+    {
+        Relay_In_1055();
+    }
+    private void Relay_ToggleOut_1056()
+    {
+    }
+    private void Relay_TurnOn_1056()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_1056.TurnOn(logic_uScriptAct_Toggle_Target_1056, logic_uScriptAct_Toggle_IgnoreChildren_1056);
+    }
+    private void Relay_TurnOff_1056()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_1056.TurnOff(logic_uScriptAct_Toggle_Target_1056, logic_uScriptAct_Toggle_IgnoreChildren_1056);
+    }
+    private void Relay_Toggle_1056()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_1056.Toggle(logic_uScriptAct_Toggle_Target_1056, logic_uScriptAct_Toggle_IgnoreChildren_1056);
     }
 }

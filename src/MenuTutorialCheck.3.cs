@@ -264,6 +264,355 @@ private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter
       return GlobalObjects.ESHelperObj;
 }
 
+// The music fade acts on the AudioSource of the menu camera that MenuCam_8 last read.
+private float property_volume_Detox_ScriptEditor_Parameter_volume_43_Get_Refresh()
+{
+    AudioSource dataobj = null;
+    if (null != property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8)
+    {
+        dataobj = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8.GetComponent<AudioSource>();
+    }
+    if (null != dataobj)
+    {
+        return dataobj.volume;
+    }
+    return 0f;
+}
+private void property_volume_Detox_ScriptEditor_Parameter_volume_43_Set_Refresh()
+{
+    AudioSource dataobj = null;
+    if (null != property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8)
+    {
+        dataobj = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8.GetComponent<AudioSource>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.volume = property_volume_Detox_ScriptEditor_Parameter_volume_43;
+    }
+}
+private float property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_40_Get_Refresh()
+{
+    MainMenu_Component dataobj = null;
+    if (null != property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_40)
+    {
+        dataobj = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<MainMenu_Component>();
+    }
+    if (null != dataobj)
+    {
+        return dataobj.StartupFadeTime;
+    }
+    return 0f;
+}
+private bool property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_41_Get_Refresh()
+{
+    MainMenu_Component dataobj = null;
+    if (null != property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_41)
+    {
+        dataobj = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<MainMenu_Component>();
+    }
+    if (null != dataobj)
+    {
+        return dataobj.StartingNewGame;
+    }
+    return false;
+}
+private void property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_45_Set_Refresh()
+{
+    MainMenu_Component dataobj = null;
+    if (null != property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_45)
+    {
+        dataobj = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<MainMenu_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.MainMenuUp = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_45;
+    }
+}
+private bool property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_46_Get_Refresh()
+{
+    IntroScripting_Component dataobj = null;
+    if (null != property_IntroDone_Detox_ScriptEditor_Parameter_Instance_46)
+    {
+        dataobj = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<IntroScripting_Component>();
+    }
+    if (null != dataobj)
+    {
+        return dataobj.IntroDone;
+    }
+    return false;
+}
+private bool property_IntroLoaded_Detox_ScriptEditor_Parameter_IntroLoaded_50_Get_Refresh()
+{
+    IntroScripting_Component dataobj = null;
+    if (null != property_IntroLoaded_Detox_ScriptEditor_Parameter_Instance_50)
+    {
+        dataobj = property_IntroLoaded_Detox_ScriptEditor_Parameter_Instance_50.GetComponent<IntroScripting_Component>();
+    }
+    if (null != dataobj)
+    {
+        return dataobj.IntroLoaded;
+    }
+    return false;
+}
+private void property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_51_Set_Refresh()
+{
+    IntroScripting_Component dataobj = null;
+    if (null != property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_51)
+    {
+        dataobj = property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<IntroScripting_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.IntroFadesDone = property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_51;
+    }
+}
+private void property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_52_Set_Refresh()
+{
+    IntroScripting_Component dataobj = null;
+    if (null != property_IntroDone_Detox_ScriptEditor_Parameter_Instance_52)
+    {
+        dataobj = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_52.GetComponent<IntroScripting_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.IntroDone = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_52;
+    }
+}
+// Books of the current chapter object that node 64 put into local_62.
+private UnityEngine.GameObject[] property_Books_Detox_ScriptEditor_Parameter_Books_58_Get_Refresh()
+{
+    Chapter_Component dataobj = null;
+    if (null != local_62_UnityEngine_GameObject)
+    {
+        dataobj = local_62_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+    }
+    if (null != dataobj)
+    {
+        return new List<UnityEngine.GameObject>(dataobj.Books).ToArray();
+    }
+    return new UnityEngine.GameObject[0];
+}
+private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_59_Get_Refresh()
+{
+    Narrative_Component dataobj = null;
+    if (null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_59)
+    {
+        dataobj = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<Narrative_Component>();
+    }
+    if (null != dataobj)
+    {
+        return dataobj.CurrentChapter;
+    }
+    return null;
+}
+private void property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_68_Set_Refresh()
+{
+    HumanAI_Component dataobj = null;
+    if (null != property_OffScreen_Detox_ScriptEditor_Parameter_Instance_68)
+    {
+        dataobj = property_OffScreen_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<HumanAI_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_68;
+    }
+}
+private void property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_73_Set_Refresh()
+{
+    HumanAI_Component dataobj = null;
+    if (null != property_OffScreen_Detox_ScriptEditor_Parameter_Instance_73)
+    {
+        dataobj = property_OffScreen_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<HumanAI_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_73;
+    }
+}
+private void property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_76_Set_Refresh()
+{
+    HumanAI_Component dataobj = null;
+    if (null != property_OffScreen_Detox_ScriptEditor_Parameter_Instance_76)
+    {
+        dataobj = property_OffScreen_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<HumanAI_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_76;
+    }
+}
+private void property_Disabled_Detox_ScriptEditor_Parameter_Disabled_69_Set_Refresh()
+{
+    HumanAI_Component dataobj = null;
+    if (null != property_Disabled_Detox_ScriptEditor_Parameter_Instance_69)
+    {
+        dataobj = property_Disabled_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<HumanAI_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_69;
+    }
+}
+private void property_Disabled_Detox_ScriptEditor_Parameter_Disabled_72_Set_Refresh()
+{
+    HumanAI_Component dataobj = null;
+    if (null != property_Disabled_Detox_ScriptEditor_Parameter_Instance_72)
+    {
+        dataobj = property_Disabled_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<HumanAI_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_72;
+    }
+}
+private void property_Disabled_Detox_ScriptEditor_Parameter_Disabled_75_Set_Refresh()
+{
+    HumanAI_Component dataobj = null;
+    if (null != property_Disabled_Detox_ScriptEditor_Parameter_Instance_75)
+    {
+        dataobj = property_Disabled_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<HumanAI_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_75;
+    }
+}
+private void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_70_Set_Refresh()
+{
+    HumanAI_Component dataobj = null;
+    if (null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_70)
+    {
+        dataobj = property_CanSee_Detox_ScriptEditor_Parameter_Instance_70.GetComponent<HumanAI_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_70;
+    }
+}
+private void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_71_Set_Refresh()
+{
+    HumanAI_Component dataobj = null;
+    if (null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_71)
+    {
+        dataobj = property_CanSee_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<HumanAI_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_71;
+    }
+}
+private void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_74_Set_Refresh()
+{
+    HumanAI_Component dataobj = null;
+    if (null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_74)
+    {
+        dataobj = property_CanSee_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<HumanAI_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_74;
+    }
+}
+private void property_PossEnabled_Detox_ScriptEditor_Parameter_PossEnabled_79_Set_Refresh()
+{
+    PlayerInputPoss_Component dataobj = null;
+    if (null != property_PossEnabled_Detox_ScriptEditor_Parameter_Instance_79)
+    {
+        dataobj = property_PossEnabled_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<PlayerInputPoss_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.PossEnabled = property_PossEnabled_Detox_ScriptEditor_Parameter_PossEnabled_79;
+    }
+}
+private void property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_85_Set_Refresh()
+{
+    IntroScripting_Component dataobj = null;
+    if (null != property_IntroDone_Detox_ScriptEditor_Parameter_Instance_85)
+    {
+        dataobj = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<IntroScripting_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.IntroDone = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_85;
+    }
+}
+private void property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_87_Set_Refresh()
+{
+    IntroScripting_Component dataobj = null;
+    if (null != property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_87)
+    {
+        dataobj = property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<IntroScripting_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.IntroFadesDone = property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_87;
+    }
+}
+private bool property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_90_Get_Refresh()
+{
+    MainMenu_Component dataobj = null;
+    if (null != property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_90)
+    {
+        dataobj = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<MainMenu_Component>();
+    }
+    if (null != dataobj)
+    {
+        return dataobj.StartingNewGame;
+    }
+    return false;
+}
+// GhostImage of the book that the loop of node 63 put into local_57.
+private bool property_GhostImage_Detox_ScriptEditor_Parameter_GhostImage_96_Get_Refresh()
+{
+    BookSetup_Component dataobj = null;
+    if (null != local_57_UnityEngine_GameObject)
+    {
+        dataobj = local_57_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+    }
+    if (null != dataobj)
+    {
+        return dataobj.GhostImage;
+    }
+    return false;
+}
+private void property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_99_Set_Refresh()
+{
+    IntroCoreLoop_Component dataobj = null;
+    if (null != property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_99)
+    {
+        dataobj = property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<IntroCoreLoop_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.CoreLoopDone = property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_99;
+    }
+}
+private void property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_100_Set_Refresh()
+{
+    IntroCoreLoop_Component dataobj = null;
+    if (null != property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_100)
+    {
+        dataobj = property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_100.GetComponent<IntroCoreLoop_Component>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.CoreLoopDone = property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_100;
+    }
+}
+private void property_alpha_Detox_ScriptEditor_Parameter_alpha_102_Set_Refresh()
+{
+    UIPanel dataobj = null;
+    if (null != property_alpha_Detox_ScriptEditor_Parameter_Instance_102)
+    {
+        dataobj = property_alpha_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<UIPanel>();
+    }
+    if (null != dataobj)
+    {
+        dataobj.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_102;
+    }
+}
+
 #pragma warning restore 414
 
 }

@@ -791,4 +791,139 @@ public partial class MenuTutorialCheck : uScriptLogic
       logic_uScriptAct_Toggle_uScriptAct_Toggle_112.TurnOff( logic_uScriptAct_Toggle_Target_112, logic_uScriptAct_Toggle_IgnoreChildren_112 );
       return;
    }
+   
+   /// <summary>
+   /// "Yes" to the tutorial: a start already under way (local_Starting, set by node 21) is not
+   /// begun twice; otherwise the chain goes through passthrough 117 to the intro checks of 107.
+   /// </summary>
+   private void Relay_In_116()
+   {
+      logic_uScriptCon_CompareBool_Bool_116 = local_Starting_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_116.In(logic_uScriptCon_CompareBool_Bool_116);
+      bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_116.False;
+      if (true == test_0)
+      {
+         Relay_In_117();
+      }
+      return;
+   }
+   
+   private void Relay_In_117()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_117.In();
+      bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_117.Out;
+      if (true == test_0)
+      {
+         Relay_In_107();
+      }
+      return;
+   }
+   
+   /// <summary>
+   /// After the preferences are cleared the menu sound fades ("NewGameSoundFade") and the
+   /// tutorial panel fades out (node 18, which starts the white fade of node 0).
+   /// </summary>
+   private void Relay_SendCustomEvent_118()
+   {
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_118.SendCustomEvent( logic_uScriptAct_SendCustomEvent_EventName_118, logic_uScriptAct_SendCustomEvent_sendGroup_118, logic_uScriptAct_SendCustomEvent_EventSender_118 );
+      bool test_0 = logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_118.Out;
+      if (true == test_0)
+      {
+         Relay_Begin_18();
+      }
+      return;
+   }
+   
+   private void Relay_SaveSettings_119()
+   {
+      EasySaveHelper component_0 = null;
+      if (null != local_ESLoc_UnityEngine_GameObject)
+      {
+         component_0 = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+      }
+      if (null != component_0)
+      {
+         component_0.SaveSettings();
+      }
+      return;
+   }
+   
+   /// <summary>
+   /// Nodes 120, 121 and 125 keep the new-game flags on the EasySaveHelper (local_ESLoc), which
+   /// outlives the level load: 120 stores the tutorial choice (NewTutBypass) and goes on to the
+   /// new-game check of node 28.
+   /// </summary>
+   private void Relay_True_120()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_120.True( out logic_uScriptAct_SetBool_Target_120 );
+      property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_123 = logic_uScriptAct_SetBool_Target_120;
+      property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_123_Set_Refresh();
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_120.Out;
+      if (true == test_0)
+      {
+         Relay_In_28();
+      }
+      return;
+   }
+   
+   private void Relay_False_120()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_120.False( out logic_uScriptAct_SetBool_Target_120 );
+      property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_123 = logic_uScriptAct_SetBool_Target_120;
+      property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_123_Set_Refresh();
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_120.Out;
+      if (true == test_0)
+      {
+         Relay_In_28();
+      }
+      return;
+   }
+   
+   /// <summary>
+   /// Half a second after a new game was confirmed, the flag that makes the reloaded level skip
+   /// the menu is set and the humans are paused one by one (loop 32) before the level loads.
+   /// </summary>
+   private void Relay_True_121()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_121.True( out logic_uScriptAct_SetBool_Target_121 );
+      property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_122 = logic_uScriptAct_SetBool_Target_121;
+      property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_122_Set_Refresh();
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_121.Out;
+      if (true == test_0)
+      {
+         Relay_Reset_32();
+      }
+      return;
+   }
+   
+   /// <summary>
+   /// The tutorial bypass is used once: it is cleared, then "BypassTraining" is sent (node 111).
+   /// </summary>
+   private void Relay_False_125()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_125.False( out logic_uScriptAct_SetBool_Target_125 );
+      property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_124 = logic_uScriptAct_SetBool_Target_125;
+      property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_124_Set_Refresh();
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_125.Out;
+      if (true == test_0)
+      {
+         Relay_SendCustomEvent_111();
+      }
+      return;
+   }
+   
+   /// <summary>
+   /// Puts the EasySaveHelper object into local_ESLoc for the flags and SaveSettings above.
+   /// </summary>
+   private void Relay_In_127()
+   {
+      logic_uScriptAct_SetGameObject_Value_127 = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_128_Get_Refresh();
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_127.In( logic_uScriptAct_SetGameObject_Value_127, out logic_uScriptAct_SetGameObject_TargetGameObject_127 );
+      local_ESLoc_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_127;
+      if(local_ESLoc_UnityEngine_GameObject_previous != local_ESLoc_UnityEngine_GameObject || m_RegisteredForEvents == false)
+      {
+         local_ESLoc_UnityEngine_GameObject_previous = local_ESLoc_UnityEngine_GameObject;
+      }
+      return;
+   }
 }

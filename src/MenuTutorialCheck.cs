@@ -321,9 +321,4 @@ public partial class MenuTutorialCheck : uScriptLogic
 	/// </summary>
 	private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_128 = default(UnityEngine.GameObject);
 	private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_128_previous = null;
-
-	// Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
-	private UnityEngine.GameObject property_Books_Detox_ScriptEditor_Parameter_Instance_58 = null;
-	private UnityEngine.GameObject property_GhostImage_Detox_ScriptEditor_Parameter_Instance_96 = null;
-	private UnityEngine.GameObject property_volume_Detox_ScriptEditor_Parameter_Instance_43 = null;
 }

@@ -802,4 +802,152 @@ public partial class Narrative : uScriptLogic
 			Relay_In_189();
 		}
    }
+
+   void Relay_In_415()
+   {
+      logic_LoadStringList_Key_Name_415 = local_416_System_String;
+      logic_LoadStringList_LoadStringList_415.In(logic_LoadStringList_Key_Name_415);
+   }
+
+   /// <summary>
+   /// With the lists loaded, the previous character, Char and CharOpt are restored (Relay_In_274).
+   /// </summary>
+   void Relay_Out_415()
+   {
+      Relay_In_274();
+   }
+
+   void Relay_In_419()
+   {
+      logic_SaveStringList_Key_Name_419 = local_420_System_String;
+      logic_SaveStringList_String_List_419 = RunnerClues;
+      logic_SaveStringList_SaveStringList_419.In(logic_SaveStringList_Key_Name_419, logic_SaveStringList_String_List_419);
+   }
+
+   void Relay_Out_419()
+   {
+      Relay_In_265();
+   }
+
+   /// <summary>
+   /// Builds the runner clue "MyName: Clue" of the current human into local_423, which
+   /// Relay_AddToList_411 puts into RunnerClues.
+   /// </summary>
+   void Relay_In_422()
+   {
+      int index = 0;
+      if (logic_uScriptAct_Concatenate_A_422.Length <= index)
+      {
+         System.Array.Resize(ref logic_uScriptAct_Concatenate_A_422, index + 1);
+      }
+      logic_uScriptAct_Concatenate_A_422[index++] = property_MyName_Detox_ScriptEditor_Parameter_MyName_421_Get_Refresh();
+      index = 0;
+      if (logic_uScriptAct_Concatenate_B_422.Length <= index)
+      {
+         System.Array.Resize(ref logic_uScriptAct_Concatenate_B_422, index + 1);
+      }
+      logic_uScriptAct_Concatenate_B_422[index++] = property_Clue_Detox_ScriptEditor_Parameter_Clue_410_Get_Refresh();
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_422.In(logic_uScriptAct_Concatenate_A_422, logic_uScriptAct_Concatenate_B_422, logic_uScriptAct_Concatenate_Separator_422, out logic_uScriptAct_Concatenate_Result_422);
+      local_423_System_String = logic_uScriptAct_Concatenate_Result_422;
+      bool test = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_422.Out;
+      if (test == true)
+      {
+         Relay_AddToList_411();
+      }
+   }
+
+   /// <summary>
+   /// Reached when the white fade finishes. No link from its outputs is known.
+   /// </summary>
+   void Relay_In_427()
+   {
+      logic_uScriptCon_CompareBool_Bool_427 = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_426_Get_Refresh();
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_427.In(logic_uScriptCon_CompareBool_Bool_427);
+   }
+
+   /// <summary>
+   /// Reached when the chapter walk ends. Neither its inputs nor its outputs are known.
+   /// </summary>
+   void Relay_In_435()
+   {
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_435.In(logic_uScriptCon_CompareGameObjects_A_435, logic_uScriptCon_CompareGameObjects_B_435, logic_uScriptCon_CompareGameObjects_CompareByTag_435, logic_uScriptCon_CompareGameObjects_CompareByName_435, logic_uScriptCon_CompareGameObjects_ReportNull_435);
+   }
+
+   void Relay_OnReceiveSignal_445()
+   {
+      // The signal text is stored before Relay_In_12 compares it with "SaveTheGame".
+      local_13_System_String = event_UnityEngine_GameObject_Signal_445;
+      Relay_In_12();
+   }
+
+   /// <summary>
+   /// An unset Char is not saved; the save goes on to CharOpt.
+   /// </summary>
+   void Relay_In_446()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_446.In();
+      bool test = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_446.Out;
+      if (test == true)
+      {
+         Relay_In_266();
+      }
+   }
+
+   /// <summary>
+   /// An unset CharOpt is not saved; the save goes on to the previous character.
+   /// </summary>
+   void Relay_In_447()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_447.In();
+      bool test = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_447.Out;
+      if (test == true)
+      {
+         Relay_In_267();
+      }
+   }
+
+   void Relay_In_448()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_448.In();
+   }
+
+   /// <summary>
+   /// An unchanged chapter skips Relay_In_398 and goes on to the same step, Relay_In_18.
+   /// </summary>
+   void Relay_In_449()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_449.In();
+      bool test = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_449.Out;
+      if (test == true)
+      {
+         Relay_In_18();
+      }
+   }
+
+   /// <summary>
+   /// ChosenCharOpts is loaded only when a save holds it; a save without it goes on to RunnerClues.
+   /// </summary>
+   void Relay_In_451()
+   {
+      logic_uScriptAct_DoesPreferenceKeyExist_KeyName_451 = local_450_System_String;
+      logic_uScriptAct_DoesPreferenceKeyExist_uScriptAct_DoesPreferenceKeyExist_451.In(logic_uScriptAct_DoesPreferenceKeyExist_KeyName_451);
+      if (logic_uScriptAct_DoesPreferenceKeyExist_uScriptAct_DoesPreferenceKeyExist_451.True == true)
+      {
+         Relay_In_127();
+      }
+      if (logic_uScriptAct_DoesPreferenceKeyExist_uScriptAct_DoesPreferenceKeyExist_451.False == true)
+      {
+         Relay_In_452();
+      }
+   }
+
+   void Relay_In_452()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_452.In();
+      bool test = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_452.Out;
+      if (test == true)
+      {
+         Relay_In_415();
+      }
+   }
 }

@@ -5,6 +5,433 @@ public partial class Narrative : uScriptLogic
 {
 
    /// <summary>
+   /// NarReady and SavePurge live on the SaveAndLoad_Component of the master object. A missing
+   /// instance or component reads as false and drops the write.
+   /// </summary>
+
+   private void property_NarReady_Detox_ScriptEditor_Parameter_NarReady_59_Set_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_NarReady_Detox_ScriptEditor_Parameter_Instance_59 != null)
+      {
+         cachedComponent = property_NarReady_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.NarReady = property_NarReady_Detox_ScriptEditor_Parameter_NarReady_59;
+      }
+   }
+
+   /// <summary>
+   /// The alpha of the UILabel on LabelType (instance 66).
+   /// </summary>
+
+   private void property_alpha_Detox_ScriptEditor_Parameter_alpha_66_Set_Refresh()
+   {
+      UILabel cachedComponent = null;
+      if(property_alpha_Detox_ScriptEditor_Parameter_Instance_66 != null)
+      {
+         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<UILabel>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_66;
+      }
+   }
+
+   private bool property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_68_Get_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_SavePurge_Detox_ScriptEditor_Parameter_Instance_68 != null)
+      {
+         cachedComponent = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.SavePurge;
+      }
+      return default(bool);
+   }
+
+   private bool property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_75_Get_Refresh()
+   {
+      SaveAndLoad_Component cachedComponent = null;
+      if(property_SavePurge_Detox_ScriptEditor_Parameter_Instance_75 != null)
+      {
+         cachedComponent = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<SaveAndLoad_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.SavePurge;
+      }
+      return default(bool);
+   }
+
+   /// <summary>
+   /// The save names and Named flags without an instance are read from the Common_Component of the
+   /// object the graph holds for that step: the human of each loop (local_109, local_146,
+   /// local_156), or PreviousChar, Char and CharOpt. A missing component reads as an empty name and
+   /// false.
+   /// </summary>
+
+   private bool property_Named_Detox_ScriptEditor_Parameter_Named_106_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_109_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_109_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Named;
+      }
+      return default(bool);
+   }
+
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_107_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_109_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_109_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_114_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(PreviousChar != null)
+      {
+         cachedComponent = PreviousChar.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_133_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(Char != null)
+      {
+         cachedComponent = Char.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_137_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(CharOpt != null)
+      {
+         cachedComponent = CharOpt.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_142_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_146_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_146_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   private bool property_Named_Detox_ScriptEditor_Parameter_Named_149_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_146_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_146_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Named;
+      }
+      return default(bool);
+   }
+
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_152_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_156_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_156_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   private bool property_Named_Detox_ScriptEditor_Parameter_Named_159_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_156_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_156_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Named;
+      }
+      return default(bool);
+   }
+
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_175_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(Char != null)
+      {
+         cachedComponent = Char.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_180_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(CharOpt != null)
+      {
+         cachedComponent = CharOpt.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MySaveName;
+      }
+      return string.Empty;
+   }
+
+   /// <summary>
+   /// The alphas of the white fade (162, 192) and of the crosshair (301) are UISprite alphas, the
+   /// effect amount is the Main Camera's GrayscaleEffect.
+   /// </summary>
+
+   private float property_alpha_Detox_ScriptEditor_Parameter_alpha_162_Get_Refresh()
+   {
+      UISprite cachedComponent = null;
+      if(property_alpha_Detox_ScriptEditor_Parameter_Instance_162 != null)
+      {
+         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<UISprite>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.alpha;
+      }
+      return default(float);
+   }
+
+   private void property_alpha_Detox_ScriptEditor_Parameter_alpha_162_Set_Refresh()
+   {
+      UISprite cachedComponent = null;
+      if(property_alpha_Detox_ScriptEditor_Parameter_Instance_162 != null)
+      {
+         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<UISprite>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_162;
+      }
+   }
+
+   private float property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_164_Get_Refresh()
+   {
+      GrayscaleEffect cachedComponent = null;
+      if(property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164 != null)
+      {
+         cachedComponent = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<GrayscaleEffect>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.effectAmount;
+      }
+      return default(float);
+   }
+
+   private void property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_164_Set_Refresh()
+   {
+      GrayscaleEffect cachedComponent = null;
+      if(property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164 != null)
+      {
+         cachedComponent = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<GrayscaleEffect>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.effectAmount = property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_164;
+      }
+   }
+
+   private float property_alpha_Detox_ScriptEditor_Parameter_alpha_192_Get_Refresh()
+   {
+      UISprite cachedComponent = null;
+      if(property_alpha_Detox_ScriptEditor_Parameter_Instance_192 != null)
+      {
+         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_192.GetComponent<UISprite>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.alpha;
+      }
+      return default(float);
+   }
+
+   private void property_alpha_Detox_ScriptEditor_Parameter_alpha_192_Set_Refresh()
+   {
+      UISprite cachedComponent = null;
+      if(property_alpha_Detox_ScriptEditor_Parameter_Instance_192 != null)
+      {
+         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_192.GetComponent<UISprite>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_192;
+      }
+   }
+
+   /// <summary>
+   /// BreakPoints (the chapter counts that end an act) is read from the ActBreak_Component of the
+   /// master object and copied, like the other arrays; with no component the list is empty.
+   /// </summary>
+
+   private int[] property_BreakPoints_Detox_ScriptEditor_Parameter_BreakPoints_211_Get_Refresh()
+   {
+      ActBreak_Component cachedComponent = null;
+      if(property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211 != null)
+      {
+         cachedComponent = property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<ActBreak_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return new System.Collections.Generic.List<int>(cachedComponent.BreakPoints).ToArray();
+      }
+      return new int[0];
+   }
+
+   private void property_BreakPoints_Detox_ScriptEditor_Parameter_BreakPoints_211_Set_Refresh()
+   {
+      ActBreak_Component cachedComponent = null;
+      if(property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211 != null)
+      {
+         cachedComponent = property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<ActBreak_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.BreakPoints = new System.Collections.Generic.List<int>(property_BreakPoints_Detox_ScriptEditor_Parameter_BreakPoints_211).ToArray();
+      }
+   }
+
+   private float property_alpha_Detox_ScriptEditor_Parameter_alpha_301_Get_Refresh()
+   {
+      UISprite cachedComponent = null;
+      if(property_alpha_Detox_ScriptEditor_Parameter_Instance_301 != null)
+      {
+         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_301.GetComponent<UISprite>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.alpha;
+      }
+      return default(float);
+   }
+
+   private void property_alpha_Detox_ScriptEditor_Parameter_alpha_301_Set_Refresh()
+   {
+      UISprite cachedComponent = null;
+      if(property_alpha_Detox_ScriptEditor_Parameter_Instance_301 != null)
+      {
+         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_301.GetComponent<UISprite>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_301;
+      }
+   }
+
+   /// <summary>
+   /// Frobbables is the PlayerInputUse_Component's list on the master object, copied both ways.
+   /// </summary>
+
+   private UnityEngine.GameObject[] property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_307_Get_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307 != null)
+      {
+         cachedComponent = property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307.GetComponent<PlayerInputUse_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return new System.Collections.Generic.List<UnityEngine.GameObject>(cachedComponent.Frobbables).ToArray();
+      }
+      return new UnityEngine.GameObject[0];
+   }
+
+   private void property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_307_Set_Refresh()
+   {
+      PlayerInputUse_Component cachedComponent = null;
+      if(property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307 != null)
+      {
+         cachedComponent = property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307.GetComponent<PlayerInputUse_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.Frobbables = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_307).ToArray();
+      }
+   }
+
+   /// <summary>
    /// Reads NumFrobbables from the PlayerInputUse_Component on instance 308. The component is
    /// looked up again on every call and never kept, so a component added or removed since the last
    /// refresh is seen at once. If the instance is null or destroyed, or has no such component, this
@@ -931,5 +1358,85 @@ public partial class Narrative : uScriptLogic
         return cachedComponent.StoryClueSeen;
       }
       return default(bool);
+   }
+
+   /// <summary>
+   /// Clue and MyName are read from the human of the runner-clue loop (local_Hum): its
+   /// HumanChapterData_Component and its Common_Component.
+   /// </summary>
+   private string property_Clue_Detox_ScriptEditor_Parameter_Clue_410_Get_Refresh()
+   {
+      HumanChapterData_Component cachedComponent = null;
+      if(local_Hum_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.Clue;
+      }
+      return string.Empty;
+   }
+   private string property_MyName_Detox_ScriptEditor_Parameter_MyName_421_Get_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if(local_Hum_UnityEngine_GameObject != null)
+      {
+         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.MyName;
+      }
+      return string.Empty;
+   }
+   /// <summary>
+   /// IntroDone is the IntroScripting_Component's flag on the master object.
+   /// </summary>
+   private bool property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_426_Get_Refresh()
+   {
+      IntroScripting_Component cachedComponent = null;
+      if(property_IntroDone_Detox_ScriptEditor_Parameter_Instance_426 != null)
+      {
+         cachedComponent = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_426.GetComponent<IntroScripting_Component>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.IntroDone;
+      }
+      return default(bool);
+   }
+   /// <summary>
+   /// The Main Camera's field of view.
+   /// </summary>
+   private float property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_444_Get_Refresh()
+   {
+      Camera cachedComponent = null;
+      if(property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444 != null)
+      {
+         cachedComponent = property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<Camera>();
+      }
+
+      if (null != cachedComponent)
+      {
+        return cachedComponent.fieldOfView;
+      }
+      return default(float);
+   }
+   private void property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_444_Set_Refresh()
+   {
+      Camera cachedComponent = null;
+      if(property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444 != null)
+      {
+         cachedComponent = property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<Camera>();
+      }
+
+      if (null != cachedComponent)
+      {
+        cachedComponent.fieldOfView = property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_444;
+      }
    }
 }

@@ -579,9 +579,4 @@ using UnityEngine.UI;
    private UnityEngine.GameObject property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444 = (UnityEngine.GameObject)null;
       private UnityEngine.GameObject property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444_previous = null;
    #endregion
-
-   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
-   private UnityEngine.GameObject property_Named_Detox_ScriptEditor_Parameter_Instance_106 = null;
-   private UnityEngine.GameObject property_Named_Detox_ScriptEditor_Parameter_Instance_149 = null;
-   private UnityEngine.GameObject property_Named_Detox_ScriptEditor_Parameter_Instance_159 = null;
 }

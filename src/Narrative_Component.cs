@@ -351,6 +351,18 @@ public class Narrative_Component : uScriptCode
         }
     }
 
+    public int StatusAldenia
+    {
+        get
+        {
+            return this.ExposedVariables.StatusAldenia;
+        }
+        set
+        {
+            this.ExposedVariables.StatusAldenia = value;
+        }
+    }
+
     public int StatusNovel
     {
         get

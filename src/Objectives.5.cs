@@ -728,4 +728,5 @@ public partial class Objectives : uScriptLogic
         }
     }
 #endregion
+
 }

@@ -741,4 +741,220 @@ public partial class Objectives : uScriptLogic
          );
       }
    }
+
+   /// <summary>
+   /// A custom event named "UpdateScreen" (sent when the screen size changes) sizes the label
+   /// again, as the start does after loading.
+   /// </summary>
+   private void Relay_OnCustomEvent_89()
+   {
+      Relay_In_90();
+   }
+
+   private void Relay_In_90()
+   {
+      {
+         logic_uScriptCon_CompareString_A_90 = event_UnityEngine_GameObject_EventName_89;
+         logic_uScriptCon_CompareString_uScriptCon_CompareString_90.In(logic_uScriptCon_CompareString_A_90, logic_uScriptCon_CompareString_B_90);
+         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_90.Same;
+         if ( test_0 == true )
+         {
+            Relay_In_100();
+         }
+      }
+   }
+
+   /// <summary>
+   /// The label width from the camera's pixel width; the product is kept in IntWidth.
+   /// </summary>
+   private void Relay_In_100()
+   {
+      {
+         logic_uScriptAct_MultiplyFloat_v2_A_100 = property_pixelWidth_Detox_ScriptEditor_Parameter_pixelWidth_101_Get_Refresh();
+         logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_100.In(logic_uScriptAct_MultiplyFloat_v2_A_100, logic_uScriptAct_MultiplyFloat_v2_B_100, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_100, out logic_uScriptAct_MultiplyFloat_v2_IntResult_100);
+         IntWidth = logic_uScriptAct_MultiplyFloat_v2_IntResult_100;
+      }
+   }
+
+   private void Relay_In_106()
+   {
+      {
+         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_106.In();
+         bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_106.Out;
+         if ( test_0 == true )
+         {
+            Relay_In_36();
+         }
+      }
+   }
+
+   /// <summary>
+   /// In a memory: a character with unread memories gets the clue text (node 43), one without
+   /// gets the no-clue text (node 57).
+   /// </summary>
+   private void Relay_In_108()
+   {
+      {
+         logic_uScriptCon_CompareBool_Bool_108 = property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_107_Get_Refresh();
+         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_108.In(logic_uScriptCon_CompareBool_Bool_108);
+         {
+            bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_108.True;
+            if ( test == true )
+            {
+               Relay_In_43();
+            }
+         }
+         {
+            bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_108.False;
+            if ( test == true )
+            {
+               Relay_In_57();
+            }
+         }
+      }
+   }
+
+   private void Relay_In_113()
+   {
+      {
+         logic_uScriptAct_SetGameObject_Value_113 = property_DarkFamilyStoryObj_Detox_ScriptEditor_Parameter_DarkFamilyStoryObj_112_Get_Refresh();
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_113.In(logic_uScriptAct_SetGameObject_Value_113, out logic_uScriptAct_SetGameObject_TargetGameObject_113);
+         local_116_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_113;
+         if ( local_116_UnityEngine_GameObject_previous != local_116_UnityEngine_GameObject || m_RegisteredForEvents == false )
+         {
+            local_116_UnityEngine_GameObject_previous = local_116_UnityEngine_GameObject;
+         }
+         bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_113.Out;
+         if ( test_0 == true )
+         {
+            Relay_In_115();
+         }
+      }
+   }
+
+   /// <summary>
+   /// Dark ending: while its story object can still be used, the clue of DanCouch is shown (node
+   /// 68); afterwards the current chapter's objective (node 34).
+   /// </summary>
+   private void Relay_In_115()
+   {
+      {
+         logic_uScriptCon_CompareBool_Bool_115 = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_114_Get_Refresh();
+         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.In(logic_uScriptCon_CompareBool_Bool_115);
+         {
+            bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.True;
+            if ( test == true )
+            {
+               Relay_In_68();
+            }
+         }
+         {
+            bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.False;
+            if ( test == true )
+            {
+               Relay_In_34();
+            }
+         }
+      }
+   }
+
+   /// <summary>
+   /// The text is set: the screen fades in (75, then 74 and 78) and the game pauses (event 59,
+   /// then HumanPauseNonMem 38).
+   /// </summary>
+   private void Relay_In_118()
+   {
+      {
+         logic_uScriptAct_SetGameObject_Value_118 = property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_120_Get_Refresh();
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_118.In(logic_uScriptAct_SetGameObject_Value_118, out logic_uScriptAct_SetGameObject_TargetGameObject_118);
+         local_119_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_118;
+         if ( local_119_UnityEngine_GameObject_previous != local_119_UnityEngine_GameObject || m_RegisteredForEvents == false )
+         {
+            local_119_UnityEngine_GameObject_previous = local_119_UnityEngine_GameObject;
+         }
+         bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_118.Out;
+         if ( test_0 == true )
+         {
+            Relay_Begin_75();
+            Relay_SendCustomEvent_59();
+         }
+      }
+   }
+
+   /// <summary>
+   /// A key press counts only while the player's vision works and the tutorial has made the
+   /// objectives available (node 127); then PauseAllowed decides (node 83).
+   /// </summary>
+   private void Relay_In_125()
+   {
+      {
+         logic_uScriptCon_CompareBool_Bool_125 = property_VisWorking_Detox_ScriptEditor_Parameter_VisWorking_126_Get_Refresh();
+         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_125.In(logic_uScriptCon_CompareBool_Bool_125);
+         {
+            bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_125.True;
+            if ( test == true )
+            {
+               Relay_In_127();
+            }
+         }
+      }
+   }
+
+   private void Relay_In_127()
+   {
+      {
+         logic_uScriptCon_CompareBool_Bool_127 = property_Objectives_Detox_ScriptEditor_Parameter_Objectives_124_Get_Refresh();
+         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_127.In(logic_uScriptCon_CompareBool_Bool_127);
+         {
+            bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_127.True;
+            if ( test == true )
+            {
+               Relay_In_83();
+            }
+         }
+      }
+   }
+
+   private void Relay_OnOut_109()
+   {
+   }
+
+   /// <summary>
+   /// Opening: with the camera component off, the label and the white fade are turned on (toggle
+   /// 5, which goes on to the History check).
+   /// </summary>
+   private void Relay_OffOut_109()
+   {
+      Relay_TurnOn_5();
+   }
+
+   private void Relay_ToggleOut_109()
+   {
+   }
+
+   private void Relay_TurnOff_109()
+   {
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_109.TurnOff(logic_uScriptAct_ToggleComponent_Target_109, logic_uScriptAct_ToggleComponent_ComponentName_109);
+   }
+
+   /// <summary>
+   /// Closing: with the camera component back on, play resumes and the screen fades out (63).
+   /// </summary>
+   private void Relay_OnOut_110()
+   {
+      Relay_In_63();
+   }
+
+   private void Relay_OffOut_110()
+   {
+   }
+
+   private void Relay_ToggleOut_110()
+   {
+   }
+
+   private void Relay_TurnOn_110()
+   {
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_110.TurnOn(logic_uScriptAct_ToggleComponent_Target_110, logic_uScriptAct_ToggleComponent_ComponentName_110);
+   }
 }

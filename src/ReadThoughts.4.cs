@@ -3,6 +3,89 @@ using System;
 public partial class ReadThoughts : uScriptLogic
 {
     /// <summary>
+    /// Shows the chosen thought: the text goes to the HUDText of the Thought object with the
+    /// thought colour and duration, then Relay_In_62 looks up the label that Add created.
+    /// </summary>
+    private void Relay_Add_0()
+    {
+        this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_obj_0 = this.local_Text_System_String;
+        this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_c_0 = this.property_ThoughtColor_Detox_ScriptEditor_Parameter_ThoughtColor_81_Get_Refresh();
+        this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_stayDuration_0 = this.property_ThoughtDuration_Detox_ScriptEditor_Parameter_ThoughtDuration_82_Get_Refresh();
+        if (this.local_Thought_UnityEngine_GameObject_previous != this.local_Thought_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_Thought_UnityEngine_GameObject_previous = this.local_Thought_UnityEngine_GameObject;
+        }
+        HUDText component = this.local_Thought_UnityEngine_GameObject.GetComponent<HUDText>();
+        if (null != component)
+        {
+            component.Add(this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_obj_0, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_c_0, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_stayDuration_0);
+        }
+        Relay_In_62();
+    }
+    /// <summary>
+    /// The possessed object becomes Human, and its tag decides between thoughts and a diorama
+    /// voice-over in Relay_In_76.
+    /// </summary>
+    private void Relay_In_2()
+    {
+        this.property_PossObj_Detox_ScriptEditor_Parameter_PossObj_72 = this.property_PossObj_Detox_ScriptEditor_Parameter_PossObj_72_Get_Refresh();
+        this.logic_uScriptAct_SetGameObject_Value_2 = this.property_PossObj_Detox_ScriptEditor_Parameter_PossObj_72_Get_Refresh();
+        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_2.In(this.logic_uScriptAct_SetGameObject_Value_2, out this.logic_uScriptAct_SetGameObject_TargetGameObject_2);
+        this.local_Human_UnityEngine_GameObject = this.logic_uScriptAct_SetGameObject_TargetGameObject_2;
+        if (this.local_Human_UnityEngine_GameObject_previous != this.local_Human_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_Human_UnityEngine_GameObject_previous = this.local_Human_UnityEngine_GameObject;
+        }
+        bool test_0 = this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_2.Out;
+        if (test_0 == true)
+        {
+            Relay_In_76();
+        }
+    }
+    /// <summary>
+    /// Picks a random status thought into local_Text. Relay_RemoveFromList_26 then moves it from
+    /// StatusThoughts to the used list, as Relay_Random_44 does for the investigation pool.
+    /// </summary>
+    private void Relay_Random_5()
+    {
+        {
+            System.Array property_value = (System.Array)this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_4_Get_Refresh();
+            int index = 0;
+            if (this.logic_uScriptAct_AccessListString_StringList_5.Length != index + property_value.Length)
+            {
+                Array.Resize<System.String>(ref this.logic_uScriptAct_AccessListString_StringList_5, index + property_value.Length);
+            }
+            System.Array.Copy(property_value, 0, this.logic_uScriptAct_AccessListString_StringList_5, index, property_value.Length);
+            index += property_value.Length;
+        }
+        this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_5.Random(this.logic_uScriptAct_AccessListString_StringList_5, this.logic_uScriptAct_AccessListString_Index_5, out this.logic_uScriptAct_AccessListString_Value_5);
+        this.local_Text_System_String = this.logic_uScriptAct_AccessListString_Value_5;
+        bool test_0 = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_5.Out;
+        if (test_0 == true)
+        {
+            Relay_RemoveFromList_26();
+        }
+    }
+    /// <summary>
+    /// The Human's Thought object becomes local_Thought, the HUDText owner of Relay_Add_0, and the
+    /// thought pool is chosen in Relay_In_22.
+    /// </summary>
+    private void Relay_In_8()
+    {
+        this.logic_uScriptAct_SetGameObject_Value_8 = this.property_Thought_Detox_ScriptEditor_Parameter_Thought_7_Get_Refresh();
+        this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_8.In(this.logic_uScriptAct_SetGameObject_Value_8, out this.logic_uScriptAct_SetGameObject_TargetGameObject_8);
+        this.local_Thought_UnityEngine_GameObject = this.logic_uScriptAct_SetGameObject_TargetGameObject_8;
+        if (this.local_Thought_UnityEngine_GameObject_previous != this.local_Thought_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            this.local_Thought_UnityEngine_GameObject_previous = this.local_Thought_UnityEngine_GameObject;
+        }
+        bool test_0 = this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_8.Out;
+        if (test_0 == true)
+        {
+            Relay_In_22();
+        }
+    }
+    /// <summary>
     /// Runs Relay_True_21 only when the clue parameter and the current thought text compare the
     /// same. On a mismatch nothing more runs from here.
     /// </summary>

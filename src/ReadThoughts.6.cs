@@ -850,4 +850,113 @@ public partial class ReadThoughts : uScriptLogic
          }
       }
    }
+
+   private void Relay_In_144()
+   {
+      {
+         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_144.In();
+         {
+            bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_144.Out;
+            if ( test_0 == true )
+            {
+               // Leaving the memory clears a showing subtitle the same way SmartPause does.
+               Relay_In_143();
+            }
+         }
+      }
+   }
+
+   private void Relay_In_145()
+   {
+      {
+         // The dismissed subtitle's text is cleared, then toggle 129 is switched off; its OffOut
+         // stops the fade-in, the hold and the fade-out.
+         logic_uScriptAct_SetString_uScriptAct_SetString_145.In(logic_uScriptAct_SetString_Value_145, logic_uScriptAct_SetString_ToUpperCase_145, logic_uScriptAct_SetString_ToLowerCase_145, logic_uScriptAct_SetString_TrimWhitespace_145, out logic_uScriptAct_SetString_Target_145);
+         property_text_Detox_ScriptEditor_Parameter_text_146 = (string) logic_uScriptAct_SetString_Target_145;
+         property_text_Detox_ScriptEditor_Parameter_text_146_Set_Refresh();
+         {
+            bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_145.Out;
+            if ( test_0 == true )
+            {
+               Relay_TurnOff_129();
+            }
+         }
+      }
+   }
+
+   private void Relay_In_148()
+   {
+      {
+         if ( local_Human_UnityEngine_GameObject_previous != local_Human_UnityEngine_GameObject || ! m_RegisteredForEvents )
+         {
+            local_Human_UnityEngine_GameObject_previous = local_Human_UnityEngine_GameObject;
+         }
+         // The diorama being read becomes HumSub, the object Subtitle_112 is read from, and the
+         // subtitle cycle starts at Relay_In_116 before the reading goes on through Relay_In_150.
+         logic_uScriptAct_SetGameObject_Value_148 = (UnityEngine.GameObject) local_Human_UnityEngine_GameObject;
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_148.In(logic_uScriptAct_SetGameObject_Value_148, out logic_uScriptAct_SetGameObject_TargetGameObject_148);
+         local_HumSub_UnityEngine_GameObject = (UnityEngine.GameObject) logic_uScriptAct_SetGameObject_TargetGameObject_148;
+         {
+            bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_148.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_116();
+               Relay_In_150();
+            }
+         }
+      }
+   }
+
+   private void Relay_In_150()
+   {
+      {
+         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_150.In();
+         {
+            bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_150.Out;
+            if ( test_0 == true )
+            {
+               // With or without subtitles, the diorama is then counted as read once.
+               Relay_In_89();
+            }
+         }
+      }
+   }
+
+   private void Relay_In_152()
+   {
+      {
+         // The thought text is written to the label found under Thought after its line width was
+         // set, then the story clue check follows.
+         logic_uScriptAct_SetString_Value_152 = local_Text_System_String;
+         logic_uScriptAct_SetString_uScriptAct_SetString_152.In(logic_uScriptAct_SetString_Value_152, logic_uScriptAct_SetString_ToUpperCase_152, logic_uScriptAct_SetString_ToLowerCase_152, logic_uScriptAct_SetString_TrimWhitespace_152, out logic_uScriptAct_SetString_Target_152);
+         property_text_Detox_ScriptEditor_Parameter_text_153 = (string) logic_uScriptAct_SetString_Target_152;
+         property_text_Detox_ScriptEditor_Parameter_text_153_Set_Refresh();
+         {
+            bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_152.Out;
+            if ( test_0 == true )
+            {
+               Relay_In_70();
+            }
+         }
+      }
+   }
+
+   private void Relay_In_156()
+   {
+      {
+         // The diorama's voice-over clip is loaded by its VOPath and given to the voice source
+         // before Relay_Play_97 plays it.
+         logic_uScriptAct_LoadAudioClip_name_156 = property_VOPath_Detox_ScriptEditor_Parameter_VOPath_157_Get_Refresh();
+         logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_156.In(logic_uScriptAct_LoadAudioClip_name_156, out logic_uScriptAct_LoadAudioClip_audioClip_156);
+         property_clip_Detox_ScriptEditor_Parameter_clip_158 = logic_uScriptAct_LoadAudioClip_audioClip_156;
+         property_clip_Detox_ScriptEditor_Parameter_clip_158_Set_Refresh();
+         {
+            bool test_0 = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_156.Out;
+            if ( test_0 == true )
+            {
+               Relay_Play_97();
+            }
+         }
+      }
+   }
 }

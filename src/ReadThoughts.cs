@@ -657,7 +657,7 @@ private System.String local_Text_System_String = string.Empty;
    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_77 = default(UnityEngine.GameObject);
    private bool logic_uScriptCon_CompareGameObjects_CompareByName_77 = (bool)false;
    private bool logic_uScriptCon_CompareGameObjects_CompareByTag_77 = (bool)false;
-   private bool logic_uScriptCon_CompareGameObjects_ReportNull_77 = (bool)false;
+   private bool logic_uScriptCon_CompareGameObjects_ReportNull_77 = (bool)true;
    private UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_76 = default(UnityEngine.GameObject);
    private int logic_uScriptCon_IntSignCheck_A_32 = (int)0;
    private int logic_uScriptCon_IntSignCheck_A_42 = (int)0;
@@ -729,4 +729,305 @@ private System.String local_Text_System_String = string.Empty;
    private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_8 = default(UnityEngine.GameObject);
    private int logic_uScriptAct_AccessListString_Index_5 = (int)0;
    private string logic_uScriptAct_AccessListString_Value_5 = "";
+
+   private UnityEngine.GameObject parentGameObject = null;
+   private UnityEngine.GameObject owner_Connection_123 = null;
+   private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_stayDuration_0 = (float)0;
+   private UnityEngine.AudioClip logic_uScriptAct_LoadAudioClip_audioClip_156 = default(UnityEngine.AudioClip);
+
+   // Graph life cycle, driven by the graph that holds this one as a node (PlayerInput).
+   // Master-held values (General, Narrative, AudioMaster, ClueManager, Reading, MainMenu,
+   // PlayerInputPoss components) are read from the latest uScript master, as in the other graphs.
+   // The subtitle labels (Instance_109/113/115/131/139/146) and the toggle targets 128/129/134 are
+   // named nowhere in the project, so they stay unset.
+
+   /// <summary>Starts reading the thoughts of the possessed object; a null PossObj is logged and ends it.</summary>
+   [FriendlyName("In", "")]
+   public void In()
+   {
+      Relay_In_77();
+   }
+
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_2.SetParent(g);
+      logic_uScriptAct_AccessListString_uScriptAct_AccessListString_5.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_8.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_10.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_16.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_19.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_21.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_22.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_26.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_28.SetParent(g);
+      logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_32.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_34.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_38.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_41.SetParent(g);
+      logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_42.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_43.SetParent(g);
+      logic_uScriptAct_AccessListString_uScriptAct_AccessListString_44.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_50.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_53.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_60.SetParent(g);
+      logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_62.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_65.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_66.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_68.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_74.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_75.SetParent(g);
+      logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_76.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_77.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_79.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_80.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_85.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_88.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_89.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_90.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_93.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_96.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_99.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_102.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_105.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_106.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_108.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_111.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_114.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_116.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_118.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_122.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_125.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_127.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_128.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_129.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_130.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_133.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_134.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_135.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_136.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_137.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_138.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_140.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_142.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_144.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_145.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_148.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_150.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_152.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_154.SetParent(g);
+      logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_156.SetParent(g);
+      owner_Connection_123 = parentGameObject;
+   }
+
+   private void SyncUnityHooks()
+   {
+      if ( null == property_BookClue_Detox_ScriptEditor_Parameter_Instance_69 || !m_RegisteredForEvents )
+      {
+         property_BookClue_Detox_ScriptEditor_Parameter_Instance_69 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_PossObj_Detox_ScriptEditor_Parameter_Instance_72 || !m_RegisteredForEvents )
+      {
+         property_PossObj_Detox_ScriptEditor_Parameter_Instance_72 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_73 || !m_RegisteredForEvents )
+      {
+         property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_73 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_PossObj_Detox_ScriptEditor_Parameter_Instance_78 || !m_RegisteredForEvents )
+      {
+         property_PossObj_Detox_ScriptEditor_Parameter_Instance_78 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_81 || !m_RegisteredForEvents )
+      {
+         property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_81 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_82 || !m_RegisteredForEvents )
+      {
+         property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_82 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_95 || !m_RegisteredForEvents )
+      {
+         property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_95 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolVoice_Detox_ScriptEditor_Parameter_Instance_104 || !m_RegisteredForEvents )
+      {
+         property_VolVoice_Detox_ScriptEditor_Parameter_Instance_104 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_DioSubs_Detox_ScriptEditor_Parameter_Instance_107 || !m_RegisteredForEvents )
+      {
+         property_DioSubs_Detox_ScriptEditor_Parameter_Instance_107 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_SubFadeInTime_Detox_ScriptEditor_Parameter_Instance_119 || !m_RegisteredForEvents )
+      {
+         property_SubFadeInTime_Detox_ScriptEditor_Parameter_Instance_119 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_SubFadeOutTime_Detox_ScriptEditor_Parameter_Instance_120 || !m_RegisteredForEvents )
+      {
+         property_SubFadeOutTime_Detox_ScriptEditor_Parameter_Instance_120 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_SubHoldTime_Detox_ScriptEditor_Parameter_Instance_121 || !m_RegisteredForEvents )
+      {
+         property_SubHoldTime_Detox_ScriptEditor_Parameter_Instance_121 = uScript_MasterComponent.LatestMaster;
+      }
+      SyncEventListeners();
+      if ( null == owner_Connection_123 || !m_RegisteredForEvents )
+      {
+         owner_Connection_123 = parentGameObject;
+      }
+   }
+
+   private void RegisterForUnityHooks()
+   {
+      SyncEventListeners();
+   }
+
+   private void SyncEventListeners()
+   {
+      if ( !m_RegisteredForEvents && null != owner_Connection_123 )
+      {
+         uScript_CustomEvent component = owner_Connection_123.GetComponent<uScript_CustomEvent>();
+         if ( null == component )
+         {
+            component = owner_Connection_123.AddComponent<uScript_CustomEvent>();
+         }
+         if ( null != component )
+         {
+            component.OnCustomEvent += Instance_OnCustomEvent_123;
+         }
+      }
+   }
+
+   private void UnregisterEventListeners()
+   {
+      if ( null != owner_Connection_123 )
+      {
+         uScript_CustomEvent component = owner_Connection_123.GetComponent<uScript_CustomEvent>();
+         if ( null != component )
+         {
+            component.OnCustomEvent -= Instance_OnCustomEvent_123;
+         }
+      }
+   }
+
+   public void Awake()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_128.OnOut += uScriptAct_Toggle_OnOut_128;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_128.OffOut += uScriptAct_Toggle_OffOut_128;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_128.ToggleOut += uScriptAct_Toggle_ToggleOut_128;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_129.OnOut += uScriptAct_Toggle_OnOut_129;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_129.OffOut += uScriptAct_Toggle_OffOut_129;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_129.ToggleOut += uScriptAct_Toggle_ToggleOut_129;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_134.OnOut += uScriptAct_Toggle_OnOut_134;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_134.OffOut += uScriptAct_Toggle_OffOut_134;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_134.ToggleOut += uScriptAct_Toggle_ToggleOut_134;
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      if ( logic_uScriptAct_Delay_DrivenDelay_75 )
+      {
+         Relay_DrivenDelay_75();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_114 )
+      {
+         Relay_Driven_114();
+      }
+      if ( logic_uScriptAct_Delay_DrivenDelay_122 )
+      {
+         Relay_DrivenDelay_122();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_130 )
+      {
+         Relay_Driven_130();
+      }
+   }
+
+   public void OnDestroy()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_128.OnOut -= uScriptAct_Toggle_OnOut_128;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_128.OffOut -= uScriptAct_Toggle_OffOut_128;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_128.ToggleOut -= uScriptAct_Toggle_ToggleOut_128;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_129.OnOut -= uScriptAct_Toggle_OnOut_129;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_129.OffOut -= uScriptAct_Toggle_OffOut_129;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_129.ToggleOut -= uScriptAct_Toggle_ToggleOut_129;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_134.OnOut -= uScriptAct_Toggle_OnOut_134;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_134.OffOut -= uScriptAct_Toggle_OffOut_134;
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_134.ToggleOut -= uScriptAct_Toggle_ToggleOut_134;
+   }
+
+   /// <summary>The event name is stored before relaying, because Relay_OnCustomEvent_123 reads it from there.</summary>
+   private void Instance_OnCustomEvent_123(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_EventName_123 = e.EventName;
+      Relay_OnCustomEvent_123();
+   }
+
+   private void uScriptAct_Toggle_OnOut_128(object o, System.EventArgs e)
+   {
+      Relay_OnOut_128();
+   }
+
+   private void uScriptAct_Toggle_OffOut_128(object o, System.EventArgs e)
+   {
+      Relay_OffOut_128();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_128(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_128();
+   }
+
+   private void uScriptAct_Toggle_OnOut_129(object o, System.EventArgs e)
+   {
+      Relay_OnOut_129();
+   }
+
+   private void uScriptAct_Toggle_OffOut_129(object o, System.EventArgs e)
+   {
+      Relay_OffOut_129();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_129(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_129();
+   }
+
+   private void uScriptAct_Toggle_OnOut_134(object o, System.EventArgs e)
+   {
+      Relay_OnOut_134();
+   }
+
+   private void uScriptAct_Toggle_OffOut_134(object o, System.EventArgs e)
+   {
+      Relay_OffOut_134();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_134(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_134();
+   }
 }

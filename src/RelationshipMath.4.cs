@@ -776,4 +776,253 @@ public partial class RelationshipMath : uScriptLogic
          property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_426_previous = property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_426;
       }
    }
+
+   /// <summary>
+   /// The graph's input. The clamp bound (Relay_In_130) is built first, because every ClampInt node
+   /// reads it, and then the chapter check of Relay_In_119 starts the run.
+   /// </summary>
+   public void In()
+   {
+      Relay_In_130();
+      Relay_In_119();
+   }
+
+   public override void SetParent(UnityEngine.GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptAct_SetString_uScriptAct_SetString_1.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_2.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_3.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_4.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_5.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_6.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_7.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_9.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_10.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_12.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_13.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_14.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_15.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_16.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_17.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_18.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_19.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_20.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_21.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_23.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_24.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_26.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_27.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_30.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_31.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_32.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_34.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_39.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_76.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_78.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_80.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_81.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_84.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_87.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_89.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_92.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_93.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_95.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_102.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_103.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_106.SetParent(g);
+      logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_108.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_110.SetParent(g);
+      logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_111.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_114.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_115.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_119.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_123.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_126.SetParent(g);
+      logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_130.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_131.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_136.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_137.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_139.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_141.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_142.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_143.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_145.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_147.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_149.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_154.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_156.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_157.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_159.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_161.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_163.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_166.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_167.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_169.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_172.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_174.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_176.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_178.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_181.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_182.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_184.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_186.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_193.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_194.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_201.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_204.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_206.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_209.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_210.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_213.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_215.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_217.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_220.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_221.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_222.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_224.SetParent(g);
+      logic_uScriptAct_SetString_uScriptAct_SetString_231.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_234.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_236.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_239.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_242.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_246.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_247.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_248.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_249.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_250.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_251.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_253.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_254.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_255.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_258.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_259.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_260.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_264.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_265.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_266.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_267.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_269.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_272.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_273.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_274.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_277.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_278.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_279.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_283.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_284.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_285.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_286.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_288.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_291.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_292.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_294.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_295.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_297.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_298.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_299.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_303.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_305.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_306.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_307.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_308.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_309.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_313.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_315.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_316.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_317.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_321.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_324.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_326.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_328.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_329.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_330.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_333.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_334.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_336.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_338.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_343.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_345.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_349.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_350.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_353.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_354.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_357.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_358.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_361.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_363.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_368.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_370.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_373.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_374.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_375.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_378.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_380.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_384.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_385.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_391.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_392.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_398.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_400.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_401.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_404.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_407.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_409.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_411.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_412.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_417.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_418.SetParent(g);
+      logic_uScriptAct_ClampInt_uScriptAct_ClampInt_423.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_424.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_427.SetParent(g);
+   }
+
+   /// <summary>
+   /// This graph has only stock uScript nodes: none takes part in the Unity lifecycle and none raises
+   /// events, so there is nothing to wake or to subscribe.
+   /// </summary>
+   public void Awake()
+   {
+      m_RegisteredForEvents = false;
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      m_RegisteredForEvents = false;
+   }
+
+   /// <summary>
+   /// The property mirrors are brought up to date each frame, and the one delay of the graph is
+   /// driven while it runs.
+   /// </summary>
+   public void Update()
+   {
+      SyncEventListeners();
+      if (logic_uScriptAct_Delay_DrivenDelay_330 == true)
+      {
+         Relay_DrivenDelay_330();
+      }
+   }
+
+   /// <summary>
+   /// No node of this graph holds a subscription, so nothing is released here.
+   /// </summary>
+   public void OnDestroy()
+   {
+      m_RegisteredForEvents = false;
+   }
 }

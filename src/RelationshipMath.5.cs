@@ -3,6 +3,225 @@ using UnityEngine;
 
 public partial class RelationshipMath : uScriptLogic
     {
+    private void Relay_In_1()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_1.In(logic_uScriptAct_SetString_Value_1, logic_uScriptAct_SetString_ToUpperCase_1, logic_uScriptAct_SetString_ToLowerCase_1, logic_uScriptAct_SetString_TrimWhitespace_1, out logic_uScriptAct_SetString_Target_1);
+    }
+
+    private void Relay_In_2()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_2.In(logic_uScriptAct_SetString_Value_2, logic_uScriptAct_SetString_ToUpperCase_2, logic_uScriptAct_SetString_ToLowerCase_2, logic_uScriptAct_SetString_TrimWhitespace_2, out logic_uScriptAct_SetString_Target_2);
+    }
+
+    private void Relay_In_4()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_4.In(logic_uScriptAct_SetString_Value_4, logic_uScriptAct_SetString_ToUpperCase_4, logic_uScriptAct_SetString_ToLowerCase_4, logic_uScriptAct_SetString_TrimWhitespace_4, out logic_uScriptAct_SetString_Target_4);
+    }
+
+    private void Relay_In_13()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_13.In(logic_uScriptAct_SetString_Value_13, logic_uScriptAct_SetString_ToUpperCase_13, logic_uScriptAct_SetString_ToLowerCase_13, logic_uScriptAct_SetString_TrimWhitespace_13, out logic_uScriptAct_SetString_Target_13);
+    }
+
+    private void Relay_In_15()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_15.In(logic_uScriptAct_SetString_Value_15, logic_uScriptAct_SetString_ToUpperCase_15, logic_uScriptAct_SetString_ToLowerCase_15, logic_uScriptAct_SetString_TrimWhitespace_15, out logic_uScriptAct_SetString_Target_15);
+    }
+
+    private void Relay_In_18()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_18.In(logic_uScriptAct_SetString_Value_18, logic_uScriptAct_SetString_ToUpperCase_18, logic_uScriptAct_SetString_ToLowerCase_18, logic_uScriptAct_SetString_TrimWhitespace_18, out logic_uScriptAct_SetString_Target_18);
+    }
+
+    private void Relay_In_20()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_20.In(logic_uScriptAct_SetString_Value_20, logic_uScriptAct_SetString_ToUpperCase_20, logic_uScriptAct_SetString_ToLowerCase_20, logic_uScriptAct_SetString_TrimWhitespace_20, out logic_uScriptAct_SetString_Target_20);
+    }
+
+    private void Relay_In_24()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_24.In(logic_uScriptAct_SetString_Value_24, logic_uScriptAct_SetString_ToUpperCase_24, logic_uScriptAct_SetString_ToLowerCase_24, logic_uScriptAct_SetString_TrimWhitespace_24, out logic_uScriptAct_SetString_Target_24);
+    }
+
+    private void Relay_In_27()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_27.In(logic_uScriptAct_SetString_Value_27, logic_uScriptAct_SetString_ToUpperCase_27, logic_uScriptAct_SetString_ToLowerCase_27, logic_uScriptAct_SetString_TrimWhitespace_27, out logic_uScriptAct_SetString_Target_27);
+    }
+
+    private void Relay_In_5()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_5.In();
+    }
+
+    private void Relay_In_6()
+    {
+        logic_uScriptCon_CompareGameObjects_A_6 = property_Char_Detox_ScriptEditor_Parameter_Char_38_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_6.In(logic_uScriptCon_CompareGameObjects_A_6, logic_uScriptCon_CompareGameObjects_B_6, logic_uScriptCon_CompareGameObjects_CompareByTag_6, logic_uScriptCon_CompareGameObjects_CompareByName_6, logic_uScriptCon_CompareGameObjects_ReportNull_6);
+    }
+
+    private void Relay_In_10()
+    {
+        logic_uScriptCon_CompareGameObjects_A_10 = property_Char_Detox_ScriptEditor_Parameter_Char_47_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_10.In(logic_uScriptCon_CompareGameObjects_A_10, logic_uScriptCon_CompareGameObjects_B_10, logic_uScriptCon_CompareGameObjects_CompareByTag_10, logic_uScriptCon_CompareGameObjects_CompareByName_10, logic_uScriptCon_CompareGameObjects_ReportNull_10);
+    }
+
+    private void Relay_In_12()
+    {
+        logic_uScriptCon_CompareGameObjects_A_12 = property_Char_Detox_ScriptEditor_Parameter_Char_48_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_12.In(logic_uScriptCon_CompareGameObjects_A_12, logic_uScriptCon_CompareGameObjects_B_12, logic_uScriptCon_CompareGameObjects_CompareByTag_12, logic_uScriptCon_CompareGameObjects_CompareByName_12, logic_uScriptCon_CompareGameObjects_ReportNull_12);
+    }
+
+    private void Relay_In_16()
+    {
+        logic_uScriptCon_CompareGameObjects_A_16 = property_Char_Detox_ScriptEditor_Parameter_Char_60_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_16.In(logic_uScriptCon_CompareGameObjects_A_16, logic_uScriptCon_CompareGameObjects_B_16, logic_uScriptCon_CompareGameObjects_CompareByTag_16, logic_uScriptCon_CompareGameObjects_CompareByName_16, logic_uScriptCon_CompareGameObjects_ReportNull_16);
+    }
+
+    private void Relay_In_17()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_17.In(logic_uScriptCon_CompareBool_Bool_17);
+    }
+
+    private void Relay_In_21()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_21.In(logic_uScriptCon_CompareBool_Bool_21);
+    }
+
+    private void Relay_In_23()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_23.In();
+    }
+
+    /// <summary>
+    /// The chapter just finished (PreviousChap) is held in local_PrevChap for the rest of the graph.
+    /// </summary>
+    private void Relay_In_39()
+    {
+        logic_uScriptAct_SetGameObject_Value_39 = property_PreviousChap_Detox_ScriptEditor_Parameter_PreviousChap_241_Get_Refresh();
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_39.In(logic_uScriptAct_SetGameObject_Value_39, out logic_uScriptAct_SetGameObject_TargetGameObject_39);
+        local_PrevChap_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_39;
+        if (((UnityEngine.Object)local_PrevChap_UnityEngine_GameObject_previous != (UnityEngine.Object)local_PrevChap_UnityEngine_GameObject) || (!m_RegisteredForEvents))
+        {
+            local_PrevChap_UnityEngine_GameObject_previous = local_PrevChap_UnityEngine_GameObject;
+        }
+    }
+
+    private void Relay_In_84()
+    {
+        logic_uScriptCon_CompareGameObjects_A_84 = property_Char_Detox_ScriptEditor_Parameter_Char_85_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_84.In(logic_uScriptCon_CompareGameObjects_A_84, logic_uScriptCon_CompareGameObjects_B_84, logic_uScriptCon_CompareGameObjects_CompareByTag_84, logic_uScriptCon_CompareGameObjects_CompareByName_84, logic_uScriptCon_CompareGameObjects_ReportNull_84);
+    }
+
+    /// <summary>
+    /// The SetBool target of this node is not known (see /work/tools/GRAPHS.md).
+    /// </summary>
+    private void Relay_True_89()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_89.True(out logic_uScriptAct_SetBool_Target_89);
+    }
+
+    /// <summary>
+    /// Aldenia at zero: AldeniaGone and DarkEnding are set together, the mirror of Relay_True_114 for
+    /// Tommy. Tommy's sign check follows.
+    /// </summary>
+    private void Relay_True_93()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_93.True(out logic_uScriptAct_SetBool_Target_93);
+        property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_100 = logic_uScriptAct_SetBool_Target_93;
+        property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_118 = logic_uScriptAct_SetBool_Target_93;
+        property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_100_Set_Refresh();
+        property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_118_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_93.Out)
+        {
+            Relay_In_111();
+        }
+    }
+
+    /// <summary>
+    /// CutoffAldenia follows the FamilyCutoff check of Relay_In_97, the mirror of node 106 for
+    /// CutoffTommy. The ending check in Relay_In_110 comes last.
+    /// </summary>
+    private void Relay_True_95()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_95.True(out logic_uScriptAct_SetBool_Target_95);
+        property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_98 = logic_uScriptAct_SetBool_Target_95;
+        property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_98_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_95.Out)
+        {
+            Relay_In_110();
+        }
+    }
+
+    private void Relay_False_95()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_95.False(out logic_uScriptAct_SetBool_Target_95);
+        property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_98 = logic_uScriptAct_SetBool_Target_95;
+        property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_98_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_95.Out)
+        {
+            Relay_In_110();
+        }
+    }
+
+    /// <summary>
+    /// Aldenia is cut off while her status is below FamilyCutoff.
+    /// </summary>
+    private void Relay_In_97()
+    {
+        logic_uScriptCon_CompareInt_A_97 = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_94_Get_Refresh();
+        logic_uScriptCon_CompareInt_B_97 = property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_96_Get_Refresh();
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.In(logic_uScriptCon_CompareInt_A_97, logic_uScriptCon_CompareInt_B_97);
+        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.LessThan)
+        {
+            Relay_True_95();
+        }
+        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.GreaterThanOrEqualTo)
+        {
+            Relay_False_95();
+        }
+    }
+
+    /// <summary>
+    /// A positive StatusAldenia goes on to Tommy's sign check.
+    /// </summary>
+    private void Relay_In_102()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_102.In();
+        if (logic_uScriptAct_Passthrough_uScriptAct_Passthrough_102.Out)
+        {
+            Relay_In_111();
+        }
+    }
+
+    /// <summary>
+    /// Tommy is cut off while his status is below FamilyCutoff.
+    /// </summary>
+    private void Relay_In_103()
+    {
+        logic_uScriptCon_CompareInt_A_103 = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_107_Get_Refresh();
+        logic_uScriptCon_CompareInt_B_103 = property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_105_Get_Refresh();
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_103.In(logic_uScriptCon_CompareInt_A_103, logic_uScriptCon_CompareInt_B_103);
+        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_103.LessThan)
+        {
+            Relay_True_106();
+        }
+        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_103.GreaterThanOrEqualTo)
+        {
+            Relay_False_106();
+        }
+    }
+
+    private void Relay_True_106()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_106.True(out logic_uScriptAct_SetBool_Target_106);
+        property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_99 = logic_uScriptAct_SetBool_Target_106;
+        property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_99_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_106.Out)
+        {
+            Relay_In_97();
+        }
+    }
+
     /// <summary>
     /// The cleared CutoffTommy value is stored and refreshed before Relay_In_97 runs.
     /// </summary>

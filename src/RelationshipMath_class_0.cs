@@ -799,4 +799,150 @@ public partial class RelationshipMath : uScriptLogic
             Relay_True_308();
         }
     }
+
+    private void Relay_In_315()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_315.In();
+    }
+
+    private void Relay_In_317()
+    {
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_317.In(logic_uScriptCon_CompareGameObjects_A_317, logic_uScriptCon_CompareGameObjects_B_317, logic_uScriptCon_CompareGameObjects_CompareByTag_317, logic_uScriptCon_CompareGameObjects_CompareByName_317, logic_uScriptCon_CompareGameObjects_ReportNull_317);
+    }
+
+    /// <summary>
+    /// Final chapter: with Char on Aldenia, CharOpt becomes Tommy and Aldenia takes the Best cost
+    /// (Relay_In_172).
+    /// </summary>
+    private void Relay_In_324()
+    {
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_324.In(logic_uScriptAct_SetGameObject_Value_324, out logic_uScriptAct_SetGameObject_TargetGameObject_324);
+        property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_323 = logic_uScriptAct_SetGameObject_TargetGameObject_324;
+        if (((UnityEngine.Object)property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_323_previous != (UnityEngine.Object)property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_323) || (!m_RegisteredForEvents))
+        {
+            property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_323_previous = property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_323;
+        }
+        property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_323_Set_Refresh();
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_324.Out)
+        {
+            Relay_In_172();
+        }
+    }
+
+    /// <summary>
+    /// With Char on Tommy, CharOpt becomes Aldenia and Tommy takes the Best cost (Relay_In_182).
+    /// </summary>
+    private void Relay_In_326()
+    {
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_326.In(logic_uScriptAct_SetGameObject_Value_326, out logic_uScriptAct_SetGameObject_TargetGameObject_326);
+        property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_325 = logic_uScriptAct_SetGameObject_TargetGameObject_326;
+        if (((UnityEngine.Object)property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_325_previous != (UnityEngine.Object)property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_325) || (!m_RegisteredForEvents))
+        {
+            property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_325_previous = property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_325;
+        }
+        property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_325_Set_Refresh();
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_326.Out)
+        {
+            Relay_In_182();
+        }
+    }
+
+    /// <summary>
+    /// With Char on Dan, CharOpt takes the node value and StatusNovel takes the Best cost
+    /// (Relay_In_154).
+    /// </summary>
+    private void Relay_In_328()
+    {
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_328.In(logic_uScriptAct_SetGameObject_Value_328, out logic_uScriptAct_SetGameObject_TargetGameObject_328);
+        property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_327 = logic_uScriptAct_SetGameObject_TargetGameObject_328;
+        if (((UnityEngine.Object)property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_327_previous != (UnityEngine.Object)property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_327) || (!m_RegisteredForEvents))
+        {
+            property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_327_previous = property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_327;
+        }
+        property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_327_Set_Refresh();
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_328.Out)
+        {
+            Relay_In_154();
+        }
+    }
+
+    private void Relay_In_330()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_330.In(logic_uScriptAct_Delay_Duration_330, logic_uScriptAct_Delay_SingleFrame_330);
+        logic_uScriptAct_Delay_DrivenDelay_330 = true;
+    }
+
+    private void Relay_DrivenDelay_330()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_330 = logic_uScriptAct_Delay_uScriptAct_Delay_330.DrivenDelay();
+    }
+
+    /// <summary>
+    /// Dark ending on the career choice: with neither Tommy (333) nor Aldenia (334) gone, the warning
+    /// of node 353 is logged.
+    /// </summary>
+    private void Relay_In_333()
+    {
+        logic_uScriptCon_CompareBool_Bool_333 = property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_331_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_333.In(logic_uScriptCon_CompareBool_Bool_333);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_333.False)
+        {
+            Relay_In_334();
+        }
+    }
+
+    private void Relay_In_334()
+    {
+        logic_uScriptCon_CompareBool_Bool_334 = property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_332_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_334.In(logic_uScriptCon_CompareBool_Bool_334);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_334.False)
+        {
+            Relay_In_353();
+        }
+    }
+
+    private void Relay_In_353()
+    {
+        logic_uScriptAct_Log_uScriptAct_Log_353.In(logic_uScriptAct_Log_Prefix_353, logic_uScriptAct_Log_Target_353, logic_uScriptAct_Log_Postfix_353);
+    }
+
+    private void Relay_In_375()
+    {
+        logic_uScriptAct_Log_uScriptAct_Log_375.In(logic_uScriptAct_Log_Prefix_375, logic_uScriptAct_Log_Target_375, logic_uScriptAct_Log_Postfix_375);
+    }
+
+    private void Relay_In_371()
+    {
+        logic_uScriptCon_CompareBool_Bool_371 = property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_372_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371.In(logic_uScriptCon_CompareBool_Bool_371);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371.False)
+        {
+            Relay_In_375();
+        }
+    }
+
+    /// <summary>
+    /// Same check on the family choice: neither Tommy (373) nor Aldenia (371) gone logs node 375.
+    /// </summary>
+    private void Relay_In_373()
+    {
+        logic_uScriptCon_CompareBool_Bool_373 = property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_367_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_373.In(logic_uScriptCon_CompareBool_Bool_373);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_373.False)
+        {
+            Relay_In_371();
+        }
+    }
+
+    /// <summary>
+    /// End of the dark-choice cost chain: raises Endgame_Out, the one output of the graph that no other
+    /// connection raises (109 raises Dark_Ending_Out, 188 Normal_Out).
+    /// </summary>
+    private void Relay_Connection_382()
+    {
+        if (null != this.Endgame_Out)
+        {
+            this.Endgame_Out(this, new RelationshipMath.LogicEventArgs());
+        }
+    }
 }
