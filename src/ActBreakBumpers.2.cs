@@ -962,4 +962,53 @@ public partial class ActBreakBumpers : uScriptLogic
        return (GameObject[])new GameObject[0];
    }
 
+
+   // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+   void property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_156_Set_Refresh( )
+   {
+      UnityEngine.Camera component = null;
+      if ( null != property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_156 )
+      {
+         component = property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<UnityEngine.Camera>();
+      }
+      if ( null != component )
+      {
+         component.fieldOfView = property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_156;
+      }
+   }
+
+   UnityEngine.GameObject property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_52_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_IntroCam_Detox_ScriptEditor_Parameter_Instance_52 )
+      {
+         component = property_IntroCam_Detox_ScriptEditor_Parameter_Instance_52.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.IntroCam;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   string property_Outro_Detox_ScriptEditor_Parameter_Outro_57_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Outro_Detox_ScriptEditor_Parameter_Instance_57 )
+      {
+         component = property_Outro_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Outro;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
 }

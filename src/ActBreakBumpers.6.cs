@@ -566,4 +566,50 @@ public partial class ActBreakBumpers : uScriptLogic
    }
 
    #pragma warning restore 219
+
+   // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+   void Relay_Begin_63()
+   {
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_63.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_63, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_63, logic_uScriptAct_InterpolateFloatLinearSmooth_time_63, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_63, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_63, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_63, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_63, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_63);
+   }
+
+   void Relay_Driven_62()
+   {
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_62 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_62.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_62);
+   }
+
+   void Relay_Driven_63()
+   {
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_63 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_63.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_63);
+   }
+
+   void Relay_Driven_64()
+   {
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_64 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_64.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_64);
+   }
+
+   void Relay_Driven_65()
+   {
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_65 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_65.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_65);
+   }
+
+   void Relay_In_68()
+   {
+      logic_uScriptAct_SetString_uScriptAct_SetString_68.In(logic_uScriptAct_SetString_Value_68, logic_uScriptAct_SetString_ToUpperCase_68, logic_uScriptAct_SetString_ToLowerCase_68, logic_uScriptAct_SetString_TrimWhitespace_68, out logic_uScriptAct_SetString_Target_68);
+   }
+
+   void Relay_In_71()
+   {
+      logic_ScaleFont_ScaleFont_71.In(logic_ScaleFont_Text_71, logic_ScaleFont_Label_71, logic_ScaleFont_Background_71, logic_ScaleFont_Scale_for_Width__71);
+   }
+
+   void Relay_In_73()
+   {
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_73.In(logic_uScriptAct_SetFloat_Value_73, out logic_uScriptAct_SetFloat_Target_73);
+   }
+
+   void Relay_Out_71()
+   {
+   }
+
 }

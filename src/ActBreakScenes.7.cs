@@ -857,4 +857,16 @@ public partial class ActBreakScenes : uScriptLogic {
       
    }
 
+
+   // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+   void Relay_In_187()
+   {
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_187.In(logic_uScriptAct_SetGameObject_Value_187, out logic_uScriptAct_SetGameObject_TargetGameObject_187);
+   }
+
+   void Relay_In_188()
+   {
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_188.In(logic_uScriptAct_SetGameObject_Value_188, out logic_uScriptAct_SetGameObject_TargetGameObject_188);
+   }
+
 }

@@ -661,4 +661,1488 @@ public partial class ActBreakScenes : uScriptLogic
    private string property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_156 = "";
    private string property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_157 = "";
    private string property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_158 = "";
+
+   // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+   string[] property_Act1AldeniaText_Detox_ScriptEditor_Parameter_Act1AldeniaText_11_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act1AldeniaText_Detox_ScriptEditor_Parameter_Instance_11 )
+      {
+         component = property_Act1AldeniaText_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act1AldeniaText;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   string[] property_Act1DanText_Detox_ScriptEditor_Parameter_Act1DanText_10_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act1DanText_Detox_ScriptEditor_Parameter_Instance_10 )
+      {
+         component = property_Act1DanText_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act1DanText;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   string property_Act1Intro_Detox_ScriptEditor_Parameter_Act1Intro_125_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act1Intro_Detox_ScriptEditor_Parameter_Instance_125 )
+      {
+         component = property_Act1Intro_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act1Intro;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string property_Act1Outro_Detox_ScriptEditor_Parameter_Act1Outro_128_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act1Outro_Detox_ScriptEditor_Parameter_Instance_128 )
+      {
+         component = property_Act1Outro_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act1Outro;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string[] property_Act1TommyText_Detox_ScriptEditor_Parameter_Act1TommyText_12_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act1TommyText_Detox_ScriptEditor_Parameter_Instance_12 )
+      {
+         component = property_Act1TommyText_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act1TommyText;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   string[] property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Act2AldeniaText_14_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Instance_14 )
+      {
+         component = property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act2AldeniaText;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   string[] property_Act2DanText_Detox_ScriptEditor_Parameter_Act2DanText_13_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act2DanText_Detox_ScriptEditor_Parameter_Instance_13 )
+      {
+         component = property_Act2DanText_Detox_ScriptEditor_Parameter_Instance_13.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act2DanText;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   string property_Act2Intro_Detox_ScriptEditor_Parameter_Act2Intro_57_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act2Intro_Detox_ScriptEditor_Parameter_Instance_57 )
+      {
+         component = property_Act2Intro_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act2Intro;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string property_Act2Outro_Detox_ScriptEditor_Parameter_Act2Outro_127_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act2Outro_Detox_ScriptEditor_Parameter_Instance_127 )
+      {
+         component = property_Act2Outro_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act2Outro;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string[] property_Act2TommyText_Detox_ScriptEditor_Parameter_Act2TommyText_15_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act2TommyText_Detox_ScriptEditor_Parameter_Instance_15 )
+      {
+         component = property_Act2TommyText_Detox_ScriptEditor_Parameter_Instance_15.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act2TommyText;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   string[] property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Act3AldeniaText_17_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Instance_17 )
+      {
+         component = property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act3AldeniaText;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   string[] property_Act3DanText_Detox_ScriptEditor_Parameter_Act3DanText_16_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act3DanText_Detox_ScriptEditor_Parameter_Instance_16 )
+      {
+         component = property_Act3DanText_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act3DanText;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   string property_Act3Intro_Detox_ScriptEditor_Parameter_Act3Intro_59_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act3Intro_Detox_ScriptEditor_Parameter_Instance_59 )
+      {
+         component = property_Act3Intro_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act3Intro;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string property_Act3Outro_Detox_ScriptEditor_Parameter_Act3Outro_126_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act3Outro_Detox_ScriptEditor_Parameter_Instance_126 )
+      {
+         component = property_Act3Outro_Detox_ScriptEditor_Parameter_Instance_126.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act3Outro;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string[] property_Act3TommyText_Detox_ScriptEditor_Parameter_Act3TommyText_18_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Act3TommyText_Detox_ScriptEditor_Parameter_Instance_18 )
+      {
+         component = property_Act3TommyText_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Act3TommyText;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   bool property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_98_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_98 )
+      {
+         component = property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.AldeniaGone;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   int property_BreakPoint1_Detox_ScriptEditor_Parameter_BreakPoint1_19_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_BreakPoint1_Detox_ScriptEditor_Parameter_Instance_19 )
+      {
+         component = property_BreakPoint1_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.BreakPoint1;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_BreakPoint2_Detox_ScriptEditor_Parameter_BreakPoint2_20_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_BreakPoint2_Detox_ScriptEditor_Parameter_Instance_20 )
+      {
+         component = property_BreakPoint2_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.BreakPoint2;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_BreakPoint3_Detox_ScriptEditor_Parameter_BreakPoint3_21_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_BreakPoint3_Detox_ScriptEditor_Parameter_Instance_21 )
+      {
+         component = property_BreakPoint3_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.BreakPoint3;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_22_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_22 )
+      {
+         component = property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ChapsCompleted;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_25_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_25 )
+      {
+         component = property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_25.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ChapsCompleted;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_27_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_27 )
+      {
+         component = property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ChapsCompleted;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_9_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9 )
+      {
+         component = property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ChapsCompleted;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_112_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_112 )
+      {
+         component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.CurrentChapter;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   bool property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_103_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_103 )
+      {
+         component = property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_103.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.CutoffAldenia;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   bool property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_102_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_102 )
+      {
+         component = property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.CutoffTommy;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_DarkSceneAldeniaGoneTommyCutoff_189_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_DarkSceneAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_Instance_189 )
+      {
+         component = property_DarkSceneAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_Instance_189.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DarkSceneAldeniaGoneTommyCutoff;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   UnityEngine.GameObject property_DarkSceneAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_DarkSceneAldeniaGoneTommyHappy_190_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_DarkSceneAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_Instance_190 )
+      {
+         component = property_DarkSceneAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_Instance_190.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DarkSceneAldeniaGoneTommyHappy;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_DarkSceneTommyGoneAldeniaCutoff_191_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_DarkSceneTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_Instance_191 )
+      {
+         component = property_DarkSceneTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DarkSceneTommyGoneAldeniaCutoff;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   UnityEngine.GameObject property_DarkSceneTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_DarkSceneTommyGoneAldeniaHappy_192_Get_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_DarkSceneTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_192 )
+      {
+         component = property_DarkSceneTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_192.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DarkSceneTommyGoneAldeniaHappy;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   string property_DarkWrapAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_DarkWrapAldeniaGoneTommyCutoff_108_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_DarkWrapAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_Instance_108 )
+      {
+         component = property_DarkWrapAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DarkWrapAldeniaGoneTommyCutoff;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string property_DarkWrapAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_DarkWrapAldeniaGoneTommyHappy_109_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_DarkWrapAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_Instance_109 )
+      {
+         component = property_DarkWrapAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DarkWrapAldeniaGoneTommyHappy;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string property_DarkWrapTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_DarkWrapTommyGoneAldeniaCutoff_110_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_DarkWrapTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_Instance_110 )
+      {
+         component = property_DarkWrapTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DarkWrapTommyGoneAldeniaCutoff;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string property_DarkWrapTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_DarkWrapTommyGoneAldeniaHappy_111_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_DarkWrapTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_111 )
+      {
+         component = property_DarkWrapTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_111.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DarkWrapTommyGoneAldeniaHappy;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_67_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_67 )
+      {
+         component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilyCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_76_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_76 )
+      {
+         component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilyCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_87_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_87 )
+      {
+         component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilyCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   void property_Intro_Detox_ScriptEditor_Parameter_Intro_170_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Intro_Detox_ScriptEditor_Parameter_Instance_170 )
+      {
+         component = property_Intro_Detox_ScriptEditor_Parameter_Instance_170.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.Intro = property_Intro_Detox_ScriptEditor_Parameter_Intro_170;
+      }
+   }
+
+   void property_Intro_Detox_ScriptEditor_Parameter_Intro_171_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Intro_Detox_ScriptEditor_Parameter_Instance_171 )
+      {
+         component = property_Intro_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.Intro = property_Intro_Detox_ScriptEditor_Parameter_Intro_171;
+      }
+   }
+
+   void property_Intro_Detox_ScriptEditor_Parameter_Intro_172_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Intro_Detox_ScriptEditor_Parameter_Instance_172 )
+      {
+         component = property_Intro_Detox_ScriptEditor_Parameter_Instance_172.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.Intro = property_Intro_Detox_ScriptEditor_Parameter_Intro_172;
+      }
+   }
+
+   int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_55_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_55 )
+      {
+         component = property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_55.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.JointCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_71_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_71 )
+      {
+         component = property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.JointCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_85_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_85 )
+      {
+         component = property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.JointCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_64_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_64 )
+      {
+         component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_64.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MiddleCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_72_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_72 )
+      {
+         component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MiddleCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_86_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_86 )
+      {
+         component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MiddleCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_174_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_174 )
+      {
+         component = property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.NegWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_174_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_174 )
+      {
+         component = property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.NegWrapScene = property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_174;
+      }
+   }
+
+   UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_175_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_175 )
+      {
+         component = property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.NegWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_176_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_176 )
+      {
+         component = property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_176.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.NegWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_186_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_186 )
+      {
+         component = property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_186.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.NegWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_186_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_186 )
+      {
+         component = property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_186.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.NegWrapScene = property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_186;
+      }
+   }
+
+   void property_Outro_Detox_ScriptEditor_Parameter_Outro_135_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Outro_Detox_ScriptEditor_Parameter_Instance_135 )
+      {
+         component = property_Outro_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.Outro = property_Outro_Detox_ScriptEditor_Parameter_Outro_135;
+      }
+   }
+
+   void property_Outro_Detox_ScriptEditor_Parameter_Outro_136_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Outro_Detox_ScriptEditor_Parameter_Instance_136 )
+      {
+         component = property_Outro_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.Outro = property_Outro_Detox_ScriptEditor_Parameter_Outro_136;
+      }
+   }
+
+   void property_Outro_Detox_ScriptEditor_Parameter_Outro_137_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_Outro_Detox_ScriptEditor_Parameter_Instance_137 )
+      {
+         component = property_Outro_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.Outro = property_Outro_Detox_ScriptEditor_Parameter_Outro_137;
+      }
+   }
+
+   UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_173_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_173 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.PosWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_173_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_173 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.PosWrapScene = property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_173;
+      }
+   }
+
+   UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_177_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_177 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.PosWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_177_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_177 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.PosWrapScene = property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_177;
+      }
+   }
+
+   UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_178_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_178 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_178.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.PosWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_178_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_178 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_178.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.PosWrapScene = property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_178;
+      }
+   }
+
+   UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_179_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_179 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_179.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.PosWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_179_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_179 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_179.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.PosWrapScene = property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_179;
+      }
+   }
+
+   UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_180_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_180 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_180.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.PosWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_180_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_180 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_180.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.PosWrapScene = property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_180;
+      }
+   }
+
+   UnityEngine.GameObject property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_182_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_182 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.PosWrapScene;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_182_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_182 )
+      {
+         component = property_PosWrapScene_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.PosWrapScene = property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_182;
+      }
+   }
+
+   int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_78_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_78 )
+      {
+         component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_78.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusAldenia;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_79_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_79 )
+      {
+         component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusAldenia;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_80_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_80 )
+      {
+         component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusAldenia;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_54_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_54 )
+      {
+         component = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_54.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusNovel;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_63_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_63 )
+      {
+         component = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_63.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusNovel;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_65_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_65 )
+      {
+         component = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_65.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusNovel;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_88_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88 )
+      {
+         component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusTommy;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_89_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_89 )
+      {
+         component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_89.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusTommy;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_90_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_90 )
+      {
+         component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusTommy;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   bool property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_99_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_TommyGone_Detox_ScriptEditor_Parameter_Instance_99 )
+      {
+         component = property_TommyGone_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.TommyGone;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   void property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_134 )
+      {
+         component = property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapNeg = property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134;
+      }
+   }
+
+   void property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_138 )
+      {
+         component = property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_138.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapNeg = property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138;
+      }
+   }
+
+   void property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_142 )
+      {
+         component = property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapNeg = property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142;
+      }
+   }
+
+   void property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_145 )
+      {
+         component = property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapNeg = property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145;
+      }
+   }
+
+   void property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_166_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_166 )
+      {
+         component = property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapNeg = property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_166;
+      }
+   }
+
+   void property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_167_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_167 )
+      {
+         component = property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_167.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapNeg = property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_167;
+      }
+   }
+
+   void property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_168_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_168 )
+      {
+         component = property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_168.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapNeg = property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_168;
+      }
+   }
+
+   void property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_169_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_169 )
+      {
+         component = property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_169.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapNeg = property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_169;
+      }
+   }
+
+   void property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_116_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapPos_Detox_ScriptEditor_Parameter_Instance_116 )
+      {
+         component = property_WrapPos_Detox_ScriptEditor_Parameter_Instance_116.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapPos = property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_116;
+      }
+   }
+
+   void property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_117_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapPos_Detox_ScriptEditor_Parameter_Instance_117 )
+      {
+         component = property_WrapPos_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapPos = property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_117;
+      }
+   }
+
+   void property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_119_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapPos_Detox_ScriptEditor_Parameter_Instance_119 )
+      {
+         component = property_WrapPos_Detox_ScriptEditor_Parameter_Instance_119.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapPos = property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_119;
+      }
+   }
+
+   void property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapPos_Detox_ScriptEditor_Parameter_Instance_122 )
+      {
+         component = property_WrapPos_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapPos = property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122;
+      }
+   }
+
+   void property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_155_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapPos_Detox_ScriptEditor_Parameter_Instance_155 )
+      {
+         component = property_WrapPos_Detox_ScriptEditor_Parameter_Instance_155.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapPos = property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_155;
+      }
+   }
+
+   void property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_156_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapPos_Detox_ScriptEditor_Parameter_Instance_156 )
+      {
+         component = property_WrapPos_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapPos = property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_156;
+      }
+   }
+
+   void property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_157_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapPos_Detox_ScriptEditor_Parameter_Instance_157 )
+      {
+         component = property_WrapPos_Detox_ScriptEditor_Parameter_Instance_157.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapPos = property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_157;
+      }
+   }
+
+   void property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_158_Set_Refresh( )
+   {
+      ActBreak_Component component = null;
+      if ( null != property_WrapPos_Detox_ScriptEditor_Parameter_Instance_158 )
+      {
+         component = property_WrapPos_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<ActBreak_Component>();
+      }
+      if ( null != component )
+      {
+         component.WrapPos = property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_158;
+      }
+   }
+
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   private string[] property_Act1AldeniaText_Detox_ScriptEditor_Parameter_Act1AldeniaText_11 = new string[] {};
+   private string[] property_Act1DanText_Detox_ScriptEditor_Parameter_Act1DanText_10 = new string[] {};
+   private string property_Act1Intro_Detox_ScriptEditor_Parameter_Act1Intro_125 = "";
+   private string property_Act1Outro_Detox_ScriptEditor_Parameter_Act1Outro_128 = "";
+   private string[] property_Act1TommyText_Detox_ScriptEditor_Parameter_Act1TommyText_12 = new string[] {};
+   private string[] property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Act2AldeniaText_14 = new string[] {};
+   private string[] property_Act2DanText_Detox_ScriptEditor_Parameter_Act2DanText_13 = new string[] {};
+   private string property_Act2Intro_Detox_ScriptEditor_Parameter_Act2Intro_57 = "";
+   private string property_Act2Outro_Detox_ScriptEditor_Parameter_Act2Outro_127 = "";
+   private string[] property_Act2TommyText_Detox_ScriptEditor_Parameter_Act2TommyText_15 = new string[] {};
+   private string[] property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Act3AldeniaText_17 = new string[] {};
+   private string[] property_Act3DanText_Detox_ScriptEditor_Parameter_Act3DanText_16 = new string[] {};
+   private string property_Act3Intro_Detox_ScriptEditor_Parameter_Act3Intro_59 = "";
+   private string property_Act3Outro_Detox_ScriptEditor_Parameter_Act3Outro_126 = "";
+   private string[] property_Act3TommyText_Detox_ScriptEditor_Parameter_Act3TommyText_18 = new string[] {};
+   private string property_DarkWrapAldeniaGoneTommyCutoff_Detox_ScriptEditor_Parameter_DarkWrapAldeniaGoneTommyCutoff_108 = "";
+   private string property_DarkWrapAldeniaGoneTommyHappy_Detox_ScriptEditor_Parameter_DarkWrapAldeniaGoneTommyHappy_109 = "";
+   private string property_DarkWrapTommyGoneAldeniaCutoff_Detox_ScriptEditor_Parameter_DarkWrapTommyGoneAldeniaCutoff_110 = "";
+   private string property_DarkWrapTommyGoneAldeniaHappy_Detox_ScriptEditor_Parameter_DarkWrapTommyGoneAldeniaHappy_111 = "";
 }

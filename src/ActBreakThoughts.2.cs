@@ -462,4 +462,100 @@ public partial class ActBreakThoughts : uScriptLogic
 	}
 	
 	
+
+	// Declared here: lifecycle methods that this graph's own code uses but no file of the first commit declares.
+	public void Awake()
+	{
+	}
+
+	public override void SetParent(UnityEngine.GameObject g)
+	{
+		parentGameObject = g;
+		logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_22.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_24.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_26.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_27.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_28.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_29.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_32.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_33.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_34.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_36.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_37.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_38.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_39.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_42.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_45.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_49.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_52.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_55.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_59.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_60.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_63.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_67.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_68.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_70.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_71.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_72.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_76.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_78.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_83.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_84.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_85.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_86.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_92.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_94.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_98.SetParent(g);
+		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_101.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_112.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_113.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_114.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_115.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_121.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_122.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_124.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_126.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_128.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_130.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_133.SetParent(g);
+		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_135.SetParent(g);
+		logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_136.SetParent(g);
+	}
+
+	public void OnDestroy()
+	{
+	}
+
+	private void UnregisterEventListeners()
+	{
+	}
+
+	public void OnDisable()
+	{
+		UnregisterEventListeners();
+		m_RegisteredForEvents = false;
+	}
+
+	public void OnEnable()
+	{
+		RegisterForUnityHooks();
+		m_RegisteredForEvents = true;
+	}
+
+	public void Start()
+	{
+		SyncUnityHooks();
+		m_RegisteredForEvents = true;
+	}
+
+	private void SyncEventListeners()
+	{
+	}
+
+	public void Update()
+	{
+		SyncEventListeners();
+	}
+
 }

@@ -412,4 +412,752 @@ public partial class ActBreakThoughts : uScriptLogic
     private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131 = new System.String[] {};
     private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132 = new System.String[] {};
     private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_134 = new System.String[] {};
+
+    // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+    string[] property_Act2DanThoughts_Detox_ScriptEditor_Parameter_Act2DanThoughts_108_Get_Refresh( )
+    {
+        ActBreak_Component component = null;
+        if ( null != property_Act2DanThoughts_Detox_ScriptEditor_Parameter_Instance_108 )
+        {
+            component = property_Act2DanThoughts_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<ActBreak_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Act2DanThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    string[] property_Act3AldeniaThoughts_Detox_ScriptEditor_Parameter_Act3AldeniaThoughts_144_Get_Refresh( )
+    {
+        ActBreak_Component component = null;
+        if ( null != property_Act3AldeniaThoughts_Detox_ScriptEditor_Parameter_Instance_144 )
+        {
+            component = property_Act3AldeniaThoughts_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<ActBreak_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Act3AldeniaThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    string[] property_Act3DanThoughts_Detox_ScriptEditor_Parameter_Act3DanThoughts_143_Get_Refresh( )
+    {
+        ActBreak_Component component = null;
+        if ( null != property_Act3DanThoughts_Detox_ScriptEditor_Parameter_Instance_143 )
+        {
+            component = property_Act3DanThoughts_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<ActBreak_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Act3DanThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    string[] property_Act3TommyThoughts_Detox_ScriptEditor_Parameter_Act3TommyThoughts_145_Get_Refresh( )
+    {
+        ActBreak_Component component = null;
+        if ( null != property_Act3TommyThoughts_Detox_ScriptEditor_Parameter_Instance_145 )
+        {
+            component = property_Act3TommyThoughts_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<ActBreak_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Act3TommyThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_50_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_50 )
+        {
+            component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_50.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.FamilyCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_77_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_77 )
+        {
+            component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_77.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.FamilyCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_99_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_99 )
+        {
+            component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.FamilyCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_41_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_41 )
+        {
+            component = property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.JointCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_61_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_61 )
+        {
+            component = property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_61.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.JointCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_91_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_91 )
+        {
+            component = property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.JointCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_47_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_47 )
+        {
+            component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MiddleCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_62_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_62 )
+        {
+            component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_62.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MiddleCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_95_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_95 )
+        {
+            component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_95.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MiddleCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_80_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_80 )
+        {
+            component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusAldenia;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_81_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_81 )
+        {
+            component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_81.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusAldenia;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_82_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_82 )
+        {
+            component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusAldenia;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_40_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_40 )
+        {
+            component = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusNovel;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_46_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_46 )
+        {
+            component = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusNovel;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_48_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_48 )
+        {
+            component = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusNovel;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_116_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_116_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_116;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_117_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_117 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_117_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_117 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_117;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_118_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_118 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_118_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_118 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_118;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_119_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_119 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_119.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_119_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_119 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_119.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_119;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_120_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_120 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_120_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_120 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_120;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_123 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_123 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_125 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_125 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_127 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_127 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_129 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_129.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_129 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_129.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_131 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_131 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_132 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_132.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_132 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_132.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_134_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_134 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_134_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_134 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_134;
+        }
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_102_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_102 )
+        {
+            component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusTommy;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_103_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_103 )
+        {
+            component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_103.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusTommy;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_104_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_104 )
+        {
+            component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusTommy;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+
+    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+    uScriptAct_ModifyListString logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_22 = new uScriptAct_ModifyListString( );
+    private string[] logic_uScriptAct_ModifyListString_Target_22 = new string[] {};
+    private string[] logic_uScriptAct_ModifyListString_StringList_22 = new string[] {};
+    uScriptCon_IntEquality logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13 = new uScriptCon_IntEquality( );
+    uScriptAct_GetListSizeGameObject logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_136 = new uScriptAct_GetListSizeGameObject( );
+    private UnityEngine.GameObject[] logic_uScriptAct_GetListSizeGameObject_List_136 = new UnityEngine.GameObject[] {};
+    private string[] property_Act2DanThoughts_Detox_ScriptEditor_Parameter_Act2DanThoughts_108 = new string[] {};
+    private string[] property_Act3AldeniaThoughts_Detox_ScriptEditor_Parameter_Act3AldeniaThoughts_144 = new string[] {};
+    private string[] property_Act3DanThoughts_Detox_ScriptEditor_Parameter_Act3DanThoughts_143 = new string[] {};
+    private string[] property_Act3TommyThoughts_Detox_ScriptEditor_Parameter_Act3TommyThoughts_145 = new string[] {};
 }

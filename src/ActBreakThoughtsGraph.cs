@@ -835,4 +835,21 @@ public partial class ActBreakThoughts : uScriptLogic
             Relay_AddToList_128();
         }
     }
+
+    // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+    void Relay_AddToList_22()
+    {
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_22.AddToList(logic_uScriptAct_ModifyListString_Target_22, ref logic_uScriptAct_ModifyListString_StringList_22, out logic_uScriptAct_ModifyListString_ListCount_22);
+    }
+
+    void Relay_In_13()
+    {
+        logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13.In(logic_uScriptCon_IntEquality_A_13, logic_uScriptCon_IntEquality_B_13);
+    }
+
+    void Relay_In_136()
+    {
+        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_136.In(logic_uScriptAct_GetListSizeGameObject_List_136, out logic_uScriptAct_GetListSizeGameObject_ListSize_136);
+    }
+
 }

@@ -8,6 +8,7 @@ using UnityEngine;
 public class ActBreak_Component : uScriptCode
 {
     public GameObject[] ActBreakCams = new GameObject[0];
+    public int[] BreakPoints = new int[0];
     public string Intro = "";
     public GameObject IntroCam;
 }

@@ -9,6 +9,7 @@ public class AudioMaster_Component : uScriptCode
 {
     public float VolAbsorb;
     public float VolBook;
+    public float VolDanType;
     public float VolMusic;
     public float VolPossJump;
     public float VolSFX;

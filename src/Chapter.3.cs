@@ -876,4 +876,1266 @@ public partial class Chapter : uScriptLogic
             cachedStoryObject_Component.Readable = property_Readable_Detox_ScriptEditor_Parameter_Readable_257;
         }
     }
+
+    // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+    string property_Clue_Detox_ScriptEditor_Parameter_Clue_323_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_Clue_Detox_ScriptEditor_Parameter_Instance_323 )
+        {
+            component = property_Clue_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Clue;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    void property_Clue_Detox_ScriptEditor_Parameter_Clue_342_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_Clue_Detox_ScriptEditor_Parameter_Instance_342 )
+        {
+            component = property_Clue_Detox_ScriptEditor_Parameter_Instance_342.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.Clue = property_Clue_Detox_ScriptEditor_Parameter_Clue_342;
+        }
+    }
+
+    string property_Clue_Detox_ScriptEditor_Parameter_Clue_355_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_Clue_Detox_ScriptEditor_Parameter_Instance_355 )
+        {
+            component = property_Clue_Detox_ScriptEditor_Parameter_Instance_355.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Clue;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    void property_Clue_Detox_ScriptEditor_Parameter_Clue_356_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_Clue_Detox_ScriptEditor_Parameter_Instance_356 )
+        {
+            component = property_Clue_Detox_ScriptEditor_Parameter_Instance_356.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.Clue = property_Clue_Detox_ScriptEditor_Parameter_Clue_356;
+        }
+    }
+
+    string property_Clue_Detox_ScriptEditor_Parameter_Clue_366_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_Clue_Detox_ScriptEditor_Parameter_Instance_366 )
+        {
+            component = property_Clue_Detox_ScriptEditor_Parameter_Instance_366.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Clue;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    UnityEngine.GameObject[] property_Clues_Detox_ScriptEditor_Parameter_Clues_262_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_Clues_Detox_ScriptEditor_Parameter_Instance_262 )
+        {
+            component = property_Clues_Detox_ScriptEditor_Parameter_Instance_262.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Clues;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_Clues_Detox_ScriptEditor_Parameter_Clues_262_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_Clues_Detox_ScriptEditor_Parameter_Instance_262 )
+        {
+            component = property_Clues_Detox_ScriptEditor_Parameter_Instance_262.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.Clues = property_Clues_Detox_ScriptEditor_Parameter_Clues_262;
+        }
+    }
+
+    void property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_54_Set_Refresh( )
+    {
+        SaveAndLoad_Component component = null;
+        if ( null != property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_54 )
+        {
+            component = property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_54.GetComponent<SaveAndLoad_Component>();
+        }
+        if ( null != component )
+        {
+            component.CurChapterReady = property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_54;
+        }
+    }
+
+    UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_95_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_95 )
+        {
+            component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_95.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.CurrentChapter;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    void property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_95_Set_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_95 )
+        {
+            component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_95.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            component.CurrentChapter = property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_95;
+        }
+    }
+
+    bool property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_98_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_98 )
+        {
+            component = property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.CutoffAldenia;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_57_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_57 )
+        {
+            component = property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.CutoffTommy;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    void property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_100_Set_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_Cutscene_Detox_ScriptEditor_Parameter_Instance_100 )
+        {
+            component = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_100.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            component.Cutscene = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_100;
+        }
+    }
+
+    bool property_GhostImage_Detox_ScriptEditor_Parameter_GhostImage_372_Get_Refresh( )
+    {
+        BookSetup_Component component = null;
+        if ( null != property_GhostImage_Detox_ScriptEditor_Parameter_Instance_372 )
+        {
+            component = property_GhostImage_Detox_ScriptEditor_Parameter_Instance_372.GetComponent<BookSetup_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GhostImage;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_16_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_16 )
+        {
+            component = property_HumanList_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.HumanList;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_314_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_314 )
+        {
+            component = property_HumanList_Detox_ScriptEditor_Parameter_Instance_314.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.HumanList;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    bool property_LevelLoaded_Detox_ScriptEditor_Parameter_LevelLoaded_105_Get_Refresh( )
+    {
+        SaveAndLoad_Component component = null;
+        if ( null != property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_105 )
+        {
+            component = property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_105.GetComponent<SaveAndLoad_Component>();
+        }
+        if ( null != component )
+        {
+            return component.LevelLoaded;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_73_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_MySaveName_Detox_ScriptEditor_Parameter_Instance_73 )
+        {
+            component = property_MySaveName_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MySaveName;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_79_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_MySaveName_Detox_ScriptEditor_Parameter_Instance_79 )
+        {
+            component = property_MySaveName_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MySaveName;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_81_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_MySaveName_Detox_ScriptEditor_Parameter_Instance_81 )
+        {
+            component = property_MySaveName_Detox_ScriptEditor_Parameter_Instance_81.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MySaveName;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    bool property_Named_Detox_ScriptEditor_Parameter_Named_96_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_Named_Detox_ScriptEditor_Parameter_Instance_96 )
+        {
+            component = property_Named_Detox_ScriptEditor_Parameter_Instance_96.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Named;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_NarReady_Detox_ScriptEditor_Parameter_NarReady_97_Get_Refresh( )
+    {
+        SaveAndLoad_Component component = null;
+        if ( null != property_NarReady_Detox_ScriptEditor_Parameter_Instance_97 )
+        {
+            component = property_NarReady_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<SaveAndLoad_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NarReady;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    int property_NumClues_Detox_ScriptEditor_Parameter_NumClues_260_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumClues_Detox_ScriptEditor_Parameter_Instance_260 )
+        {
+            component = property_NumClues_Detox_ScriptEditor_Parameter_Instance_260.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumClues;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    void property_NumClues_Detox_ScriptEditor_Parameter_NumClues_260_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumClues_Detox_ScriptEditor_Parameter_Instance_260 )
+        {
+            component = property_NumClues_Detox_ScriptEditor_Parameter_Instance_260.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.NumClues = property_NumClues_Detox_ScriptEditor_Parameter_NumClues_260;
+        }
+    }
+
+    int property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_374_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_374 )
+        {
+            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_374.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumMemClues;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    void property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_374_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_374 )
+        {
+            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_374.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.NumMemClues = property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_374;
+        }
+    }
+
+    int property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_376_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_376 )
+        {
+            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_376.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumMemClues;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    void property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_376_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_376 )
+        {
+            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_376.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.NumMemClues = property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_376;
+        }
+    }
+
+    UnityEngine.GameObject property_Owner_Detox_ScriptEditor_Parameter_Owner_102_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_Owner_Detox_ScriptEditor_Parameter_Instance_102 )
+        {
+            component = property_Owner_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Owner;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    UnityEngine.GameObject property_Owner_Detox_ScriptEditor_Parameter_Owner_275_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_Owner_Detox_ScriptEditor_Parameter_Instance_275 )
+        {
+            component = property_Owner_Detox_ScriptEditor_Parameter_Instance_275.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Owner;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    string property_PrevChap_Detox_ScriptEditor_Parameter_PrevChap_337_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_PrevChap_Detox_ScriptEditor_Parameter_Instance_337 )
+        {
+            component = property_PrevChap_Detox_ScriptEditor_Parameter_Instance_337.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.PrevChap;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    void property_PrevChap_Detox_ScriptEditor_Parameter_PrevChap_337_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_PrevChap_Detox_ScriptEditor_Parameter_Instance_337 )
+        {
+            component = property_PrevChap_Detox_ScriptEditor_Parameter_Instance_337.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.PrevChap = property_PrevChap_Detox_ScriptEditor_Parameter_PrevChap_337;
+        }
+    }
+
+    string property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_PrevChapTommyThought_331_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_Instance_331 )
+        {
+            component = property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_Instance_331.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.PrevChapTommyThought;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    bool property_Readable_Detox_ScriptEditor_Parameter_Readable_268_Get_Refresh( )
+    {
+        StoryObject_Component component = null;
+        if ( null != property_Readable_Detox_ScriptEditor_Parameter_Instance_268 )
+        {
+            component = property_Readable_Detox_ScriptEditor_Parameter_Instance_268.GetComponent<StoryObject_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Readable;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    string[] property_RelAldenia_Detox_ScriptEditor_Parameter_RelAldenia_45_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_RelAldenia_Detox_ScriptEditor_Parameter_Instance_45 )
+        {
+            component = property_RelAldenia_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.RelAldenia;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    string[] property_RelDanAldenia_Detox_ScriptEditor_Parameter_RelDanAldenia_37_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_RelDanAldenia_Detox_ScriptEditor_Parameter_Instance_37 )
+        {
+            component = property_RelDanAldenia_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.RelDanAldenia;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    string[] property_RelDanNovel_Detox_ScriptEditor_Parameter_RelDanNovel_40_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_RelDanNovel_Detox_ScriptEditor_Parameter_Instance_40 )
+        {
+            component = property_RelDanNovel_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.RelDanNovel;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    string[] property_RelDanTommy_Detox_ScriptEditor_Parameter_RelDanTommy_43_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_RelDanTommy_Detox_ScriptEditor_Parameter_Instance_43 )
+        {
+            component = property_RelDanTommy_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.RelDanTommy;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    string[] property_RelTommy_Detox_ScriptEditor_Parameter_RelTommy_49_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_RelTommy_Detox_ScriptEditor_Parameter_Instance_49 )
+        {
+            component = property_RelTommy_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.RelTommy;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    string[] property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_290_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_RunnerClues_Detox_ScriptEditor_Parameter_Instance_290 )
+        {
+            component = property_RunnerClues_Detox_ScriptEditor_Parameter_Instance_290.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.RunnerClues;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    bool property_RunnerUp_Detox_ScriptEditor_Parameter_RunnerUp_288_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_RunnerUp_Detox_ScriptEditor_Parameter_Instance_288 )
+        {
+            component = property_RunnerUp_Detox_ScriptEditor_Parameter_Instance_288.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.RunnerUp;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_103_Get_Refresh( )
+    {
+        SaveAndLoad_Component component = null;
+        if ( null != property_SavePurge_Detox_ScriptEditor_Parameter_Instance_103 )
+        {
+            component = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_103.GetComponent<SaveAndLoad_Component>();
+        }
+        if ( null != component )
+        {
+            return component.SavePurge;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_389_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_389 )
+        {
+            component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_389.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusAldenia;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_387_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_387 )
+        {
+            component = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_387.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusNovel;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_108 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_108 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_110_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_110 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_110_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_110 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_110;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_112_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_112 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_112_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_112 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_112;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_114_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_114 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_114_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_114 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_114;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_116_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_116_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_116.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_116;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_329_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_329 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_329.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_329_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_329 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_329.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_329;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_333_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_333 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_333.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_333_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_333 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_333.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_333;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_335_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_335 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_335.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_335_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_335 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_335.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_335;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_336_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_336 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_336.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_336_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_336 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_336.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_336;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_353_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_353 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_353.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_353_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_353 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_353.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_353;
+        }
+    }
+
+    string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_369_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_369 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_369.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughts;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_369_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_369 )
+        {
+            component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_369.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_369;
+        }
+    }
+
+    string[] property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_321_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_321 )
+        {
+            component = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_321.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughtsUsed;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_321_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_321 )
+        {
+            component = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_321.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughtsUsed = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_321;
+        }
+    }
+
+    string[] property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_354_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_354 )
+        {
+            component = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_354.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughtsUsed;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_354_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_354 )
+        {
+            component = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_354.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughtsUsed = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_354;
+        }
+    }
+
+    string[] property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_365_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_365 )
+        {
+            component = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_365.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusThoughtsUsed;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_365_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_365 )
+        {
+            component = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_365.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StatusThoughtsUsed = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_365;
+        }
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_388_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_388 )
+        {
+            component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_388.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusTommy;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    bool property_StoryClueEnabled_Detox_ScriptEditor_Parameter_StoryClueEnabled_348_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StoryClueEnabled_Detox_ScriptEditor_Parameter_Instance_348 )
+        {
+            component = property_StoryClueEnabled_Detox_ScriptEditor_Parameter_Instance_348.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StoryClueEnabled;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_StoryClueEnabled_Detox_ScriptEditor_Parameter_StoryClueEnabled_359_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StoryClueEnabled_Detox_ScriptEditor_Parameter_Instance_359 )
+        {
+            component = property_StoryClueEnabled_Detox_ScriptEditor_Parameter_Instance_359.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StoryClueEnabled;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_320_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_320 )
+        {
+            component = property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_320.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StoryClueSeen;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_346_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_346 )
+        {
+            component = property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_346.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StoryClueSeen;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_357_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_357 )
+        {
+            component = property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_357.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StoryClueSeen;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    UnityEngine.GameObject property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_21_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StoryObject_Detox_ScriptEditor_Parameter_Instance_21 )
+        {
+            component = property_StoryObject_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StoryObject;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    void property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_21_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_StoryObject_Detox_ScriptEditor_Parameter_Instance_21 )
+        {
+            component = property_StoryObject_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.StoryObject = property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_21;
+        }
+    }
+
 }

@@ -994,4 +994,55 @@ public partial class ChapterSelection : uScriptLogic
         
     }
     
+
+    // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+    void Relay_EmptyList_9()
+    {
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_9.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_9, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_9, out logic_uScriptAct_ModifyListGameObject_ListCount_9);
+    }
+
+    void Relay_False_0()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_0.False(out logic_uScriptAct_SetBool_Target_0);
+    }
+
+    void Relay_In_23()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_23.In(logic_uScriptAct_Delay_Duration_23, logic_uScriptAct_Delay_SingleFrame_23);
+    }
+
+    void Relay_In_25()
+    {
+    }
+
+    void Relay_In_4()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.In(logic_uScriptCon_CompareBool_Bool_4);
+    }
+
+    void Relay_In_6()
+    {
+        logic_ShuffledGameObjectList_ShuffledGameObjectList_6.In(ref logic_ShuffledGameObjectList_SourceList_6, logic_ShuffledGameObjectList_Empty_Source__6, ref logic_ShuffledGameObjectList_Shuffled_List_6);
+    }
+
+    void Relay_True_10()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_10.True(out logic_uScriptAct_SetBool_Target_10);
+    }
+
+    void Relay_TurnOn_26()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_26.TurnOn(logic_uScriptAct_Toggle_Target_26, logic_uScriptAct_Toggle_IgnoreChildren_26);
+    }
+
+    void Relay_DrivenDelay_23()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_23 = logic_uScriptAct_Delay_uScriptAct_Delay_23.DrivenDelay();
+    }
+
+    void Relay_DrivenDelay_97()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_97 = logic_uScriptAct_Delay_uScriptAct_Delay_97.DrivenDelay();
+    }
+
 }

@@ -297,4 +297,499 @@ public partial class ChapterSelection : uScriptLogic
    private UnityEngine.GameObject property_Major_Detox_ScriptEditor_Parameter_Instance_56 = null;
    private UnityEngine.GameObject property_Major_Detox_ScriptEditor_Parameter_Instance_58 = null;
 
+
+   // Declared here: lifecycle methods that this graph's own code uses but no file of the first commit declares.
+   public void Awake()
+   {
+      logic_ShuffledGameObjectList_ShuffledGameObjectList_6.Awake();
+   }
+
+   public override void SetParent(UnityEngine.GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_0.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.SetParent(g);
+      logic_ShuffledGameObjectList_ShuffledGameObjectList_6.SetParent(g);
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_9.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_10.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_23.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.SetParent(g);
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_28.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_30.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_31.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_33.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_44.SetParent(g);
+      logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_50.SetParent(g);
+      logic_uScriptAct_IsInListInt_uScriptAct_IsInListInt_51.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_54.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_57.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_59.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_61.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_65.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_67.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_68.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_70.SetParent(g);
+      logic_uScriptCon_IntEquality_uScriptCon_IntEquality_73.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_74.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_76.SetParent(g);
+      logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_77.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_79.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_82.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_83.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_89.SetParent(g);
+      logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_90.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_91.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_92.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_96.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_97.SetParent(g);
+   }
+
+   public void OnDestroy()
+   {
+      logic_ShuffledGameObjectList_ShuffledGameObjectList_6.OnDestroy();
+   }
+
+   private void UnregisterEventListeners()
+   {
+   }
+
+   public void OnDisable()
+   {
+      logic_ShuffledGameObjectList_ShuffledGameObjectList_6.OnDisable();
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   private void SyncEventListeners()
+   {
+   }
+
+   private void RegisterForUnityHooks()
+   {
+      SyncEventListeners();
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+      logic_ShuffledGameObjectList_ShuffledGameObjectList_6.OnEnable();
+   }
+
+   private void SyncUnityHooks()
+   {
+      SyncEventListeners();
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+      logic_ShuffledGameObjectList_ShuffledGameObjectList_6.Start();
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      logic_ShuffledGameObjectList_ShuffledGameObjectList_6.Update();
+      if ( logic_uScriptAct_Delay_DrivenDelay_23 )
+      {
+         Relay_DrivenDelay_23();
+      }
+      if ( logic_uScriptAct_Delay_DrivenDelay_97 )
+      {
+         Relay_DrivenDelay_97();
+      }
+   }
+
+
+   // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+   void property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_93_Set_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_93 )
+      {
+         component = property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         component.AldeniaGone = property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_93;
+      }
+   }
+
+   int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_48_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_48 )
+      {
+         component = property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ChapsCompleted;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_72_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_72 )
+      {
+         component = property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ChapsCompleted;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   bool property_Completed_Detox_ScriptEditor_Parameter_Completed_69_Get_Refresh( )
+   {
+      Chapter_Component component = null;
+      if ( null != property_Completed_Detox_ScriptEditor_Parameter_Instance_69 )
+      {
+         component = property_Completed_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<Chapter_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Completed;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   void property_Current_Detox_ScriptEditor_Parameter_Current_1_Set_Refresh( )
+   {
+      Chapter_Component component = null;
+      if ( null != property_Current_Detox_ScriptEditor_Parameter_Instance_1 )
+      {
+         component = property_Current_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Chapter_Component>();
+      }
+      if ( null != component )
+      {
+         component.Current = property_Current_Detox_ScriptEditor_Parameter_Current_1;
+      }
+   }
+
+   UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_34_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_34 )
+      {
+         component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.CurrentChapter;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_45_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_45 )
+      {
+         component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.CurrentChapter;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_85_Set_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_85 )
+      {
+         component = property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         component.CutoffAldenia = property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_85;
+      }
+   }
+
+   void property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_84_Set_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_84 )
+      {
+         component = property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         component.CutoffTommy = property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_84;
+      }
+   }
+
+   void property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_78_Set_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_78 )
+      {
+         component = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_78.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         component.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_78;
+      }
+   }
+
+   void property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_86_Set_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_86 )
+      {
+         component = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         component.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_86;
+      }
+   }
+
+   void property_Endgame_Detox_ScriptEditor_Parameter_Endgame_66_Set_Refresh( )
+   {
+      Credits_Component component = null;
+      if ( null != property_Endgame_Detox_ScriptEditor_Parameter_Instance_66 )
+      {
+         component = property_Endgame_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<Credits_Component>();
+      }
+      if ( null != component )
+      {
+         component.Endgame = property_Endgame_Detox_ScriptEditor_Parameter_Endgame_66;
+      }
+   }
+
+   int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_81_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_81 )
+      {
+         component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_81.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilyCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_94_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_94 )
+      {
+         component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilyCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   void property_History_Detox_ScriptEditor_Parameter_History_38_Set_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_History_Detox_ScriptEditor_Parameter_Instance_38 )
+      {
+         component = property_History_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         component.History = property_History_Detox_ScriptEditor_Parameter_History_38;
+      }
+   }
+
+   bool property_History_Detox_ScriptEditor_Parameter_History_53_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_History_Detox_ScriptEditor_Parameter_Instance_53 )
+      {
+         component = property_History_Detox_ScriptEditor_Parameter_Instance_53.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.History;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   UnityEngine.GameObject[] property_HistoryList_Detox_ScriptEditor_Parameter_HistoryList_42_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_HistoryList_Detox_ScriptEditor_Parameter_Instance_42 )
+      {
+         component = property_HistoryList_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.HistoryList;
+      }
+      else
+      {
+         return new UnityEngine.GameObject[0];
+      }
+   }
+
+   bool property_Major_Detox_ScriptEditor_Parameter_Major_56_Get_Refresh( )
+   {
+      Chapter_Component component = null;
+      if ( null != property_Major_Detox_ScriptEditor_Parameter_Instance_56 )
+      {
+         component = property_Major_Detox_ScriptEditor_Parameter_Instance_56.GetComponent<Chapter_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Major;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   bool property_Major_Detox_ScriptEditor_Parameter_Major_58_Get_Refresh( )
+   {
+      Chapter_Component component = null;
+      if ( null != property_Major_Detox_ScriptEditor_Parameter_Instance_58 )
+      {
+         component = property_Major_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<Chapter_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Major;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_87_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_87 )
+      {
+         component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusAldenia;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_95_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_95 )
+      {
+         component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_95.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusAldenia;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_75_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_75 )
+      {
+         component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusTommy;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_88_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88 )
+      {
+         component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusTommy;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   void property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_80_Set_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_TommyGone_Detox_ScriptEditor_Parameter_Instance_80 )
+      {
+         component = property_TommyGone_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         component.TommyGone = property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_80;
+      }
+   }
+
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   uScriptAct_ModifyListGameObject logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_9 = new uScriptAct_ModifyListGameObject( );
+   private UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_Target_9 = new UnityEngine.GameObject[] {};
+   private UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_GameObjectList_9 = new UnityEngine.GameObject[] {};
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_0 = new uScriptAct_SetBool( );
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_23 = new uScriptAct_Delay( );
+   private float logic_uScriptAct_Delay_Duration_23 = (float)0;
+   private bool logic_uScriptAct_Delay_SingleFrame_23 = (bool)false;
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4 = new uScriptCon_CompareBool( );
+   ShuffledGameObjectList logic_ShuffledGameObjectList_ShuffledGameObjectList_6 = new ShuffledGameObjectList( );
+   private UnityEngine.GameObject[] logic_ShuffledGameObjectList_SourceList_6 = new UnityEngine.GameObject[] {};
+   private UnityEngine.GameObject[] logic_ShuffledGameObjectList_Shuffled_List_6 = new UnityEngine.GameObject[] {};
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_10 = new uScriptAct_SetBool( );
 }

@@ -99,6 +99,78 @@ public class Chapter_Component : uScriptCode
         }
     }
 
+    public string[] DreamsAldenia
+    {
+        get
+        {
+            return this.ExposedVariables.DreamsAldenia;
+        }
+        set
+        {
+            this.ExposedVariables.DreamsAldenia = value;
+        }
+    }
+
+    public string[] DreamsDan
+    {
+        get
+        {
+            return this.ExposedVariables.DreamsDan;
+        }
+        set
+        {
+            this.ExposedVariables.DreamsDan = value;
+        }
+    }
+
+    public string[] DreamsTommy
+    {
+        get
+        {
+            return this.ExposedVariables.DreamsTommy;
+        }
+        set
+        {
+            this.ExposedVariables.DreamsTommy = value;
+        }
+    }
+
+    public string EndThoughtAldeniaOpt
+    {
+        get
+        {
+            return this.ExposedVariables.EndThoughtAldeniaOpt;
+        }
+        set
+        {
+            this.ExposedVariables.EndThoughtAldeniaOpt = value;
+        }
+    }
+
+    public string EndThoughtDanOpt
+    {
+        get
+        {
+            return this.ExposedVariables.EndThoughtDanOpt;
+        }
+        set
+        {
+            this.ExposedVariables.EndThoughtDanOpt = value;
+        }
+    }
+
+    public string EndThoughtTommyOpt
+    {
+        get
+        {
+            return this.ExposedVariables.EndThoughtTommyOpt;
+        }
+        set
+        {
+            this.ExposedVariables.EndThoughtTommyOpt = value;
+        }
+    }
+
     public bool Major
     {
         get
@@ -108,6 +180,66 @@ public class Chapter_Component : uScriptCode
         set
         {
             this.ExposedVariables.Major = value;
+        }
+    }
+
+    public string Objective
+    {
+        get
+        {
+            return this.ExposedVariables.Objective;
+        }
+        set
+        {
+            this.ExposedVariables.Objective = value;
+        }
+    }
+
+    public GameObject PayoffAldenia
+    {
+        get
+        {
+            return this.ExposedVariables.PayoffAldenia;
+        }
+        set
+        {
+            this.ExposedVariables.PayoffAldenia = value;
+        }
+    }
+
+    public GameObject PayoffAldeniaNeg
+    {
+        get
+        {
+            return this.ExposedVariables.PayoffAldeniaNeg;
+        }
+        set
+        {
+            this.ExposedVariables.PayoffAldeniaNeg = value;
+        }
+    }
+
+    public GameObject PayoffDanNeg
+    {
+        get
+        {
+            return this.ExposedVariables.PayoffDanNeg;
+        }
+        set
+        {
+            this.ExposedVariables.PayoffDanNeg = value;
+        }
+    }
+
+    public GameObject PayoffTommy
+    {
+        get
+        {
+            return this.ExposedVariables.PayoffTommy;
+        }
+        set
+        {
+            this.ExposedVariables.PayoffTommy = value;
         }
     }
 

@@ -898,4 +898,617 @@ public partial class ClueManager : uScriptLogic
             component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_114;
         }
     }
+
+    // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+    bool property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_236_Get_Refresh( )
+    {
+        IntroCoreLoop_Component component = null;
+        if ( null != property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_236 )
+        {
+            component = property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_236.GetComponent<IntroCoreLoop_Component>();
+        }
+        if ( null != component )
+        {
+            return component.CoreLoopDone;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_Current_Detox_ScriptEditor_Parameter_Current_233_Get_Refresh( )
+    {
+        Chapter_Component component = null;
+        if ( null != property_Current_Detox_ScriptEditor_Parameter_Instance_233 )
+        {
+            component = property_Current_Detox_ScriptEditor_Parameter_Instance_233.GetComponent<Chapter_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Current;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_154_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_Cutscene_Detox_ScriptEditor_Parameter_Instance_154 )
+        {
+            component = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_154.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Cutscene;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    UnityEngine.GameObject property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_DarkCareerStoryObj_143_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_Instance_143 )
+        {
+            component = property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.DarkCareerStoryObj;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    UnityEngine.GameObject property_DarkFamilyStoryObj_Detox_ScriptEditor_Parameter_DarkFamilyStoryObj_144_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_DarkFamilyStoryObj_Detox_ScriptEditor_Parameter_Instance_144 )
+        {
+            component = property_DarkFamilyStoryObj_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.DarkFamilyStoryObj;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_594_Get_Refresh( )
+    {
+        return GlobalObjects.ESHelperObj;
+    }
+
+    bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_116_Get_Refresh( )
+    {
+        Memory_Component component = null;
+        if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_116 )
+        {
+            component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_116.GetComponent<Memory_Component>();
+        }
+        if ( null != component )
+        {
+            return component.InMemory;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_171_Get_Refresh( )
+    {
+        Memory_Component component = null;
+        if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_171 )
+        {
+            component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<Memory_Component>();
+        }
+        if ( null != component )
+        {
+            return component.InMemory;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_188_Get_Refresh( )
+    {
+        Memory_Component component = null;
+        if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_188 )
+        {
+            component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<Memory_Component>();
+        }
+        if ( null != component )
+        {
+            return component.InMemory;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_219_Get_Refresh( )
+    {
+        Memory_Component component = null;
+        if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_219 )
+        {
+            component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_219.GetComponent<Memory_Component>();
+        }
+        if ( null != component )
+        {
+            return component.InMemory;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    void property_Interactive_Detox_ScriptEditor_Parameter_Interactive_136_Set_Refresh( )
+    {
+        StoryObject_Component component = null;
+        if ( null != property_Interactive_Detox_ScriptEditor_Parameter_Instance_136 )
+        {
+            component = property_Interactive_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<StoryObject_Component>();
+        }
+        if ( null != component )
+        {
+            component.Interactive = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_136;
+        }
+    }
+
+    void property_Interactive_Detox_ScriptEditor_Parameter_Interactive_141_Set_Refresh( )
+    {
+        StoryObject_Component component = null;
+        if ( null != property_Interactive_Detox_ScriptEditor_Parameter_Instance_141 )
+        {
+            component = property_Interactive_Detox_ScriptEditor_Parameter_Instance_141.GetComponent<StoryObject_Component>();
+        }
+        if ( null != component )
+        {
+            component.Interactive = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_141;
+        }
+    }
+
+    void property_Interactive_Detox_ScriptEditor_Parameter_Interactive_221_Set_Refresh( )
+    {
+        StoryObject_Component component = null;
+        if ( null != property_Interactive_Detox_ScriptEditor_Parameter_Instance_221 )
+        {
+            component = property_Interactive_Detox_ScriptEditor_Parameter_Instance_221.GetComponent<StoryObject_Component>();
+        }
+        if ( null != component )
+        {
+            component.Interactive = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_221;
+        }
+    }
+
+    bool property_Male_Detox_ScriptEditor_Parameter_Male_122_Get_Refresh( )
+    {
+        HumanAI_Component component = null;
+        if ( null != property_Male_Detox_ScriptEditor_Parameter_Instance_122 )
+        {
+            component = property_Male_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<HumanAI_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Male;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    float property_MemAttackTime_Detox_ScriptEditor_Parameter_MemAttackTime_115_Get_Refresh( )
+    {
+        Memory_Component component = null;
+        if ( null != property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_115 )
+        {
+            component = property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<Memory_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MemAttackTime;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    void property_MemInt_Detox_ScriptEditor_Parameter_MemInt_218_Set_Refresh( )
+    {
+        StoryObject_Component component = null;
+        if ( null != property_MemInt_Detox_ScriptEditor_Parameter_Instance_218 )
+        {
+            component = property_MemInt_Detox_ScriptEditor_Parameter_Instance_218.GetComponent<StoryObject_Component>();
+        }
+        if ( null != component )
+        {
+            component.MemInt = property_MemInt_Detox_ScriptEditor_Parameter_MemInt_218;
+        }
+    }
+
+    string property_MyName_Detox_ScriptEditor_Parameter_MyName_118_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_118 )
+        {
+            component = property_MyName_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MyName;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    int property_NumClues_Detox_ScriptEditor_Parameter_NumClues_178_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumClues_Detox_ScriptEditor_Parameter_Instance_178 )
+        {
+            component = property_NumClues_Detox_ScriptEditor_Parameter_Instance_178.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumClues;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_NumClues_Detox_ScriptEditor_Parameter_NumClues_195_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumClues_Detox_ScriptEditor_Parameter_Instance_195 )
+        {
+            component = property_NumClues_Detox_ScriptEditor_Parameter_Instance_195.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumClues;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_NumCluesFound_Detox_ScriptEditor_Parameter_NumCluesFound_175_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_175 )
+        {
+            component = property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumCluesFound;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    void property_NumCluesFound_Detox_ScriptEditor_Parameter_NumCluesFound_175_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_175 )
+        {
+            component = property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.NumCluesFound = property_NumCluesFound_Detox_ScriptEditor_Parameter_NumCluesFound_175;
+        }
+    }
+
+    int property_NumCluesFound_Detox_ScriptEditor_Parameter_NumCluesFound_226_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_226 )
+        {
+            component = property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_226.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumCluesFound;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_180_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_180 )
+        {
+            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_180.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumMemClues;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_194_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_194 )
+        {
+            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_194.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumMemClues;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_NumMemCluesFound_Detox_ScriptEditor_Parameter_NumMemCluesFound_174_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_174 )
+        {
+            component = property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumMemCluesFound;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    void property_NumMemCluesFound_Detox_ScriptEditor_Parameter_NumMemCluesFound_174_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_174 )
+        {
+            component = property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.NumMemCluesFound = property_NumMemCluesFound_Detox_ScriptEditor_Parameter_NumMemCluesFound_174;
+        }
+    }
+
+    int property_NumMemCluesFound_Detox_ScriptEditor_Parameter_NumMemCluesFound_227_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_227 )
+        {
+            component = property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_227.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumMemCluesFound;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    bool property_Objectives_Detox_ScriptEditor_Parameter_Objectives_251_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_Objectives_Detox_ScriptEditor_Parameter_Instance_251 )
+        {
+            component = property_Objectives_Detox_ScriptEditor_Parameter_Instance_251.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Objectives;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_Paused_Detox_ScriptEditor_Parameter_Paused_128_Get_Refresh( )
+    {
+        General_Component component = null;
+        if ( null != property_Paused_Detox_ScriptEditor_Parameter_Instance_128 )
+        {
+            component = property_Paused_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<General_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Paused;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_Paused_Detox_ScriptEditor_Parameter_Paused_159_Get_Refresh( )
+    {
+        General_Component component = null;
+        if ( null != property_Paused_Detox_ScriptEditor_Parameter_Instance_159 )
+        {
+            component = property_Paused_Detox_ScriptEditor_Parameter_Instance_159.GetComponent<General_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Paused;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_Saving_Detox_ScriptEditor_Parameter_Saving_156_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_Saving_Detox_ScriptEditor_Parameter_Instance_156 )
+        {
+            component = property_Saving_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Saving;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_Saving_Detox_ScriptEditor_Parameter_Saving_161_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_Saving_Detox_ScriptEditor_Parameter_Instance_161 )
+        {
+            component = property_Saving_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Saving;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_StoryClue_Detox_ScriptEditor_Parameter_StoryClue_132_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_StoryClue_Detox_ScriptEditor_Parameter_Instance_132 )
+        {
+            component = property_StoryClue_Detox_ScriptEditor_Parameter_Instance_132.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StoryClue;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_StoryClue_Detox_ScriptEditor_Parameter_StoryClue_134_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_StoryClue_Detox_ScriptEditor_Parameter_Instance_134 )
+        {
+            component = property_StoryClue_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StoryClue;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_160_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_StoryObject_Detox_ScriptEditor_Parameter_Instance_160 )
+        {
+            component = property_StoryObject_Detox_ScriptEditor_Parameter_Instance_160.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StoryObject;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    void property_text_Detox_ScriptEditor_Parameter_text_126_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_126 )
+        {
+            component = property_text_Detox_ScriptEditor_Parameter_Instance_126.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_126;
+        }
+    }
+
+    void property_text_Detox_ScriptEditor_Parameter_text_147_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_147 )
+        {
+            component = property_text_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_147;
+        }
+    }
+
+    void property_text_Detox_ScriptEditor_Parameter_text_165_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_165 )
+        {
+            component = property_text_Detox_ScriptEditor_Parameter_Instance_165.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_165;
+        }
+    }
+
+    void property_text_Detox_ScriptEditor_Parameter_text_243_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_243 )
+        {
+            component = property_text_Detox_ScriptEditor_Parameter_Instance_243.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_243;
+        }
+    }
+
 }

@@ -531,4 +531,58 @@ public partial class DioramaOwner : uScriptLogic
             }
         }
     }
+
+    // Declared here: lifecycle methods that this graph's own code uses but no file of the first commit declares.
+    public void Awake()
+    {
+    }
+
+    public override void SetParent(UnityEngine.GameObject g)
+    {
+        parentGameObject = g;
+        owner_Connection_2 = parentGameObject;
+        owner_Connection_23 = parentGameObject;
+        owner_Connection_53 = parentGameObject;
+        owner_Connection_56 = parentGameObject;
+        owner_Connection_95 = parentGameObject;
+        owner_Connection_140 = parentGameObject;
+        owner_Connection_170 = parentGameObject;
+        owner_Connection_171 = parentGameObject;
+    }
+
+    public void OnDestroy()
+    {
+    }
+
+    private void UnregisterEventListeners()
+    {
+    }
+
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    private void SyncEventListeners()
+    {
+    }
+
+    public void Update()
+    {
+        SyncEventListeners();
+    }
+
 }

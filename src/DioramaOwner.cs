@@ -347,4 +347,77 @@ public partial class DioramaOwner : uScriptLogic
     private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_112 = new UnityEngine.GameObject[] {};
     private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_117 = new UnityEngine.GameObject[] {};
     private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_121 = new UnityEngine.GameObject[] {};
+
+    // Declared here: event handlers that this graph's own code uses but no file of the first commit declares.
+    void Instance_OnCustomEvent_11(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+    {
+        event_UnityEngine_GameObject_Sender_11 = e.Sender;
+        Relay_OnCustomEvent_11();
+    }
+
+    void Instance_OnCustomEvent_138(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+    {
+        event_UnityEngine_GameObject_Sender_138 = e.Sender;
+        Relay_OnCustomEvent_138();
+    }
+
+    void Instance_OnCustomEvent_6(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+    {
+        event_UnityEngine_GameObject_Sender_6 = e.Sender;
+        Relay_OnCustomEvent_6();
+    }
+
+    void Instance_OnCustomEvent_94(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+    {
+        event_UnityEngine_GameObject_Sender_94 = e.Sender;
+        Relay_OnCustomEvent_94();
+    }
+
+    void Instance_OnCustomEventGameObject_24(object o, uScript_CustomEventGameObject.CustomEventGameObjectArgs e)
+    {
+        event_UnityEngine_GameObject_Sender_24 = e.Sender;
+        event_UnityEngine_GameObject_EventData_24 = e.EventData;
+        Relay_OnCustomEventGameObject_24();
+    }
+
+    void Instance_uScriptLateStart_7(object o, System.EventArgs e)
+    {
+        Relay_uScriptLateStart_7();
+    }
+
+    void Instance_uScriptStart_7(object o, System.EventArgs e)
+    {
+        Relay_uScriptStart_7();
+    }
+
+
+    // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+    void Relay_OnCustomEvent_11()
+    {
+    }
+
+    void Relay_OnCustomEvent_138()
+    {
+    }
+
+    void Relay_OnCustomEvent_6()
+    {
+    }
+
+    void Relay_OnCustomEvent_94()
+    {
+    }
+
+    void Relay_OnCustomEventGameObject_24()
+    {
+    }
+
+    void Relay_uScriptLateStart_7()
+    {
+    }
+
+    void Relay_uScriptStart_7()
+    {
+    }
+
 }

@@ -495,4 +495,1075 @@ public partial class DuckMusic : uScriptLogic
    private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_94 = (int)-1;
    private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_5 = (int)-1;
 
+
+   // Declared here: lifecycle methods that this graph's own code uses but no file of the first commit declares.
+   public void Awake()
+   {
+   }
+
+   public override void SetParent(UnityEngine.GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5.SetParent(g);
+      logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_7.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_10.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_16.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_20.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_24.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_28.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_32.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_36.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_40.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_44.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_48.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_52.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_56.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_60.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_63.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_64.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_67.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_74.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_77.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_79.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_83.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_87.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_91.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_94.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_112.SetParent(g);
+   }
+
+   public void OnDestroy()
+   {
+   }
+
+   private void UnregisterEventListeners()
+   {
+   }
+
+   public void OnDisable()
+   {
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   private void SyncEventListeners()
+   {
+   }
+
+   private void RegisterForUnityHooks()
+   {
+      SyncEventListeners();
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   private void SyncUnityHooks()
+   {
+      SyncEventListeners();
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_5 )
+      {
+         Relay_Driven_5();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_20 )
+      {
+         Relay_Driven_20();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_24 )
+      {
+         Relay_Driven_24();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_28 )
+      {
+         Relay_Driven_28();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_32 )
+      {
+         Relay_Driven_32();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_36 )
+      {
+         Relay_Driven_36();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_40 )
+      {
+         Relay_Driven_40();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_44 )
+      {
+         Relay_Driven_44();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_48 )
+      {
+         Relay_Driven_48();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_52 )
+      {
+         Relay_Driven_52();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_56 )
+      {
+         Relay_Driven_56();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_60 )
+      {
+         Relay_Driven_60();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_63 )
+      {
+         Relay_Driven_63();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_64 )
+      {
+         Relay_Driven_64();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_67 )
+      {
+         Relay_Driven_67();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_74 )
+      {
+         Relay_Driven_74();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_77 )
+      {
+         Relay_Driven_77();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_79 )
+      {
+         Relay_Driven_79();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_83 )
+      {
+         Relay_Driven_83();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_87 )
+      {
+         Relay_Driven_87();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_91 )
+      {
+         Relay_Driven_91();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_94 )
+      {
+         Relay_Driven_94();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_97 )
+      {
+         Relay_Driven_97();
+      }
+      if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_98 )
+      {
+         Relay_Driven_98();
+      }
+   }
+
+
+   // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+   float property_ReadingRevealTime_Detox_ScriptEditor_Parameter_ReadingRevealTime_14_Get_Refresh( )
+   {
+      Reading_Component component = null;
+      if ( null != property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_14 )
+      {
+         component = property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Reading_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ReadingRevealTime;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_ReadingVolMult_Detox_ScriptEditor_Parameter_ReadingVolMult_3_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_ReadingVolMult_Detox_ScriptEditor_Parameter_Instance_3 )
+      {
+         component = property_ReadingVolMult_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ReadingVolMult;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_101_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_101 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_102_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_102 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_103_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_103 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_103.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_104_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_104 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_105_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_105 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_105.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_106_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_106 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_107_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_107 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_108_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_108 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_110_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_110 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_2_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_2 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_99_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_99 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<AudioMaster_Component>();
+      }
+      if ( null != component )
+      {
+         return component.VolMusic;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_21_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_21 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_21_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_21 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_21;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_25_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_25 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_25.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_25_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_25 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_25.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_25;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_29_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_29 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_29_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_29 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_29;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_33_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_33 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_33_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_33 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_33;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_37_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_37 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_37_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_37 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_37;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_41_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_41 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_41_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_41 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_41;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_45_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_45 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_45_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_45 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_45;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_49_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_49 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_49_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_49 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_49;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_53_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_53 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_53.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_53_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_53 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_53.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_53;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_57_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_57 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_57_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_57 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_57;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_6_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_6 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_6_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_6 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_6;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_61_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_61 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_61.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_61_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_61 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_61.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_61;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_66_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_66 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_66_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_66 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_66;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_68_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_68 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_68_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_68 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_68;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_71_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_71 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_71_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_71 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_71;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_73_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_73 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_73_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_73 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_73;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_78_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_78 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_78.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_78_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_78 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_78.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_78;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_80_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_80 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_80_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_80 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_80;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_81_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_81 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_81.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_81_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_81 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_81.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_81;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_84_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_84 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_84_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_84 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_84;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_86_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_86 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_86_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_86 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_86;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_88_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_88 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_88_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_88 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_88;
+      }
+   }
+
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_97 = (int)-1;
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_98 = (int)-1;
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_112 = new uScriptAct_SetBool( );
 }

@@ -754,4 +754,711 @@ public partial class FamilyManager : uScriptLogic
       if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114)  return cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114.FamilyListen;
       return false;
    }
+
+   // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+   UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_210_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_210 )
+      {
+         component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_210.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.CurrentChapter;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_151_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_151 )
+      {
+         component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilyCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_183_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_183 )
+      {
+         component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_183.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilyCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   void property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_114 )
+      {
+         component = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilyListen = property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114;
+      }
+   }
+
+   void property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_115_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_115 )
+      {
+         component = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilyListen = property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_115;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_139_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_139 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_139_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_139 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_139;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_140_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_140 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_140_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_140 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_140;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_143 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_143 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_144_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_144 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_144_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_144 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_144;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_145_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_145 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_145_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_145 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_145;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_161_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_161 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_161_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_161 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_161;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_162_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_162 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_162_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_162 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_162;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_165_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_165 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_165.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_165_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_165 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_165.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_165;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_176_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_176 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_176.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_176_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_176 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_176.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_176;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_179_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_179 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_179.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_179_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_179 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_179.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_179;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_186_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_186 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_186.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_186_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_186 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_186.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_186;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_190_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_190 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_190.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_190_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_190 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_190.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_190;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_191_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_191 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_191_Set_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_191 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_191;
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_199_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_199 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_199.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_200_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_200 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_200.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_201_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_201 )
+      {
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_201.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FamilySmart;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   bool property_History_Detox_ScriptEditor_Parameter_History_169_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_History_Detox_ScriptEditor_Parameter_Instance_169 )
+      {
+         component = property_History_Detox_ScriptEditor_Parameter_Instance_169.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.History;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_120_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_120 )
+      {
+         component = property_HumanList_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.HumanList;
+      }
+      else
+      {
+         return new UnityEngine.GameObject[0];
+      }
+   }
+
+   int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_150_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_150 )
+      {
+         component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_150.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MiddleCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_173_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_173 )
+      {
+         component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MiddleCutoff;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   UnityEngine.GameObject property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_167_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_SmartObject_Detox_ScriptEditor_Parameter_Instance_167 )
+      {
+         component = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_167.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.SmartObject;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   UnityEngine.GameObject property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_209_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_SmartObject_Detox_ScriptEditor_Parameter_Instance_209 )
+      {
+         component = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_209.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.SmartObject;
+      }
+      else
+      {
+         return default(UnityEngine.GameObject);
+      }
+   }
+
+   int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_152_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_152 )
+      {
+         component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_152.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusAldenia;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_156_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_156 )
+      {
+         component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusAldenia;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_184_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_184 )
+      {
+         component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_184.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusAldenia;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_174_Get_Refresh( )
+   {
+      Narrative_Component component = null;
+      if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_174 )
+      {
+         component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusTommy;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   bool property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_127_Get_Refresh( )
+   {
+      HumanAI_Component component = null;
+      if ( null != property_UsingSmartObj_Detox_ScriptEditor_Parameter_Instance_127 )
+      {
+         component = property_UsingSmartObj_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<HumanAI_Component>();
+      }
+      if ( null != component )
+      {
+         return component.UsingSmartObj;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
 }

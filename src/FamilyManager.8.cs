@@ -664,4 +664,26 @@ public partial class FamilyManager : uScriptLogic {
       logic_uScriptAct_SetFloat_uScriptAct_SetFloat_109.In(logic_uScriptAct_SetFloat_Value_109, out logic_uScriptAct_SetFloat_Target_109);
       Count = logic_uScriptAct_SetFloat_Target_109;
    }
+
+   // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+   void Relay_EmptyList_195()
+   {
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_195.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_195, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_195, out logic_uScriptAct_ModifyListGameObject_ListCount_195);
+   }
+
+   void Relay_In_208()
+   {
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_208.In(logic_uScriptCon_CompareGameObjects_A_208, logic_uScriptCon_CompareGameObjects_B_208, logic_uScriptCon_CompareGameObjects_CompareByTag_208, logic_uScriptCon_CompareGameObjects_CompareByName_208, logic_uScriptCon_CompareGameObjects_ReportNull_208);
+   }
+
+   void Relay_In_211()
+   {
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_211.In(logic_uScriptCon_CompareGameObjects_A_211, logic_uScriptCon_CompareGameObjects_B_211, logic_uScriptCon_CompareGameObjects_CompareByTag_211, logic_uScriptCon_CompareGameObjects_CompareByName_211, logic_uScriptCon_CompareGameObjects_ReportNull_211);
+   }
+
+   void Relay_TestIfInList_202()
+   {
+      logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_202.TestIfInList(logic_uScriptAct_IsInListGameObject_Target_202, ref logic_uScriptAct_IsInListGameObject_GameObjectList_202, out logic_uScriptAct_IsInListGameObject_Index_202);
+   }
+
 }

@@ -448,4 +448,688 @@ public partial class GreetingSelectionTommy : uScriptLogic
     private string[] property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58 = new string[] {};
     private UnityEngine.GameObject property_MainAnims_Detox_ScriptEditor_Parameter_Instance_58 = null;
     private bool logic_uScriptAct_Delay_SingleFrame_147 = (bool)false;
+
+    // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+    UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_131_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_131 )
+        {
+            component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.CurrentChapter;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_140_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_140 )
+        {
+            component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.CurrentChapter;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_2_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_2 )
+        {
+            component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.FamilyCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_21_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_21 )
+        {
+            component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.FamilyCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_27_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_27 )
+        {
+            component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.FamilyCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_3_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_3 )
+        {
+            component = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.FamilyCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetAldeniaFuneral_Detox_ScriptEditor_Parameter_GreetAldeniaFuneral_141_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetAldeniaFuneral_Detox_ScriptEditor_Parameter_Instance_141 )
+        {
+            component = property_GreetAldeniaFuneral_Detox_ScriptEditor_Parameter_Instance_141.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetAldeniaFuneral;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_GreetAldeniaHappy_20_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_20 )
+        {
+            component = property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetAldeniaHappy;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_GreetAldeniaHappy_20_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_20 )
+        {
+            component = property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetAldeniaHappy = property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_GreetAldeniaHappy_20;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_GreetAldeniaNeutral_18_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_Instance_18 )
+        {
+            component = property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetAldeniaNeutral;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_GreetAldeniaNeutral_18_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_Instance_18 )
+        {
+            component = property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetAldeniaNeutral = property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_GreetAldeniaNeutral_18;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetDanHappy_Detox_ScriptEditor_Parameter_GreetDanHappy_8_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetDanHappy_Detox_ScriptEditor_Parameter_Instance_8 )
+        {
+            component = property_GreetDanHappy_Detox_ScriptEditor_Parameter_Instance_8.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetDanHappy;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetDanHappy_Detox_ScriptEditor_Parameter_GreetDanHappy_8_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetDanHappy_Detox_ScriptEditor_Parameter_Instance_8 )
+        {
+            component = property_GreetDanHappy_Detox_ScriptEditor_Parameter_Instance_8.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetDanHappy = property_GreetDanHappy_Detox_ScriptEditor_Parameter_GreetDanHappy_8;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetDanNeutral_Detox_ScriptEditor_Parameter_GreetDanNeutral_26_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetDanNeutral_Detox_ScriptEditor_Parameter_Instance_26 )
+        {
+            component = property_GreetDanNeutral_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetDanNeutral;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetDanNeutral_Detox_ScriptEditor_Parameter_GreetDanNeutral_26_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetDanNeutral_Detox_ScriptEditor_Parameter_Instance_26 )
+        {
+            component = property_GreetDanNeutral_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetDanNeutral = property_GreetDanNeutral_Detox_ScriptEditor_Parameter_GreetDanNeutral_26;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetDanSad_Detox_ScriptEditor_Parameter_GreetDanSad_11_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetDanSad_Detox_ScriptEditor_Parameter_Instance_11 )
+        {
+            component = property_GreetDanSad_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetDanSad;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetDanSad_Detox_ScriptEditor_Parameter_GreetDanSad_11_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetDanSad_Detox_ScriptEditor_Parameter_Instance_11 )
+        {
+            component = property_GreetDanSad_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetDanSad = property_GreetDanSad_Detox_ScriptEditor_Parameter_GreetDanSad_11;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetTommyFuneral_Detox_ScriptEditor_Parameter_GreetTommyFuneral_135_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommyFuneral_Detox_ScriptEditor_Parameter_Instance_135 )
+        {
+            component = property_GreetTommyFuneral_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetTommyFuneral;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetTommyHappy_Detox_ScriptEditor_Parameter_GreetTommyHappy_12_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_12 )
+        {
+            component = property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetTommyHappy;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetTommyHappy_Detox_ScriptEditor_Parameter_GreetTommyHappy_12_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_12 )
+        {
+            component = property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetTommyHappy = property_GreetTommyHappy_Detox_ScriptEditor_Parameter_GreetTommyHappy_12;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetTommyHappy_Detox_ScriptEditor_Parameter_GreetTommyHappy_16_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_16 )
+        {
+            component = property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetTommyHappy;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetTommyHappy_Detox_ScriptEditor_Parameter_GreetTommyHappy_16_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_16 )
+        {
+            component = property_GreetTommyHappy_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetTommyHappy = property_GreetTommyHappy_Detox_ScriptEditor_Parameter_GreetTommyHappy_16;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_GreetTommyNeutral_23_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_23 )
+        {
+            component = property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetTommyNeutral;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_GreetTommyNeutral_23_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_23 )
+        {
+            component = property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetTommyNeutral = property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_GreetTommyNeutral_23;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_GreetTommyNeutral_25_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_25 )
+        {
+            component = property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_25.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetTommyNeutral;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_GreetTommyNeutral_25_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_25 )
+        {
+            component = property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_Instance_25.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetTommyNeutral = property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_GreetTommyNeutral_25;
+        }
+    }
+
+    UnityEngine.GameObject[] property_GreetTommySad_Detox_ScriptEditor_Parameter_GreetTommySad_14_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommySad_Detox_ScriptEditor_Parameter_Instance_14 )
+        {
+            component = property_GreetTommySad_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GreetTommySad;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_GreetTommySad_Detox_ScriptEditor_Parameter_GreetTommySad_14_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GreetTommySad_Detox_ScriptEditor_Parameter_Instance_14 )
+        {
+            component = property_GreetTommySad_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.GreetTommySad = property_GreetTommySad_Detox_ScriptEditor_Parameter_GreetTommySad_14;
+        }
+    }
+
+    string[] property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58_Get_Refresh( )
+    {
+        SmartObject_Component component = null;
+        if ( null != property_MainAnims_Detox_ScriptEditor_Parameter_Instance_58 )
+        {
+            component = property_MainAnims_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<SmartObject_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MainAnims;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_1_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_1 )
+        {
+            component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MiddleCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_MiddleCutoff_Detox_ScriptEditor_Parameter_MiddleCutoff_5_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_5 )
+        {
+            component = property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MiddleCutoff;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    UnityEngine.GameObject property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_59_Get_Refresh( )
+    {
+        HumanAI_Component component = null;
+        if ( null != property_SmartObject_Detox_ScriptEditor_Parameter_Instance_59 )
+        {
+            component = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<HumanAI_Component>();
+        }
+        if ( null != component )
+        {
+            return component.SmartObject;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_13_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_13 )
+        {
+            component = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_13.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusAldenia;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_10_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_10 )
+        {
+            component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusTommy;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_17_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_17 )
+        {
+            component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusTommy;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_4_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_4 )
+        {
+            component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_4.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusTommy;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_7_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_7 )
+        {
+            component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusTommy;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_9_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_9 )
+        {
+            component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.StatusTommy;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    bool property_TommyCars_Detox_ScriptEditor_Parameter_TommyCars_42_Get_Refresh( )
+    {
+        return property_TommyCars_Detox_ScriptEditor_Parameter_TommyCars_42;
+    }
+
+    bool property_TommyCars_Detox_ScriptEditor_Parameter_TommyCars_73_Get_Refresh( )
+    {
+        return property_TommyCars_Detox_ScriptEditor_Parameter_TommyCars_73;
+    }
+
+    bool property_TommyDrawing_Detox_ScriptEditor_Parameter_TommyDrawing_41_Get_Refresh( )
+    {
+        return property_TommyDrawing_Detox_ScriptEditor_Parameter_TommyDrawing_41;
+    }
+
+    bool property_TommyDrawing_Detox_ScriptEditor_Parameter_TommyDrawing_68_Get_Refresh( )
+    {
+        return property_TommyDrawing_Detox_ScriptEditor_Parameter_TommyDrawing_68;
+    }
+
+    bool property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_118_Get_Refresh( )
+    {
+        return property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_118;
+    }
+
+    bool property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_123_Get_Refresh( )
+    {
+        return property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_123;
+    }
+
+    bool property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_126_Get_Refresh( )
+    {
+        return property_TommyPlayingOrWalking_Detox_ScriptEditor_Parameter_TommyPlayingOrWalking_126;
+    }
+
+    bool property_TommyRocket_Detox_ScriptEditor_Parameter_TommyRocket_43_Get_Refresh( )
+    {
+        return property_TommyRocket_Detox_ScriptEditor_Parameter_TommyRocket_43;
+    }
+
+    bool property_TommyRocket_Detox_ScriptEditor_Parameter_TommyRocket_69_Get_Refresh( )
+    {
+        return property_TommyRocket_Detox_ScriptEditor_Parameter_TommyRocket_69;
+    }
+
+    bool property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_36_Get_Refresh( )
+    {
+        HumanAI_Component component = null;
+        if ( null != property_UsingSmartObj_Detox_ScriptEditor_Parameter_Instance_36 )
+        {
+            component = property_UsingSmartObj_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<HumanAI_Component>();
+        }
+        if ( null != component )
+        {
+            return component.UsingSmartObj;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+
+    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+    private UnityEngine.GameObject[] property_GreetAldeniaHappy_Detox_ScriptEditor_Parameter_GreetAldeniaHappy_20 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetAldeniaNeutral_Detox_ScriptEditor_Parameter_GreetAldeniaNeutral_18 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetDanHappy_Detox_ScriptEditor_Parameter_GreetDanHappy_8 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetDanNeutral_Detox_ScriptEditor_Parameter_GreetDanNeutral_26 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetDanSad_Detox_ScriptEditor_Parameter_GreetDanSad_11 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetTommyHappy_Detox_ScriptEditor_Parameter_GreetTommyHappy_12 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetTommyHappy_Detox_ScriptEditor_Parameter_GreetTommyHappy_16 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_GreetTommyNeutral_23 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetTommyNeutral_Detox_ScriptEditor_Parameter_GreetTommyNeutral_25 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetTommySad_Detox_ScriptEditor_Parameter_GreetTommySad_14 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetAldeniaFuneral_Detox_ScriptEditor_Parameter_GreetAldeniaFuneral_141 = new UnityEngine.GameObject[] {};
+    private UnityEngine.GameObject[] property_GreetTommyFuneral_Detox_ScriptEditor_Parameter_GreetTommyFuneral_135 = new UnityEngine.GameObject[] {};
 }

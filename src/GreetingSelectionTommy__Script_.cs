@@ -871,4 +871,16 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachL
             this.Relay_In_97();
         }
     }
+
+    // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+    void Relay_DrivenDelay_147()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_147 = logic_uScriptAct_Delay_uScriptAct_Delay_147.DrivenDelay();
+    }
+
+    void Relay_In_147()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_147.In(logic_uScriptAct_Delay_Duration_147, logic_uScriptAct_Delay_SingleFrame_147);
+    }
+
 }

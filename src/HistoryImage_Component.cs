@@ -15,6 +15,18 @@ public class HistoryImage_Component : uScriptCode
     {
     }
 
+    public GameObject Geo
+    {
+        get
+        {
+            return this.ExposedVariables.Geo;
+        }
+        set
+        {
+            this.ExposedVariables.Geo = value;
+        }
+    }
+
     public Vector3 PosPlaced
     {
         get
@@ -24,6 +36,18 @@ public class HistoryImage_Component : uScriptCode
         set
         {
             this.ExposedVariables.PosPlaced = value;
+        }
+    }
+
+    public bool Ready
+    {
+        get
+        {
+            return this.ExposedVariables.Ready;
+        }
+        set
+        {
+            this.ExposedVariables.Ready = value;
         }
     }
 

@@ -893,4 +893,566 @@ public partial class HumanAI : uScriptLogic
          component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_488;
       }
    }
+
+   // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+   float property_AIStopDist_Detox_ScriptEditor_Parameter_AIStopDist_246_Get_Refresh( )
+   {
+      PlayerScript_Component component = null;
+      if ( null != property_AIStopDist_Detox_ScriptEditor_Parameter_Instance_246 )
+      {
+         component = property_AIStopDist_Detox_ScriptEditor_Parameter_Instance_246.GetComponent<PlayerScript_Component>();
+      }
+      if ( null != component )
+      {
+         return component.AIStopDist;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   UnityEngine.AudioClip property_clip_Detox_ScriptEditor_Parameter_clip_173_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_clip_Detox_ScriptEditor_Parameter_Instance_173 )
+      {
+         component = property_clip_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.clip;
+      }
+      else
+      {
+         return default(UnityEngine.AudioClip);
+      }
+   }
+
+   void property_clip_Detox_ScriptEditor_Parameter_clip_182_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_clip_Detox_ScriptEditor_Parameter_Instance_182 )
+      {
+         component = property_clip_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.clip = property_clip_Detox_ScriptEditor_Parameter_clip_182;
+      }
+   }
+
+   UnityEngine.GameObject[] property_FlickerPeeps_Detox_ScriptEditor_Parameter_FlickerPeeps_211_Get_Refresh( )
+   {
+      PlayerFlicker_Component component = null;
+      if ( null != property_FlickerPeeps_Detox_ScriptEditor_Parameter_Instance_211 )
+      {
+         component = property_FlickerPeeps_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<PlayerFlicker_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FlickerPeeps;
+      }
+      else
+      {
+         return new UnityEngine.GameObject[0];
+      }
+   }
+
+   void property_FlickerPeeps_Detox_ScriptEditor_Parameter_FlickerPeeps_211_Set_Refresh( )
+   {
+      PlayerFlicker_Component component = null;
+      if ( null != property_FlickerPeeps_Detox_ScriptEditor_Parameter_Instance_211 )
+      {
+         component = property_FlickerPeeps_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<PlayerFlicker_Component>();
+      }
+      if ( null != component )
+      {
+         component.FlickerPeeps = property_FlickerPeeps_Detox_ScriptEditor_Parameter_FlickerPeeps_211;
+      }
+   }
+
+   UnityEngine.Vector3 property_FlickerSpot_Detox_ScriptEditor_Parameter_FlickerSpot_222_Get_Refresh( )
+   {
+      PlayerFlicker_Component component = null;
+      if ( null != property_FlickerSpot_Detox_ScriptEditor_Parameter_Instance_222 )
+      {
+         component = property_FlickerSpot_Detox_ScriptEditor_Parameter_Instance_222.GetComponent<PlayerFlicker_Component>();
+      }
+      if ( null != component )
+      {
+         return component.FlickerSpot;
+      }
+      else
+      {
+         return default(UnityEngine.Vector3);
+      }
+   }
+
+   bool property_hasPath_Detox_ScriptEditor_Parameter_hasPath_20_Get_Refresh( )
+   {
+      UnityEngine.NavMeshAgent component = null;
+      if ( null != property_hasPath_Detox_ScriptEditor_Parameter_Instance_20 )
+      {
+         component = property_hasPath_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<UnityEngine.NavMeshAgent>();
+      }
+      if ( null != component )
+      {
+         return component.hasPath;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   bool property_isPlaying_Detox_ScriptEditor_Parameter_isPlaying_194_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_isPlaying_Detox_ScriptEditor_Parameter_Instance_194 )
+      {
+         component = property_isPlaying_Detox_ScriptEditor_Parameter_Instance_194.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.isPlaying;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   float property_MemAttackTime_Detox_ScriptEditor_Parameter_MemAttackTime_135_Get_Refresh( )
+   {
+      Memory_Component component = null;
+      if ( null != property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_135 )
+      {
+         component = property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<Memory_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MemAttackTime;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_MemAttackTime_Detox_ScriptEditor_Parameter_MemAttackTime_137_Get_Refresh( )
+   {
+      Memory_Component component = null;
+      if ( null != property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_137 )
+      {
+         component = property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<Memory_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MemAttackTime;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   float property_MemReleaseTime_Detox_ScriptEditor_Parameter_MemReleaseTime_140_Get_Refresh( )
+   {
+      Memory_Component component = null;
+      if ( null != property_MemReleaseTime_Detox_ScriptEditor_Parameter_Instance_140 )
+      {
+         component = property_MemReleaseTime_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<Memory_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MemReleaseTime;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   string property_MyName_Detox_ScriptEditor_Parameter_MyName_42_Get_Refresh( )
+   {
+      Common_Component component = null;
+      if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_42 )
+      {
+         component = property_MyName_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Common_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MyName;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string property_MyName_Detox_ScriptEditor_Parameter_MyName_78_Get_Refresh( )
+   {
+      Common_Component component = null;
+      if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_78 )
+      {
+         component = property_MyName_Detox_ScriptEditor_Parameter_Instance_78.GetComponent<Common_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MyName;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_122_Get_Refresh( )
+   {
+      Common_Component component = null;
+      if ( null != property_MySaveName_Detox_ScriptEditor_Parameter_Instance_122 )
+      {
+         component = property_MySaveName_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<Common_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MySaveName;
+      }
+      else
+      {
+         return "";
+      }
+   }
+
+   bool property_Named_Detox_ScriptEditor_Parameter_Named_132_Get_Refresh( )
+   {
+      Common_Component component = null;
+      if ( null != property_Named_Detox_ScriptEditor_Parameter_Instance_132 )
+      {
+         component = property_Named_Detox_ScriptEditor_Parameter_Instance_132.GetComponent<Common_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Named;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   int property_NumReadyHumans_Detox_ScriptEditor_Parameter_NumReadyHumans_55_Get_Refresh( )
+   {
+      SaveAndLoad_Component component = null;
+      if ( null != property_NumReadyHumans_Detox_ScriptEditor_Parameter_Instance_55 )
+      {
+         component = property_NumReadyHumans_Detox_ScriptEditor_Parameter_Instance_55.GetComponent<SaveAndLoad_Component>();
+      }
+      if ( null != component )
+      {
+         return component.NumReadyHumans;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   void property_NumReadyHumans_Detox_ScriptEditor_Parameter_NumReadyHumans_55_Set_Refresh( )
+   {
+      SaveAndLoad_Component component = null;
+      if ( null != property_NumReadyHumans_Detox_ScriptEditor_Parameter_Instance_55 )
+      {
+         component = property_NumReadyHumans_Detox_ScriptEditor_Parameter_Instance_55.GetComponent<SaveAndLoad_Component>();
+      }
+      if ( null != component )
+      {
+         component.NumReadyHumans = property_NumReadyHumans_Detox_ScriptEditor_Parameter_NumReadyHumans_55;
+      }
+   }
+
+   UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_236_Get_Refresh( )
+   {
+      UnityEngine.Transform component = null;
+      if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_236 )
+      {
+         component = property_position_Detox_ScriptEditor_Parameter_Instance_236.GetComponent<UnityEngine.Transform>();
+      }
+      if ( null != component )
+      {
+         return component.position;
+      }
+      else
+      {
+         return default(UnityEngine.Vector3);
+      }
+   }
+
+   UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_66_Get_Refresh( )
+   {
+      UnityEngine.Transform component = null;
+      if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_66 )
+      {
+         component = property_position_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<UnityEngine.Transform>();
+      }
+      if ( null != component )
+      {
+         return component.position;
+      }
+      else
+      {
+         return default(UnityEngine.Vector3);
+      }
+   }
+
+   bool property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_143_Get_Refresh( )
+   {
+      SaveAndLoad_Component component = null;
+      if ( null != property_SavePurge_Detox_ScriptEditor_Parameter_Instance_143 )
+      {
+         component = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<SaveAndLoad_Component>();
+      }
+      if ( null != component )
+      {
+         return component.SavePurge;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   void property_speed_Detox_ScriptEditor_Parameter_speed_221_Set_Refresh( )
+   {
+      UnityEngine.NavMeshAgent component = null;
+      if ( null != property_speed_Detox_ScriptEditor_Parameter_Instance_221 )
+      {
+         component = property_speed_Detox_ScriptEditor_Parameter_Instance_221.GetComponent<UnityEngine.NavMeshAgent>();
+      }
+      if ( null != component )
+      {
+         component.speed = property_speed_Detox_ScriptEditor_Parameter_speed_221;
+      }
+   }
+
+   float property_speed_Detox_ScriptEditor_Parameter_speed_37_Get_Refresh( )
+   {
+      UnityEngine.NavMeshAgent component = null;
+      if ( null != property_speed_Detox_ScriptEditor_Parameter_Instance_37 )
+      {
+         component = property_speed_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UnityEngine.NavMeshAgent>();
+      }
+      if ( null != component )
+      {
+         return component.speed;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_speed_Detox_ScriptEditor_Parameter_speed_7_Set_Refresh( )
+   {
+      UnityEngine.NavMeshAgent component = null;
+      if ( null != property_speed_Detox_ScriptEditor_Parameter_Instance_7 )
+      {
+         component = property_speed_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<UnityEngine.NavMeshAgent>();
+      }
+      if ( null != component )
+      {
+         component.speed = property_speed_Detox_ScriptEditor_Parameter_speed_7;
+      }
+   }
+
+   void property_speed_Detox_ScriptEditor_Parameter_speed_71_Set_Refresh( )
+   {
+      UnityEngine.NavMeshAgent component = null;
+      if ( null != property_speed_Detox_ScriptEditor_Parameter_Instance_71 )
+      {
+         component = property_speed_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<UnityEngine.NavMeshAgent>();
+      }
+      if ( null != component )
+      {
+         component.speed = property_speed_Detox_ScriptEditor_Parameter_speed_71;
+      }
+   }
+
+   string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_157_Get_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_157 )
+      {
+         component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_157.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         return component.StatusThoughts;
+      }
+      else
+      {
+         return new string[0];
+      }
+   }
+
+   void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_157_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_157 )
+      {
+         component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_157.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.StatusThoughts = property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_157;
+      }
+   }
+
+   UnityEngine.Vector3 property_steeringTarget_Detox_ScriptEditor_Parameter_steeringTarget_24_Get_Refresh( )
+   {
+      UnityEngine.NavMeshAgent component = null;
+      if ( null != property_steeringTarget_Detox_ScriptEditor_Parameter_Instance_24 )
+      {
+         component = property_steeringTarget_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<UnityEngine.NavMeshAgent>();
+      }
+      if ( null != component )
+      {
+         return component.steeringTarget;
+      }
+      else
+      {
+         return default(UnityEngine.Vector3);
+      }
+   }
+
+   int property_timeSamples_Detox_ScriptEditor_Parameter_timeSamples_177_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_timeSamples_Detox_ScriptEditor_Parameter_Instance_177 )
+      {
+         component = property_timeSamples_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.timeSamples;
+      }
+      else
+      {
+         return 0;
+      }
+   }
+
+   void property_timeSamples_Detox_ScriptEditor_Parameter_timeSamples_181_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_timeSamples_Detox_ScriptEditor_Parameter_Instance_181 )
+      {
+         component = property_timeSamples_Detox_ScriptEditor_Parameter_Instance_181.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.timeSamples = property_timeSamples_Detox_ScriptEditor_Parameter_timeSamples_181;
+      }
+   }
+
+   void property_updatePosition_Detox_ScriptEditor_Parameter_updatePosition_58_Set_Refresh( )
+   {
+      UnityEngine.NavMeshAgent component = null;
+      if ( null != property_updatePosition_Detox_ScriptEditor_Parameter_Instance_58 )
+      {
+         component = property_updatePosition_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<UnityEngine.NavMeshAgent>();
+      }
+      if ( null != component )
+      {
+         component.updatePosition = property_updatePosition_Detox_ScriptEditor_Parameter_updatePosition_58;
+      }
+   }
+
+   void property_updateRotation_Detox_ScriptEditor_Parameter_updateRotation_57_Set_Refresh( )
+   {
+      UnityEngine.NavMeshAgent component = null;
+      if ( null != property_updateRotation_Detox_ScriptEditor_Parameter_Instance_57 )
+      {
+         component = property_updateRotation_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<UnityEngine.NavMeshAgent>();
+      }
+      if ( null != component )
+      {
+         component.updateRotation = property_updateRotation_Detox_ScriptEditor_Parameter_updateRotation_57;
+      }
+   }
+
+   void property_Visible_Detox_ScriptEditor_Parameter_Visible_47_Set_Refresh( )
+   {
+      PlayerScript_Component component = null;
+      if ( null != property_Visible_Detox_ScriptEditor_Parameter_Instance_47 )
+      {
+         component = property_Visible_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<PlayerScript_Component>();
+      }
+      if ( null != component )
+      {
+         component.Visible = property_Visible_Detox_ScriptEditor_Parameter_Visible_47;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_134_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_134 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_134_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_134 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_134;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_139_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_139 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         return component.volume;
+      }
+      else
+      {
+         return 0f;
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_139_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_139 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_139;
+      }
+   }
+
 }

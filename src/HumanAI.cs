@@ -746,4 +746,10 @@ public partial class HumanAI : uScriptLogic
    private UnityEngine.GameObject property_timeSamples_Detox_ScriptEditor_Parameter_Instance_181 = null;
    private UnityEngine.GameObject property_volume_Detox_ScriptEditor_Parameter_Instance_134 = null;
    private UnityEngine.GameObject property_volume_Detox_ScriptEditor_Parameter_Instance_139 = null;
+
+   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+   private UnityEngine.GameObject property_hasPath_Detox_ScriptEditor_Parameter_Instance_20 = null;
+   private UnityEngine.GameObject property_steeringTarget_Detox_ScriptEditor_Parameter_Instance_24 = null;
+   private UnityEngine.GameObject property_updatePosition_Detox_ScriptEditor_Parameter_Instance_58 = null;
+   private UnityEngine.GameObject property_updateRotation_Detox_ScriptEditor_Parameter_Instance_57 = null;
 }

@@ -744,4 +744,422 @@ public partial class HumanBark : uScriptLogic {
              result.SearchGroupAgain = new System.Collections.Generic.List<AudioClip>(property_SearchGroupAgain_Detox_ScriptEditor_Parameter_SearchGroupAgain_191).ToArray();
          }
     }
+
+    // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+    UnityEngine.AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_78_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_78 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_78.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.BarkClip;
+        }
+        else
+        {
+            return default(UnityEngine.AudioClip);
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_79_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_79 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_79;
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_80_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_80 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_80;
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_81_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_81 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_81.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_81;
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_82_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_82 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_82;
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_83_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_83 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_83.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_83;
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_84_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_84 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_84;
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_85_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_85 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_85;
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_86_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_86 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_86;
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_87_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_87 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_87;
+        }
+    }
+
+    void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_88_Set_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_88 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            component.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_88;
+        }
+    }
+
+    UnityEngine.AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_97_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_BarkClip_Detox_ScriptEditor_Parameter_Instance_97 )
+        {
+            component = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.BarkClip;
+        }
+        else
+        {
+            return default(UnityEngine.AudioClip);
+        }
+    }
+
+    string[] property_CoordMuteBarks_Detox_ScriptEditor_Parameter_CoordMuteBarks_98_Get_Refresh( )
+    {
+        TalkManager_Component component = null;
+        if ( null != property_CoordMuteBarks_Detox_ScriptEditor_Parameter_Instance_98 )
+        {
+            component = property_CoordMuteBarks_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<TalkManager_Component>();
+        }
+        if ( null != component )
+        {
+            return component.CoordMuteBarks;
+        }
+        else
+        {
+            return new string[0];
+        }
+    }
+
+    void property_CoordMuteBarks_Detox_ScriptEditor_Parameter_CoordMuteBarks_98_Set_Refresh( )
+    {
+        TalkManager_Component component = null;
+        if ( null != property_CoordMuteBarks_Detox_ScriptEditor_Parameter_Instance_98 )
+        {
+            component = property_CoordMuteBarks_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<TalkManager_Component>();
+        }
+        if ( null != component )
+        {
+            component.CoordMuteBarks = property_CoordMuteBarks_Detox_ScriptEditor_Parameter_CoordMuteBarks_98;
+        }
+    }
+
+    void property_CoordSearching_Detox_ScriptEditor_Parameter_CoordSearching_104_Set_Refresh( )
+    {
+        TalkManager_Component component = null;
+        if ( null != property_CoordSearching_Detox_ScriptEditor_Parameter_Instance_104 )
+        {
+            component = property_CoordSearching_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<TalkManager_Component>();
+        }
+        if ( null != component )
+        {
+            component.CoordSearching = property_CoordSearching_Detox_ScriptEditor_Parameter_CoordSearching_104;
+        }
+    }
+
+    bool property_CoordSearching_Detox_ScriptEditor_Parameter_CoordSearching_90_Get_Refresh( )
+    {
+        TalkManager_Component component = null;
+        if ( null != property_CoordSearching_Detox_ScriptEditor_Parameter_Instance_90 )
+        {
+            component = property_CoordSearching_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<TalkManager_Component>();
+        }
+        if ( null != component )
+        {
+            return component.CoordSearching;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    void property_CurBark_Detox_ScriptEditor_Parameter_CurBark_58_Set_Refresh( )
+    {
+        HumanAI_Component component = null;
+        if ( null != property_CurBark_Detox_ScriptEditor_Parameter_Instance_58 )
+        {
+            component = property_CurBark_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<HumanAI_Component>();
+        }
+        if ( null != component )
+        {
+            component.CurBark = property_CurBark_Detox_ScriptEditor_Parameter_CurBark_58;
+        }
+    }
+
+    UnityEngine.AudioClip[] property_Flicker_Detox_ScriptEditor_Parameter_Flicker_52_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_Flicker_Detox_ScriptEditor_Parameter_Instance_52 )
+        {
+            component = property_Flicker_Detox_ScriptEditor_Parameter_Instance_52.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Flicker;
+        }
+        else
+        {
+            return new UnityEngine.AudioClip[0];
+        }
+    }
+
+    UnityEngine.AudioClip[] property_Ghost_Detox_ScriptEditor_Parameter_Ghost_54_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != local_Dude_UnityEngine_GameObject )
+        {
+            component = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Ghost;
+        }
+        else
+        {
+            return new UnityEngine.AudioClip[0];
+        }
+    }
+
+    UnityEngine.AudioClip[] property_GiveUp_Detox_ScriptEditor_Parameter_GiveUp_56_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != property_GiveUp_Detox_ScriptEditor_Parameter_Instance_56 )
+        {
+            component = property_GiveUp_Detox_ScriptEditor_Parameter_Instance_56.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.GiveUp;
+        }
+        else
+        {
+            return new UnityEngine.AudioClip[0];
+        }
+    }
+
+    UnityEngine.AudioClip[] property_LostLoS_Detox_ScriptEditor_Parameter_LostLoS_65_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != local_Dude_UnityEngine_GameObject )
+        {
+            component = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.LostLoS;
+        }
+        else
+        {
+            return new UnityEngine.AudioClip[0];
+        }
+    }
+
+    string property_MyName_Detox_ScriptEditor_Parameter_MyName_108_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_108 )
+        {
+            component = property_MyName_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MyName;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    UnityEngine.AudioClip[] property_SearchSolo_Detox_ScriptEditor_Parameter_SearchSolo_69_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != local_Dude_UnityEngine_GameObject )
+        {
+            component = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.SearchSolo;
+        }
+        else
+        {
+            return new UnityEngine.AudioClip[0];
+        }
+    }
+
+    UnityEngine.AudioClip[] property_Spotted_Detox_ScriptEditor_Parameter_Spotted_71_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != local_Dude_UnityEngine_GameObject )
+        {
+            component = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Spotted;
+        }
+        else
+        {
+            return new UnityEngine.AudioClip[0];
+        }
+    }
+
+    void property_Talking_Detox_ScriptEditor_Parameter_Talking_49_Set_Refresh( )
+    {
+        HumanAI_Component component = null;
+        if ( null != property_Talking_Detox_ScriptEditor_Parameter_Instance_49 )
+        {
+            component = property_Talking_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<HumanAI_Component>();
+        }
+        if ( null != component )
+        {
+            component.Talking = property_Talking_Detox_ScriptEditor_Parameter_Talking_49;
+        }
+    }
+
+    void property_Talking_Detox_ScriptEditor_Parameter_Talking_63_Set_Refresh( )
+    {
+        HumanAI_Component component = null;
+        if ( null != property_Talking_Detox_ScriptEditor_Parameter_Instance_63 )
+        {
+            component = property_Talking_Detox_ScriptEditor_Parameter_Instance_63.GetComponent<HumanAI_Component>();
+        }
+        if ( null != component )
+        {
+            component.Talking = property_Talking_Detox_ScriptEditor_Parameter_Talking_63;
+        }
+    }
+
+    UnityEngine.AudioClip[] property_TommyWatchCall_Detox_ScriptEditor_Parameter_TommyWatchCall_73_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != local_Dude_UnityEngine_GameObject )
+        {
+            component = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.TommyWatchCall;
+        }
+        else
+        {
+            return new UnityEngine.AudioClip[0];
+        }
+    }
+
+    UnityEngine.AudioClip[] property_TommyWatchReply_Detox_ScriptEditor_Parameter_TommyWatchReply_75_Get_Refresh( )
+    {
+        Barks_Component component = null;
+        if ( null != local_Dude_UnityEngine_GameObject )
+        {
+            component = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+        }
+        if ( null != component )
+        {
+            return component.TommyWatchReply;
+        }
+        else
+        {
+            return new UnityEngine.AudioClip[0];
+        }
+    }
+
 }

@@ -671,4 +671,10 @@ public partial class HumanBark : uScriptLogic
     private UnityEngine.GameObject property_MyName_Detox_ScriptEditor_Parameter_Instance_108 = null;
     private UnityEngine.GameObject property_Talking_Detox_ScriptEditor_Parameter_Instance_49 = null;
     private UnityEngine.GameObject property_Talking_Detox_ScriptEditor_Parameter_Instance_63 = null;
+
+    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+    private bool property_CoordSearching_Detox_ScriptEditor_Parameter_CoordSearching_104 = (bool)false;
+    private bool property_CoordSearching_Detox_ScriptEditor_Parameter_CoordSearching_90 = (bool)false;
+    private UnityEngine.GameObject property_CurBark_Detox_ScriptEditor_Parameter_Instance_58 = null;
+    private UnityEngine.GameObject property_Flicker_Detox_ScriptEditor_Parameter_Instance_52 = null;
 }

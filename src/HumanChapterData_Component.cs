@@ -15,6 +15,30 @@ public class HumanChapterData_Component : uScriptCode
     {
     }
 
+    public string Clue
+    {
+        get
+        {
+            return this.ExposedVariables.Clue;
+        }
+        set
+        {
+            this.ExposedVariables.Clue = value;
+        }
+    }
+
+    public GameObject[] Clues
+    {
+        get
+        {
+            return this.ExposedVariables.Clues;
+        }
+        set
+        {
+            this.ExposedVariables.Clues = value;
+        }
+    }
+
     public bool MemoryUnlocked
     {
         get
@@ -39,6 +63,18 @@ public class HumanChapterData_Component : uScriptCode
         }
     }
 
+    public int NumClues
+    {
+        get
+        {
+            return this.ExposedVariables.NumClues;
+        }
+        set
+        {
+            this.ExposedVariables.NumClues = value;
+        }
+    }
+
     public int NumCluesFound
     {
         get
@@ -48,6 +84,18 @@ public class HumanChapterData_Component : uScriptCode
         set
         {
             this.ExposedVariables.NumCluesFound = value;
+        }
+    }
+
+    public int NumMemClues
+    {
+        get
+        {
+            return this.ExposedVariables.NumMemClues;
+        }
+        set
+        {
+            this.ExposedVariables.NumMemClues = value;
         }
     }
 
@@ -96,6 +144,30 @@ public class HumanChapterData_Component : uScriptCode
         set
         {
             this.ExposedVariables.SmartZone = value;
+        }
+    }
+
+    public string[] StatusThoughts
+    {
+        get
+        {
+            return this.ExposedVariables.StatusThoughts;
+        }
+        set
+        {
+            this.ExposedVariables.StatusThoughts = value;
+        }
+    }
+
+    public string[] StatusThoughtsUsed
+    {
+        get
+        {
+            return this.ExposedVariables.StatusThoughtsUsed;
+        }
+        set
+        {
+            this.ExposedVariables.StatusThoughtsUsed = value;
         }
     }
 
@@ -180,6 +252,18 @@ public class HumanChapterData_Component : uScriptCode
         set
         {
             this.ExposedVariables.WatchingTommy = value;
+        }
+    }
+
+    public string WrapOpt
+    {
+        get
+        {
+            return this.ExposedVariables.WrapOpt;
+        }
+        set
+        {
+            this.ExposedVariables.WrapOpt = value;
         }
     }
 

@@ -920,4 +920,92 @@ public partial class IntroScripting : uScriptLogic
 
       return (bool)false;
    }
+
+   // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+   bool property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_272_Get_Refresh( )
+   {
+      IntroCoreLoop_Component component = null;
+      if ( null != property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_272 )
+      {
+         component = property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_272.GetComponent<IntroCoreLoop_Component>();
+      }
+      if ( null != component )
+      {
+         return component.CoreLoopDone;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_661_Get_Refresh( )
+   {
+      return GlobalObjects.ESHelperObj;
+   }
+
+   UnityEngine.GameObject[] property_Kids_Detox_ScriptEditor_Parameter_Kids_265_Get_Refresh( )
+   {
+      Possessable_Component component = null;
+      if ( null != property_Kids_Detox_ScriptEditor_Parameter_Instance_265 )
+      {
+         component = property_Kids_Detox_ScriptEditor_Parameter_Instance_265.GetComponent<Possessable_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Kids;
+      }
+      else
+      {
+         return new UnityEngine.GameObject[0];
+      }
+   }
+
+   bool property_KidsFound_Detox_ScriptEditor_Parameter_KidsFound_267_Get_Refresh( )
+   {
+      Possessable_Component component = null;
+      if ( null != property_KidsFound_Detox_ScriptEditor_Parameter_Instance_267 )
+      {
+         component = property_KidsFound_Detox_ScriptEditor_Parameter_Instance_267.GetComponent<Possessable_Component>();
+      }
+      if ( null != component )
+      {
+         return component.KidsFound;
+      }
+      else
+      {
+         return false;
+      }
+   }
+
+   UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_263_Get_Refresh( )
+   {
+      UnityEngine.Transform component = null;
+      if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_263 )
+      {
+         component = property_position_Detox_ScriptEditor_Parameter_Instance_263.GetComponent<UnityEngine.Transform>();
+      }
+      if ( null != component )
+      {
+         return component.position;
+      }
+      else
+      {
+         return default(UnityEngine.Vector3);
+      }
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_282_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_282 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_282.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_282;
+      }
+   }
+
 }

@@ -39,6 +39,18 @@ public class IntroScripting_Component : uScriptCode
         }
     }
 
+    public bool IntroLoaded
+    {
+        get
+        {
+            return this.ExposedVariables.IntroLoaded;
+        }
+        set
+        {
+            this.ExposedVariables.IntroLoaded = value;
+        }
+    }
+
     public bool IntroStarted
     {
         get

@@ -507,4 +507,686 @@ public partial class Memory : uScriptLogic
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_55 = default(UnityEngine.Vector3);
     private UnityEngine.GameObject property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_110 = null;
     private UnityEngine.GameObject property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_124 = null;
+
+    // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+    UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_96_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_96 )
+        {
+            component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_96.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.CurrentChapter;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    UnityEngine.GameObject[] property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_99_Get_Refresh( )
+    {
+        Chapter_Component component = null;
+        if ( null != property_Dioramas_Detox_ScriptEditor_Parameter_Instance_99 )
+        {
+            component = property_Dioramas_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<Chapter_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Dioramas;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_368_Get_Refresh( )
+    {
+        return GlobalObjects.ESHelperObj;
+    }
+
+    UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_56_Get_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_56 )
+        {
+            component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_56.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            return component.eulerAngles;
+        }
+        else
+        {
+            return default(UnityEngine.Vector3);
+        }
+    }
+
+    void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_85_Set_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_85 )
+        {
+            component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_85;
+        }
+    }
+
+    UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_14_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_14 )
+        {
+            component = property_HumanList_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.HumanList;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_149_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_149 )
+        {
+            component = property_HumanList_Detox_ScriptEditor_Parameter_Instance_149.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.HumanList;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_21_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_21 )
+        {
+            component = property_HumanList_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.HumanList;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_67_Set_Refresh( )
+    {
+        PlayerInput_Component component = null;
+        if ( null != property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_67 )
+        {
+            component = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<PlayerInput_Component>();
+        }
+        if ( null != component )
+        {
+            component.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_67;
+        }
+    }
+
+    void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_90_Set_Refresh( )
+    {
+        PlayerInput_Component component = null;
+        if ( null != property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_90 )
+        {
+            component = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<PlayerInput_Component>();
+        }
+        if ( null != component )
+        {
+            component.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_90;
+        }
+    }
+
+    bool property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_118_Get_Refresh( )
+    {
+        SaveAndLoad_Component component = null;
+        if ( null != property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_118 )
+        {
+            component = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<SaveAndLoad_Component>();
+        }
+        if ( null != component )
+        {
+            return component.LoadingComplete;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    UnityEngine.Vector3 property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_64_Get_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_localEulerAngles_Detox_ScriptEditor_Parameter_Instance_64 )
+        {
+            component = property_localEulerAngles_Detox_ScriptEditor_Parameter_Instance_64.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            return component.localEulerAngles;
+        }
+        else
+        {
+            return default(UnityEngine.Vector3);
+        }
+    }
+
+    void property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_87_Set_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_localEulerAngles_Detox_ScriptEditor_Parameter_Instance_87 )
+        {
+            component = property_localEulerAngles_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            component.localEulerAngles = property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_87;
+        }
+    }
+
+    bool property_MemoryExit_Detox_ScriptEditor_Parameter_MemoryExit_132_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_MemoryExit_Detox_ScriptEditor_Parameter_Instance_132 )
+        {
+            component = property_MemoryExit_Detox_ScriptEditor_Parameter_Instance_132.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MemoryExit;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    void property_MemoryExit_Detox_ScriptEditor_Parameter_MemoryExit_135_Set_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_MemoryExit_Detox_ScriptEditor_Parameter_Instance_135 )
+        {
+            component = property_MemoryExit_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            component.MemoryExit = property_MemoryExit_Detox_ScriptEditor_Parameter_MemoryExit_135;
+        }
+    }
+
+    bool property_MemoryExit_Detox_ScriptEditor_Parameter_MemoryExit_137_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_MemoryExit_Detox_ScriptEditor_Parameter_Instance_137 )
+        {
+            component = property_MemoryExit_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MemoryExit;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_MemoryExplore_Detox_ScriptEditor_Parameter_MemoryExplore_159_Get_Refresh( )
+    {
+        Training_Component component = null;
+        if ( null != property_MemoryExplore_Detox_ScriptEditor_Parameter_Instance_159 )
+        {
+            component = property_MemoryExplore_Detox_ScriptEditor_Parameter_Instance_159.GetComponent<Training_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MemoryExplore;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    string property_MyName_Detox_ScriptEditor_Parameter_MyName_29_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_29 )
+        {
+            component = property_MyName_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.MyName;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    int property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_150_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_150 )
+        {
+            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_150.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumMemClues;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_NumMemCluesFound_Detox_ScriptEditor_Parameter_NumMemCluesFound_151_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_151 )
+        {
+            component = property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.NumMemCluesFound;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    UnityEngine.GameObject property_Owner_Detox_ScriptEditor_Parameter_Owner_102_Get_Refresh( )
+    {
+        Common_Component component = null;
+        if ( null != property_Owner_Detox_ScriptEditor_Parameter_Instance_102 )
+        {
+            component = property_Owner_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<Common_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Owner;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    bool property_Paused_Detox_ScriptEditor_Parameter_Paused_130_Get_Refresh( )
+    {
+        General_Component component = null;
+        if ( null != property_Paused_Detox_ScriptEditor_Parameter_Instance_130 )
+        {
+            component = property_Paused_Detox_ScriptEditor_Parameter_Instance_130.GetComponent<General_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Paused;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    void property_Paused_Detox_ScriptEditor_Parameter_Paused_144_Set_Refresh( )
+    {
+        General_Component component = null;
+        if ( null != property_Paused_Detox_ScriptEditor_Parameter_Instance_144 )
+        {
+            component = property_Paused_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<General_Component>();
+        }
+        if ( null != component )
+        {
+            component.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_144;
+        }
+    }
+
+    UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_55_Get_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_55 )
+        {
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_55.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            return component.position;
+        }
+        else
+        {
+            return default(UnityEngine.Vector3);
+        }
+    }
+
+    UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_63_Get_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_63 )
+        {
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_63.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            return component.position;
+        }
+        else
+        {
+            return default(UnityEngine.Vector3);
+        }
+    }
+
+    void property_position_Detox_ScriptEditor_Parameter_position_63_Set_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_63 )
+        {
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_63.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_63;
+        }
+    }
+
+    UnityEngine.GameObject[] property_Possables_Detox_ScriptEditor_Parameter_Possables_79_Get_Refresh( )
+    {
+        PlayerInputPoss_Component component = null;
+        if ( null != property_Possables_Detox_ScriptEditor_Parameter_Instance_79 )
+        {
+            component = property_Possables_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<PlayerInputPoss_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Possables;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    void property_Possables_Detox_ScriptEditor_Parameter_Possables_79_Set_Refresh( )
+    {
+        PlayerInputPoss_Component component = null;
+        if ( null != property_Possables_Detox_ScriptEditor_Parameter_Instance_79 )
+        {
+            component = property_Possables_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<PlayerInputPoss_Component>();
+        }
+        if ( null != component )
+        {
+            component.Possables = property_Possables_Detox_ScriptEditor_Parameter_Possables_79;
+        }
+    }
+
+    UnityEngine.AudioClip property_PossJump_Detox_ScriptEditor_Parameter_PossJump_72_Get_Refresh( )
+    {
+        LoadSFX_Component component = null;
+        if ( null != property_PossJump_Detox_ScriptEditor_Parameter_Instance_72 )
+        {
+            component = property_PossJump_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<LoadSFX_Component>();
+        }
+        if ( null != component )
+        {
+            return component.PossJump;
+        }
+        else
+        {
+            return default(UnityEngine.AudioClip);
+        }
+    }
+
+    bool property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_31_Get_Refresh( )
+    {
+        SaveAndLoad_Component component = null;
+        if ( null != property_SavePurge_Detox_ScriptEditor_Parameter_Instance_31 )
+        {
+            component = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<SaveAndLoad_Component>();
+        }
+        if ( null != component )
+        {
+            return component.SavePurge;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    bool property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_92_Get_Refresh( )
+    {
+        SaveAndLoad_Component component = null;
+        if ( null != property_SavePurge_Detox_ScriptEditor_Parameter_Instance_92 )
+        {
+            component = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_92.GetComponent<SaveAndLoad_Component>();
+        }
+        if ( null != component )
+        {
+            return component.SavePurge;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    void property_Seeable_Detox_ScriptEditor_Parameter_Seeable_33_Set_Refresh( )
+    {
+        PlayerScript_Component component = null;
+        if ( null != property_Seeable_Detox_ScriptEditor_Parameter_Instance_33 )
+        {
+            component = property_Seeable_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<PlayerScript_Component>();
+        }
+        if ( null != component )
+        {
+            component.Seeable = property_Seeable_Detox_ScriptEditor_Parameter_Seeable_33;
+        }
+    }
+
+    void property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_107_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_107 )
+        {
+            component = property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.UnreadMems = property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_107;
+        }
+    }
+
+    void property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_108_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_108 )
+        {
+            component = property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.UnreadMems = property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_108;
+        }
+    }
+
+    void property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_109_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_109 )
+        {
+            component = property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.UnreadMems = property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_109;
+        }
+    }
+
+    void property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_110_Set_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_110 )
+        {
+            component = property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            component.UnreadMems = property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_110;
+        }
+    }
+
+    bool property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_124_Get_Refresh( )
+    {
+        HumanChapterData_Component component = null;
+        if ( null != property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_124 )
+        {
+            component = property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<HumanChapterData_Component>();
+        }
+        if ( null != component )
+        {
+            return component.UnreadMems;
+        }
+        else
+        {
+            return false;
+        }
+    }
+
+    void property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_156_Set_Refresh( )
+    {
+        PlayerInput_Component component = null;
+        if ( null != property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_156 )
+        {
+            component = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<PlayerInput_Component>();
+        }
+        if ( null != component )
+        {
+            component.UsePromptEnabled = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_156;
+        }
+    }
+
+    void property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_157_Set_Refresh( )
+    {
+        PlayerInput_Component component = null;
+        if ( null != property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_157 )
+        {
+            component = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_157.GetComponent<PlayerInput_Component>();
+        }
+        if ( null != component )
+        {
+            component.UsePromptEnabled = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_157;
+        }
+    }
+
+    void property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_43_Set_Refresh( )
+    {
+        PlayerInput_Component component = null;
+        if ( null != property_ValidHum_Detox_ScriptEditor_Parameter_Instance_43 )
+        {
+            component = property_ValidHum_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<PlayerInput_Component>();
+        }
+        if ( null != component )
+        {
+            component.ValidHum = property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_43;
+        }
+    }
+
+    void property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_44_Set_Refresh( )
+    {
+        PlayerInput_Component component = null;
+        if ( null != property_ValidObj_Detox_ScriptEditor_Parameter_Instance_44 )
+        {
+            component = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<PlayerInput_Component>();
+        }
+        if ( null != component )
+        {
+            component.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_44;
+        }
+    }
+
+    void property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_45_Set_Refresh( )
+    {
+        PlayerInput_Component component = null;
+        if ( null != property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_45 )
+        {
+            component = property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<PlayerInput_Component>();
+        }
+        if ( null != component )
+        {
+            component.ValidPoss = property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_45;
+        }
+    }
+
+    void property_Visible_Detox_ScriptEditor_Parameter_Visible_34_Set_Refresh( )
+    {
+        PlayerScript_Component component = null;
+        if ( null != property_Visible_Detox_ScriptEditor_Parameter_Instance_34 )
+        {
+            component = property_Visible_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<PlayerScript_Component>();
+        }
+        if ( null != component )
+        {
+            component.Visible = property_Visible_Detox_ScriptEditor_Parameter_Visible_34;
+        }
+    }
+
+    float property_VolPossJump_Detox_ScriptEditor_Parameter_VolPossJump_70_Get_Refresh( )
+    {
+        AudioMaster_Component component = null;
+        if ( null != property_VolPossJump_Detox_ScriptEditor_Parameter_Instance_70 )
+        {
+            component = property_VolPossJump_Detox_ScriptEditor_Parameter_Instance_70.GetComponent<AudioMaster_Component>();
+        }
+        if ( null != component )
+        {
+            return component.VolPossJump;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    float property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_76_Get_Refresh( )
+    {
+        AudioMaster_Component component = null;
+        if ( null != property_VolSFX_Detox_ScriptEditor_Parameter_Instance_76 )
+        {
+            component = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<AudioMaster_Component>();
+        }
+        if ( null != component )
+        {
+            return component.VolSFX;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+
+    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+    public float MemExitTrainingDelay = (float)0;
 }

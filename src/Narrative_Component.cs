@@ -15,6 +15,18 @@ public class Narrative_Component : uScriptCode
     {
     }
 
+    public bool AldeniaGone
+    {
+        get
+        {
+            return this.ExposedVariables.AldeniaGone;
+        }
+        set
+        {
+            this.ExposedVariables.AldeniaGone = value;
+        }
+    }
+
     public string[] ChapCharOpts
     {
         get
@@ -99,6 +111,66 @@ public class Narrative_Component : uScriptCode
         }
     }
 
+    public int CostDarkNeg
+    {
+        get
+        {
+            return this.ExposedVariables.CostDarkNeg;
+        }
+        set
+        {
+            this.ExposedVariables.CostDarkNeg = value;
+        }
+    }
+
+    public int CostDarkPos
+    {
+        get
+        {
+            return this.ExposedVariables.CostDarkPos;
+        }
+        set
+        {
+            this.ExposedVariables.CostDarkPos = value;
+        }
+    }
+
+    public int CostFinalBest
+    {
+        get
+        {
+            return this.ExposedVariables.CostFinalBest;
+        }
+        set
+        {
+            this.ExposedVariables.CostFinalBest = value;
+        }
+    }
+
+    public int CostFinalGood
+    {
+        get
+        {
+            return this.ExposedVariables.CostFinalGood;
+        }
+        set
+        {
+            this.ExposedVariables.CostFinalGood = value;
+        }
+    }
+
+    public int CostFinalNeg
+    {
+        get
+        {
+            return this.ExposedVariables.CostFinalNeg;
+        }
+        set
+        {
+            this.ExposedVariables.CostFinalNeg = value;
+        }
+    }
+
     public GameObject CurrentChapter
     {
         get
@@ -156,6 +228,18 @@ public class Narrative_Component : uScriptCode
         set
         {
             this.ExposedVariables.DarkCareerStoryObj = value;
+        }
+    }
+
+    public GameObject DarkChoice
+    {
+        get
+        {
+            return this.ExposedVariables.DarkChoice;
+        }
+        set
+        {
+            this.ExposedVariables.DarkChoice = value;
         }
     }
 
@@ -255,6 +339,18 @@ public class Narrative_Component : uScriptCode
         }
     }
 
+    public int FamilyCutoff
+    {
+        get
+        {
+            return this.ExposedVariables.FamilyCutoff;
+        }
+        set
+        {
+            this.ExposedVariables.FamilyCutoff = value;
+        }
+    }
+
     public GameObject FinalChapter
     {
         get
@@ -327,6 +423,54 @@ public class Narrative_Component : uScriptCode
         }
     }
 
+    public int JointCutoff
+    {
+        get
+        {
+            return this.ExposedVariables.JointCutoff;
+        }
+        set
+        {
+            this.ExposedVariables.JointCutoff = value;
+        }
+    }
+
+    public string PrevChapAldeniaThought
+    {
+        get
+        {
+            return this.ExposedVariables.PrevChapAldeniaThought;
+        }
+        set
+        {
+            this.ExposedVariables.PrevChapAldeniaThought = value;
+        }
+    }
+
+    public string PrevChapDanThought
+    {
+        get
+        {
+            return this.ExposedVariables.PrevChapDanThought;
+        }
+        set
+        {
+            this.ExposedVariables.PrevChapDanThought = value;
+        }
+    }
+
+    public string PrevChapTommyThought
+    {
+        get
+        {
+            return this.ExposedVariables.PrevChapTommyThought;
+        }
+        set
+        {
+            this.ExposedVariables.PrevChapTommyThought = value;
+        }
+    }
+
     public GameObject PreviousChap
     {
         get
@@ -336,6 +480,18 @@ public class Narrative_Component : uScriptCode
         set
         {
             this.ExposedVariables.PreviousChap = value;
+        }
+    }
+
+    public string[] RelAldenia
+    {
+        get
+        {
+            return this.ExposedVariables.RelAldenia;
+        }
+        set
+        {
+            this.ExposedVariables.RelAldenia = value;
         }
     }
 

@@ -87,6 +87,18 @@ public class Pianist_Component : uScriptCode
         }
     }
 
+    public GameObject[] PianoKeys
+    {
+        get
+        {
+            return this.ExposedVariables.PianoKeys;
+        }
+        set
+        {
+            this.ExposedVariables.PianoKeys = value;
+        }
+    }
+
     public bool Playing
     {
         get

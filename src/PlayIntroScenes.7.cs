@@ -309,4 +309,14 @@ public partial class PlayIntroScenes : uScriptLogic
             Relay_DrivenDelay_130();
         }
     }
+
+    // Declared here: lifecycle methods that this graph's own code uses but no file of the first commit declares.
+    private void SyncEventListeners()
+    {
+    }
+
+    private void UnregisterEventListeners()
+    {
+    }
+
 }

@@ -925,4 +925,34 @@ public partial class PlayWrapups : uScriptLogic
     void Relay_ToggleOut_209 ()
     {
     }
+
+    // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+    void Relay_DrivenDelay_351()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_351 = logic_uScriptAct_Delay_uScriptAct_Delay_351.DrivenDelay();
+    }
+
+    void Relay_In_341()
+    {
+        logic_ControlString_ControlString_341.In(logic_ControlString_Original_String_341);
+    }
+
+    void Relay_In_349()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_349.In(logic_uScriptCon_CompareBool_Bool_349);
+    }
+
+    void Relay_In_351()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_351.In(logic_uScriptAct_Delay_Duration_351, logic_uScriptAct_Delay_SingleFrame_351);
+    }
+
+    void Relay_KeyEvent_346()
+    {
+    }
+
+    void Relay_Out_341()
+    {
+    }
+
 }

@@ -465,4 +465,552 @@ public partial class PlayWrapups : uScriptLogic
         if(null != tempVar) return tempVar.KeyPoss;
         return (UnityEngine.KeyCode)default(UnityEngine.KeyCode);
     }
+
+    // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+    float property_alpha_Detox_ScriptEditor_Parameter_alpha_11_Get_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_11 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            return component.alpha;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_11_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_11 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_11;
+        }
+    }
+
+    float property_alpha_Detox_ScriptEditor_Parameter_alpha_32_Get_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_32 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            return component.alpha;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_32_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_32 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_32;
+        }
+    }
+
+    float property_alpha_Detox_ScriptEditor_Parameter_alpha_35_Get_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_35 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            return component.alpha;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_35_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_35 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_35;
+        }
+    }
+
+    float property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Get_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_45 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            return component.alpha;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_45 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_45;
+        }
+    }
+
+    float property_alpha_Detox_ScriptEditor_Parameter_alpha_46_Get_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_46 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            return component.alpha;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    void property_alpha_Detox_ScriptEditor_Parameter_alpha_46_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_alpha_Detox_ScriptEditor_Parameter_Instance_46 )
+        {
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_46;
+        }
+    }
+
+    UnityEngine.GameObject property_Cam_Detox_ScriptEditor_Parameter_Cam_18_Get_Refresh( )
+    {
+        WrapupScene_Component component = null;
+        if ( null != local_Scene_UnityEngine_GameObject )
+        {
+            component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Cam;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_12_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_Char_Detox_ScriptEditor_Parameter_Instance_12 )
+        {
+            component = property_Char_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Char;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_6_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_Char_Detox_ScriptEditor_Parameter_Instance_6 )
+        {
+            component = property_Char_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.Char;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    float property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_22_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_22 )
+        {
+            component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.EndChapFadeTime;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    float property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_31_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_31 )
+        {
+            component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.EndChapFadeTime;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    float property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_37_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_37 )
+        {
+            component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.EndChapFadeTime;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    float property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_42_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_42 )
+        {
+            component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.EndChapFadeTime;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    float property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_44_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_44 )
+        {
+            component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.EndChapFadeTime;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    float property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_47_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_47 )
+        {
+            component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.EndChapFadeTime;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_28_Get_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_28 )
+        {
+            component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            return component.eulerAngles;
+        }
+        else
+        {
+            return default(UnityEngine.Vector3);
+        }
+    }
+
+    void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_28_Set_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_28 )
+        {
+            component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_28;
+        }
+    }
+
+    float property_FullWordDelay_Detox_ScriptEditor_Parameter_FullWordDelay_23_Get_Refresh( )
+    {
+        Reading_Component component = null;
+        if ( null != property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_23 )
+        {
+            component = property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<Reading_Component>();
+        }
+        if ( null != component )
+        {
+            return component.FullWordDelay;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_5_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_5 )
+        {
+            component = property_HumanList_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.HumanList;
+        }
+        else
+        {
+            return new UnityEngine.GameObject[0];
+        }
+    }
+
+    UnityEngine.GameObject property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_74_Get_Refresh( )
+    {
+        General_Component component = null;
+        if ( null != property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_74 )
+        {
+            component = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<General_Component>();
+        }
+        if ( null != component )
+        {
+            return component.LastWrapCam;
+        }
+        else
+        {
+            return default(UnityEngine.GameObject);
+        }
+    }
+
+    float property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_8_Get_Refresh( )
+    {
+        PlayerInput_Component component = null;
+        if ( null != property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_8 )
+        {
+            component = property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_8.GetComponent<PlayerInput_Component>();
+        }
+        if ( null != component )
+        {
+            return component.OrigFoV;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_49_Get_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_49 )
+        {
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            return component.position;
+        }
+        else
+        {
+            return default(UnityEngine.Vector3);
+        }
+    }
+
+    void property_position_Detox_ScriptEditor_Parameter_position_49_Set_Refresh( )
+    {
+        UnityEngine.Transform component = null;
+        if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_49 )
+        {
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<UnityEngine.Transform>();
+        }
+        if ( null != component )
+        {
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_49;
+        }
+    }
+
+    void property_text_Detox_ScriptEditor_Parameter_text_27_Set_Refresh( )
+    {
+        UILabel component = null;
+        if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_27 )
+        {
+            component = property_text_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<UILabel>();
+        }
+        if ( null != component )
+        {
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_27;
+        }
+    }
+
+    float property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_25_Get_Refresh( )
+    {
+        Reading_Component component = null;
+        if ( null != property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_25 )
+        {
+            component = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_25.GetComponent<Reading_Component>();
+        }
+        if ( null != component )
+        {
+            return component.TitleTypeMaxDelay;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    float property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_24_Get_Refresh( )
+    {
+        Reading_Component component = null;
+        if ( null != property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_24 )
+        {
+            component = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<Reading_Component>();
+        }
+        if ( null != component )
+        {
+            return component.TitleTypeMinDelay;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    float property_TypeBackAlpha_Detox_ScriptEditor_Parameter_TypeBackAlpha_36_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_36 )
+        {
+            component = property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.TypeBackAlpha;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    float property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_WhiteFadeHoldTime_21_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_21 )
+        {
+            component = property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.WhiteFadeHoldTime;
+        }
+        else
+        {
+            return 0f;
+        }
+    }
+
+    string property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_70_Get_Refresh( )
+    {
+        WrapupScene_Component component = null;
+        if ( null != local_Scene_UnityEngine_GameObject )
+        {
+            component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        }
+        if ( null != component )
+        {
+            return component.WrapNeg;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
+    string property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_63_Get_Refresh( )
+    {
+        WrapupScene_Component component = null;
+        if ( null != local_Scene_UnityEngine_GameObject )
+        {
+            component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        }
+        if ( null != component )
+        {
+            return component.WrapPos;
+        }
+        else
+        {
+            return "";
+        }
+    }
+
 }

@@ -544,4 +544,382 @@ public partial class PlayerInput : uScriptLogic
     }
 
 
+    /// <summary>
+    /// Seeable is cleared after the "DisplayBook" event of node 71.
+    /// </summary>
+    void Relay_False_299()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_299.False(out logic_uScriptAct_SetBool_Target_299);
+        property_Seeable_Detox_ScriptEditor_Parameter_Seeable_133 = logic_uScriptAct_SetBool_Target_299;
+        property_Seeable_Detox_ScriptEditor_Parameter_Seeable_133_Set_Refresh();
+    }
+
+    /// <summary>
+    /// The R key filter of node 265; which node its KeyDown reaches is not known.
+    /// </summary>
+    void Relay_In_265()
+    {
+        logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_265.In(logic_uScriptAct_OnInputEventFilter_KeyCode_265);
+    }
+
+    /// <summary>
+    /// Reached after the camera height is read (node 135); only the check of the player's
+    /// StartWithChapter is known, not where its outputs lead.
+    /// </summary>
+    void Relay_In_266()
+    {
+        logic_uScriptCon_CompareBool_Bool_266 = property_StartWithChapter_Detox_ScriptEditor_Parameter_StartWithChapter_269_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_266.In(logic_uScriptCon_CompareBool_Bool_266);
+    }
+
+    void Relay_In_278()
+    {
+        logic_ReadThoughts_ReadThoughts_278.In();
+    }
+
+    /// <summary>
+    /// Leaving a memory: "ExitMemory" (node 131).
+    /// </summary>
+    void Relay_In_287()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_287.In();
+        {
+            bool test = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_287.Out;
+            if ( test == true )
+            {
+                Relay_SendCustomEvent_131();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Entering a memory: an empty UseObj is only logged (282); a Human is sent with "Memory"
+    /// (284, 130); anything else is logged (285).
+    /// </summary>
+    void Relay_In_281()
+    {
+        logic_uScriptCon_CompareGameObjects_A_281 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_286_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_281.In(logic_uScriptCon_CompareGameObjects_A_281, logic_uScriptCon_CompareGameObjects_B_281, logic_uScriptCon_CompareGameObjects_CompareByTag_281, logic_uScriptCon_CompareGameObjects_CompareByName_281, logic_uScriptCon_CompareGameObjects_ReportNull_281);
+        {
+            bool testSame = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_281.Same;
+            bool testDifferent = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_281.Different;
+            if ( testSame == true )
+            {
+                Relay_In_282();
+            }
+            if ( testDifferent == true )
+            {
+                Relay_In_283();
+            }
+        }
+    }
+
+    void Relay_In_282()
+    {
+        logic_uScriptAct_Log_uScriptAct_Log_282.In(logic_uScriptAct_Log_Prefix_282, logic_uScriptAct_Log_Target_282, logic_uScriptAct_Log_Postfix_282);
+    }
+
+    void Relay_In_283()
+    {
+        logic_uScriptCon_GameObjectHasTag_GameObject_283 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_286_Get_Refresh();
+        logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_283.In(logic_uScriptCon_GameObjectHasTag_GameObject_283, logic_uScriptCon_GameObjectHasTag_Tag_283);
+        {
+            bool testHas = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_283.HasAllTags;
+            bool testMissing = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_283.MissingTags;
+            if ( testHas == true )
+            {
+                Relay_In_284();
+            }
+            if ( testMissing == true )
+            {
+                Relay_In_285();
+            }
+        }
+    }
+
+    void Relay_In_284()
+    {
+        logic_uScriptAct_SetGameObject_Value_284 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_286_Get_Refresh();
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_284.In(logic_uScriptAct_SetGameObject_Value_284, out logic_uScriptAct_SetGameObject_TargetGameObject_284);
+        local_288_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_284;
+        if ((UnityEngine.Object)local_288_UnityEngine_GameObject_previous != (UnityEngine.Object)local_288_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_288_UnityEngine_GameObject_previous = local_288_UnityEngine_GameObject;
+        }
+        {
+            bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_284.Out;
+            if ( test == true )
+            {
+                Relay_SendCustomEvent_130();
+            }
+        }
+    }
+
+    void Relay_In_285()
+    {
+        if (logic_uScriptAct_Log_Target_285.Length < 1)
+        {
+            System.Array.Resize(ref logic_uScriptAct_Log_Target_285, 1);
+        }
+        logic_uScriptAct_Log_Target_285[0] = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_286_Get_Refresh();
+        logic_uScriptAct_Log_uScriptAct_Log_285.In(logic_uScriptAct_Log_Prefix_285, logic_uScriptAct_Log_Target_285, logic_uScriptAct_Log_Postfix_285);
+    }
+
+    /// <summary>
+    /// Use key: an empty UseObj is only logged (294); a Book (295) or a DioramaJournal (298) is
+    /// shown with "DisplayBook" (293 and 71, or 273 and 272); anything else is logged (291).
+    /// </summary>
+    void Relay_In_292()
+    {
+        logic_uScriptCon_CompareGameObjects_A_292 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_290_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_292.In(logic_uScriptCon_CompareGameObjects_A_292, logic_uScriptCon_CompareGameObjects_B_292, logic_uScriptCon_CompareGameObjects_CompareByTag_292, logic_uScriptCon_CompareGameObjects_CompareByName_292, logic_uScriptCon_CompareGameObjects_ReportNull_292);
+        {
+            bool testSame = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_292.Same;
+            bool testDifferent = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_292.Different;
+            if ( testSame == true )
+            {
+                Relay_In_294();
+            }
+            if ( testDifferent == true )
+            {
+                Relay_In_295();
+            }
+        }
+    }
+
+    void Relay_In_294()
+    {
+        logic_uScriptAct_Log_uScriptAct_Log_294.In(logic_uScriptAct_Log_Prefix_294, logic_uScriptAct_Log_Target_294, logic_uScriptAct_Log_Postfix_294);
+    }
+
+    void Relay_In_295()
+    {
+        logic_uScriptCon_GameObjectHasTag_GameObject_295 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_296_Get_Refresh();
+        logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_295.In(logic_uScriptCon_GameObjectHasTag_GameObject_295, logic_uScriptCon_GameObjectHasTag_Tag_295);
+        {
+            bool testHas = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_295.HasAllTags;
+            bool testMissing = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_295.MissingTags;
+            if ( testHas == true )
+            {
+                Relay_In_293();
+            }
+            if ( testMissing == true )
+            {
+                Relay_In_298();
+            }
+        }
+    }
+
+    void Relay_In_293()
+    {
+        logic_uScriptAct_SetGameObject_Value_293 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_296_Get_Refresh();
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_293.In(logic_uScriptAct_SetGameObject_Value_293, out logic_uScriptAct_SetGameObject_TargetGameObject_293);
+        local_289_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_293;
+        if ((UnityEngine.Object)local_289_UnityEngine_GameObject_previous != (UnityEngine.Object)local_289_UnityEngine_GameObject || m_RegisteredForEvents == false)
+        {
+            local_289_UnityEngine_GameObject_previous = local_289_UnityEngine_GameObject;
+        }
+        {
+            bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_293.Out;
+            if ( test == true )
+            {
+                Relay_SendCustomEvent_71();
+            }
+        }
+    }
+
+    void Relay_In_298()
+    {
+        logic_uScriptCon_GameObjectHasTag_GameObject_298 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_297_Get_Refresh();
+        logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_298.In(logic_uScriptCon_GameObjectHasTag_GameObject_298, logic_uScriptCon_GameObjectHasTag_Tag_298);
+        {
+            bool testHas = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_298.HasAllTags;
+            bool testMissing = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_298.MissingTags;
+            if ( testHas == true )
+            {
+                Relay_In_273();
+            }
+            if ( testMissing == true )
+            {
+                Relay_In_291();
+            }
+        }
+    }
+
+    void Relay_In_273()
+    {
+        logic_uScriptAct_SetGameObject_Value_273 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_297_Get_Refresh();
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_273.In(logic_uScriptAct_SetGameObject_Value_273, out logic_uScriptAct_SetGameObject_TargetGameObject_273);
+        local_274_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_273;
+        {
+            bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_273.Out;
+            if ( test == true )
+            {
+                Relay_SendCustomEvent_272();
+            }
+        }
+    }
+
+    void Relay_SendCustomEvent_272()
+    {
+        logic_uScriptAct_SendCustomEventGameObject_EventValue_272 = local_274_UnityEngine_GameObject;
+        logic_uScriptAct_SendCustomEventGameObject_uScriptAct_SendCustomEventGameObject_272.SendCustomEvent(logic_uScriptAct_SendCustomEventGameObject_EventName_272, logic_uScriptAct_SendCustomEventGameObject_EventValue_272, logic_uScriptAct_SendCustomEventGameObject_sendGroup_272, logic_uScriptAct_SendCustomEventGameObject_EventSender_272);
+    }
+
+    void Relay_In_291()
+    {
+        if (logic_uScriptAct_Log_Target_291.Length < 1)
+        {
+            System.Array.Resize(ref logic_uScriptAct_Log_Target_291, 1);
+        }
+        logic_uScriptAct_Log_Target_291[0] = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_297_Get_Refresh();
+        logic_uScriptAct_Log_uScriptAct_Log_291.In(logic_uScriptAct_Log_Prefix_291, logic_uScriptAct_Log_Target_291, logic_uScriptAct_Log_Postfix_291);
+    }
+
+    /// <summary>
+    /// The chosen object passed the chapter checks (379/382): the whisper is sent (264, 116,
+    /// "Whisper").
+    /// </summary>
+    void Relay_In_301()
+    {
+        logic_uScriptAct_SetGameObject_Value_301 = ChoiceObject;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_301.In(logic_uScriptAct_SetGameObject_Value_301, out logic_uScriptAct_SetGameObject_TargetGameObject_301);
+        local_276_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_301;
+        {
+            bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_301.Out;
+            if ( test == true )
+            {
+                Relay_In_264();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Whisper: an empty UseObj is only logged (308); otherwise History decides (263) between the
+    /// history-image check (303) and the story-object check (305).
+    /// </summary>
+    void Relay_In_307()
+    {
+        logic_uScriptCon_CompareGameObjects_A_307 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_306_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_307.In(logic_uScriptCon_CompareGameObjects_A_307, logic_uScriptCon_CompareGameObjects_B_307, logic_uScriptCon_CompareGameObjects_CompareByTag_307, logic_uScriptCon_CompareGameObjects_CompareByName_307, logic_uScriptCon_CompareGameObjects_ReportNull_307);
+        {
+            bool testSame = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_307.Same;
+            bool testDifferent = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_307.Different;
+            if ( testSame == true )
+            {
+                Relay_In_308();
+            }
+            if ( testDifferent == true )
+            {
+                Relay_In_263();
+            }
+        }
+    }
+
+    void Relay_In_308()
+    {
+        logic_uScriptAct_Log_uScriptAct_Log_308.In(logic_uScriptAct_Log_Prefix_308, logic_uScriptAct_Log_Target_308, logic_uScriptAct_Log_Postfix_308);
+    }
+
+    void Relay_In_303()
+    {
+        logic_uScriptCon_GameObjectHasTag_GameObject_303 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_302_Get_Refresh();
+        logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_303.In(logic_uScriptCon_GameObjectHasTag_GameObject_303, logic_uScriptCon_GameObjectHasTag_Tag_303);
+        {
+            bool testHas = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_303.HasAllTags;
+            bool testMissing = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_303.MissingTags;
+            if ( testHas == true )
+            {
+                Relay_In_391();
+            }
+            if ( testMissing == true )
+            {
+                Relay_In_311();
+            }
+        }
+    }
+
+    void Relay_In_311()
+    {
+        if (logic_uScriptAct_Log_Target_311.Length < 1)
+        {
+            System.Array.Resize(ref logic_uScriptAct_Log_Target_311, 1);
+        }
+        logic_uScriptAct_Log_Target_311[0] = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_302_Get_Refresh();
+        logic_uScriptAct_Log_uScriptAct_Log_311.In(logic_uScriptAct_Log_Prefix_311, logic_uScriptAct_Log_Target_311, logic_uScriptAct_Log_Postfix_311);
+    }
+
+    void Relay_In_305()
+    {
+        logic_uScriptCon_GameObjectHasTag_GameObject_305 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_304_Get_Refresh();
+        logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_305.In(logic_uScriptCon_GameObjectHasTag_GameObject_305, logic_uScriptCon_GameObjectHasTag_Tag_305);
+        {
+            bool testHas = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_305.HasAllTags;
+            bool testMissing = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_305.MissingTags;
+            if ( testHas == true )
+            {
+                Relay_In_258();
+            }
+            if ( testMissing == true )
+            {
+                Relay_In_310();
+            }
+        }
+    }
+
+    void Relay_In_310()
+    {
+        if (logic_uScriptAct_Log_Target_310.Length < 1)
+        {
+            System.Array.Resize(ref logic_uScriptAct_Log_Target_310, 1);
+        }
+        logic_uScriptAct_Log_Target_310[0] = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_309_Get_Refresh();
+        logic_uScriptAct_Log_uScriptAct_Log_310.In(logic_uScriptAct_Log_Prefix_310, logic_uScriptAct_Log_Target_310, logic_uScriptAct_Log_Postfix_310);
+    }
+
+    /// <summary>
+    /// Second whisper entry: an empty UseObj is only logged (315); otherwise the object becomes
+    /// ChoiceObject (275) and goes through the choice checks of node 374.
+    /// </summary>
+    void Relay_In_313()
+    {
+        logic_uScriptCon_CompareGameObjects_A_313 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_313.In(logic_uScriptCon_CompareGameObjects_A_313, logic_uScriptCon_CompareGameObjects_B_313, logic_uScriptCon_CompareGameObjects_CompareByTag_313, logic_uScriptCon_CompareGameObjects_CompareByName_313, logic_uScriptCon_CompareGameObjects_ReportNull_313);
+        {
+            bool testSame = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_313.Same;
+            bool testDifferent = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_313.Different;
+            if ( testSame == true )
+            {
+                Relay_In_315();
+            }
+            if ( testDifferent == true )
+            {
+                Relay_In_275();
+            }
+        }
+    }
+
+    void Relay_In_315()
+    {
+        logic_uScriptAct_Log_uScriptAct_Log_315.In(logic_uScriptAct_Log_Prefix_315, logic_uScriptAct_Log_Target_315, logic_uScriptAct_Log_Postfix_315);
+    }
+
+    void Relay_In_275()
+    {
+        logic_uScriptAct_SetGameObject_Value_275 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_314_Get_Refresh();
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_275.In(logic_uScriptAct_SetGameObject_Value_275, out logic_uScriptAct_SetGameObject_TargetGameObject_275);
+        ChoiceObject = logic_uScriptAct_SetGameObject_TargetGameObject_275;
+        if ((UnityEngine.Object)ChoiceObject_previous != (UnityEngine.Object)ChoiceObject || m_RegisteredForEvents == false)
+        {
+            ChoiceObject_previous = ChoiceObject;
+        }
+        {
+            bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_275.Out;
+            if ( test == true )
+            {
+                Relay_In_374();
+            }
+        }
+    }
+
 } //END uScript Class

@@ -864,4 +864,336 @@ public partial class PlayerInput : uScriptLogic
 
         return null;
     }
+    private bool property_isGrounded_Detox_ScriptEditor_Parameter_isGrounded_62_Get_Refresh()
+    {
+        UnityEngine.CharacterController component = null;
+        if (((UnityEngine.Object) this.property_isGrounded_Detox_ScriptEditor_Parameter_Instance_62 != (UnityEngine.Object) null))
+        {
+            component = this.property_isGrounded_Detox_ScriptEditor_Parameter_Instance_62.GetComponent<UnityEngine.CharacterController>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.isGrounded;
+        }
+        return false;
+    }
+
+    private bool property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_73_Get_Refresh()
+    {
+        SaveAndLoad_Component component = null;
+        if (((UnityEngine.Object) this.property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_73 != (UnityEngine.Object) null))
+        {
+            component = this.property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<SaveAndLoad_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.LoadingComplete;
+        }
+        return false;
+    }
+
+    private bool property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_74_Get_Refresh()
+    {
+        SaveAndLoad_Component component = null;
+        if (((UnityEngine.Object) this.property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_74 != (UnityEngine.Object) null))
+        {
+            component = this.property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<SaveAndLoad_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.LoadingComplete;
+        }
+        return false;
+    }
+
+    private bool property_GameOver_Detox_ScriptEditor_Parameter_GameOver_77_Get_Refresh()
+    {
+        PlayerScript_Component component = null;
+        if (((UnityEngine.Object) this.property_GameOver_Detox_ScriptEditor_Parameter_Instance_77 != (UnityEngine.Object) null))
+        {
+            component = this.property_GameOver_Detox_ScriptEditor_Parameter_Instance_77.GetComponent<PlayerScript_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.GameOver;
+        }
+        return false;
+    }
+
+    private bool property_GameOver_Detox_ScriptEditor_Parameter_GameOver_78_Get_Refresh()
+    {
+        PlayerScript_Component component = null;
+        if (((UnityEngine.Object) this.property_GameOver_Detox_ScriptEditor_Parameter_Instance_78 != (UnityEngine.Object) null))
+        {
+            component = this.property_GameOver_Detox_ScriptEditor_Parameter_Instance_78.GetComponent<PlayerScript_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.GameOver;
+        }
+        return false;
+    }
+
+    private void property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_85_Set_Refresh()
+    {
+        UnityEngine.Camera component = null;
+        if (((UnityEngine.Object) this.property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_85 != (UnityEngine.Object) null))
+        {
+            component = this.property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<UnityEngine.Camera>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            component.fieldOfView = this.property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_85;
+        }
+    }
+
+    private void property_Seeable_Detox_ScriptEditor_Parameter_Seeable_133_Set_Refresh()
+    {
+        PlayerScript_Component component = null;
+        if (((UnityEngine.Object) this.property_Seeable_Detox_ScriptEditor_Parameter_Instance_133 != (UnityEngine.Object) null))
+        {
+            component = this.property_Seeable_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<PlayerScript_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            component.Seeable = this.property_Seeable_Detox_ScriptEditor_Parameter_Seeable_133;
+        }
+    }
+
+    private UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_134_Get_Refresh()
+    {
+        UnityEngine.Transform component = null;
+        if (((UnityEngine.Object) this.property_localPosition_Detox_ScriptEditor_Parameter_Instance_134 != (UnityEngine.Object) null))
+        {
+            component = this.property_localPosition_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<UnityEngine.Transform>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.localPosition;
+        }
+        return new UnityEngine.Vector3( );
+    }
+
+    private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_145_Get_Refresh()
+    {
+        UnityEngine.Transform component = null;
+        if (((UnityEngine.Object) this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_145 != (UnityEngine.Object) null))
+        {
+            component = this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<UnityEngine.Transform>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.eulerAngles;
+        }
+        return new UnityEngine.Vector3( );
+    }
+
+    private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_149_Get_Refresh()
+    {
+        Memory_Component component = null;
+        if (((UnityEngine.Object) this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_149 != (UnityEngine.Object) null))
+        {
+            component = this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_149.GetComponent<Memory_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.InMemory;
+        }
+        return false;
+    }
+
+    private bool property_DisplayBook_Detox_ScriptEditor_Parameter_DisplayBook_155_Get_Refresh()
+    {
+        Reading_Component component = null;
+        if (((UnityEngine.Object) this.property_DisplayBook_Detox_ScriptEditor_Parameter_Instance_155 != (UnityEngine.Object) null))
+        {
+            component = this.property_DisplayBook_Detox_ScriptEditor_Parameter_Instance_155.GetComponent<Reading_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.DisplayBook;
+        }
+        return false;
+    }
+
+    private bool property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_166_Get_Refresh()
+    {
+        MainMenu_Component component = null;
+        if (((UnityEngine.Object) this.property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_166 != (UnityEngine.Object) null))
+        {
+            component = this.property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<MainMenu_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.MainMenuUp;
+        }
+        return false;
+    }
+
+    private bool property_DisplayBook_Detox_ScriptEditor_Parameter_DisplayBook_174_Get_Refresh()
+    {
+        Reading_Component component = null;
+        if (((UnityEngine.Object) this.property_DisplayBook_Detox_ScriptEditor_Parameter_Instance_174 != (UnityEngine.Object) null))
+        {
+            component = this.property_DisplayBook_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<Reading_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.DisplayBook;
+        }
+        return false;
+    }
+
+    private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_178_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (((UnityEngine.Object) this.property_Char_Detox_ScriptEditor_Parameter_Instance_178 != (UnityEngine.Object) null))
+        {
+            component = this.property_Char_Detox_ScriptEditor_Parameter_Instance_178.GetComponent<Narrative_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.Char;
+        }
+        return null;
+    }
+
+    private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_191_Get_Refresh()
+    {
+        UnityEngine.Transform component = null;
+        if (((UnityEngine.Object) this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_191 != (UnityEngine.Object) null))
+        {
+            component = this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<UnityEngine.Transform>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.eulerAngles;
+        }
+        return new UnityEngine.Vector3( );
+    }
+
+    private void property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_254_Set_Refresh()
+    {
+        UnityEngine.Transform component = null;
+        if (((UnityEngine.Object) this.property_localEulerAngles_Detox_ScriptEditor_Parameter_Instance_254 != (UnityEngine.Object) null))
+        {
+            component = this.property_localEulerAngles_Detox_ScriptEditor_Parameter_Instance_254.GetComponent<UnityEngine.Transform>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            component.localEulerAngles = this.property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_254;
+        }
+    }
+
+    private UnityEngine.Vector3 property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_256_Get_Refresh()
+    {
+        UnityEngine.Transform component = null;
+        if (((UnityEngine.Object) this.property_localEulerAngles_Detox_ScriptEditor_Parameter_Instance_256 != (UnityEngine.Object) null))
+        {
+            component = this.property_localEulerAngles_Detox_ScriptEditor_Parameter_Instance_256.GetComponent<UnityEngine.Transform>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.localEulerAngles;
+        }
+        return new UnityEngine.Vector3( );
+    }
+
+    private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_257_Get_Refresh()
+    {
+        PlayerInputUse_Component component = null;
+        if (((UnityEngine.Object) this.property_UseObj_Detox_ScriptEditor_Parameter_Instance_257 != (UnityEngine.Object) null))
+        {
+            component = this.property_UseObj_Detox_ScriptEditor_Parameter_Instance_257.GetComponent<PlayerInputUse_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.UseObj;
+        }
+        return null;
+    }
+
+    private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_259_Get_Refresh()
+    {
+        PlayerInputUse_Component component = null;
+        if (((UnityEngine.Object) this.property_UseObj_Detox_ScriptEditor_Parameter_Instance_259 != (UnityEngine.Object) null))
+        {
+            component = this.property_UseObj_Detox_ScriptEditor_Parameter_Instance_259.GetComponent<PlayerInputUse_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.UseObj;
+        }
+        return null;
+    }
+
+    private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_271_Get_Refresh()
+    {
+        PlayerInputUse_Component component = null;
+        if (((UnityEngine.Object) this.property_UseObj_Detox_ScriptEditor_Parameter_Instance_271 != (UnityEngine.Object) null))
+        {
+            component = this.property_UseObj_Detox_ScriptEditor_Parameter_Instance_271.GetComponent<PlayerInputUse_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.UseObj;
+        }
+        return null;
+    }
+
+    private bool property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_260_Get_Refresh()
+    {
+        PlayerScript_Component component = null;
+        if (((UnityEngine.Object) this.property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_260 != (UnityEngine.Object) null))
+        {
+            component = this.property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_260.GetComponent<PlayerScript_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.ChapterIntroComplete;
+        }
+        return false;
+    }
+
+    private bool property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_261_Get_Refresh()
+    {
+        PlayerScript_Component component = null;
+        if (((UnityEngine.Object) this.property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_261 != (UnityEngine.Object) null))
+        {
+            component = this.property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_261.GetComponent<PlayerScript_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.ChapterIntroComplete;
+        }
+        return false;
+    }
+
+    private bool property_History_Detox_ScriptEditor_Parameter_History_262_Get_Refresh()
+    {
+        Narrative_Component component = null;
+        if (((UnityEngine.Object) this.property_History_Detox_ScriptEditor_Parameter_Instance_262 != (UnityEngine.Object) null))
+        {
+            component = this.property_History_Detox_ScriptEditor_Parameter_Instance_262.GetComponent<Narrative_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.History;
+        }
+        return false;
+    }
+
+    private bool property_StartWithChapter_Detox_ScriptEditor_Parameter_StartWithChapter_269_Get_Refresh()
+    {
+        PlayerScript_Component component = null;
+        if (((UnityEngine.Object) this.property_StartWithChapter_Detox_ScriptEditor_Parameter_Instance_269 != (UnityEngine.Object) null))
+        {
+            component = this.property_StartWithChapter_Detox_ScriptEditor_Parameter_Instance_269.GetComponent<PlayerScript_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.StartWithChapter;
+        }
+        return false;
+    }
 }

@@ -75,6 +75,18 @@ public class PlayerInput_Component : uScriptCode
         }
     }
 
+    public int LMBSwitch
+    {
+        get
+        {
+            return this.ExposedVariables.LMBSwitch;
+        }
+        set
+        {
+            this.ExposedVariables.LMBSwitch = value;
+        }
+    }
+
     public bool MacMouseAdjusted
     {
         get
@@ -108,6 +120,30 @@ public class PlayerInput_Component : uScriptCode
         set
         {
             this.ExposedVariables.MouseMult = value;
+        }
+    }
+
+    public float MouseSensIncrement
+    {
+        get
+        {
+            return this.ExposedVariables.MouseSensIncrement;
+        }
+        set
+        {
+            this.ExposedVariables.MouseSensIncrement = value;
+        }
+    }
+
+    public float MouseSensIncrementWin
+    {
+        get
+        {
+            return this.ExposedVariables.MouseSensIncrementWin;
+        }
+        set
+        {
+            this.ExposedVariables.MouseSensIncrementWin = value;
         }
     }
 
@@ -252,6 +288,18 @@ public class PlayerInput_Component : uScriptCode
         set
         {
             this.ExposedVariables.PossVignetteInt = value;
+        }
+    }
+
+    public int SpaceSwitch
+    {
+        get
+        {
+            return this.ExposedVariables.SpaceSwitch;
+        }
+        set
+        {
+            this.ExposedVariables.SpaceSwitch = value;
         }
     }
 

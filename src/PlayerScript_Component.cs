@@ -51,6 +51,18 @@ public class PlayerScript_Component : uScriptCode
         }
     }
 
+    public bool Seeable
+    {
+        get
+        {
+            return this.ExposedVariables.Seeable;
+        }
+        set
+        {
+            this.ExposedVariables.Seeable = value;
+        }
+    }
+
     public bool Visible
     {
         get

@@ -332,4 +332,1552 @@ public partial class RelationshipMath : uScriptLogic {
       if ((UnityEngine.Object)this.local_319_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_319_UnityEngine_GameObject || !this.m_RegisteredForEvents)
          this.local_319_UnityEngine_GameObject_previous = this.local_319_UnityEngine_GameObject;
    }
+
+   /// <summary>
+   /// Property refreshes. Properties with an Instance read and write the Narrative_Component on the
+   /// master object. The end thoughts and payoff objects come from the Chapter_Component of the
+   /// chapter just finished (local_PrevChap); Always and OptShow from the Payoff_Component, and Placed
+   /// from the Common_Component, of the payoff object the graph holds (local_DanPay, local_LinPay,
+   /// local_TomPay, local_302, local_311). A missing object or component reads as the type's default
+   /// (an empty array for a list) and drops the write.
+   /// </summary>
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_38_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_38)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_46_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_46)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusNovel;
+      }
+      return default(int);
+   }
+
+   private void property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_46_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_46)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusNovel = property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_46;
+      }
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_47_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_47)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_48_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_48)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_60_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_60)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_60.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_64_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_64)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_64.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_85_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_85)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_94_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_94)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusAldenia;
+      }
+      return default(int);
+   }
+
+   private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_96_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_96)
+      {
+         cachedComponent = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_96.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.FamilyCutoff;
+      }
+      return default(int);
+   }
+
+   private void property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_98_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_98)
+      {
+         cachedComponent = property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.CutoffAldenia = property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_98;
+      }
+   }
+
+   private void property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_99_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_99)
+      {
+         cachedComponent = property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.CutoffTommy = property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_99;
+      }
+   }
+
+   private void property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_100_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_100)
+      {
+         cachedComponent = property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_100.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.AldeniaGone = property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_100;
+      }
+   }
+
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_101_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_101)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusAldenia;
+      }
+      return default(int);
+   }
+
+   private int property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_105_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_105)
+      {
+         cachedComponent = property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_105.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.FamilyCutoff;
+      }
+      return default(int);
+   }
+
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_107_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_107)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusTommy;
+      }
+      return default(int);
+   }
+
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_112_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_112)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusTommy;
+      }
+      return default(int);
+   }
+
+   private void property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_113_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_TommyGone_Detox_ScriptEditor_Parameter_Instance_113)
+      {
+         cachedComponent = property_TommyGone_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.TommyGone = property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_113;
+      }
+   }
+
+   private bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_116_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_116)
+      {
+         cachedComponent = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_116.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.DarkEnding;
+      }
+      return default(bool);
+   }
+
+   private void property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_117_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_117)
+      {
+         cachedComponent = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_117;
+      }
+   }
+
+   private void property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_118_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_118)
+      {
+         cachedComponent = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_118;
+      }
+   }
+
+   private UnityEngine.GameObject property_DarkChoice_Detox_ScriptEditor_Parameter_DarkChoice_124_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_DarkChoice_Detox_ScriptEditor_Parameter_Instance_124)
+      {
+         cachedComponent = property_DarkChoice_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.DarkChoice;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_DarkCareerStoryObj_125_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_Instance_125)
+      {
+         cachedComponent = property_DarkCareerStoryObj_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.DarkCareerStoryObj;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_127_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_127)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusNovel;
+      }
+      return default(int);
+   }
+
+   private void property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_127_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_127)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusNovel = property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_127;
+      }
+   }
+
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_128_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_128)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusAldenia;
+      }
+      return default(int);
+   }
+
+   private void property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_128_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_128)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusAldenia = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_128;
+      }
+   }
+
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_129_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_129)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_129.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusTommy;
+      }
+      return default(int);
+   }
+
+   private void property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_129_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_129)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_129.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusTommy = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_129;
+      }
+   }
+
+   private string[] property_RelAldenia_Detox_ScriptEditor_Parameter_RelAldenia_134_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_RelAldenia_Detox_ScriptEditor_Parameter_Instance_134)
+      {
+         cachedComponent = property_RelAldenia_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return new System.Collections.Generic.List<string>(cachedComponent.RelAldenia).ToArray();
+      }
+      return new string[0];
+   }
+
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_146_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_146)
+      {
+         cachedComponent = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CurrentChapter;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_148_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_148)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_150_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_150)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_150.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusAldenia;
+      }
+      return default(int);
+   }
+
+   private void property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_150_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_150)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_150.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusAldenia = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_150;
+      }
+   }
+
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_151_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_151)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusTommy;
+      }
+      return default(int);
+   }
+
+   private void property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_151_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_151)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusTommy = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_151;
+      }
+   }
+
+   private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_153_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_153)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_153.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusNovel;
+      }
+      return default(int);
+   }
+
+   private void property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_153_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_153)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_153.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusNovel = property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_153;
+      }
+   }
+
+   private int property_CostFinalBest_Detox_ScriptEditor_Parameter_CostFinalBest_155_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_155)
+      {
+         cachedComponent = property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_155.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostFinalBest;
+      }
+      return default(int);
+   }
+
+   private int property_CostFinalNeg_Detox_ScriptEditor_Parameter_CostFinalNeg_160_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostFinalNeg_Detox_ScriptEditor_Parameter_Instance_160)
+      {
+         cachedComponent = property_CostFinalNeg_Detox_ScriptEditor_Parameter_Instance_160.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostFinalNeg;
+      }
+      return default(int);
+   }
+
+   private int property_CostFinalNeg_Detox_ScriptEditor_Parameter_CostFinalNeg_164_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostFinalNeg_Detox_ScriptEditor_Parameter_Instance_164)
+      {
+         cachedComponent = property_CostFinalNeg_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostFinalNeg;
+      }
+      return default(int);
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_165_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_165)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_165.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_170_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_170)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_170.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusNovel;
+      }
+      return default(int);
+   }
+
+   private void property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_170_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_170)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_170.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusNovel = property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_170;
+      }
+   }
+
+   private int property_CostFinalBest_Detox_ScriptEditor_Parameter_CostFinalBest_171_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_171)
+      {
+         cachedComponent = property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostFinalBest;
+      }
+      return default(int);
+   }
+
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_175_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_175)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusAldenia;
+      }
+      return default(int);
+   }
+
+   private void property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_175_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_175)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusAldenia = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_175;
+      }
+   }
+
+   private int property_CostFinalGood_Detox_ScriptEditor_Parameter_CostFinalGood_179_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostFinalGood_Detox_ScriptEditor_Parameter_Instance_179)
+      {
+         cachedComponent = property_CostFinalGood_Detox_ScriptEditor_Parameter_Instance_179.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostFinalGood;
+      }
+      return default(int);
+   }
+
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_180_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_180)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_180.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusTommy;
+      }
+      return default(int);
+   }
+
+   private void property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_180_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_180)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_180.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusTommy = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_180;
+      }
+   }
+
+   private int property_CostFinalGood_Detox_ScriptEditor_Parameter_CostFinalGood_187_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostFinalGood_Detox_ScriptEditor_Parameter_Instance_187)
+      {
+         cachedComponent = property_CostFinalGood_Detox_ScriptEditor_Parameter_Instance_187.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostFinalGood;
+      }
+      return default(int);
+   }
+
+   private int property_CostFinalBest_Detox_ScriptEditor_Parameter_CostFinalBest_189_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_189)
+      {
+         cachedComponent = property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_189.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostFinalBest;
+      }
+      return default(int);
+   }
+
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_190_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_190)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_190.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusTommy;
+      }
+      return default(int);
+   }
+
+   private void property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_190_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_190)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_190.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusTommy = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_190;
+      }
+   }
+
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_191_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_191)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusAldenia;
+      }
+      return default(int);
+   }
+
+   private void property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_191_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_191)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusAldenia = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_191;
+      }
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_192_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_192)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_192.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_PrevChapDanThought_Detox_ScriptEditor_Parameter_PrevChapDanThought_196_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_PrevChapDanThought_Detox_ScriptEditor_Parameter_Instance_196)
+      {
+         cachedComponent = property_PrevChapDanThought_Detox_ScriptEditor_Parameter_Instance_196.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.PrevChapDanThought = property_PrevChapDanThought_Detox_ScriptEditor_Parameter_PrevChapDanThought_196;
+      }
+   }
+
+   private string property_EndThoughtDanOpt_Detox_ScriptEditor_Parameter_EndThoughtDanOpt_197_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if (null != local_PrevChap_UnityEngine_GameObject)
+      {
+         cachedComponent = local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.EndThoughtDanOpt;
+      }
+      return string.Empty;
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_202_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_202)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_202.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_203_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_203)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private string property_EndThoughtAldeniaOpt_Detox_ScriptEditor_Parameter_EndThoughtAldeniaOpt_205_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if (null != local_PrevChap_UnityEngine_GameObject)
+      {
+         cachedComponent = local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.EndThoughtAldeniaOpt;
+      }
+      return string.Empty;
+   }
+
+   private void property_PrevChapAldeniaThought_Detox_ScriptEditor_Parameter_PrevChapAldeniaThought_207_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_PrevChapAldeniaThought_Detox_ScriptEditor_Parameter_Instance_207)
+      {
+         cachedComponent = property_PrevChapAldeniaThought_Detox_ScriptEditor_Parameter_Instance_207.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.PrevChapAldeniaThought = property_PrevChapAldeniaThought_Detox_ScriptEditor_Parameter_PrevChapAldeniaThought_207;
+      }
+   }
+
+   private bool property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_211_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_211)
+      {
+         cachedComponent = property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CutoffTommy;
+      }
+      return default(bool);
+   }
+
+   private bool property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_212_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_212)
+      {
+         cachedComponent = property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_212.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CutoffAldenia;
+      }
+      return default(bool);
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_214_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_214)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_214.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_216_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_216)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_216.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_218_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_218)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_218.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_219_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_219)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_219.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private bool property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_223_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_223)
+      {
+         cachedComponent = property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_223.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CutoffTommy;
+      }
+      return default(bool);
+   }
+
+   private bool property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_225_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_225)
+      {
+         cachedComponent = property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_225.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CutoffAldenia;
+      }
+      return default(bool);
+   }
+
+   private void property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_PrevChapTommyThought_229_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_Instance_229)
+      {
+         cachedComponent = property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_Instance_229.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.PrevChapTommyThought = property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_PrevChapTommyThought_229;
+      }
+   }
+
+   private string property_EndThoughtTommyOpt_Detox_ScriptEditor_Parameter_EndThoughtTommyOpt_232_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if (null != local_PrevChap_UnityEngine_GameObject)
+      {
+         cachedComponent = local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.EndThoughtTommyOpt;
+      }
+      return string.Empty;
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_233_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_233)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_233.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_235_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_235)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_235.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private bool property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_237_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_237)
+      {
+         cachedComponent = property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_237.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CutoffTommy;
+      }
+      return default(bool);
+   }
+
+   private bool property_CutoffAldenia_Detox_ScriptEditor_Parameter_CutoffAldenia_238_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_238)
+      {
+         cachedComponent = property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_238.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CutoffAldenia;
+      }
+      return default(bool);
+   }
+
+   private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_240_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_240)
+      {
+         cachedComponent = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_240.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CurrentChapter;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_PreviousChap_Detox_ScriptEditor_Parameter_PreviousChap_241_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_241)
+      {
+         cachedComponent = property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_241.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.PreviousChap;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_243_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_243)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_243.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private bool property_OptShow_Detox_ScriptEditor_Parameter_OptShow_244_Get_Refresh()
+   {
+      Payoff_Component cachedComponent = null;
+      if (null != local_DanPay_UnityEngine_GameObject)
+      {
+         cachedComponent = local_DanPay_UnityEngine_GameObject.GetComponent<Payoff_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.OptShow;
+      }
+      return default(bool);
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_257_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_257)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_257.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_261_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_261)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_261.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_Placed_Detox_ScriptEditor_Parameter_Placed_262_Set_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if (null != local_LinPay_UnityEngine_GameObject)
+      {
+         cachedComponent = local_LinPay_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_262;
+      }
+   }
+
+   private bool property_OptShow_Detox_ScriptEditor_Parameter_OptShow_263_Get_Refresh()
+   {
+      Payoff_Component cachedComponent = null;
+      if (null != local_LinPay_UnityEngine_GameObject)
+      {
+         cachedComponent = local_LinPay_UnityEngine_GameObject.GetComponent<Payoff_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.OptShow;
+      }
+      return default(bool);
+   }
+
+   private UnityEngine.GameObject property_PayoffAldenia_Detox_ScriptEditor_Parameter_PayoffAldenia_270_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if (null != local_PrevChap_UnityEngine_GameObject)
+      {
+         cachedComponent = local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.PayoffAldenia;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_276_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_276)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_276.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_280_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_Char_Detox_ScriptEditor_Parameter_Instance_280)
+      {
+         cachedComponent = property_Char_Detox_ScriptEditor_Parameter_Instance_280.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Char;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_Placed_Detox_ScriptEditor_Parameter_Placed_281_Set_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if (null != local_TomPay_UnityEngine_GameObject)
+      {
+         cachedComponent = local_TomPay_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_281;
+      }
+   }
+
+   private bool property_OptShow_Detox_ScriptEditor_Parameter_OptShow_282_Get_Refresh()
+   {
+      Payoff_Component cachedComponent = null;
+      if (null != local_TomPay_UnityEngine_GameObject)
+      {
+         cachedComponent = local_TomPay_UnityEngine_GameObject.GetComponent<Payoff_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.OptShow;
+      }
+      return default(bool);
+   }
+
+   private UnityEngine.GameObject property_PayoffTommy_Detox_ScriptEditor_Parameter_PayoffTommy_289_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if (null != local_PrevChap_UnityEngine_GameObject)
+      {
+         cachedComponent = local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.PayoffTommy;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private bool property_Always_Detox_ScriptEditor_Parameter_Always_290_Get_Refresh()
+   {
+      Payoff_Component cachedComponent = null;
+      if (null != local_DanPay_UnityEngine_GameObject)
+      {
+         cachedComponent = local_DanPay_UnityEngine_GameObject.GetComponent<Payoff_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Always;
+      }
+      return default(bool);
+   }
+
+   private bool property_Always_Detox_ScriptEditor_Parameter_Always_293_Get_Refresh()
+   {
+      Payoff_Component cachedComponent = null;
+      if (null != local_LinPay_UnityEngine_GameObject)
+      {
+         cachedComponent = local_LinPay_UnityEngine_GameObject.GetComponent<Payoff_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Always;
+      }
+      return default(bool);
+   }
+
+   private bool property_Always_Detox_ScriptEditor_Parameter_Always_296_Get_Refresh()
+   {
+      Payoff_Component cachedComponent = null;
+      if (null != local_TomPay_UnityEngine_GameObject)
+      {
+         cachedComponent = local_TomPay_UnityEngine_GameObject.GetComponent<Payoff_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.Always;
+      }
+      return default(bool);
+   }
+
+   private UnityEngine.GameObject property_PayoffDanNeg_Detox_ScriptEditor_Parameter_PayoffDanNeg_301_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if (null != local_PrevChap_UnityEngine_GameObject)
+      {
+         cachedComponent = local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.PayoffDanNeg;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_Placed_Detox_ScriptEditor_Parameter_Placed_304_Set_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if (null != local_302_UnityEngine_GameObject)
+      {
+         cachedComponent = local_302_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_304;
+      }
+   }
+
+   private void property_Placed_Detox_ScriptEditor_Parameter_Placed_312_Set_Refresh()
+   {
+      Common_Component cachedComponent = null;
+      if (null != local_311_UnityEngine_GameObject)
+      {
+         cachedComponent = local_311_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_312;
+      }
+   }
+
+   private UnityEngine.GameObject property_PayoffAldeniaNeg_Detox_ScriptEditor_Parameter_PayoffAldeniaNeg_314_Get_Refresh()
+   {
+      Chapter_Component cachedComponent = null;
+      if (null != local_PrevChap_UnityEngine_GameObject)
+      {
+         cachedComponent = local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.PayoffAldeniaNeg;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_323_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_323)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_323_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_323)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.CharOpt = property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_323;
+      }
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_325_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_325)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_325.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_325_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_325)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_325.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.CharOpt = property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_325;
+      }
+   }
+
+   private UnityEngine.GameObject property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_327_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_327)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CharOpt;
+      }
+      return default(UnityEngine.GameObject);
+   }
+
+   private void property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_327_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CharOpt_Detox_ScriptEditor_Parameter_Instance_327)
+      {
+         cachedComponent = property_CharOpt_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.CharOpt = property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_327;
+      }
+   }
+
+   private bool property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_331_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_TommyGone_Detox_ScriptEditor_Parameter_Instance_331)
+      {
+         cachedComponent = property_TommyGone_Detox_ScriptEditor_Parameter_Instance_331.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.TommyGone;
+      }
+      return default(bool);
+   }
+
+   private bool property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_332_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_332)
+      {
+         cachedComponent = property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_332.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.AldeniaGone;
+      }
+      return default(bool);
+   }
+
+   private int property_CostDarkNeg_Detox_ScriptEditor_Parameter_CostDarkNeg_339_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostDarkNeg_Detox_ScriptEditor_Parameter_Instance_339)
+      {
+         cachedComponent = property_CostDarkNeg_Detox_ScriptEditor_Parameter_Instance_339.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostDarkNeg;
+      }
+      return default(int);
+   }
+
+   private int property_CostDarkPos_Detox_ScriptEditor_Parameter_CostDarkPos_340_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostDarkPos_Detox_ScriptEditor_Parameter_Instance_340)
+      {
+         cachedComponent = property_CostDarkPos_Detox_ScriptEditor_Parameter_Instance_340.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostDarkPos;
+      }
+      return default(int);
+   }
+
+   private int property_CostDarkNeg_Detox_ScriptEditor_Parameter_CostDarkNeg_341_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostDarkNeg_Detox_ScriptEditor_Parameter_Instance_341)
+      {
+         cachedComponent = property_CostDarkNeg_Detox_ScriptEditor_Parameter_Instance_341.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostDarkNeg;
+      }
+      return default(int);
+   }
+
+   private bool property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_367_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_TommyGone_Detox_ScriptEditor_Parameter_Instance_367)
+      {
+         cachedComponent = property_TommyGone_Detox_ScriptEditor_Parameter_Instance_367.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.TommyGone;
+      }
+      return default(bool);
+   }
+
+   private bool property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_372_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_372)
+      {
+         cachedComponent = property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_372.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.AldeniaGone;
+      }
+      return default(bool);
+   }
+
+   private int property_CostFinalBest_Detox_ScriptEditor_Parameter_CostFinalBest_426_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_426)
+      {
+         cachedComponent = property_CostFinalBest_Detox_ScriptEditor_Parameter_Instance_426.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostFinalBest;
+      }
+      return default(int);
+   }
 }

@@ -27,6 +27,30 @@ public class ResolutionManager_Component : uScriptCode
         }
     }
 
+    public int MinHeight
+    {
+        get
+        {
+            return this.ExposedVariables.MinHeight;
+        }
+        set
+        {
+            this.ExposedVariables.MinHeight = value;
+        }
+    }
+
+    public int MinWidth
+    {
+        get
+        {
+            return this.ExposedVariables.MinWidth;
+        }
+        set
+        {
+            this.ExposedVariables.MinWidth = value;
+        }
+    }
+
     public int Width
     {
         get

@@ -881,4 +881,15 @@ public partial class SmartObjectAlign : uScriptLogic
             logic_HumanAnim_Mode_217);
    }
 
+
+   // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+   void Relay_In_440()
+   {
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_440.In(logic_uScriptCon_CompareInt_A_440, logic_uScriptCon_CompareInt_B_440);
+   }
+
+   void Relay_OnCustomEventString_419()
+   {
+   }
+
 }

@@ -1950,4 +1950,1681 @@ public partial class SmartObjectAlign : uScriptLogic
       private UnityEngine.GameObject property_StandingUp_Detox_ScriptEditor_Parameter_Instance_343 = null;
       private UnityEngine.GameObject property_StandingUp_Detox_ScriptEditor_Parameter_Instance_346 = null;
       private int logic_uScriptCon_CompareInt_A_440 = (int)0;
+
+      // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
+      bool property_AlignPos_Detox_ScriptEditor_Parameter_AlignPos_285_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignPos_Detox_ScriptEditor_Parameter_Instance_285 )
+          {
+              component = property_AlignPos_Detox_ScriptEditor_Parameter_Instance_285.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignPos;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      UnityEngine.Vector3 property_AlignPosAldenia_Detox_ScriptEditor_Parameter_AlignPosAldenia_291_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignPosAldenia_Detox_ScriptEditor_Parameter_Instance_291 )
+          {
+              component = property_AlignPosAldenia_Detox_ScriptEditor_Parameter_Instance_291.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignPosAldenia;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_AlignPosDan_Detox_ScriptEditor_Parameter_AlignPosDan_289_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignPosDan_Detox_ScriptEditor_Parameter_Instance_289 )
+          {
+              component = property_AlignPosDan_Detox_ScriptEditor_Parameter_Instance_289.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignPosDan;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_AlignPosTommy_Detox_ScriptEditor_Parameter_AlignPosTommy_295_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignPosTommy_Detox_ScriptEditor_Parameter_Instance_295 )
+          {
+              component = property_AlignPosTommy_Detox_ScriptEditor_Parameter_Instance_295.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignPosTommy;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      bool property_AlignRot_Detox_ScriptEditor_Parameter_AlignRot_27_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignRot_Detox_ScriptEditor_Parameter_Instance_27 )
+          {
+              component = property_AlignRot_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignRot;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      UnityEngine.Vector3 property_AlignRotAldenia_Detox_ScriptEditor_Parameter_AlignRotAldenia_47_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignRotAldenia_Detox_ScriptEditor_Parameter_Instance_47 )
+          {
+              component = property_AlignRotAldenia_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignRotAldenia;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_AlignRotDan_Detox_ScriptEditor_Parameter_AlignRotDan_32_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignRotDan_Detox_ScriptEditor_Parameter_Instance_32 )
+          {
+              component = property_AlignRotDan_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignRotDan;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_AlignRotTommy_Detox_ScriptEditor_Parameter_AlignRotTommy_35_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignRotTommy_Detox_ScriptEditor_Parameter_Instance_35 )
+          {
+              component = property_AlignRotTommy_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignRotTommy;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      float property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_AlignTimeAldenia_161_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_161 )
+          {
+              component = property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignTimeAldenia;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      float property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_AlignTimeAldenia_57_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_57 )
+          {
+              component = property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignTimeAldenia;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      float property_AlignTimeDan_Detox_ScriptEditor_Parameter_AlignTimeDan_162_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_162 )
+          {
+              component = property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignTimeDan;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      float property_AlignTimeDan_Detox_ScriptEditor_Parameter_AlignTimeDan_34_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_34 )
+          {
+              component = property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignTimeDan;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      float property_AlignTimeTommy_Detox_ScriptEditor_Parameter_AlignTimeTommy_31_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AlignTimeTommy_Detox_ScriptEditor_Parameter_Instance_31 )
+          {
+              component = property_AlignTimeTommy_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AlignTimeTommy;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      void property_AnimChairCur_Detox_ScriptEditor_Parameter_AnimChairCur_191_Set_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimChairCur_Detox_ScriptEditor_Parameter_Instance_191 )
+          {
+              component = property_AnimChairCur_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              component.AnimChairCur = property_AnimChairCur_Detox_ScriptEditor_Parameter_AnimChairCur_191;
+          }
+      }
+
+      void property_AnimChairCur_Detox_ScriptEditor_Parameter_AnimChairCur_194_Set_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimChairCur_Detox_ScriptEditor_Parameter_Instance_194 )
+          {
+              component = property_AnimChairCur_Detox_ScriptEditor_Parameter_Instance_194.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              component.AnimChairCur = property_AnimChairCur_Detox_ScriptEditor_Parameter_AnimChairCur_194;
+          }
+      }
+
+      string property_AnimDownAldenia_Detox_ScriptEditor_Parameter_AnimDownAldenia_107_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimDownAldenia_Detox_ScriptEditor_Parameter_Instance_107 )
+          {
+              component = property_AnimDownAldenia_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AnimDownAldenia;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_AnimDownChair_Detox_ScriptEditor_Parameter_AnimDownChair_108_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_108 )
+          {
+              component = property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AnimDownChair;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_AnimDownChair_Detox_ScriptEditor_Parameter_AnimDownChair_203_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_203 )
+          {
+              component = property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AnimDownChair;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_AnimDownDan_Detox_ScriptEditor_Parameter_AnimDownDan_106_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimDownDan_Detox_ScriptEditor_Parameter_Instance_106 )
+          {
+              component = property_AnimDownDan_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AnimDownDan;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_AnimUpAldenia_Detox_ScriptEditor_Parameter_AnimUpAldenia_154_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimUpAldenia_Detox_ScriptEditor_Parameter_Instance_154 )
+          {
+              component = property_AnimUpAldenia_Detox_ScriptEditor_Parameter_Instance_154.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AnimUpAldenia;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_AnimUpChair_Detox_ScriptEditor_Parameter_AnimUpChair_152_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_152 )
+          {
+              component = property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_152.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AnimUpChair;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_AnimUpChair_Detox_ScriptEditor_Parameter_AnimUpChair_224_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_224 )
+          {
+              component = property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_224.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AnimUpChair;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_AnimUpDan_Detox_ScriptEditor_Parameter_AnimUpDan_153_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_AnimUpDan_Detox_ScriptEditor_Parameter_Instance_153 )
+          {
+              component = property_AnimUpDan_Detox_ScriptEditor_Parameter_Instance_153.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.AnimUpDan;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      UnityEngine.GameObject property_Blob_Detox_ScriptEditor_Parameter_Blob_308_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Blob_Detox_ScriptEditor_Parameter_Instance_308 )
+          {
+              component = property_Blob_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Blob;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      void property_BlobDelay_Detox_ScriptEditor_Parameter_BlobDelay_188_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_BlobDelay_Detox_ScriptEditor_Parameter_Instance_188 )
+          {
+              component = property_BlobDelay_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.BlobDelay = property_BlobDelay_Detox_ScriptEditor_Parameter_BlobDelay_188;
+          }
+      }
+
+      UnityEngine.Vector3 property_BlobOffset_Detox_ScriptEditor_Parameter_BlobOffset_307_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_BlobOffset_Detox_ScriptEditor_Parameter_Instance_307 )
+          {
+              component = property_BlobOffset_Detox_ScriptEditor_Parameter_Instance_307.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.BlobOffset;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_117_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_117 )
+          {
+              component = property_CanSee_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_117;
+          }
+      }
+
+      void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_324_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_324 )
+          {
+              component = property_CanSee_Detox_ScriptEditor_Parameter_Instance_324.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_324;
+          }
+      }
+
+      void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_340_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_340 )
+          {
+              component = property_CanSee_Detox_ScriptEditor_Parameter_Instance_340.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_340;
+          }
+      }
+
+      void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_354_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_354 )
+          {
+              component = property_CanSee_Detox_ScriptEditor_Parameter_Instance_354.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_354;
+          }
+      }
+
+      UnityEngine.GameObject property_Chair_Detox_ScriptEditor_Parameter_Chair_101_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_Chair_Detox_ScriptEditor_Parameter_Instance_101 )
+          {
+              component = property_Chair_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Chair;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_Chair_Detox_ScriptEditor_Parameter_Chair_122_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_Chair_Detox_ScriptEditor_Parameter_Instance_122 )
+          {
+              component = property_Chair_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Chair;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_Chair_Detox_ScriptEditor_Parameter_Chair_145_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_Chair_Detox_ScriptEditor_Parameter_Instance_145 )
+          {
+              component = property_Chair_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Chair;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_Chair_Detox_ScriptEditor_Parameter_Chair_158_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_Chair_Detox_ScriptEditor_Parameter_Instance_158 )
+          {
+              component = property_Chair_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Chair;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      void property_ChairAlign_Detox_ScriptEditor_Parameter_ChairAlign_125_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_ChairAlign_Detox_ScriptEditor_Parameter_Instance_125 )
+          {
+              component = property_ChairAlign_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.ChairAlign = property_ChairAlign_Detox_ScriptEditor_Parameter_ChairAlign_125;
+          }
+      }
+
+      void property_ChairAlign_Detox_ScriptEditor_Parameter_ChairAlign_126_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_ChairAlign_Detox_ScriptEditor_Parameter_Instance_126 )
+          {
+              component = property_ChairAlign_Detox_ScriptEditor_Parameter_Instance_126.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.ChairAlign = property_ChairAlign_Detox_ScriptEditor_Parameter_ChairAlign_126;
+          }
+      }
+
+      bool property_ChairAlign_Detox_ScriptEditor_Parameter_ChairAlign_136_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_ChairAlign_Detox_ScriptEditor_Parameter_Instance_136 )
+          {
+              component = property_ChairAlign_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.ChairAlign;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      void property_ChairAlign_Detox_ScriptEditor_Parameter_ChairAlign_146_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_ChairAlign_Detox_ScriptEditor_Parameter_Instance_146 )
+          {
+              component = property_ChairAlign_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.ChairAlign = property_ChairAlign_Detox_ScriptEditor_Parameter_ChairAlign_146;
+          }
+      }
+
+      void property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_119_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CurAnim_Detox_ScriptEditor_Parameter_Instance_119 )
+          {
+              component = property_CurAnim_Detox_ScriptEditor_Parameter_Instance_119.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.CurAnim = property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_119;
+          }
+      }
+
+      void property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_121_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CurAnim_Detox_ScriptEditor_Parameter_Instance_121 )
+          {
+              component = property_CurAnim_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.CurAnim = property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_121;
+          }
+      }
+
+      void property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_137_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CurAnim_Detox_ScriptEditor_Parameter_Instance_137 )
+          {
+              component = property_CurAnim_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.CurAnim = property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_137;
+          }
+      }
+
+      void property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_147_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CurAnim_Detox_ScriptEditor_Parameter_Instance_147 )
+          {
+              component = property_CurAnim_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.CurAnim = property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_147;
+          }
+      }
+
+      string property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_211_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CurAnim_Detox_ScriptEditor_Parameter_Instance_211 )
+          {
+              component = property_CurAnim_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.CurAnim;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_218_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CurAnim_Detox_ScriptEditor_Parameter_Instance_218 )
+          {
+              component = property_CurAnim_Detox_ScriptEditor_Parameter_Instance_218.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.CurAnim;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_227_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CurAnim_Detox_ScriptEditor_Parameter_Instance_227 )
+          {
+              component = property_CurAnim_Detox_ScriptEditor_Parameter_Instance_227.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.CurAnim;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_416_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_CurAnim_Detox_ScriptEditor_Parameter_Instance_416 )
+          {
+              component = property_CurAnim_Detox_ScriptEditor_Parameter_Instance_416.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.CurAnim;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      bool property_Disabled_Detox_ScriptEditor_Parameter_Disabled_316_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Disabled_Detox_ScriptEditor_Parameter_Instance_316 )
+          {
+              component = property_Disabled_Detox_ScriptEditor_Parameter_Instance_316.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Disabled;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_296_Set_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_296 )
+          {
+              component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_296.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_296;
+          }
+      }
+
+      UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_3_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_3 )
+          {
+              component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.eulerAngles;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_3_Set_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_3 )
+          {
+              component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_3;
+          }
+      }
+
+      UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_302_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_302 )
+          {
+              component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_302.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.eulerAngles;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_331_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_331 )
+          {
+              component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_331.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.eulerAngles;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_64_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_64 )
+          {
+              component = property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_64.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.eulerAngles;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_11_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_11 )
+          {
+              component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.FlickInvest;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_18_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_18 )
+          {
+              component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.FlickInvest;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      float property_HumanSmartAlignRotSpeed_Detox_ScriptEditor_Parameter_HumanSmartAlignRotSpeed_322_Get_Refresh( )
+      {
+          General_Component component = null;
+          if ( null != property_HumanSmartAlignRotSpeed_Detox_ScriptEditor_Parameter_Instance_322 )
+          {
+              component = property_HumanSmartAlignRotSpeed_Detox_ScriptEditor_Parameter_Instance_322.GetComponent<General_Component>();
+          }
+          if ( null != component )
+          {
+              return component.HumanSmartAlignRotSpeed;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_10_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Investigating_Detox_ScriptEditor_Parameter_Instance_10 )
+          {
+              component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Investigating;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_19_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Investigating_Detox_ScriptEditor_Parameter_Instance_19 )
+          {
+              component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Investigating;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      string property_MyName_Detox_ScriptEditor_Parameter_MyName_365_Get_Refresh( )
+      {
+          Common_Component component = null;
+          if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_365 )
+          {
+              component = property_MyName_Detox_ScriptEditor_Parameter_Instance_365.GetComponent<Common_Component>();
+          }
+          if ( null != component )
+          {
+              return component.MyName;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_MyName_Detox_ScriptEditor_Parameter_MyName_380_Get_Refresh( )
+      {
+          Common_Component component = null;
+          if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_380 )
+          {
+              component = property_MyName_Detox_ScriptEditor_Parameter_Instance_380.GetComponent<Common_Component>();
+          }
+          if ( null != component )
+          {
+              return component.MyName;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_MyName_Detox_ScriptEditor_Parameter_MyName_92_Get_Refresh( )
+      {
+          Common_Component component = null;
+          if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_92 )
+          {
+              component = property_MyName_Detox_ScriptEditor_Parameter_Instance_92.GetComponent<Common_Component>();
+          }
+          if ( null != component )
+          {
+              return component.MyName;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      string property_MyName_Detox_ScriptEditor_Parameter_MyName_94_Get_Refresh( )
+      {
+          Common_Component component = null;
+          if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_94 )
+          {
+              component = property_MyName_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<Common_Component>();
+          }
+          if ( null != component )
+          {
+              return component.MyName;
+          }
+          else
+          {
+              return "";
+          }
+      }
+
+      void property_position_Detox_ScriptEditor_Parameter_position_131_Set_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_131 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              component.position = property_position_Detox_ScriptEditor_Parameter_position_131;
+          }
+      }
+
+      UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_181_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_181 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_181.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.position;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      void property_position_Detox_ScriptEditor_Parameter_position_182_Set_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_182 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              component.position = property_position_Detox_ScriptEditor_Parameter_position_182;
+          }
+      }
+
+      UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_185_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_185 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_185.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.position;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_238_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_238 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_238.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.position;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_260_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_260 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_260.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.position;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_265_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_265 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_265.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.position;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      void property_position_Detox_ScriptEditor_Parameter_position_266_Set_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_266 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_266.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              component.position = property_position_Detox_ScriptEditor_Parameter_position_266;
+          }
+      }
+
+      UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_280_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_280 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_280.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.position;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      void property_position_Detox_ScriptEditor_Parameter_position_280_Set_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_280 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_280.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              component.position = property_position_Detox_ScriptEditor_Parameter_position_280;
+          }
+      }
+
+      void property_position_Detox_ScriptEditor_Parameter_position_297_Set_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_297 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_297.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              component.position = property_position_Detox_ScriptEditor_Parameter_position_297;
+          }
+      }
+
+      UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_300_Get_Refresh( )
+      {
+          UnityEngine.Transform component = null;
+          if ( null != property_position_Detox_ScriptEditor_Parameter_Instance_300 )
+          {
+              component = property_position_Detox_ScriptEditor_Parameter_Instance_300.GetComponent<UnityEngine.Transform>();
+          }
+          if ( null != component )
+          {
+              return component.position;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      void property_Seated_Detox_ScriptEditor_Parameter_Seated_220_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Seated_Detox_ScriptEditor_Parameter_Instance_220 )
+          {
+              component = property_Seated_Detox_ScriptEditor_Parameter_Instance_220.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.Seated = property_Seated_Detox_ScriptEditor_Parameter_Seated_220;
+          }
+      }
+
+      void property_Seated_Detox_ScriptEditor_Parameter_Seated_348_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Seated_Detox_ScriptEditor_Parameter_Instance_348 )
+          {
+              component = property_Seated_Detox_ScriptEditor_Parameter_Instance_348.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.Seated = property_Seated_Detox_ScriptEditor_Parameter_Seated_348;
+          }
+      }
+
+      bool property_Sitting_Detox_ScriptEditor_Parameter_Sitting_199_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_Sitting_Detox_ScriptEditor_Parameter_Instance_199 )
+          {
+              component = property_Sitting_Detox_ScriptEditor_Parameter_Instance_199.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Sitting;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      UnityEngine.Vector3 property_SittingAlignPosAldenia_Detox_ScriptEditor_Parameter_SittingAlignPosAldenia_234_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_SittingAlignPosAldenia_Detox_ScriptEditor_Parameter_Instance_234 )
+          {
+              component = property_SittingAlignPosAldenia_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SittingAlignPosAldenia;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      UnityEngine.Vector3 property_SittingAlignPosDan_Detox_ScriptEditor_Parameter_SittingAlignPosDan_235_Get_Refresh( )
+      {
+          SmartObject_Component component = null;
+          if ( null != property_SittingAlignPosDan_Detox_ScriptEditor_Parameter_Instance_235 )
+          {
+              component = property_SittingAlignPosDan_Detox_ScriptEditor_Parameter_Instance_235.GetComponent<SmartObject_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SittingAlignPosDan;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      void property_SitTrans_Detox_ScriptEditor_Parameter_SitTrans_166_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SitTrans_Detox_ScriptEditor_Parameter_Instance_166 )
+          {
+              component = property_SitTrans_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.SitTrans = property_SitTrans_Detox_ScriptEditor_Parameter_SitTrans_166;
+          }
+      }
+
+      void property_SitTrans_Detox_ScriptEditor_Parameter_SitTrans_335_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SitTrans_Detox_ScriptEditor_Parameter_Instance_335 )
+          {
+              component = property_SitTrans_Detox_ScriptEditor_Parameter_Instance_335.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.SitTrans = property_SitTrans_Detox_ScriptEditor_Parameter_SitTrans_335;
+          }
+      }
+
+      void property_SitTrans_Detox_ScriptEditor_Parameter_SitTrans_336_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SitTrans_Detox_ScriptEditor_Parameter_Instance_336 )
+          {
+              component = property_SitTrans_Detox_ScriptEditor_Parameter_Instance_336.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.SitTrans = property_SitTrans_Detox_ScriptEditor_Parameter_SitTrans_336;
+          }
+      }
+
+      void property_SitTrans_Detox_ScriptEditor_Parameter_SitTrans_347_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SitTrans_Detox_ScriptEditor_Parameter_Instance_347 )
+          {
+              component = property_SitTrans_Detox_ScriptEditor_Parameter_Instance_347.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.SitTrans = property_SitTrans_Detox_ScriptEditor_Parameter_SitTrans_347;
+          }
+      }
+
+      bool property_SitTrans_Detox_ScriptEditor_Parameter_SitTrans_412_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SitTrans_Detox_ScriptEditor_Parameter_Instance_412 )
+          {
+              component = property_SitTrans_Detox_ScriptEditor_Parameter_Instance_412.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SitTrans;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      UnityEngine.GameObject property_Skel_Detox_ScriptEditor_Parameter_Skel_109_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Skel_Detox_ScriptEditor_Parameter_Instance_109 )
+          {
+              component = property_Skel_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Skel;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_Skel_Detox_ScriptEditor_Parameter_Skel_111_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Skel_Detox_ScriptEditor_Parameter_Instance_111 )
+          {
+              component = property_Skel_Detox_ScriptEditor_Parameter_Instance_111.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Skel;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_Skel_Detox_ScriptEditor_Parameter_Skel_142_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Skel_Detox_ScriptEditor_Parameter_Instance_142 )
+          {
+              component = property_Skel_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Skel;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_Skel_Detox_ScriptEditor_Parameter_Skel_144_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Skel_Detox_ScriptEditor_Parameter_Instance_144 )
+          {
+              component = property_Skel_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Skel;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_Skel_Detox_ScriptEditor_Parameter_Skel_209_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Skel_Detox_ScriptEditor_Parameter_Instance_209 )
+          {
+              component = property_Skel_Detox_ScriptEditor_Parameter_Instance_209.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Skel;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_Skel_Detox_ScriptEditor_Parameter_Skel_212_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Skel_Detox_ScriptEditor_Parameter_Instance_212 )
+          {
+              component = property_Skel_Detox_ScriptEditor_Parameter_Instance_212.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Skel;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_Skel_Detox_ScriptEditor_Parameter_Skel_228_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_Skel_Detox_ScriptEditor_Parameter_Instance_228 )
+          {
+              component = property_Skel_Detox_ScriptEditor_Parameter_Instance_228.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.Skel;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_SkelRoot_241_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SkelRoot_Detox_ScriptEditor_Parameter_Instance_241 )
+          {
+              component = property_SkelRoot_Detox_ScriptEditor_Parameter_Instance_241.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SkelRoot;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_SkelRoot_268_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SkelRoot_Detox_ScriptEditor_Parameter_Instance_268 )
+          {
+              component = property_SkelRoot_Detox_ScriptEditor_Parameter_Instance_268.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SkelRoot;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_SkelRoot_269_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SkelRoot_Detox_ScriptEditor_Parameter_Instance_269 )
+          {
+              component = property_SkelRoot_Detox_ScriptEditor_Parameter_Instance_269.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SkelRoot;
+          }
+          else
+          {
+              return default(UnityEngine.GameObject);
+          }
+      }
+
+      void property_SmartAlignOffset_Detox_ScriptEditor_Parameter_SmartAlignOffset_250_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SmartAlignOffset_Detox_ScriptEditor_Parameter_Instance_250 )
+          {
+              component = property_SmartAlignOffset_Detox_ScriptEditor_Parameter_Instance_250.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.SmartAlignOffset = property_SmartAlignOffset_Detox_ScriptEditor_Parameter_SmartAlignOffset_250;
+          }
+      }
+
+      void property_SmartAlignOffset_Detox_ScriptEditor_Parameter_SmartAlignOffset_252_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SmartAlignOffset_Detox_ScriptEditor_Parameter_Instance_252 )
+          {
+              component = property_SmartAlignOffset_Detox_ScriptEditor_Parameter_Instance_252.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.SmartAlignOffset = property_SmartAlignOffset_Detox_ScriptEditor_Parameter_SmartAlignOffset_252;
+          }
+      }
+
+      UnityEngine.Vector3 property_SmartAlignOffset_Detox_ScriptEditor_Parameter_SmartAlignOffset_254_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SmartAlignOffset_Detox_ScriptEditor_Parameter_Instance_254 )
+          {
+              component = property_SmartAlignOffset_Detox_ScriptEditor_Parameter_Instance_254.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SmartAlignOffset;
+          }
+          else
+          {
+              return default(UnityEngine.Vector3);
+          }
+      }
+
+      float property_SmartBlendTime_Detox_ScriptEditor_Parameter_SmartBlendTime_225_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SmartBlendTime_Detox_ScriptEditor_Parameter_Instance_225 )
+          {
+              component = property_SmartBlendTime_Detox_ScriptEditor_Parameter_Instance_225.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SmartBlendTime;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      float property_SmartBlendTime_Detox_ScriptEditor_Parameter_SmartBlendTime_314_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SmartBlendTime_Detox_ScriptEditor_Parameter_Instance_314 )
+          {
+              component = property_SmartBlendTime_Detox_ScriptEditor_Parameter_Instance_314.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SmartBlendTime;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      float property_SmartBlendTime_Detox_ScriptEditor_Parameter_SmartBlendTime_394_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SmartBlendTime_Detox_ScriptEditor_Parameter_Instance_394 )
+          {
+              component = property_SmartBlendTime_Detox_ScriptEditor_Parameter_Instance_394.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SmartBlendTime;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      float property_SmartBlendTime_Detox_ScriptEditor_Parameter_SmartBlendTime_400_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_SmartBlendTime_Detox_ScriptEditor_Parameter_Instance_400 )
+          {
+              component = property_SmartBlendTime_Detox_ScriptEditor_Parameter_Instance_400.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.SmartBlendTime;
+          }
+          else
+          {
+              return 0f;
+          }
+      }
+
+      bool property_StandingUp_Detox_ScriptEditor_Parameter_StandingUp_343_Get_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_StandingUp_Detox_ScriptEditor_Parameter_Instance_343 )
+          {
+              component = property_StandingUp_Detox_ScriptEditor_Parameter_Instance_343.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              return component.StandingUp;
+          }
+          else
+          {
+              return false;
+          }
+      }
+
+      void property_StandingUp_Detox_ScriptEditor_Parameter_StandingUp_346_Set_Refresh( )
+      {
+          HumanAI_Component component = null;
+          if ( null != property_StandingUp_Detox_ScriptEditor_Parameter_Instance_346 )
+          {
+              component = property_StandingUp_Detox_ScriptEditor_Parameter_Instance_346.GetComponent<HumanAI_Component>();
+          }
+          if ( null != component )
+          {
+              component.StandingUp = property_StandingUp_Detox_ScriptEditor_Parameter_StandingUp_346;
+          }
+      }
+
+
+      // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+      private UnityEngine.GameObject property_Blob_Detox_ScriptEditor_Parameter_Blob_308 = default(UnityEngine.GameObject);
+      private UnityEngine.GameObject property_Blob_Detox_ScriptEditor_Parameter_Blob_308_previous = default(UnityEngine.GameObject);
+      private UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_SkelRoot_241 = default(UnityEngine.GameObject);
+      private UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_SkelRoot_241_previous = default(UnityEngine.GameObject);
+      private UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_SkelRoot_268 = default(UnityEngine.GameObject);
+      private UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_SkelRoot_268_previous = default(UnityEngine.GameObject);
+      private UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_SkelRoot_269 = default(UnityEngine.GameObject);
+      private UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_SkelRoot_269_previous = default(UnityEngine.GameObject);
+      private bool property_AlignRot_Detox_ScriptEditor_Parameter_AlignRot_27 = (bool)false;
+      private UnityEngine.GameObject property_AlignRot_Detox_ScriptEditor_Parameter_Instance_27 = null;
+      private UnityEngine.GameObject property_AlignRotAldenia_Detox_ScriptEditor_Parameter_Instance_47 = null;
+      private UnityEngine.GameObject property_AlignRotDan_Detox_ScriptEditor_Parameter_Instance_32 = null;
+      private UnityEngine.GameObject property_AlignRotTommy_Detox_ScriptEditor_Parameter_Instance_35 = null;
+      private float property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_AlignTimeAldenia_161 = (float)0;
+      private UnityEngine.GameObject property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_161 = null;
+      private float property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_AlignTimeAldenia_57 = (float)0;
+      private UnityEngine.GameObject property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_57 = null;
+      private float property_AlignTimeDan_Detox_ScriptEditor_Parameter_AlignTimeDan_162 = (float)0;
+      private UnityEngine.GameObject property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_162 = null;
+      private float property_AlignTimeDan_Detox_ScriptEditor_Parameter_AlignTimeDan_34 = (float)0;
+      private UnityEngine.GameObject property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_34 = null;
+      private float property_AlignTimeTommy_Detox_ScriptEditor_Parameter_AlignTimeTommy_31 = (float)0;
+      private UnityEngine.GameObject property_AlignTimeTommy_Detox_ScriptEditor_Parameter_Instance_31 = null;
+      private UnityEngine.GameObject property_AnimDownAldenia_Detox_ScriptEditor_Parameter_Instance_107 = null;
+      private UnityEngine.GameObject property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_108 = null;
+      private UnityEngine.GameObject property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_203 = null;
+      private UnityEngine.GameObject property_AnimDownDan_Detox_ScriptEditor_Parameter_Instance_106 = null;
+      private UnityEngine.GameObject property_AnimUpAldenia_Detox_ScriptEditor_Parameter_Instance_154 = null;
+      private UnityEngine.GameObject property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_152 = null;
+      private UnityEngine.GameObject property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_224 = null;
+      private UnityEngine.GameObject property_AnimUpDan_Detox_ScriptEditor_Parameter_Instance_153 = null;
+      private UnityEngine.GameObject property_Blob_Detox_ScriptEditor_Parameter_Instance_308 = null;
+      private UnityEngine.GameObject property_BlobOffset_Detox_ScriptEditor_Parameter_Instance_307 = null;
+      private float property_HumanSmartAlignRotSpeed_Detox_ScriptEditor_Parameter_HumanSmartAlignRotSpeed_322 = (float)0;
+      private UnityEngine.GameObject property_SittingAlignPosAldenia_Detox_ScriptEditor_Parameter_Instance_234 = null;
+      private UnityEngine.GameObject property_SittingAlignPosDan_Detox_ScriptEditor_Parameter_Instance_235 = null;
+      private UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_Instance_241 = null;
+      private UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_Instance_268 = null;
+      private UnityEngine.GameObject property_SkelRoot_Detox_ScriptEditor_Parameter_Instance_269 = null;
+      private UnityEngine.GameObject property_SmartAlignOffset_Detox_ScriptEditor_Parameter_Instance_250 = null;
+      private UnityEngine.GameObject property_SmartAlignOffset_Detox_ScriptEditor_Parameter_Instance_252 = null;
+      private UnityEngine.GameObject property_SmartAlignOffset_Detox_ScriptEditor_Parameter_Instance_254 = null;
  }

@@ -814,4 +814,55 @@ public partial class SmartObjectBehavior : uScriptLogic
         property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_121 = logic_uScriptAct_SetBool_Target_125;
         property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_121_Set_Refresh();
     }
+
+    // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+    void Relay_False_241()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_241.False(out logic_uScriptAct_SetBool_Target_241);
+    }
+
+    void Relay_In_256()
+    {
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_256.In(logic_uScriptCon_CompareGameObjects_A_256, logic_uScriptCon_CompareGameObjects_B_256, logic_uScriptCon_CompareGameObjects_CompareByTag_256, logic_uScriptCon_CompareGameObjects_CompareByName_256, logic_uScriptCon_CompareGameObjects_ReportNull_256);
+    }
+
+    void Relay_In_264()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_264.In(logic_uScriptCon_CompareBool_Bool_264);
+    }
+
+    void Relay_In_267()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_267.In(logic_uScriptCon_CompareBool_Bool_267);
+    }
+
+    void Relay_In_280()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_280.In(logic_uScriptCon_CompareBool_Bool_280);
+    }
+
+    void Relay_In_294()
+    {
+        logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_294.In(logic_uScriptCon_GameObjectHasTag_GameObject_294, logic_uScriptCon_GameObjectHasTag_Tag_294);
+    }
+
+    void Relay_In_295()
+    {
+        logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_295.In(logic_uScriptCon_GameObjectHasTag_GameObject_295, logic_uScriptCon_GameObjectHasTag_Tag_295);
+    }
+
+    void Relay_OnCustomEvent_237()
+    {
+    }
+
+    void Relay_True_241()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_241.True(out logic_uScriptAct_SetBool_Target_241);
+    }
+
+    void Relay_True_287()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_287.True(out logic_uScriptAct_SetBool_Target_287);
+    }
+
 }

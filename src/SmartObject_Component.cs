@@ -25,4 +25,28 @@ public class SmartObject_Component : MonoBehaviour
 
 	// Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
 	public bool InUse = (bool)false;
+
+	// Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+	public bool AlignPos = (bool)false;
+	public UnityEngine.Vector3 AlignPosAldenia = default(UnityEngine.Vector3);
+	public UnityEngine.Vector3 AlignPosDan = default(UnityEngine.Vector3);
+	public UnityEngine.Vector3 AlignPosTommy = default(UnityEngine.Vector3);
+	public UnityEngine.GameObject Chair = default(UnityEngine.GameObject);
+	public string AnimChairCur = "";
+	public bool Sitting = (bool)false;
+	public bool AlignRot = (bool)false;
+	public UnityEngine.Vector3 AlignRotAldenia = default(UnityEngine.Vector3);
+	public UnityEngine.Vector3 AlignRotDan = default(UnityEngine.Vector3);
+	public UnityEngine.Vector3 AlignRotTommy = default(UnityEngine.Vector3);
+	public float AlignTimeAldenia = (float)0;
+	public float AlignTimeDan = (float)0;
+	public float AlignTimeTommy = (float)0;
+	public string AnimDownAldenia = "";
+	public string AnimDownChair = "";
+	public string AnimDownDan = "";
+	public string AnimUpAldenia = "";
+	public string AnimUpChair = "";
+	public string AnimUpDan = "";
+	public UnityEngine.Vector3 SittingAlignPosAldenia = default(UnityEngine.Vector3);
+	public UnityEngine.Vector3 SittingAlignPosDan = default(UnityEngine.Vector3);
 }

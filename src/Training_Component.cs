@@ -51,6 +51,18 @@ public class Training_Component : uScriptCode
         }
     }
 
+    public bool Flicker
+    {
+        get
+        {
+            return this.ExposedVariables.Flicker;
+        }
+        set
+        {
+            this.ExposedVariables.Flicker = value;
+        }
+    }
+
     public bool Getaway
     {
         get

@@ -944,4 +944,140 @@ public partial class Training : uScriptLogic
   {
     logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_383.TurnOff( logic_uScriptAct_ToggleComponent_Target_383, logic_uScriptAct_ToggleComponent_ComponentName_383 );
   }
+
+  // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+  void Relay_In_102()
+  {
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_102.In(logic_uScriptCon_CompareBool_Bool_102);
+  }
+
+  void Relay_In_107()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_107.In();
+  }
+
+  void Relay_In_109()
+  {
+    logic_uScriptAct_Concatenate_uScriptAct_Concatenate_109.In(logic_uScriptAct_Concatenate_A_109, logic_uScriptAct_Concatenate_B_109, logic_uScriptAct_Concatenate_Separator_109, out logic_uScriptAct_Concatenate_Result_109);
+  }
+
+  void Relay_In_114()
+  {
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_114.In(logic_uScriptCon_CompareBool_Bool_114);
+  }
+
+  void Relay_In_132()
+  {
+    logic_uScriptAct_SetString_uScriptAct_SetString_132.In(logic_uScriptAct_SetString_Value_132, logic_uScriptAct_SetString_ToUpperCase_132, logic_uScriptAct_SetString_ToLowerCase_132, logic_uScriptAct_SetString_TrimWhitespace_132, out logic_uScriptAct_SetString_Target_132);
+  }
+
+  void Relay_In_137()
+  {
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_137.In(logic_uScriptCon_CompareBool_Bool_137);
+  }
+
+  void Relay_In_141()
+  {
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_141.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_141, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_141, out logic_uScriptAct_GetPreferenceKeyBool_Value_141);
+  }
+
+  void Relay_In_143()
+  {
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143.In(logic_uScriptCon_CompareBool_Bool_143);
+  }
+
+  void Relay_In_149()
+  {
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_149.In(logic_uScriptCon_CompareBool_Bool_149);
+  }
+
+  void Relay_In_154()
+  {
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_154.In(logic_uScriptCon_CompareBool_Bool_154);
+  }
+
+  void Relay_In_161()
+  {
+    logic_uScriptAct_SetString_uScriptAct_SetString_161.In(logic_uScriptAct_SetString_Value_161, logic_uScriptAct_SetString_ToUpperCase_161, logic_uScriptAct_SetString_ToLowerCase_161, logic_uScriptAct_SetString_TrimWhitespace_161, out logic_uScriptAct_SetString_Target_161);
+  }
+
+  void Relay_In_192()
+  {
+    logic_uScriptAct_SetString_uScriptAct_SetString_192.In(logic_uScriptAct_SetString_Value_192, logic_uScriptAct_SetString_ToUpperCase_192, logic_uScriptAct_SetString_ToLowerCase_192, logic_uScriptAct_SetString_TrimWhitespace_192, out logic_uScriptAct_SetString_Target_192);
+  }
+
+  void Relay_In_26()
+  {
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_26.In(logic_uScriptCon_CompareString_A_26, logic_uScriptCon_CompareString_B_26);
+  }
+
+  void Relay_In_27()
+  {
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_27.In(logic_uScriptCon_CompareBool_Bool_27);
+  }
+
+  void Relay_In_33()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_33.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_33, logic_uScriptAct_SetPreferenceKeyBool_Value_33);
+  }
+
+  void Relay_In_34()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_34.In();
+  }
+
+  void Relay_In_80()
+  {
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_80.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_80, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_80, out logic_uScriptAct_GetPreferenceKeyBool_Value_80);
+  }
+
+  void Relay_In_83()
+  {
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_83.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_83, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_83, out logic_uScriptAct_GetPreferenceKeyBool_Value_83);
+  }
+
+  void Relay_In_85()
+  {
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_85.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_85, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_85, out logic_uScriptAct_GetPreferenceKeyBool_Value_85);
+  }
+
+  void Relay_In_92()
+  {
+    logic_uScriptAct_SetString_uScriptAct_SetString_92.In(logic_uScriptAct_SetString_Value_92, logic_uScriptAct_SetString_ToUpperCase_92, logic_uScriptAct_SetString_ToLowerCase_92, logic_uScriptAct_SetString_TrimWhitespace_92, out logic_uScriptAct_SetString_Target_92);
+  }
+
+  void Relay_In_95()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_95.In();
+  }
+
+  void Relay_In_97()
+  {
+    logic_uScriptAct_SetFloat_uScriptAct_SetFloat_97.In(logic_uScriptAct_SetFloat_Value_97, out logic_uScriptAct_SetFloat_Target_97);
+  }
+
+  void Relay_KeyEvent_100()
+  {
+  }
+
+  void Relay_True_111()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_111.True(out logic_uScriptAct_SetBool_Target_111);
+  }
+
+  void Relay_True_214()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_214.True(out logic_uScriptAct_SetBool_Target_214);
+  }
+
+  void Relay_True_23()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_23.True(out logic_uScriptAct_SetBool_Target_23);
+  }
+
+  void Relay_True_89()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_89.True(out logic_uScriptAct_SetBool_Target_89);
+  }
+
 }

@@ -795,4 +795,206 @@ public partial class UseLabel : uScriptLogic
     {
         logic_uScriptAct_Break_uScriptAct_Break_138.In(logic_uScriptAct_Break_LogOuput_138, out logic_uScriptAct_Break_breakTime_138);
     }
+    /// <summary>
+    /// Possessing branch of the ValidPoss check: tests InMemory (139). What its outputs lead to is
+    /// not in the graph as it survives (nodes 140-176 lost their links).
+    /// </summary>
+    private void Relay_In_140()
+    {
+        logic_uScriptCon_CompareBool_Bool_140 = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_139_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_140.In(logic_uScriptCon_CompareBool_Bool_140);
+    }
+    /// <summary>
+    /// Not-possessing branch of the ValidPoss check: tests InMemory (142). Outputs not linked (see 140).
+    /// </summary>
+    private void Relay_In_141()
+    {
+        logic_uScriptCon_CompareBool_Bool_141 = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_142_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_141.In(logic_uScriptCon_CompareBool_Bool_141);
+    }
+    /// <summary>
+    /// Join point of every branch that shows no prompt: the label text is cleared through node 196.
+    /// </summary>
+    private void Relay_In_149()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_149.In();
+        bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_149.Out;
+        if(test_0 == true)
+        {
+            Relay_In_196();
+        }
+    }
+    /// <summary>
+    /// History false branch: tests InMemory (150). Outputs not linked (see 140).
+    /// </summary>
+    private void Relay_In_151()
+    {
+        logic_uScriptCon_CompareBool_Bool_151 = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_150_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_151.In(logic_uScriptCon_CompareBool_Bool_151);
+    }
+    /// <summary>
+    /// ValidHum branch: writes SpaceSwitch_153. What follows is not linked (see 140).
+    /// </summary>
+    private void Relay_In_152()
+    {
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_152.In(logic_uScriptAct_SetInt_Value_152, out logic_uScriptAct_SetInt_Target_152);
+        property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_153 = logic_uScriptAct_SetInt_Target_152;
+        property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_153_Set_Refresh();
+    }
+    /// <summary>
+    /// Tests History (162) after LMBSwitch_120 is written. Outputs not linked (see 140).
+    /// </summary>
+    private void Relay_In_163()
+    {
+        logic_uScriptCon_CompareBool_Bool_163 = property_History_Detox_ScriptEditor_Parameter_History_162_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_163.In(logic_uScriptCon_CompareBool_Bool_163);
+    }
+    /// <summary>
+    /// Flicker_98 true: tests Casual (171). Outputs not linked (see 140).
+    /// </summary>
+    private void Relay_In_172()
+    {
+        logic_uScriptCon_CompareBool_Bool_172 = property_Casual_Detox_ScriptEditor_Parameter_Casual_171_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_172.In(logic_uScriptCon_CompareBool_Bool_172);
+    }
+    /// <summary>
+    /// Flicker_51 true: tests Casual (173). Outputs not linked (see 140).
+    /// </summary>
+    private void Relay_In_174()
+    {
+        logic_uScriptCon_CompareBool_Bool_174 = property_Casual_Detox_ScriptEditor_Parameter_Casual_173_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_174.In(logic_uScriptCon_CompareBool_Bool_174);
+    }
+    /// <summary>
+    /// Flicker_20 true: tests Casual (175). Outputs not linked (see 140).
+    /// </summary>
+    private void Relay_In_176()
+    {
+        logic_uScriptCon_CompareBool_Bool_176 = property_Casual_Detox_ScriptEditor_Parameter_Casual_175_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.In(logic_uScriptCon_CompareBool_Bool_176);
+    }
+    /// <summary>
+    /// Empties the "Label-Use" text (Value_196 is empty), as the end of every no-prompt branch.
+    /// </summary>
+    private void Relay_In_196()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_196.In(logic_uScriptAct_SetString_Value_196, logic_uScriptAct_SetString_ToUpperCase_196, logic_uScriptAct_SetString_ToLowerCase_196, logic_uScriptAct_SetString_TrimWhitespace_196, out logic_uScriptAct_SetString_Target_196);
+        property_text_Detox_ScriptEditor_Parameter_text_65 = logic_uScriptAct_SetString_Target_196;
+        property_text_Detox_ScriptEditor_Parameter_text_65_Set_Refresh();
+    }
+    /// <summary>
+    /// Prompt texts: each ControlString node fits its text to the current key bindings, and its Out
+    /// handler writes the result to the "Label-Use" label. Node 180 shows the absorb prompt that
+    /// Relay_In_71 builds in local_83.
+    /// </summary>
+    private void Relay_In_178()
+    {
+        logic_ControlString_ControlString_178.In(logic_ControlString_Original_String_178);
+    }
+    private void Relay_In_179()
+    {
+        logic_ControlString_ControlString_179.In(logic_ControlString_Original_String_179);
+    }
+    private void Relay_In_180()
+    {
+        logic_ControlString_Original_String_180 = local_83_System_String;
+        logic_ControlString_ControlString_180.In(logic_ControlString_Original_String_180);
+    }
+    private void Relay_In_181()
+    {
+        logic_ControlString_ControlString_181.In(logic_ControlString_Original_String_181);
+    }
+    private void Relay_In_182()
+    {
+        logic_ControlString_ControlString_182.In(logic_ControlString_Original_String_182);
+    }
+    private void Relay_In_183()
+    {
+        logic_ControlString_ControlString_183.In(logic_ControlString_Original_String_183);
+    }
+    private void Relay_In_184()
+    {
+        logic_ControlString_ControlString_184.In(logic_ControlString_Original_String_184);
+    }
+    private void Relay_In_186()
+    {
+        logic_ControlString_ControlString_186.In(logic_ControlString_Original_String_186);
+    }
+    private void Relay_In_191()
+    {
+        logic_ControlString_ControlString_191.In(logic_ControlString_Original_String_191);
+    }
+    private void Relay_In_192()
+    {
+        logic_ControlString_ControlString_192.In(logic_ControlString_Original_String_192);
+    }
+    private void Relay_In_193()
+    {
+        logic_ControlString_ControlString_193.In(logic_ControlString_Original_String_193);
+    }
+    private void Relay_In_194()
+    {
+        logic_ControlString_ControlString_194.In(logic_ControlString_Original_String_194);
+    }
+    private void Relay_In_195()
+    {
+        logic_ControlString_ControlString_195.In(logic_ControlString_Original_String_195);
+    }
+    /// <summary>
+    /// Nothing is known to follow a prompt once its text is on the label.
+    /// </summary>
+    private void Relay_Out_178()
+    {
+    }
+    private void Relay_Out_179()
+    {
+    }
+    private void Relay_Out_180()
+    {
+    }
+    private void Relay_Out_181()
+    {
+    }
+    private void Relay_Out_182()
+    {
+    }
+    private void Relay_Out_183()
+    {
+    }
+    private void Relay_Out_184()
+    {
+    }
+    private void Relay_Out_185()
+    {
+    }
+    private void Relay_Out_186()
+    {
+    }
+    private void Relay_Out_187()
+    {
+    }
+    private void Relay_Out_188()
+    {
+    }
+    private void Relay_Out_189()
+    {
+    }
+    private void Relay_Out_190()
+    {
+    }
+    private void Relay_Out_191()
+    {
+    }
+    private void Relay_Out_192()
+    {
+    }
+    private void Relay_Out_193()
+    {
+    }
+    private void Relay_Out_194()
+    {
+    }
+    private void Relay_Out_195()
+    {
+    }
 }

@@ -608,6 +608,1068 @@ public partial class UseLabel : uScriptLogic
    GameObject property_History_Detox_ScriptEditor_Parameter_Instance_410 = (GameObject) null;
    GameObject property_History_Detox_ScriptEditor_Parameter_Instance_410_previous = null;
 
+   /// <summary>
+   /// Property refreshes. Each reads or writes its member on the component of its instance object
+   /// (the "Label-Use" label or the uScript master, filled in SyncUnityHooks); MyName is read from
+   /// the use object copied into local_90.
+   /// </summary>
+   void property_text_Detox_ScriptEditor_Parameter_text_0_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_0 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_0.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_0;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_13_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_13 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_13.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_13;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_21_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_21 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_21;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_30_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_30 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_30.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_30;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_40_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_40 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_40;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_45_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_45 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_45;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_47_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_47 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_47;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_48_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_48 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_48;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_52_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_52 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_52.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_52;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_53_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_53 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_53.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_53;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_61_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_61 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_61.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_61;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_65_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_65 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_65.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_65;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_92_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_92 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_92.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_92;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_99_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_99 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_99;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_135_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_135 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_135;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_146_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_146 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_146;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_148_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_148 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_148;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_159_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_159 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_159.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_159;
+      }
+   }
+
+   void property_text_Detox_ScriptEditor_Parameter_text_169_Set_Refresh()
+   {
+      UILabel component = null;
+      if ( null != property_text_Detox_ScriptEditor_Parameter_Instance_169 )
+      {
+         component = property_text_Detox_ScriptEditor_Parameter_Instance_169.GetComponent<UILabel>();
+      }
+      if ( null != component )
+      {
+         component.text = property_text_Detox_ScriptEditor_Parameter_text_169;
+      }
+   }
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_7_Get_Refresh()
+   {
+      PlayerInputUse_Component component = null;
+      if ( null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_7 )
+      {
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<PlayerInputUse_Component>();
+      }
+      if ( null != component )
+      {
+         return component.UseObj;
+      }
+      return null;
+   }
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_59_Get_Refresh()
+   {
+      PlayerInputUse_Component component = null;
+      if ( null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_59 )
+      {
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<PlayerInputUse_Component>();
+      }
+      if ( null != component )
+      {
+         return component.UseObj;
+      }
+      return null;
+   }
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_68_Get_Refresh()
+   {
+      PlayerInputUse_Component component = null;
+      if ( null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_68 )
+      {
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<PlayerInputUse_Component>();
+      }
+      if ( null != component )
+      {
+         return component.UseObj;
+      }
+      return null;
+   }
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_69_Get_Refresh()
+   {
+      PlayerInputUse_Component component = null;
+      if ( null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_69 )
+      {
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<PlayerInputUse_Component>();
+      }
+      if ( null != component )
+      {
+         return component.UseObj;
+      }
+      return null;
+   }
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_75_Get_Refresh()
+   {
+      PlayerInputUse_Component component = null;
+      if ( null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_75 )
+      {
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<PlayerInputUse_Component>();
+      }
+      if ( null != component )
+      {
+         return component.UseObj;
+      }
+      return null;
+   }
+
+   GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_85_Get_Refresh()
+   {
+      PlayerInputUse_Component component = null;
+      if ( null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_85 )
+      {
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<PlayerInputUse_Component>();
+      }
+      if ( null != component )
+      {
+         return component.UseObj;
+      }
+      return null;
+   }
+
+   bool property_GameStarted_Detox_ScriptEditor_Parameter_GameStarted_17_Get_Refresh()
+   {
+      MainMenu_Component component = null;
+      if ( null != property_GameStarted_Detox_ScriptEditor_Parameter_Instance_17 )
+      {
+         component = property_GameStarted_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<MainMenu_Component>();
+      }
+      if ( null != component )
+      {
+         return component.GameStarted;
+      }
+      return false;
+   }
+
+   bool property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_19_Get_Refresh()
+   {
+      MainMenu_Component component = null;
+      if ( null != property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_19 )
+      {
+         component = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<MainMenu_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MainMenuUp;
+      }
+      return false;
+   }
+
+   bool property_Flicker_Detox_ScriptEditor_Parameter_Flicker_20_Get_Refresh()
+   {
+      Training_Component component = null;
+      if ( null != property_Flicker_Detox_ScriptEditor_Parameter_Instance_20 )
+      {
+         component = property_Flicker_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<Training_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Flicker;
+      }
+      return false;
+   }
+
+   bool property_Flicker_Detox_ScriptEditor_Parameter_Flicker_51_Get_Refresh()
+   {
+      Training_Component component = null;
+      if ( null != property_Flicker_Detox_ScriptEditor_Parameter_Instance_51 )
+      {
+         component = property_Flicker_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<Training_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Flicker;
+      }
+      return false;
+   }
+
+   bool property_Flicker_Detox_ScriptEditor_Parameter_Flicker_98_Get_Refresh()
+   {
+      Training_Component component = null;
+      if ( null != property_Flicker_Detox_ScriptEditor_Parameter_Instance_98 )
+      {
+         component = property_Flicker_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<Training_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Flicker;
+      }
+      return false;
+   }
+
+   bool property_History_Detox_ScriptEditor_Parameter_History_37_Get_Refresh()
+   {
+      Narrative_Component component = null;
+      if ( null != property_History_Detox_ScriptEditor_Parameter_Instance_37 )
+      {
+         component = property_History_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.History;
+      }
+      return false;
+   }
+
+   bool property_History_Detox_ScriptEditor_Parameter_History_100_Get_Refresh()
+   {
+      Narrative_Component component = null;
+      if ( null != property_History_Detox_ScriptEditor_Parameter_Instance_100 )
+      {
+         component = property_History_Detox_ScriptEditor_Parameter_Instance_100.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.History;
+      }
+      return false;
+   }
+
+   bool property_History_Detox_ScriptEditor_Parameter_History_162_Get_Refresh()
+   {
+      Narrative_Component component = null;
+      if ( null != property_History_Detox_ScriptEditor_Parameter_Instance_162 )
+      {
+         component = property_History_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.History;
+      }
+      return false;
+   }
+
+   bool property_DisplayBook_Detox_ScriptEditor_Parameter_DisplayBook_39_Get_Refresh()
+   {
+      Reading_Component component = null;
+      if ( null != property_DisplayBook_Detox_ScriptEditor_Parameter_Instance_39 )
+      {
+         component = property_DisplayBook_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Reading_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DisplayBook;
+      }
+      return false;
+   }
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_44_Get_Refresh()
+   {
+      Memory_Component component = null;
+      if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_44 )
+      {
+         component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<Memory_Component>();
+      }
+      if ( null != component )
+      {
+         return component.InMemory;
+      }
+      return false;
+   }
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_84_Get_Refresh()
+   {
+      Memory_Component component = null;
+      if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_84 )
+      {
+         component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<Memory_Component>();
+      }
+      if ( null != component )
+      {
+         return component.InMemory;
+      }
+      return false;
+   }
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_133_Get_Refresh()
+   {
+      Memory_Component component = null;
+      if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_133 )
+      {
+         component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<Memory_Component>();
+      }
+      if ( null != component )
+      {
+         return component.InMemory;
+      }
+      return false;
+   }
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_139_Get_Refresh()
+   {
+      Memory_Component component = null;
+      if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_139 )
+      {
+         component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<Memory_Component>();
+      }
+      if ( null != component )
+      {
+         return component.InMemory;
+      }
+      return false;
+   }
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_142_Get_Refresh()
+   {
+      Memory_Component component = null;
+      if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_142 )
+      {
+         component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<Memory_Component>();
+      }
+      if ( null != component )
+      {
+         return component.InMemory;
+      }
+      return false;
+   }
+
+   bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_150_Get_Refresh()
+   {
+      Memory_Component component = null;
+      if ( null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_150 )
+      {
+         component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_150.GetComponent<Memory_Component>();
+      }
+      if ( null != component )
+      {
+         return component.InMemory;
+      }
+      return false;
+   }
+
+   string property_MyName_Detox_ScriptEditor_Parameter_MyName_60_Get_Refresh()
+   {
+      Common_Component component = null;
+      if ( null != local_90_UnityEngine_GameObject )
+      {
+         component = local_90_UnityEngine_GameObject.GetComponent<Common_Component>();
+      }
+      if ( null != component )
+      {
+         return component.MyName;
+      }
+      return "";
+   }
+
+   bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_93_Get_Refresh()
+   {
+      Narrative_Component component = null;
+      if ( null != property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_93 )
+      {
+         component = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<Narrative_Component>();
+      }
+      if ( null != component )
+      {
+         return component.DarkEnding;
+      }
+      return false;
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_102_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_102 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_102;
+      }
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_105_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_105 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_105.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_105;
+      }
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_106_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_106 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_106;
+      }
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_113_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_113 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_113;
+      }
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_115_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_115 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_115;
+      }
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_117_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_117 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_117;
+      }
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_119_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_119 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_119.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_119;
+      }
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_121_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_121 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_121;
+      }
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_123_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_123 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_123;
+      }
+   }
+
+   void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_153_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_153 )
+      {
+         component = property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_153.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_153;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_103_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_103 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_103.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_103;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_104_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_104 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_104;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_107_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_107 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_107;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_108_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_108 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_108;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_109_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_109 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_109;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_110_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_110 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_110;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_111_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_111 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_111.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_111;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_112_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_112 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_112;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_114_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_114 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_114;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_116_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_116 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_116.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_116;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_118_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_118 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_118;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_120_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_120 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_120;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_122_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_122 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_122;
+      }
+   }
+
+   void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_137_Set_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_137 )
+      {
+         component = property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_137;
+      }
+   }
+
+   bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_124_Get_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_124 )
+      {
+         component = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         return component.InputEnabled;
+      }
+      return false;
+   }
+
+   bool property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_125_Get_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_125 )
+      {
+         component = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         return component.UsePromptEnabled;
+      }
+      return false;
+   }
+
+   bool property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_126_Get_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_ValidObj_Detox_ScriptEditor_Parameter_Instance_126 )
+      {
+         component = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_126.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ValidObj;
+      }
+      return false;
+   }
+
+   bool property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_127_Get_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_127 )
+      {
+         component = property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ValidPoss;
+      }
+      return false;
+   }
+
+   bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_128_Get_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_Possessing_Detox_ScriptEditor_Parameter_Instance_128 )
+      {
+         component = property_Possessing_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Possessing;
+      }
+      return false;
+   }
+
+   bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_129_Get_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_Possessing_Detox_ScriptEditor_Parameter_Instance_129 )
+      {
+         component = property_Possessing_Detox_ScriptEditor_Parameter_Instance_129.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Possessing;
+      }
+      return false;
+   }
+
+   bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_130_Get_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_Possessing_Detox_ScriptEditor_Parameter_Instance_130 )
+      {
+         component = property_Possessing_Detox_ScriptEditor_Parameter_Instance_130.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Possessing;
+      }
+      return false;
+   }
+
+   bool property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_131_Get_Refresh()
+   {
+      PlayerInput_Component component = null;
+      if ( null != property_ValidHum_Detox_ScriptEditor_Parameter_Instance_131 )
+      {
+         component = property_ValidHum_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<PlayerInput_Component>();
+      }
+      if ( null != component )
+      {
+         return component.ValidHum;
+      }
+      return false;
+   }
+
+   bool property_Paused_Detox_ScriptEditor_Parameter_Paused_166_Get_Refresh()
+   {
+      General_Component component = null;
+      if ( null != property_Paused_Detox_ScriptEditor_Parameter_Instance_166 )
+      {
+         component = property_Paused_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<General_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Paused;
+      }
+      return false;
+   }
+
+   bool property_Casual_Detox_ScriptEditor_Parameter_Casual_171_Get_Refresh()
+   {
+      MainMenu_Component component = null;
+      if ( null != property_Casual_Detox_ScriptEditor_Parameter_Instance_171 )
+      {
+         component = property_Casual_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<MainMenu_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Casual;
+      }
+      return false;
+   }
+
+   bool property_Casual_Detox_ScriptEditor_Parameter_Casual_173_Get_Refresh()
+   {
+      MainMenu_Component component = null;
+      if ( null != property_Casual_Detox_ScriptEditor_Parameter_Instance_173 )
+      {
+         component = property_Casual_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<MainMenu_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Casual;
+      }
+      return false;
+   }
+
+   bool property_Casual_Detox_ScriptEditor_Parameter_Casual_175_Get_Refresh()
+   {
+      MainMenu_Component component = null;
+      if ( null != property_Casual_Detox_ScriptEditor_Parameter_Instance_175 )
+      {
+         component = property_Casual_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<MainMenu_Component>();
+      }
+      if ( null != component )
+      {
+         return component.Casual;
+      }
+      return false;
+   }
+
+   /// <summary>
+   /// Prompt prefix placed before the use object's name in the absorb prompt (Relay_In_71). Its text
+   /// is given nowhere in the project.
+   /// </summary>
+   public string PromptAbsorb = "";
+   private string property_text_Detox_ScriptEditor_Parameter_text_65 = "";
+   private string logic_uScriptAct_SetString_Value_196 = "";
+
    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
    ControlString logic_ControlString_ControlString_178 = new ControlString( );
    ControlString logic_ControlString_ControlString_179 = new ControlString( );
@@ -754,19 +1816,18 @@ public partial class UseLabel : uScriptLogic
    private string property_text_Detox_ScriptEditor_Parameter_text_92 = "";
    private string property_text_Detox_ScriptEditor_Parameter_text_99 = "";
    private string property_MyName_Detox_ScriptEditor_Parameter_MyName_60 = "";
-   private UnityEngine.GameObject property_MyName_Detox_ScriptEditor_Parameter_Instance_60 = null;
    private int logic_uScriptAct_SetInt_Value_152 = (int)0;
-   private string logic_ControlString_Original_String_178 = "";
-   private string logic_ControlString_Original_String_179 = "";
+   private string logic_ControlString_Original_String_178 = "E: Use";
+   private string logic_ControlString_Original_String_179 = "E: Open";
    private string logic_ControlString_Original_String_180 = "";
-   private string logic_ControlString_Original_String_181 = "";
-   private string logic_ControlString_Original_String_182 = "";
-   private string logic_ControlString_Original_String_183 = "";
-   private string logic_ControlString_Original_String_184 = "";
-   private string logic_ControlString_Original_String_186 = "";
-   private string logic_ControlString_Original_String_191 = "";
-   private string logic_ControlString_Original_String_192 = "";
-   private string logic_ControlString_Original_String_193 = "";
-   private string logic_ControlString_Original_String_194 = "";
-   private string logic_ControlString_Original_String_195 = "";
+   private string logic_ControlString_Original_String_181 = "Esc: Exit";
+   private string logic_ControlString_Original_String_182 = "Space: Increase (+)";
+   private string logic_ControlString_Original_String_183 = "LMB: Return";
+   private string logic_ControlString_Original_String_184 = "LMB: Select";
+   private string logic_ControlString_Original_String_186 = "LMB: Exit";
+   private string logic_ControlString_Original_String_191 = "LMB: Play";
+   private string logic_ControlString_Original_String_192 = "Space: Release (-)";
+   private string logic_ControlString_Original_String_193 = "Tab: Return to Main Menu";
+   private string logic_ControlString_Original_String_194 = "LMB: Play Again?";
+   private string logic_ControlString_Original_String_195 = "LMB: Decrease (-)";
 }

@@ -837,4 +837,17 @@ public partial class PlayerInput : uScriptLogic
     {
         Relay_Out_322();
     }
+    private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_48_Get_Refresh()
+    {
+        UnityEngine.Transform component = null;
+        if (((UnityEngine.Object) this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_48 != (UnityEngine.Object) null))
+        {
+            component = this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<UnityEngine.Transform>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.eulerAngles;
+        }
+        return new UnityEngine.Vector3( );
+    }
 }

@@ -23,6 +23,7 @@ namespace UnityEngine
 		public float time;
 		public float speed = 1f;
 		public float weight = 1f;
+		public int layer;
 		public WrapMode wrapMode;
 
 		public float length { get { return clip == null ? 0f : clip.length; } }

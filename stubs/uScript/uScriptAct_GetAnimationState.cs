@@ -17,7 +17,7 @@ public class uScriptAct_GetAnimationState : uScriptLogic
 		normalizedPosition = state != null ? state.normalizedTime : 0f;
 		animLength = state != null ? state.length : 0f;
 		speed = state != null ? state.speed : 0f;
-		layer = 0;
+		layer = state != null ? state.layer : 0;
 		wrapMode = state != null ? state.wrapMode : WrapMode.Default;
 	}
 }

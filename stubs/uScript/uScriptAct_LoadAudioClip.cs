@@ -1,6 +1,16 @@
 // Stand-in for uScript's Load Audio Clip node (uScript is not part of this project).
+using UnityEngine;
 
-/// <summary>The graphs create this node and give it its parent, but call no input of it.</summary>
+/// <summary>Loads an audio clip by name (resource path) from the Resources.</summary>
 public class uScriptAct_LoadAudioClip : uScriptLogic
 {
+	public bool Out
+	{
+		get { return true; }
+	}
+
+	public void In(string name, out AudioClip audioClip)
+	{
+		audioClip = Resources.Load(name) as AudioClip;
+	}
 }

@@ -11,5 +11,7 @@ public class uScriptAct_LockMouseCursor : uScriptLogic
 
 	public void In(bool Lock)
 	{
+		Cursor.lockState = Lock ? CursorLockMode.Locked : CursorLockMode.None;
+		Cursor.visible = !Lock;
 	}
 }

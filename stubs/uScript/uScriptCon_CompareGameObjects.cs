@@ -3,8 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// Same or Different for A and B: the same object, or, with CompareByTag/CompareByName, the same
-/// tag and/or name. When A or B is missing, the comparison is reported only with ReportNull (two
-/// missing objects are Same); without it neither output is set.
+/// tag and/or name. A missing A or B is compared like any object (two missing objects are Same);
+/// with ReportNull the missing input is also reported in the log.
 /// </summary>
 public class uScriptCon_CompareGameObjects : uScriptLogic
 {
@@ -19,10 +19,9 @@ public class uScriptCon_CompareGameObjects : uScriptLogic
 		bool same;
 		if (A == null || B == null)
 		{
-			if (!ReportNull)
+			if (ReportNull)
 			{
-				m_Same = m_Different = false;
-				return;
+				Debug.LogWarning("CompareGameObjects: " + (A == null ? "A" : "B") + " is null");
 			}
 			same = A == null && B == null;
 		}

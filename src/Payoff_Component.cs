@@ -1,0 +1,80 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Holds the Payoff graph. The engine's calls and the graph variables that other scripts use
+/// are forwarded to it.
+/// </summary>
+[AddComponentMenu("uScript/Graphs/Payoff")]
+public class Payoff_Component : uScriptCode
+{
+    public Payoff ExposedVariables = new Payoff();
+
+    public Payoff_Component()
+    {
+    }
+
+    public bool Always
+    {
+        get
+        {
+            return this.ExposedVariables.Always;
+        }
+        set
+        {
+            this.ExposedVariables.Always = value;
+        }
+    }
+
+    public bool OptShow
+    {
+        get
+        {
+            return this.ExposedVariables.OptShow;
+        }
+        set
+        {
+            this.ExposedVariables.OptShow = value;
+        }
+    }
+
+    private void Awake()
+    {
+        this.useGUILayout = false;
+        this.ExposedVariables.Awake();
+        this.ExposedVariables.SetParent(this.gameObject);
+        // The generated graph works only with runtime version "1.CMR".
+        if ("1.CMR" != uScript_MasterComponent.Version)
+        {
+            uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+            this.ExposedVariables = null;
+            Debug.Break();
+        }
+    }
+
+    private void Start()
+    {
+        this.ExposedVariables.Start();
+    }
+
+    private void OnEnable()
+    {
+        this.ExposedVariables.OnEnable();
+    }
+
+    private void OnDisable()
+    {
+        this.ExposedVariables.OnDisable();
+    }
+
+    private void Update()
+    {
+        this.ExposedVariables.Update();
+    }
+
+    private void OnDestroy()
+    {
+        this.ExposedVariables.OnDestroy();
+    }
+}
