@@ -11,6 +11,19 @@ public partial class ActBreakScenes : uScriptLogic
    /// </summary>
    void SyncUnityHooks()
    {
+      // Owners of the property refreshes added for this graph: their components sit on the master object, as everywhere else in the project.
+      if ( null == property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9 || m_RegisteredForEvents == false )
+      {
+         property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_134 || m_RegisteredForEvents == false )
+      {
+         property_WrapNeg_Detox_ScriptEditor_Parameter_Instance_134 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_WrapPos_Detox_ScriptEditor_Parameter_Instance_116 || m_RegisteredForEvents == false )
+      {
+         property_WrapPos_Detox_ScriptEditor_Parameter_Instance_116 = uScript_MasterComponent.LatestMaster;
+      }
       // The null test keeps an existing link between syncs. Only an empty slot or an unregistered
       // graph triggers a new fetch, so repeated syncs do not repeat the lookup once a value is
       // held.

@@ -471,6 +471,7 @@ public partial class ActBreakThoughts : uScriptLogic
 	public override void SetParent(UnityEngine.GameObject g)
 	{
 		parentGameObject = g;
+		logic_uScriptCon_IntEquality_uScriptCon_IntEquality_8.SetParent(g);
 		logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13.SetParent(g);
 		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_22.SetParent(g);
 		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_24.SetParent(g);

@@ -1153,6 +1153,7 @@ public partial class ActBreakThoughts : uScriptLogic
     uScriptAct_ModifyListString logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_22 = new uScriptAct_ModifyListString( );
     private string[] logic_uScriptAct_ModifyListString_Target_22 = new string[] {};
     private string[] logic_uScriptAct_ModifyListString_StringList_22 = new string[] {};
+    uScriptCon_IntEquality logic_uScriptCon_IntEquality_uScriptCon_IntEquality_8 = new uScriptCon_IntEquality( );
     uScriptCon_IntEquality logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13 = new uScriptCon_IntEquality( );
     uScriptAct_GetListSizeGameObject logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_136 = new uScriptAct_GetListSizeGameObject( );
     private UnityEngine.GameObject[] logic_uScriptAct_GetListSizeGameObject_List_136 = new UnityEngine.GameObject[] {};
@@ -1160,4 +1161,79 @@ public partial class ActBreakThoughts : uScriptLogic
     private string[] property_Act3AldeniaThoughts_Detox_ScriptEditor_Parameter_Act3AldeniaThoughts_144 = new string[] {};
     private string[] property_Act3DanThoughts_Detox_ScriptEditor_Parameter_Act3DanThoughts_143 = new string[] {};
     private string[] property_Act3TommyThoughts_Detox_ScriptEditor_Parameter_Act3TommyThoughts_145 = new string[] {};
+
+    int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_9_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9 )
+        {
+            component = property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.ChapsCompleted;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_12_Get_Refresh( )
+    {
+        Narrative_Component component = null;
+        if ( null != property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_12 )
+        {
+            component = property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
+        }
+        if ( null != component )
+        {
+            return component.ChapsCompleted;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_BreakPoint1_Detox_ScriptEditor_Parameter_BreakPoint1_10_Get_Refresh( )
+    {
+        ActBreak_Component component = null;
+        if ( null != property_BreakPoint1_Detox_ScriptEditor_Parameter_Instance_10 )
+        {
+            component = property_BreakPoint1_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<ActBreak_Component>();
+        }
+        if ( null != component )
+        {
+            return component.BreakPoint1;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    int property_BreakPoint2_Detox_ScriptEditor_Parameter_BreakPoint2_11_Get_Refresh( )
+    {
+        ActBreak_Component component = null;
+        if ( null != property_BreakPoint2_Detox_ScriptEditor_Parameter_Instance_11 )
+        {
+            component = property_BreakPoint2_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<ActBreak_Component>();
+        }
+        if ( null != component )
+        {
+            return component.BreakPoint2;
+        }
+        else
+        {
+            return 0;
+        }
+    }
+
+    // The graph's input: the act break check starts at node 8.
+    [FriendlyName("In", "")]
+    public void In()
+    {
+        Relay_In_8();
+    }
 }

@@ -842,9 +842,34 @@ public partial class ActBreakThoughts : uScriptLogic
         logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_22.AddToList(logic_uScriptAct_ModifyListString_Target_22, ref logic_uScriptAct_ModifyListString_StringList_22, out logic_uScriptAct_ModifyListString_ListCount_22);
     }
 
+    // Entry: the chapters completed so far against the first act break (node 8). Equal: the act 2
+    // thoughts (29 -> 28 -> 136); otherwise 26 -> 27 -> 13 checks the second break.
+    void Relay_In_8()
+    {
+        logic_uScriptCon_IntEquality_A_8 = property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_9_Get_Refresh();
+        logic_uScriptCon_IntEquality_B_8 = property_BreakPoint1_Detox_ScriptEditor_Parameter_BreakPoint1_10_Get_Refresh();
+        logic_uScriptCon_IntEquality_uScriptCon_IntEquality_8.In(logic_uScriptCon_IntEquality_A_8, logic_uScriptCon_IntEquality_B_8);
+        if (logic_uScriptCon_IntEquality_uScriptCon_IntEquality_8.EqualTo == true)
+        {
+            Relay_In_29();
+        }
+        if (logic_uScriptCon_IntEquality_uScriptCon_IntEquality_8.NotEqualTo == true)
+        {
+            Relay_In_26();
+        }
+    }
+
+    // The chapters completed against the second act break: equal leads to the act 3 thoughts
+    // (37 -> 36 -> 38). Any other count is no act break; no link of that output survives.
     void Relay_In_13()
     {
+        logic_uScriptCon_IntEquality_A_13 = property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_12_Get_Refresh();
+        logic_uScriptCon_IntEquality_B_13 = property_BreakPoint2_Detox_ScriptEditor_Parameter_BreakPoint2_11_Get_Refresh();
         logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13.In(logic_uScriptCon_IntEquality_A_13, logic_uScriptCon_IntEquality_B_13);
+        if (logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13.EqualTo == true)
+        {
+            Relay_In_37();
+        }
     }
 
     void Relay_In_136()

@@ -12,6 +12,11 @@ public partial class Chapter : uScriptLogic
    /// </summary>
    private void SyncUnityHooks()
    {
+      // Owners of the property refreshes added for this graph: their components sit on the master object, as everywhere else in the project.
+      if ( null == property_HumanList_Detox_ScriptEditor_Parameter_Instance_16 || m_RegisteredForEvents == false )
+      {
+         property_HumanList_Detox_ScriptEditor_Parameter_Instance_16 = uScript_MasterComponent.LatestMaster;
+      }
       // The cast to UnityEngine.Object makes the comparison use Unity's overloaded equality, so a
       // destroyed object counts as null here. A plain reference check would not catch that case.
       if (null == (UnityEngine.Object)this.property_HumanList_Detox_ScriptEditor_Parameter_Instance_16 || m_RegisteredForEvents == false)

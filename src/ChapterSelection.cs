@@ -380,6 +380,87 @@ public partial class ChapterSelection : uScriptLogic
 
    private void SyncUnityHooks()
    {
+      // Owners of the property refreshes added for this graph: their components sit on the master object, as everywhere else in the project.
+      if ( null == property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_93 || m_RegisteredForEvents == false )
+      {
+         property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_93 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_48 || m_RegisteredForEvents == false )
+      {
+         property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_48 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_72 || m_RegisteredForEvents == false )
+      {
+         property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_72 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_34 || m_RegisteredForEvents == false )
+      {
+         property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_34 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_45 || m_RegisteredForEvents == false )
+      {
+         property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_45 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_85 || m_RegisteredForEvents == false )
+      {
+         property_CutoffAldenia_Detox_ScriptEditor_Parameter_Instance_85 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_84 || m_RegisteredForEvents == false )
+      {
+         property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_84 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_78 || m_RegisteredForEvents == false )
+      {
+         property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_78 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_86 || m_RegisteredForEvents == false )
+      {
+         property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_86 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_Endgame_Detox_ScriptEditor_Parameter_Instance_66 || m_RegisteredForEvents == false )
+      {
+         property_Endgame_Detox_ScriptEditor_Parameter_Instance_66 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_81 || m_RegisteredForEvents == false )
+      {
+         property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_81 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_94 || m_RegisteredForEvents == false )
+      {
+         property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_94 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_HistoryList_Detox_ScriptEditor_Parameter_Instance_42 || m_RegisteredForEvents == false )
+      {
+         property_HistoryList_Detox_ScriptEditor_Parameter_Instance_42 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_History_Detox_ScriptEditor_Parameter_Instance_38 || m_RegisteredForEvents == false )
+      {
+         property_History_Detox_ScriptEditor_Parameter_Instance_38 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_History_Detox_ScriptEditor_Parameter_Instance_53 || m_RegisteredForEvents == false )
+      {
+         property_History_Detox_ScriptEditor_Parameter_Instance_53 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_87 || m_RegisteredForEvents == false )
+      {
+         property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_87 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_95 || m_RegisteredForEvents == false )
+      {
+         property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_95 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_75 || m_RegisteredForEvents == false )
+      {
+         property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_75 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88 || m_RegisteredForEvents == false )
+      {
+         property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_88 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_TommyGone_Detox_ScriptEditor_Parameter_Instance_80 || m_RegisteredForEvents == false )
+      {
+         property_TommyGone_Detox_ScriptEditor_Parameter_Instance_80 = uScript_MasterComponent.LatestMaster;
+      }
       SyncEventListeners();
    }
 
@@ -792,4 +873,12 @@ public partial class ChapterSelection : uScriptLogic
    private UnityEngine.GameObject[] logic_ShuffledGameObjectList_SourceList_6 = new UnityEngine.GameObject[] {};
    private UnityEngine.GameObject[] logic_ShuffledGameObjectList_Shuffled_List_6 = new UnityEngine.GameObject[] {};
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_10 = new uScriptAct_SetBool( );
+
+   // The graph's input ("StartNewChapter" in Narrative): node 50 counts the chapter about to start
+   // (ChapsCompleted + 1 into MajorInt, read by TestIfInList_51) and goes on through EmptyList_9.
+   [FriendlyName("In", "")]
+   public void In()
+   {
+      Relay_In_50();
+   }
 }

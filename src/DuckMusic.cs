@@ -566,6 +566,59 @@ public partial class DuckMusic : uScriptLogic
 
    private void SyncUnityHooks()
    {
+      // Owners of the property refreshes added for this graph: their components sit on the master object, as everywhere else in the project.
+      if ( null == property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_14 || m_RegisteredForEvents == false )
+      {
+         property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_14 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_ReadingVolMult_Detox_ScriptEditor_Parameter_Instance_3 || m_RegisteredForEvents == false )
+      {
+         property_ReadingVolMult_Detox_ScriptEditor_Parameter_Instance_3 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_101 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_101 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_102 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_102 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_103 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_103 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_104 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_104 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_105 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_105 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_106 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_106 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_107 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_107 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_108 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_108 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_110 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_110 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_2 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_2 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_99 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_99 = uScript_MasterComponent.LatestMaster;
+      }
       SyncEventListeners();
    }
 

@@ -10,6 +10,11 @@ public partial class GreetingSelectionTommy : uScriptLogic
    /// </summary>
    private void SyncUnityHooks()
    {
+      // Owners of the property refreshes added for this graph: their components sit on the master object, as everywhere else in the project.
+      if ( null == property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_1 || m_RegisteredForEvents == false )
+      {
+         property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_1 = uScript_MasterComponent.LatestMaster;
+      }
       // The null comparison uses Unity's overloaded equality, so a destroyed master component also
       // counts as null and is replaced by the latest one.
       if (null == property_MiddleCutoff_Detox_ScriptEditor_Parameter_Instance_1 || !m_RegisteredForEvents)

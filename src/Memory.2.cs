@@ -9,6 +9,11 @@ public partial class Memory : uScriptLogic
    /// </summary>
    private void SyncUnityHooks()
    {
+      // Owners of the property refreshes added for this graph: their components sit on the master object, as everywhere else in the project.
+      if ( null == property_HumanList_Detox_ScriptEditor_Parameter_Instance_14 || m_RegisteredForEvents == false )
+      {
+         property_HumanList_Detox_ScriptEditor_Parameter_Instance_14 = uScript_MasterComponent.LatestMaster;
+      }
       // Every parameter link here follows the same rule. It is re-resolved when the field is null
       // or while m_RegisteredForEvents is false. Otherwise the current reference is kept. Unity's
       // overloaded == treats a destroyed object as null, so a destroyed target is looked up again

@@ -11,6 +11,11 @@ public partial class PlayWrapups : uScriptLogic
     /// call, even ones that were already set.
     /// </summary>
     private void SyncUnityHooks() {
+        // Owners of the property refreshes added for this graph: their components sit on the master object, as everywhere else in the project.
+        if ( null == property_HumanList_Detox_ScriptEditor_Parameter_Instance_5 || m_RegisteredForEvents == false )
+        {
+            property_HumanList_Detox_ScriptEditor_Parameter_Instance_5 = uScript_MasterComponent.LatestMaster;
+        }
         // Unity's == on objects treats a destroyed GameObject or component as null. So a reference
         // whose object was destroyed or unloaded is looked up again here, not kept as a dead
         // handle.

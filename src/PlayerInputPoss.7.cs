@@ -1135,4 +1135,171 @@ public partial class PlayerInputPoss : uScriptLogic
 		//Constructing Vars
 
 		logic_Highlight_Highlight_169.On(logic_Highlight_Object_169);	}
+
+	private void Relay_Off_169()
+	{
+		{
+			if(local_PossInst_UnityEngine_GameObject_previous != local_PossInst_UnityEngine_GameObject || m_RegisteredForEvents == false)
+			{
+				local_PossInst_UnityEngine_GameObject_previous = local_PossInst_UnityEngine_GameObject;    
+			}
+		}
+		
+		logic_Highlight_Object_169 = local_PossInst_UnityEngine_GameObject;
+
+
+		//Constructing Vars
+
+		logic_Highlight_Highlight_169.Off(logic_Highlight_Object_169);
+	}
+
+	/// <summary>
+	/// A PossInst tagged Possessable goes through the CurPoss comparison of Relay_In_161; any other
+	/// one goes to Relay_In_165, which takes only humans and dioramas.
+	/// </summary>
+	private void Relay_In_171()
+	{
+		{
+			if(local_PossInst_UnityEngine_GameObject_previous != local_PossInst_UnityEngine_GameObject || m_RegisteredForEvents == false)
+			{
+				local_PossInst_UnityEngine_GameObject_previous = local_PossInst_UnityEngine_GameObject;    
+			}
+		}
+		logic_uScriptCon_GameObjectHasTag_GameObject_171 = local_PossInst_UnityEngine_GameObject;
+
+		//Constructing Vars
+
+		logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_171.In(logic_uScriptCon_GameObjectHasTag_GameObject_171, logic_uScriptCon_GameObjectHasTag_Tag_171);
+
+		// Multi-Input Check Conditions
+		// Pass Through : HasAllTags
+		bool test_0 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_171.HasAllTags;
+		// Pass Through : MissingTags
+		bool test_1 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_171.MissingTags;
+		if ( test_0 == true )
+		{
+			Relay_In_161();
+		}
+		if ( test_1 == true )
+		{
+			Relay_In_165();
+		}
+	}
+
+	/// <summary>
+	/// Per-frame gate after the cutscene check (Relay_In_31): while the player is visible no
+	/// candidate is searched and the current one is given up (Relay_In_177 joins the ValidObj
+	/// case); otherwise the search goes on at Relay_In_68.
+	/// </summary>
+	private void Relay_In_176()
+	{
+		logic_uScriptCon_CompareBool_Bool_176 = property_Visible_Detox_ScriptEditor_Parameter_Visible_175_Get_Refresh();
+
+		//Constructing Vars
+
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.In(logic_uScriptCon_CompareBool_Bool_176);
+
+		// Multi-Input Check Conditions
+		// Pass Through : True
+		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.True;
+		// Pass Through : False
+		bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.False;
+		if ( test_0 == true )
+		{
+			Relay_In_177();
+		}
+		if ( test_1 == true )
+		{
+			Relay_In_68();
+		}
+	}
+
+	/// <summary>
+	/// Joins the cases in which nothing may be possessed (a valid use object, a visible player)
+	/// into the no-candidate path of Relay_In_63, which drops the highlight and the valid flags.
+	/// </summary>
+	private void Relay_In_177()
+	{
+		//Constructing Vars
+
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_177.In();
+
+		// Multi-Input Check Conditions
+		// Pass Through : Out
+		bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_177.Out;
+		if ( test_0 == true )
+		{
+			Relay_In_63();
+		}
+	}
+
+	/// <summary>
+	/// A human candidate (Relay_In_134 has its thought object) is considered only once the
+	/// ReadThoughts training has been reached; otherwise the walk goes on to the next entry.
+	/// </summary>
+	private void Relay_In_182()
+	{
+		logic_uScriptCon_CompareBool_Bool_182 = property_ReadThoughts_Detox_ScriptEditor_Parameter_ReadThoughts_181_Get_Refresh();
+
+		//Constructing Vars
+
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_182.In(logic_uScriptCon_CompareBool_Bool_182);
+
+		// Multi-Input Check Conditions
+		// Pass Through : True
+		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_182.True;
+		// Pass Through : False
+		bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_182.False;
+		if ( test_0 == true )
+		{
+			Relay_In_90();
+		}
+		if ( test_1 == true )
+		{
+			Relay_In_0();
+		}
+	}
+
+	/// <summary>
+	/// An object entering PossProbe becomes PossInst and goes through the tag checks of
+	/// Relay_In_171 before it can join Possables.
+	/// </summary>
+	private void Relay_OnEnterTrigger_421()
+	{
+		local_PossInst_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_421;
+		{
+			if(local_PossInst_UnityEngine_GameObject_previous != local_PossInst_UnityEngine_GameObject || m_RegisteredForEvents == false)
+			{
+				local_PossInst_UnityEngine_GameObject_previous = local_PossInst_UnityEngine_GameObject;    
+			}
+		}
+		Relay_In_171();
+	}
+
+	/// <summary>
+	/// An object leaving PossProbe becomes PossInst; its highlight is turned off, and
+	/// Relay_Turned_Off_169 then takes it out of Possables.
+	/// </summary>
+	private void Relay_OnExitTrigger_421()
+	{
+		local_PossInst_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_421;
+		{
+			if(local_PossInst_UnityEngine_GameObject_previous != local_PossInst_UnityEngine_GameObject || m_RegisteredForEvents == false)
+			{
+				local_PossInst_UnityEngine_GameObject_previous = local_PossInst_UnityEngine_GameObject;    
+			}
+		}
+		Relay_In_162();
+	}
+
+	private void Relay_WhileInsideTrigger_421()
+	{
+		local_PossInst_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_421;
+		{
+			if(local_PossInst_UnityEngine_GameObject_previous != local_PossInst_UnityEngine_GameObject || m_RegisteredForEvents == false)
+			{
+				local_PossInst_UnityEngine_GameObject_previous = local_PossInst_UnityEngine_GameObject;    
+			}
+		}
+	}
 }

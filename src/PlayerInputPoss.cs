@@ -21,11 +21,22 @@ public partial class PlayerInputPoss : uScriptLogic
     /// </summary>
     private System.Single local_Dist_System_Single = (float)1000;
     private UnityEngine.Vector3 local_PossLoc_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+    public System.Int32 NumPossables = (int)0;
+    /// <summary>
+    /// Possessing is allowed only while PossEnabled is true; it starts false until the intro
+    /// (IntroScripting) switches it on.
+    /// </summary>
+    public System.Boolean PossEnabled = (bool)false;
+    public UnityEngine.GameObject PossHit = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject PossHit_previous = default(UnityEngine.GameObject);
+    public UnityEngine.GameObject PossObj = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject PossObj_previous = default(UnityEngine.GameObject);
     /// <summary>
     /// Unity serializes public fields, so values set in the Inspector replace this empty array at
     /// load. An empty array in the scene leaves the graph with no candidates to walk.
     /// </summary>
     public UnityEngine.GameObject[] Possables = new UnityEngine.GameObject[]{};
+    public System.Single Radius = (float)0;
     /// <summary>
     /// Unity serializes this public field too, so the scene's value replaces 0.5 at load.
     /// </summary>
@@ -596,6 +607,7 @@ public partial class PlayerInputPoss : uScriptLogic
     private UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_122 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_139 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_165 = default(UnityEngine.GameObject);
+    private UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_171 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_86 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_GameObjectHasTag_GameObject_92 = default(UnityEngine.GameObject);
     private int logic_uScriptCon_IntSignCheck_A_21 = (int)0;

@@ -528,4 +528,154 @@ public partial class PlayerScript : uScriptLogic
       logic_uScriptAct_ToggleComponent_Target_249[iParameterIndex++] = local_260_UnityEngine_GameObject;
       logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_249.TurnOn(logic_uScriptAct_ToggleComponent_Target_249, logic_uScriptAct_ToggleComponent_ComponentName_249);
    }
+   /// <summary>
+   /// At start the EasySaveHelper object is put into local_ESLoc (node 350), which the save nodes
+   /// 341 and 342 use.
+   /// </summary>
+   private void Relay_uScriptStart_352()
+   {
+      Relay_In_350();
+   }
+
+   private void Relay_uScriptLateStart_352()
+   {
+   }
+
+   private void Relay_In_350()
+   {
+      logic_uScriptAct_SetGameObject_Value_350 = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_349_Get_Refresh();
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_350.In(logic_uScriptAct_SetGameObject_Value_350, out logic_uScriptAct_SetGameObject_TargetGameObject_350);
+      local_ESLoc_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_350;
+      if (local_ESLoc_UnityEngine_GameObject_previous != local_ESLoc_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_ESLoc_UnityEngine_GameObject_previous = local_ESLoc_UnityEngine_GameObject;
+      }
+   }
+
+   private void Relay_SaveTheGame_341()
+   {
+      EasySaveHelper component_0 = null;
+      if (null != local_ESLoc_UnityEngine_GameObject)
+      {
+         component_0 = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+      }
+      if (null != component_0)
+      {
+         component_0.SaveTheGame();
+      }
+   }
+
+   private void Relay_SaveSettings_342()
+   {
+      EasySaveHelper component_0 = null;
+      if (null != local_ESLoc_UnityEngine_GameObject)
+      {
+         component_0 = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+      }
+      if (null != component_0)
+      {
+         component_0.SaveSettings();
+      }
+   }
+
+   /// <summary>
+   /// With runner clues in the list (local_Size from node 301), "ClueUpdate" is sent (node 309).
+   /// </summary>
+   private void Relay_In_302()
+   {
+      logic_uScriptCon_IntSignCheck_A_302 = local_Size_System_Int32;
+      logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_302.In(logic_uScriptCon_IntSignCheck_A_302);
+      if (logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_302.GreaterThan == true)
+      {
+         Relay_SendCustomEvent_309();
+      }
+   }
+
+   private void Relay_SendCustomEvent_309()
+   {
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_309.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_309, logic_uScriptAct_SendCustomEvent_sendGroup_309, logic_uScriptAct_SendCustomEvent_EventSender_309);
+   }
+
+   private void Relay_In_312()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_312.In(logic_uScriptAct_Delay_Duration_312, logic_uScriptAct_Delay_SingleFrame_312);
+      logic_uScriptAct_Delay_DrivenDelay_312 = true;
+   }
+
+   private void Relay_DrivenDelay_312()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_312 = logic_uScriptAct_Delay_uScriptAct_Delay_312.DrivenDelay();
+   }
+
+   private void Relay_DrivenDelay_335()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_335 = logic_uScriptAct_Delay_uScriptAct_Delay_335.DrivenDelay();
+   }
+
+   private void Relay_DrivenDelay_339()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_339 = logic_uScriptAct_Delay_uScriptAct_Delay_339.DrivenDelay();
+   }
+
+   private void Relay_True_311()
+   {
+   }
+
+   private void Relay_False_311()
+   {
+   }
+
+   private void Relay_Out_319()
+   {
+   }
+
+   /// <summary>
+   /// Pause is cleared (Paused_314 of the master's General_Component).
+   /// </summary>
+   private void Relay_False_313()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_313.False(out logic_uScriptAct_SetBool_Target_313);
+      property_Paused_Detox_ScriptEditor_Parameter_Paused_314 = logic_uScriptAct_SetBool_Target_313;
+      property_Paused_Detox_ScriptEditor_Parameter_Paused_314_Set_Refresh();
+   }
+
+   /// <summary>
+   /// The typewriter sound's volume is the type volume times the SFX volume (nodes 315, 317).
+   /// </summary>
+   private void Relay_In_318()
+   {
+      logic_uScriptAct_MultiplyFloat_v2_A_318 = property_VolType_Detox_ScriptEditor_Parameter_VolType_315_Get_Refresh();
+      logic_uScriptAct_MultiplyFloat_v2_B_318 = property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_317_Get_Refresh();
+      logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_318.In(logic_uScriptAct_MultiplyFloat_v2_A_318, logic_uScriptAct_MultiplyFloat_v2_B_318, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_318, out logic_uScriptAct_MultiplyFloat_v2_IntResult_318);
+      property_volume_Detox_ScriptEditor_Parameter_volume_316 = logic_uScriptAct_MultiplyFloat_v2_FloatResult_318;
+      property_volume_Detox_ScriptEditor_Parameter_volume_316_Set_Refresh();
+   }
+
+   private void Relay_In_338()
+   {
+      logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_338.In(logic_uScriptAct_GetGameObjectByName_Name_338, out logic_uScriptAct_GetGameObjectByName_gameObject_338);
+   }
+
+   /// <summary>
+   /// Reached when the intro is done (node 287); the check's own Bool is not linked, so its
+   /// False output continues as the other branch of 287 does (288, then 78).
+   /// </summary>
+   private void Relay_In_344()
+   {
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_344.In(logic_uScriptCon_CompareBool_Bool_344);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_344.False == true)
+      {
+         Relay_In_288();
+      }
+   }
+
+   private void Relay_True_345()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_345.True(out logic_uScriptAct_SetBool_Target_345);
+   }
+
+   private void Relay_False_347()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_347.False(out logic_uScriptAct_SetBool_Target_347);
+   }
 }

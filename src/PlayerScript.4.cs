@@ -1050,4 +1050,461 @@ public partial class PlayerScript : uScriptLogic
             value.SpookCount = property_SpookCount_Detox_ScriptEditor_Parameter_SpookCount_281;
         }
     }
+    private bool property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_5_Get_Refresh()
+    {
+        SaveAndLoad_Component value = null;
+        if ((null != property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_5))
+        {
+            value = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<SaveAndLoad_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.LoadingComplete;
+        }
+        return false;
+    }
+
+    // ChapterName and the two Summary nodes read the chapter that node 16 put into local_CurChap.
+    private string property_ChapterName_Detox_ScriptEditor_Parameter_ChapterName_21_Get_Refresh()
+    {
+        Chapter_Component value = null;
+        if ((null != local_CurChap_UnityEngine_GameObject))
+        {
+            value = local_CurChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.ChapterName;
+        }
+        return "";
+    }
+
+    private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_22_Get_Refresh()
+    {
+        Narrative_Component value = null;
+        if ((null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_22))
+        {
+            value = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<Narrative_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.CurrentChapter;
+        }
+        return null;
+    }
+
+    private void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_25_Set_Refresh()
+    {
+        PlayerInput_Component value = null;
+        if ((null != property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_25))
+        {
+            value = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_25.GetComponent<PlayerInput_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_25;
+        }
+    }
+
+    private float property_alpha_Detox_ScriptEditor_Parameter_alpha_30_Get_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_30))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_30.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.alpha;
+        }
+        return 0f;
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_30_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_30))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_30.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_30;
+        }
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_70_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_70))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_70.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_70;
+        }
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_73_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_73))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_73;
+        }
+    }
+
+    private float property_alpha_Detox_ScriptEditor_Parameter_alpha_31_Get_Refresh()
+    {
+        UISprite value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_31))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<UISprite>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.alpha;
+        }
+        return 0f;
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_31_Set_Refresh()
+    {
+        UISprite value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_31))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<UISprite>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_31;
+        }
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_69_Set_Refresh()
+    {
+        UISprite value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_69))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<UISprite>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_69;
+        }
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_71_Set_Refresh()
+    {
+        UISprite value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_71))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<UISprite>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_71;
+        }
+    }
+
+    private float property_alpha_Detox_ScriptEditor_Parameter_alpha_61_Get_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_61))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_61.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.alpha;
+        }
+        return 0f;
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_61_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_61))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_61.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_61;
+        }
+    }
+
+    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_74_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_alpha_Detox_ScriptEditor_Parameter_Instance_74))
+        {
+            value = property_alpha_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_74;
+        }
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_34_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_text_Detox_ScriptEditor_Parameter_Instance_34))
+        {
+            value = property_text_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.text = property_text_Detox_ScriptEditor_Parameter_text_34;
+        }
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_36_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_text_Detox_ScriptEditor_Parameter_Instance_36))
+        {
+            value = property_text_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.text = property_text_Detox_ScriptEditor_Parameter_text_36;
+        }
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_39_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_text_Detox_ScriptEditor_Parameter_Instance_39))
+        {
+            value = property_text_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.text = property_text_Detox_ScriptEditor_Parameter_text_39;
+        }
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_56_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_text_Detox_ScriptEditor_Parameter_Instance_56))
+        {
+            value = property_text_Detox_ScriptEditor_Parameter_Instance_56.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.text = property_text_Detox_ScriptEditor_Parameter_text_56;
+        }
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_59_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_text_Detox_ScriptEditor_Parameter_Instance_59))
+        {
+            value = property_text_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.text = property_text_Detox_ScriptEditor_Parameter_text_59;
+        }
+    }
+
+    private void property_text_Detox_ScriptEditor_Parameter_text_64_Set_Refresh()
+    {
+        UILabel value = null;
+        if ((null != property_text_Detox_ScriptEditor_Parameter_Instance_64))
+        {
+            value = property_text_Detox_ScriptEditor_Parameter_Instance_64.GetComponent<UILabel>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.text = property_text_Detox_ScriptEditor_Parameter_text_64;
+        }
+    }
+
+    private UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_45_Get_Refresh()
+    {
+        UnityEngine.Transform value = null;
+        if ((null != property_localPosition_Detox_ScriptEditor_Parameter_Instance_45))
+        {
+            value = property_localPosition_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<UnityEngine.Transform>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.localPosition;
+        }
+        return new UnityEngine.Vector3( );
+    }
+
+    private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_45_Set_Refresh()
+    {
+        UnityEngine.Transform value = null;
+        if ((null != property_localPosition_Detox_ScriptEditor_Parameter_Instance_45))
+        {
+            value = property_localPosition_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<UnityEngine.Transform>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_45;
+        }
+    }
+
+    private UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_55_Get_Refresh()
+    {
+        UnityEngine.Transform value = null;
+        if ((null != property_localPosition_Detox_ScriptEditor_Parameter_Instance_55))
+        {
+            value = property_localPosition_Detox_ScriptEditor_Parameter_Instance_55.GetComponent<UnityEngine.Transform>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.localPosition;
+        }
+        return new UnityEngine.Vector3( );
+    }
+
+    private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_55_Set_Refresh()
+    {
+        UnityEngine.Transform value = null;
+        if ((null != property_localPosition_Detox_ScriptEditor_Parameter_Instance_55))
+        {
+            value = property_localPosition_Detox_ScriptEditor_Parameter_Instance_55.GetComponent<UnityEngine.Transform>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_55;
+        }
+    }
+
+    private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_62_Set_Refresh()
+    {
+        UnityEngine.Transform value = null;
+        if ((null != property_localPosition_Detox_ScriptEditor_Parameter_Instance_62))
+        {
+            value = property_localPosition_Detox_ScriptEditor_Parameter_Instance_62.GetComponent<UnityEngine.Transform>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_62;
+        }
+    }
+
+    private string property_Summary_Detox_ScriptEditor_Parameter_Summary_46_Get_Refresh()
+    {
+        Chapter_Component value = null;
+        if ((null != local_CurChap_UnityEngine_GameObject))
+        {
+            value = local_CurChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.Summary;
+        }
+        return "";
+    }
+
+    private string property_Summary_Detox_ScriptEditor_Parameter_Summary_58_Get_Refresh()
+    {
+        Chapter_Component value = null;
+        if ((null != local_CurChap_UnityEngine_GameObject))
+        {
+            value = local_CurChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.Summary;
+        }
+        return "";
+    }
+
+    private float property_volume_Detox_ScriptEditor_Parameter_volume_68_Get_Refresh()
+    {
+        AudioSource value = null;
+        if ((null != property_volume_Detox_ScriptEditor_Parameter_Instance_68))
+        {
+            value = property_volume_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<AudioSource>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.volume;
+        }
+        return 0f;
+    }
+
+    private void property_volume_Detox_ScriptEditor_Parameter_volume_68_Set_Refresh()
+    {
+        AudioSource value = null;
+        if ((null != property_volume_Detox_ScriptEditor_Parameter_Instance_68))
+        {
+            value = property_volume_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<AudioSource>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            value.volume = property_volume_Detox_ScriptEditor_Parameter_volume_68;
+        }
+    }
+
+    private UnityEngine.Vector3 property_PageSummaryPos_Detox_ScriptEditor_Parameter_PageSummaryPos_75_Get_Refresh()
+    {
+        Reading_Component value = null;
+        if ((null != property_PageSummaryPos_Detox_ScriptEditor_Parameter_Instance_75))
+        {
+            value = property_PageSummaryPos_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<Reading_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.PageSummaryPos;
+        }
+        return new UnityEngine.Vector3( );
+    }
+
+    private UnityEngine.Vector3 property_PageTitlePos_Detox_ScriptEditor_Parameter_PageTitlePos_76_Get_Refresh()
+    {
+        Reading_Component value = null;
+        if ((null != property_PageTitlePos_Detox_ScriptEditor_Parameter_Instance_76))
+        {
+            value = property_PageTitlePos_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<Reading_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.PageTitlePos;
+        }
+        return new UnityEngine.Vector3( );
+    }
+
+    private float property_TitleTypeDelay_Detox_ScriptEditor_Parameter_TitleTypeDelay_81_Get_Refresh()
+    {
+        Reading_Component value = null;
+        if ((null != property_TitleTypeDelay_Detox_ScriptEditor_Parameter_Instance_81))
+        {
+            value = property_TitleTypeDelay_Detox_ScriptEditor_Parameter_Instance_81.GetComponent<Reading_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.TitleTypeDelay;
+        }
+        return 0f;
+    }
+
+    private float property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_82_Get_Refresh()
+    {
+        Reading_Component value = null;
+        if ((null != property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_82))
+        {
+            value = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Reading_Component>();
+        }
+        if ((null != (UnityEngine.Object) value) == true)
+        {
+            return value.TitleTypeMaxDelay;
+        }
+        return 0f;
+    }
 }

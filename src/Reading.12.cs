@@ -723,4 +723,188 @@ public partial class Reading : uScriptLogic
          }
       }
    }
+   
+   /// <summary>
+   /// Opening path, after SmartPause has been sent (Relay_SendCustomEvent_76): the humans outside a
+   /// memory are paused. The closing path undoes it through Relay_Unpause_63 (Relay_In_70).
+   /// </summary>
+   private void Relay_In_343 ()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_343.In();
+      {
+         bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_343.Out;
+         if ( test_0 == true )
+         {
+            Relay_Pause_63();
+         }
+      }
+   }
+   
+   /// <summary>
+   /// Closing path when the used object is not the book (Relay_In_342 Different): no highlight is
+   /// turned on, and the flow goes on to the same unpause check that Relay_Turned_On_337 reaches.
+   /// </summary>
+   private void Relay_In_344 ()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_344.In();
+      {
+         bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_344.Out;
+         if ( test_0 == true )
+         {
+            Relay_In_135();
+         }
+      }
+   }
+   
+   /// <summary>
+   /// Voice-over start (Relay_In_220): the music is lowered while the page is read out.
+   /// </summary>
+   private void Relay_Lower_Volume_345 ()
+   {
+      logic_DuckMusic_DuckMusic_345.Lower_Volume();
+   }
+   
+   /// <summary>
+   /// Closing path (Relay_In_347): the music lowered by Relay_Lower_Volume_345 is brought back.
+   /// </summary>
+   private void Relay_Raise_Volume_345 ()
+   {
+      logic_DuckMusic_DuckMusic_345.Raise_Volume();
+   }
+   
+   /// <summary>
+   /// Joins both voice-over branches of the closing path (Relay_In_223), then restores the music.
+   /// </summary>
+   private void Relay_In_347 ()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_347.In();
+      {
+         bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_347.Out;
+         if ( test_0 == true )
+         {
+            Relay_Raise_Volume_345();
+         }
+      }
+   }
+   
+   /// <summary>
+   /// Loads the book's voice-over clip by its VoiceOverPath, puts it on the BookSource and plays it
+   /// (Relay_Play_339 then goes on to Relay_In_250).
+   /// </summary>
+   private void Relay_In_351 ()
+   {
+      property_VoiceOverPath_Detox_ScriptEditor_Parameter_VoiceOverPath_352 = property_VoiceOverPath_Detox_ScriptEditor_Parameter_VoiceOverPath_352_Get_Refresh();
+      logic_uScriptAct_LoadAudioClip_name_351 = property_VoiceOverPath_Detox_ScriptEditor_Parameter_VoiceOverPath_352;
+      logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_351.In( logic_uScriptAct_LoadAudioClip_name_351, out logic_uScriptAct_LoadAudioClip_audioClip_351 );
+      property_clip_Detox_ScriptEditor_Parameter_clip_353 = (UnityEngine.AudioClip) logic_uScriptAct_LoadAudioClip_audioClip_351;
+      
+      property_clip_Detox_ScriptEditor_Parameter_clip_353_Set_Refresh();
+      {
+         bool test_0 = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_351.Out;
+         if ( test_0 == true )
+         {
+            Relay_Play_339();
+         }
+      }
+   }
+   
+   /// <summary>
+   /// After the BookSource has been stopped (Relay_Stop_252), its clip is unloaded and cleared.
+   /// </summary>
+   private void Relay_UnloadAsset_354 ()
+   {
+      method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_354 = property_clip_Detox_ScriptEditor_Parameter_clip_356_Get_Refresh();
+      if ( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_354 != null )
+      {
+         UnityEngine.Resources.UnloadAsset( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_354 );
+      }
+      Relay_In_357();
+   }
+   
+   /// <summary>
+   /// Same as Relay_UnloadAsset_354 for the early exit and the no-playback path (Relay_Stop_229,
+   /// Relay_In_333).
+   /// </summary>
+   private void Relay_UnloadAsset_355 ()
+   {
+      method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_355 = property_clip_Detox_ScriptEditor_Parameter_clip_356_Get_Refresh();
+      if ( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_355 != null )
+      {
+         UnityEngine.Resources.UnloadAsset( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_355 );
+      }
+      Relay_In_359();
+   }
+   
+   /// <summary>
+   /// Clears the BookSource clip (Value is left empty) once the clip has been unloaded.
+   /// </summary>
+   private void Relay_In_357 ()
+   {
+      logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_357.In( logic_uScriptAct_SetAudioClip_Value_357, out logic_uScriptAct_SetAudioClip_TargetGameObject_357 );
+      property_clip_Detox_ScriptEditor_Parameter_clip_358 = (UnityEngine.AudioClip) logic_uScriptAct_SetAudioClip_TargetGameObject_357;
+      
+      property_clip_Detox_ScriptEditor_Parameter_clip_358_Set_Refresh();
+   }
+   
+   private void Relay_In_359 ()
+   {
+      logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_359.In( logic_uScriptAct_SetAudioClip_Value_359, out logic_uScriptAct_SetAudioClip_TargetGameObject_359 );
+      property_clip_Detox_ScriptEditor_Parameter_clip_360 = (UnityEngine.AudioClip) logic_uScriptAct_SetAudioClip_TargetGameObject_359;
+      
+      property_clip_Detox_ScriptEditor_Parameter_clip_360_Set_Refresh();
+   }
+   
+   /// <summary>
+   /// Target Y of the page title: ChapOffsetPixels (Relay_In_314) plus B. Relay_In_42 builds
+   /// PageTitlePos from it.
+   /// </summary>
+   private void Relay_In_766 ()
+   {
+      logic_uScriptAct_AddFloat_v2_A_766 = (float) this.ChapOffsetPixels;
+      logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_766.In( logic_uScriptAct_AddFloat_v2_A_766, logic_uScriptAct_AddFloat_v2_B_766, out logic_uScriptAct_AddFloat_v2_FloatResult_766, out logic_uScriptAct_AddFloat_v2_IntResult_766 );
+      this.PageTitleY = (float) logic_uScriptAct_AddFloat_v2_FloatResult_766;
+      {
+         bool test_0 = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_766.Out;
+         if ( test_0 == true )
+         {
+            Relay_In_42();
+         }
+      }
+   }
+   
+   /// <summary>
+   /// Target Y of the summary: SumOffsetPixels (Relay_In_46) plus B. Relay_In_44 builds
+   /// PageSummaryPos from it.
+   /// </summary>
+   private void Relay_In_778 ()
+   {
+      logic_uScriptAct_AddFloat_v2_A_778 = (float) this.SumOffsetPixels;
+      logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_778.In( logic_uScriptAct_AddFloat_v2_A_778, logic_uScriptAct_AddFloat_v2_B_778, out logic_uScriptAct_AddFloat_v2_FloatResult_778, out logic_uScriptAct_AddFloat_v2_IntResult_778 );
+      this.PageSumY = (float) logic_uScriptAct_AddFloat_v2_FloatResult_778;
+      {
+         bool test_0 = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_778.Out;
+         if ( test_0 == true )
+         {
+            Relay_In_44();
+         }
+      }
+   }
+   
+   /// <summary>
+   /// Start offset of the summary (local_310), which Relay_In_311 inverts into its start Y, as
+   /// Relay_In_319 does with ChapOffsetPixels for the title.
+   /// </summary>
+   private void Relay_In_802 ()
+   {
+      logic_uScriptAct_AddFloat_v2_A_802 = (float) this.SumOffsetPixels;
+      logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_802.In( logic_uScriptAct_AddFloat_v2_A_802, logic_uScriptAct_AddFloat_v2_B_802, out logic_uScriptAct_AddFloat_v2_FloatResult_802, out logic_uScriptAct_AddFloat_v2_IntResult_802 );
+      local_310_System_Single = (float) logic_uScriptAct_AddFloat_v2_FloatResult_802;
+      {
+         bool test_0 = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_802.Out;
+         if ( test_0 == true )
+         {
+            Relay_In_311();
+         }
+      }
+   }
 }

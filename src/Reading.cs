@@ -789,22 +789,4 @@ public partial class Reading : uScriptLogic
    /// </summary>
    UnityEngine.Object method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_354 = default(UnityEngine.Object);
    UnityEngine.Object method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_355 = default(UnityEngine.Object);
-
-   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
-   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_102 = null;
-   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_106 = null;
-   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_123 = null;
-   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_16 = null;
-   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_286 = null;
-   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_8 = null;
-   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_84 = null;
-   private UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_9 = null;
-   private UnityEngine.GameObject property_Content_Detox_ScriptEditor_Parameter_Instance_182 = null;
-   private UnityEngine.GameObject property_Content_Detox_ScriptEditor_Parameter_Instance_189 = null;
-   private UnityEngine.GameObject property_Content_Detox_ScriptEditor_Parameter_Instance_260 = null;
-   private UnityEngine.GameObject property_localScale_Detox_ScriptEditor_Parameter_Instance_133 = null;
-   private UnityEngine.GameObject property_localScale_Detox_ScriptEditor_Parameter_Instance_164 = null;
-   private UnityEngine.GameObject property_relativeSize_Detox_ScriptEditor_Parameter_Instance_169 = null;
-   private UnityEngine.GameObject property_text_Detox_ScriptEditor_Parameter_Instance_180 = null;
-   private UnityEngine.GameObject property_text_Detox_ScriptEditor_Parameter_Instance_20 = null;
 }

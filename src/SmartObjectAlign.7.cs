@@ -888,8 +888,12 @@ public partial class SmartObjectAlign : uScriptLogic
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_440.In(logic_uScriptCon_CompareInt_A_440, logic_uScriptCon_CompareInt_B_440);
    }
 
+   // The event name and data go to locals 429 and 430 (declared beside the other event locals and read nowhere else),
+   // as handlers 363 and 374 copy theirs; what compares them afterwards does not survive.
    void Relay_OnCustomEventString_419()
    {
+      local_429_System_String = event_UnityEngine_GameObject_EventName_419;
+      local_430_System_String = event_UnityEngine_GameObject_EventData_419;
    }
 
 }

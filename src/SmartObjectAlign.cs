@@ -1955,9 +1955,9 @@ public partial class SmartObjectAlign : uScriptLogic
       bool property_AlignPos_Detox_ScriptEditor_Parameter_AlignPos_285_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignPos_Detox_ScriptEditor_Parameter_Instance_285 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignPos_Detox_ScriptEditor_Parameter_Instance_285.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -1972,9 +1972,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.Vector3 property_AlignPosAldenia_Detox_ScriptEditor_Parameter_AlignPosAldenia_291_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignPosAldenia_Detox_ScriptEditor_Parameter_Instance_291 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignPosAldenia_Detox_ScriptEditor_Parameter_Instance_291.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -1989,9 +1989,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.Vector3 property_AlignPosDan_Detox_ScriptEditor_Parameter_AlignPosDan_289_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignPosDan_Detox_ScriptEditor_Parameter_Instance_289 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignPosDan_Detox_ScriptEditor_Parameter_Instance_289.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2006,9 +2006,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.Vector3 property_AlignPosTommy_Detox_ScriptEditor_Parameter_AlignPosTommy_295_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignPosTommy_Detox_ScriptEditor_Parameter_Instance_295 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignPosTommy_Detox_ScriptEditor_Parameter_Instance_295.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2023,9 +2023,9 @@ public partial class SmartObjectAlign : uScriptLogic
       bool property_AlignRot_Detox_ScriptEditor_Parameter_AlignRot_27_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignRot_Detox_ScriptEditor_Parameter_Instance_27 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignRot_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2040,9 +2040,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.Vector3 property_AlignRotAldenia_Detox_ScriptEditor_Parameter_AlignRotAldenia_47_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignRotAldenia_Detox_ScriptEditor_Parameter_Instance_47 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignRotAldenia_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2057,9 +2057,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.Vector3 property_AlignRotDan_Detox_ScriptEditor_Parameter_AlignRotDan_32_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignRotDan_Detox_ScriptEditor_Parameter_Instance_32 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignRotDan_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2074,9 +2074,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.Vector3 property_AlignRotTommy_Detox_ScriptEditor_Parameter_AlignRotTommy_35_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignRotTommy_Detox_ScriptEditor_Parameter_Instance_35 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignRotTommy_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2091,9 +2091,9 @@ public partial class SmartObjectAlign : uScriptLogic
       float property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_AlignTimeAldenia_161_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_161 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2108,9 +2108,9 @@ public partial class SmartObjectAlign : uScriptLogic
       float property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_AlignTimeAldenia_57_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_57 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignTimeAldenia_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2125,9 +2125,9 @@ public partial class SmartObjectAlign : uScriptLogic
       float property_AlignTimeDan_Detox_ScriptEditor_Parameter_AlignTimeDan_162_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_162 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2142,9 +2142,9 @@ public partial class SmartObjectAlign : uScriptLogic
       float property_AlignTimeDan_Detox_ScriptEditor_Parameter_AlignTimeDan_34_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_34 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignTimeDan_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2159,9 +2159,9 @@ public partial class SmartObjectAlign : uScriptLogic
       float property_AlignTimeTommy_Detox_ScriptEditor_Parameter_AlignTimeTommy_31_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AlignTimeTommy_Detox_ScriptEditor_Parameter_Instance_31 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AlignTimeTommy_Detox_ScriptEditor_Parameter_Instance_31.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2176,9 +2176,9 @@ public partial class SmartObjectAlign : uScriptLogic
       void property_AnimChairCur_Detox_ScriptEditor_Parameter_AnimChairCur_191_Set_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimChairCur_Detox_ScriptEditor_Parameter_Instance_191 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimChairCur_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2189,9 +2189,9 @@ public partial class SmartObjectAlign : uScriptLogic
       void property_AnimChairCur_Detox_ScriptEditor_Parameter_AnimChairCur_194_Set_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimChairCur_Detox_ScriptEditor_Parameter_Instance_194 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimChairCur_Detox_ScriptEditor_Parameter_Instance_194.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2202,9 +2202,9 @@ public partial class SmartObjectAlign : uScriptLogic
       string property_AnimDownAldenia_Detox_ScriptEditor_Parameter_AnimDownAldenia_107_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimDownAldenia_Detox_ScriptEditor_Parameter_Instance_107 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimDownAldenia_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2219,9 +2219,9 @@ public partial class SmartObjectAlign : uScriptLogic
       string property_AnimDownChair_Detox_ScriptEditor_Parameter_AnimDownChair_108_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_108 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2236,9 +2236,9 @@ public partial class SmartObjectAlign : uScriptLogic
       string property_AnimDownChair_Detox_ScriptEditor_Parameter_AnimDownChair_203_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_203 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimDownChair_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2253,9 +2253,9 @@ public partial class SmartObjectAlign : uScriptLogic
       string property_AnimDownDan_Detox_ScriptEditor_Parameter_AnimDownDan_106_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimDownDan_Detox_ScriptEditor_Parameter_Instance_106 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimDownDan_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2270,9 +2270,9 @@ public partial class SmartObjectAlign : uScriptLogic
       string property_AnimUpAldenia_Detox_ScriptEditor_Parameter_AnimUpAldenia_154_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimUpAldenia_Detox_ScriptEditor_Parameter_Instance_154 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimUpAldenia_Detox_ScriptEditor_Parameter_Instance_154.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2287,9 +2287,9 @@ public partial class SmartObjectAlign : uScriptLogic
       string property_AnimUpChair_Detox_ScriptEditor_Parameter_AnimUpChair_152_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_152 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_152.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2304,9 +2304,9 @@ public partial class SmartObjectAlign : uScriptLogic
       string property_AnimUpChair_Detox_ScriptEditor_Parameter_AnimUpChair_224_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_224 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimUpChair_Detox_ScriptEditor_Parameter_Instance_224.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2321,9 +2321,9 @@ public partial class SmartObjectAlign : uScriptLogic
       string property_AnimUpDan_Detox_ScriptEditor_Parameter_AnimUpDan_153_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_AnimUpDan_Detox_ScriptEditor_Parameter_Instance_153 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_AnimUpDan_Detox_ScriptEditor_Parameter_Instance_153.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2437,9 +2437,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.GameObject property_Chair_Detox_ScriptEditor_Parameter_Chair_101_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_Chair_Detox_ScriptEditor_Parameter_Instance_101 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_Chair_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2454,9 +2454,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.GameObject property_Chair_Detox_ScriptEditor_Parameter_Chair_122_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_Chair_Detox_ScriptEditor_Parameter_Instance_122 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_Chair_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2471,9 +2471,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.GameObject property_Chair_Detox_ScriptEditor_Parameter_Chair_145_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_Chair_Detox_ScriptEditor_Parameter_Instance_145 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_Chair_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -2488,9 +2488,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.GameObject property_Chair_Detox_ScriptEditor_Parameter_Chair_158_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_Chair_Detox_ScriptEditor_Parameter_Instance_158 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_Chair_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -3155,9 +3155,9 @@ public partial class SmartObjectAlign : uScriptLogic
       bool property_Sitting_Detox_ScriptEditor_Parameter_Sitting_199_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_Sitting_Detox_ScriptEditor_Parameter_Instance_199 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_Sitting_Detox_ScriptEditor_Parameter_Instance_199.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -3172,9 +3172,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.Vector3 property_SittingAlignPosAldenia_Detox_ScriptEditor_Parameter_SittingAlignPosAldenia_234_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_SittingAlignPosAldenia_Detox_ScriptEditor_Parameter_Instance_234 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_SittingAlignPosAldenia_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {
@@ -3189,9 +3189,9 @@ public partial class SmartObjectAlign : uScriptLogic
       UnityEngine.Vector3 property_SittingAlignPosDan_Detox_ScriptEditor_Parameter_SittingAlignPosDan_235_Get_Refresh( )
       {
           SmartObject_Component component = null;
-          if ( null != property_SittingAlignPosDan_Detox_ScriptEditor_Parameter_Instance_235 )
+          if ( null != local_Smart_UnityEngine_GameObject )
           {
-              component = property_SittingAlignPosDan_Detox_ScriptEditor_Parameter_Instance_235.GetComponent<SmartObject_Component>();
+              component = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component>();
           }
           if ( null != component )
           {

@@ -851,8 +851,20 @@ public partial class SmartObjectBehavior : uScriptLogic
         logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_295.In(logic_uScriptCon_GameObjectHasTag_GameObject_295, logic_uScriptCon_GameObjectHasTag_Tag_295);
     }
 
+    // The event name goes to local 239, the only string local of this graph that nothing else writes, and node 240
+    // compares it with "GoToDen" (its declared B, the event FamilyManager sends); what follows the compare does not survive.
     void Relay_OnCustomEvent_237()
     {
+        local_239_System_String = event_UnityEngine_GameObject_EventName_237;
+        Relay_In_240();
+    }
+
+    void Relay_In_240()
+    {
+        logic_uScriptCon_CompareString_A_240 = local_239_System_String;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_240.In(logic_uScriptCon_CompareString_A_240, logic_uScriptCon_CompareString_B_240);
+        logic_uScriptCon_CompareString_Same_240 = logic_uScriptCon_CompareString_uScriptCon_CompareString_240.Same;
+        logic_uScriptCon_CompareString_Different_240 = logic_uScriptCon_CompareString_uScriptCon_CompareString_240.Different;
     }
 
     void Relay_True_241()

@@ -23,10 +23,8 @@ public class SmartObject_Component : MonoBehaviour
 	#endregion
 	
 
-	// Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
+	// Declared here: the per-object values that the graphs' property refreshes read and write on this component (SmartObjectBehavior, SmartObjectAlign, HumanPause, HumanAI) but no file of the first commit declares.
 	public bool InUse = (bool)false;
-
-	// Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
 	public bool AlignPos = (bool)false;
 	public UnityEngine.Vector3 AlignPosAldenia = default(UnityEngine.Vector3);
 	public UnityEngine.Vector3 AlignPosDan = default(UnityEngine.Vector3);

@@ -225,4 +225,1469 @@ public partial class Reading : uScriptLogic
             cachedComponent.clip = property_clip_Detox_ScriptEditor_Parameter_clip_360;
         }
     }
+	/// <summary>
+	/// The wrappers below follow the same shape. Those with an Instance field act on the object
+	/// SyncUnityHooks finds for them; the others act on the graph variable the node is linked to
+	/// (Label, Background, local_Book, local_Sprite, local_119), set by the relays before use.
+	/// </summary>
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_8_Get_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_8_Set_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_8;
+        }
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_9_Get_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (Background != null)
+        {
+            cachedComponent = Background.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_9_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (Background != null)
+        {
+            cachedComponent = Background.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_9;
+        }
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_16_Get_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (Background != null)
+        {
+            cachedComponent = Background.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_16_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (Background != null)
+        {
+            cachedComponent = Background.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_16;
+        }
+    }
+	private void property_text_Detox_ScriptEditor_Parameter_text_20_Set_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.text = property_text_Detox_ScriptEditor_Parameter_text_20;
+        }
+    }
+	private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_22_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_22 != null)
+        {
+            cachedComponent = property_localPosition_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_22;
+        }
+    }
+	private void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_26_Set_Refresh() 
+	{
+        PlayerInput_Component cachedComponent = null;
+        if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_26 != null)
+        {
+            cachedComponent = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<PlayerInput_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_26;
+        }
+    }
+	private UnityEngine.Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_34_Get_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_34 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.localScale;
+        }
+
+        return default(UnityEngine.Vector3);
+    }
+	private UnityEngine.Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_37_Get_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_37 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.localScale;
+        }
+
+        return default(UnityEngine.Vector3);
+    }
+	private void property_ScreenReady_Detox_ScriptEditor_Parameter_ScreenReady_41_Set_Refresh() 
+	{
+        SaveAndLoad_Component cachedComponent = null;
+        if (property_ScreenReady_Detox_ScriptEditor_Parameter_Instance_41 != null)
+        {
+            cachedComponent = property_ScreenReady_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<SaveAndLoad_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.ScreenReady = property_ScreenReady_Detox_ScriptEditor_Parameter_ScreenReady_41;
+        }
+    }
+	private UnityEngine.Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_43_Get_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_43 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.localScale;
+        }
+
+        return default(UnityEngine.Vector3);
+    }
+	private float property_pixelWidth_Detox_ScriptEditor_Parameter_pixelWidth_56_Get_Refresh() 
+	{
+        UnityEngine.Camera cachedComponent = null;
+        if (property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_56 != null)
+        {
+            cachedComponent = property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_56.GetComponent<UnityEngine.Camera>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return (float)cachedComponent.pixelWidth;
+        }
+
+        return 0.0f;
+    }
+	private float property_pixelHeight_Detox_ScriptEditor_Parameter_pixelHeight_57_Get_Refresh() 
+	{
+        UnityEngine.Camera cachedComponent = null;
+        if (property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_57 != null)
+        {
+            cachedComponent = property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<UnityEngine.Camera>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return (float)cachedComponent.pixelHeight;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_66_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_66 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_66;
+        }
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_68_Get_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_68 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_68_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_68 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_68;
+        }
+    }
+	private bool property_History_Detox_ScriptEditor_Parameter_History_71_Get_Refresh() 
+	{
+        Narrative_Component cachedComponent = null;
+        if (property_History_Detox_ScriptEditor_Parameter_Instance_71 != null)
+        {
+            cachedComponent = property_History_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<Narrative_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.History;
+        }
+
+        return false;
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_72_Get_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_72 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_72_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_72 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_72;
+        }
+    }
+	private bool property_TypeDrawing_Detox_ScriptEditor_Parameter_TypeDrawing_79_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.TypeDrawing;
+        }
+
+        return false;
+    }
+	private UnityEngine.AudioClip property_Book_Detox_ScriptEditor_Parameter_Book_82_Get_Refresh() 
+	{
+        LoadSFX_Component cachedComponent = null;
+        if (property_Book_Detox_ScriptEditor_Parameter_Instance_82 != null)
+        {
+            cachedComponent = property_Book_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<LoadSFX_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Book;
+        }
+
+        return default(UnityEngine.AudioClip);
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_84_Get_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (local_Sprite_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Sprite_UnityEngine_GameObject.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_84_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (local_Sprite_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Sprite_UnityEngine_GameObject.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_84;
+        }
+    }
+	private void property_text_Detox_ScriptEditor_Parameter_text_86_Set_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (property_text_Detox_ScriptEditor_Parameter_Instance_86 != null)
+        {
+            cachedComponent = property_text_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.text = property_text_Detox_ScriptEditor_Parameter_text_86;
+        }
+    }
+	private void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_89_Set_Refresh() 
+	{
+        PlayerInput_Component cachedComponent = null;
+        if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_89 != null)
+        {
+            cachedComponent = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_89.GetComponent<PlayerInput_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_89;
+        }
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_92_Get_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_92 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_92.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_92_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_92 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_92.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_92;
+        }
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_93_Get_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_93 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_93_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_93 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_93;
+        }
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_97_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_97 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_97;
+        }
+    }
+	private bool property_TypeDrawing_Detox_ScriptEditor_Parameter_TypeDrawing_99_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.TypeDrawing;
+        }
+
+        return false;
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_102_Get_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (local_Sprite_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Sprite_UnityEngine_GameObject.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_102_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (local_Sprite_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Sprite_UnityEngine_GameObject.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_102;
+        }
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_103_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_103 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_103.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_103;
+        }
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_106_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (local_Sprite_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Sprite_UnityEngine_GameObject.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_106;
+        }
+    }
+	private UnityEngine.GameObject property_Sprite_Detox_ScriptEditor_Parameter_Sprite_109_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Sprite;
+        }
+
+        return default(UnityEngine.GameObject);
+    }
+	private float property_pixelWidth_Detox_ScriptEditor_Parameter_pixelWidth_118_Get_Refresh() 
+	{
+        UnityEngine.Camera cachedComponent = null;
+        if (property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_118 != null)
+        {
+            cachedComponent = property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<UnityEngine.Camera>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return (float)cachedComponent.pixelWidth;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_123_Set_Refresh() 
+	{
+        UISprite cachedComponent = null;
+        if (local_119_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_119_UnityEngine_GameObject.GetComponent<UISprite>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_123;
+        }
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_133_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (local_119_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_119_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_133;
+        }
+    }
+	private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_134_Get_Refresh() 
+	{
+        Memory_Component cachedComponent = null;
+        if (property_InMemory_Detox_ScriptEditor_Parameter_Instance_134 != null)
+        {
+            cachedComponent = property_InMemory_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<Memory_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.InMemory;
+        }
+
+        return false;
+    }
+	private float property_pixelWidth_Detox_ScriptEditor_Parameter_pixelWidth_138_Get_Refresh() 
+	{
+        UnityEngine.Camera cachedComponent = null;
+        if (property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_138 != null)
+        {
+            cachedComponent = property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_138.GetComponent<UnityEngine.Camera>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return (float)cachedComponent.pixelWidth;
+        }
+
+        return 0.0f;
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_143_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_143 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_143;
+        }
+    }
+	private void property_Sized_Detox_ScriptEditor_Parameter_Sized_145_Set_Refresh() 
+	{
+        BackgroundInfo_Component cachedComponent = null;
+        if (property_Sized_Detox_ScriptEditor_Parameter_Instance_145 != null)
+        {
+            cachedComponent = property_Sized_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<BackgroundInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.Sized = property_Sized_Detox_ScriptEditor_Parameter_Sized_145;
+        }
+    }
+	private float property_pixelHeight_Detox_ScriptEditor_Parameter_pixelHeight_146_Get_Refresh() 
+	{
+        UnityEngine.Camera cachedComponent = null;
+        if (property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_146 != null)
+        {
+            cachedComponent = property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<UnityEngine.Camera>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return (float)cachedComponent.pixelHeight;
+        }
+
+        return 0.0f;
+    }
+	private float property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_151_Get_Refresh() 
+	{
+        AudioMaster_Component cachedComponent = null;
+        if (property_VolSFX_Detox_ScriptEditor_Parameter_Instance_151 != null)
+        {
+            cachedComponent = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<AudioMaster_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.VolSFX;
+        }
+
+        return 0.0f;
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_152_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_152 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_152.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_152;
+        }
+    }
+	private UnityEngine.Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_164_Get_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.localScale;
+        }
+
+        return default(UnityEngine.Vector3);
+    }
+	private UnityEngine.Vector2 property_relativeSize_Detox_ScriptEditor_Parameter_relativeSize_169_Get_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.relativeSize;
+        }
+
+        return default(UnityEngine.Vector2);
+    }
+	private float property_Offset_Detox_ScriptEditor_Parameter_Offset_174_Get_Refresh() 
+	{
+        LabelInfo_Component cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<LabelInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Offset;
+        }
+
+        return 0.0f;
+    }
+	private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_178_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_178 != null)
+        {
+            cachedComponent = property_localPosition_Detox_ScriptEditor_Parameter_Instance_178.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_178;
+        }
+    }
+	private void property_text_Detox_ScriptEditor_Parameter_text_180_Set_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.text = property_text_Detox_ScriptEditor_Parameter_text_180;
+        }
+    }
+	private System.String property_Content_Detox_ScriptEditor_Parameter_Content_182_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Content;
+        }
+
+        return string.Empty;
+    }
+	private System.String property_Content_Detox_ScriptEditor_Parameter_Content_189_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Content;
+        }
+
+        return string.Empty;
+    }
+	private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_192_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_192 != null)
+        {
+            cachedComponent = property_localPosition_Detox_ScriptEditor_Parameter_Instance_192.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_192;
+        }
+    }
+	private bool property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_196_Get_Refresh() 
+	{
+        MainMenu_Component cachedComponent = null;
+        if (property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_196 != null)
+        {
+            cachedComponent = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_196.GetComponent<MainMenu_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.PauseAllowed;
+        }
+
+        return false;
+    }
+	private bool property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_198_Get_Refresh() 
+	{
+        MainMenu_Component cachedComponent = null;
+        if (property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_198 != null)
+        {
+            cachedComponent = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_198.GetComponent<MainMenu_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.PauseAllowed;
+        }
+
+        return false;
+    }
+	private void property_Sized_Detox_ScriptEditor_Parameter_Sized_200_Set_Refresh() 
+	{
+        BackgroundInfo_Component cachedComponent = null;
+        if (property_Sized_Detox_ScriptEditor_Parameter_Instance_200 != null)
+        {
+            cachedComponent = property_Sized_Detox_ScriptEditor_Parameter_Instance_200.GetComponent<BackgroundInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.Sized = property_Sized_Detox_ScriptEditor_Parameter_Sized_200;
+        }
+    }
+	private bool property_Sized_Detox_ScriptEditor_Parameter_Sized_206_Get_Refresh() 
+	{
+        LabelInfo_Component cachedComponent = null;
+        if (property_Sized_Detox_ScriptEditor_Parameter_Instance_206 != null)
+        {
+            cachedComponent = property_Sized_Detox_ScriptEditor_Parameter_Instance_206.GetComponent<LabelInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Sized;
+        }
+
+        return false;
+    }
+	private bool property_Sized_Detox_ScriptEditor_Parameter_Sized_207_Get_Refresh() 
+	{
+        LabelInfo_Component cachedComponent = null;
+        if (property_Sized_Detox_ScriptEditor_Parameter_Instance_207 != null)
+        {
+            cachedComponent = property_Sized_Detox_ScriptEditor_Parameter_Instance_207.GetComponent<LabelInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Sized;
+        }
+
+        return false;
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_212_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_212 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_212.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_212;
+        }
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_213_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_213 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_213.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_213;
+        }
+    }
+	private bool property_VoiceOver_Detox_ScriptEditor_Parameter_VoiceOver_219_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.VoiceOver;
+        }
+
+        return false;
+    }
+	private bool property_isPlaying_Detox_ScriptEditor_Parameter_isPlaying_222_Get_Refresh() 
+	{
+        UnityEngine.AudioSource cachedComponent = null;
+        if (property_isPlaying_Detox_ScriptEditor_Parameter_Instance_222 != null)
+        {
+            cachedComponent = property_isPlaying_Detox_ScriptEditor_Parameter_Instance_222.GetComponent<UnityEngine.AudioSource>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.isPlaying;
+        }
+
+        return false;
+    }
+	private void property_volume_Detox_ScriptEditor_Parameter_volume_226_Set_Refresh() 
+	{
+        UnityEngine.AudioSource cachedComponent = null;
+        if (property_volume_Detox_ScriptEditor_Parameter_Instance_226 != null)
+        {
+            cachedComponent = property_volume_Detox_ScriptEditor_Parameter_Instance_226.GetComponent<UnityEngine.AudioSource>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.volume = property_volume_Detox_ScriptEditor_Parameter_volume_226;
+        }
+    }
+	private float property_VolVoiceOver_Detox_ScriptEditor_Parameter_VolVoiceOver_227_Get_Refresh() 
+	{
+        AudioMaster_Component cachedComponent = null;
+        if (property_VolVoiceOver_Detox_ScriptEditor_Parameter_Instance_227 != null)
+        {
+            cachedComponent = property_VolVoiceOver_Detox_ScriptEditor_Parameter_Instance_227.GetComponent<AudioMaster_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.VolVoiceOver;
+        }
+
+        return 0.0f;
+    }
+	private float property_volume_Detox_ScriptEditor_Parameter_volume_228_Get_Refresh() 
+	{
+        UnityEngine.AudioSource cachedComponent = null;
+        if (property_volume_Detox_ScriptEditor_Parameter_Instance_228 != null)
+        {
+            cachedComponent = property_volume_Detox_ScriptEditor_Parameter_Instance_228.GetComponent<UnityEngine.AudioSource>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.volume;
+        }
+
+        return 0.0f;
+    }
+	private void property_volume_Detox_ScriptEditor_Parameter_volume_228_Set_Refresh() 
+	{
+        UnityEngine.AudioSource cachedComponent = null;
+        if (property_volume_Detox_ScriptEditor_Parameter_Instance_228 != null)
+        {
+            cachedComponent = property_volume_Detox_ScriptEditor_Parameter_Instance_228.GetComponent<UnityEngine.AudioSource>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.volume = property_volume_Detox_ScriptEditor_Parameter_volume_228;
+        }
+    }
+	private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_233_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_233 != null)
+        {
+            cachedComponent = property_localPosition_Detox_ScriptEditor_Parameter_Instance_233.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_233;
+        }
+    }
+	private float property_pixelWidth_Detox_ScriptEditor_Parameter_pixelWidth_242_Get_Refresh() 
+	{
+        UnityEngine.Camera cachedComponent = null;
+        if (property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_242 != null)
+        {
+            cachedComponent = property_pixelWidth_Detox_ScriptEditor_Parameter_Instance_242.GetComponent<UnityEngine.Camera>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return (float)cachedComponent.pixelWidth;
+        }
+
+        return 0.0f;
+    }
+	private int property_ReadVO_Detox_ScriptEditor_Parameter_ReadVO_248_Get_Refresh() 
+	{
+        MainMenu_Component cachedComponent = null;
+        if (property_ReadVO_Detox_ScriptEditor_Parameter_Instance_248 != null)
+        {
+            cachedComponent = property_ReadVO_Detox_ScriptEditor_Parameter_Instance_248.GetComponent<MainMenu_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.ReadVO;
+        }
+
+        return 0;
+    }
+	private int property_ReadVO_Detox_ScriptEditor_Parameter_ReadVO_251_Get_Refresh() 
+	{
+        MainMenu_Component cachedComponent = null;
+        if (property_ReadVO_Detox_ScriptEditor_Parameter_Instance_251 != null)
+        {
+            cachedComponent = property_ReadVO_Detox_ScriptEditor_Parameter_Instance_251.GetComponent<MainMenu_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.ReadVO;
+        }
+
+        return 0;
+    }
+	private float property_volume_Detox_ScriptEditor_Parameter_volume_254_Get_Refresh() 
+	{
+        UnityEngine.AudioSource cachedComponent = null;
+        if (property_volume_Detox_ScriptEditor_Parameter_Instance_254 != null)
+        {
+            cachedComponent = property_volume_Detox_ScriptEditor_Parameter_Instance_254.GetComponent<UnityEngine.AudioSource>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.volume;
+        }
+
+        return 0.0f;
+    }
+	private void property_volume_Detox_ScriptEditor_Parameter_volume_254_Set_Refresh() 
+	{
+        UnityEngine.AudioSource cachedComponent = null;
+        if (property_volume_Detox_ScriptEditor_Parameter_Instance_254 != null)
+        {
+            cachedComponent = property_volume_Detox_ScriptEditor_Parameter_Instance_254.GetComponent<UnityEngine.AudioSource>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.volume = property_volume_Detox_ScriptEditor_Parameter_volume_254;
+        }
+    }
+	private System.String property_Content_Detox_ScriptEditor_Parameter_Content_260_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Content;
+        }
+
+        return string.Empty;
+    }
+	private void property_text_Detox_ScriptEditor_Parameter_text_261_Set_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (property_text_Detox_ScriptEditor_Parameter_Instance_261 != null)
+        {
+            cachedComponent = property_text_Detox_ScriptEditor_Parameter_Instance_261.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.text = property_text_Detox_ScriptEditor_Parameter_text_261;
+        }
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_262_Get_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_262 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_262.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_262_Set_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (property_alpha_Detox_ScriptEditor_Parameter_Instance_262 != null)
+        {
+            cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_262.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_262;
+        }
+    }
+	private UnityEngine.Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_271_Get_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_271 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_271.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.localScale;
+        }
+
+        return default(UnityEngine.Vector3);
+    }
+	private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_273_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_273 != null)
+        {
+            cachedComponent = property_localPosition_Detox_ScriptEditor_Parameter_Instance_273.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_273;
+        }
+    }
+	private UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_274_Get_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_274 != null)
+        {
+            cachedComponent = property_localPosition_Detox_ScriptEditor_Parameter_Instance_274.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.localPosition;
+        }
+
+        return default(UnityEngine.Vector3);
+    }
+	private float property_NonModalVerBuffer_Detox_ScriptEditor_Parameter_NonModalVerBuffer_275_Get_Refresh() 
+	{
+        Training_Component cachedComponent = null;
+        if (property_NonModalVerBuffer_Detox_ScriptEditor_Parameter_Instance_275 != null)
+        {
+            cachedComponent = property_NonModalVerBuffer_Detox_ScriptEditor_Parameter_Instance_275.GetComponent<Training_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.NonModalVerBuffer;
+        }
+
+        return 0.0f;
+    }
+	private UnityEngine.GameObject property_Label_Detox_ScriptEditor_Parameter_Label_278_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Label;
+        }
+
+        return default(UnityEngine.GameObject);
+    }
+	private UnityEngine.GameObject property_Sprite_Detox_ScriptEditor_Parameter_Sprite_280_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.Sprite;
+        }
+
+        return default(UnityEngine.GameObject);
+    }
+	private float property_alpha_Detox_ScriptEditor_Parameter_alpha_286_Get_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.alpha;
+        }
+
+        return 0.0f;
+    }
+	private void property_alpha_Detox_ScriptEditor_Parameter_alpha_286_Set_Refresh() 
+	{
+        UILabel cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<UILabel>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_286;
+        }
+    }
+	private void property_Sized_Detox_ScriptEditor_Parameter_Sized_289_Set_Refresh() 
+	{
+        BackgroundInfo_Component cachedComponent = null;
+        if (property_Sized_Detox_ScriptEditor_Parameter_Instance_289 != null)
+        {
+            cachedComponent = property_Sized_Detox_ScriptEditor_Parameter_Instance_289.GetComponent<BackgroundInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.Sized = property_Sized_Detox_ScriptEditor_Parameter_Sized_289;
+        }
+    }
+	private void property_Sized_Detox_ScriptEditor_Parameter_Sized_290_Set_Refresh() 
+	{
+        BackgroundInfo_Component cachedComponent = null;
+        if (property_Sized_Detox_ScriptEditor_Parameter_Instance_290 != null)
+        {
+            cachedComponent = property_Sized_Detox_ScriptEditor_Parameter_Instance_290.GetComponent<BackgroundInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.Sized = property_Sized_Detox_ScriptEditor_Parameter_Sized_290;
+        }
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_291_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_291 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_291.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_291;
+        }
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_292_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_292 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_292.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_292;
+        }
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_293_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_293 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_293.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_293;
+        }
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_294_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_294 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_294.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_294;
+        }
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_295_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_295 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_295.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_295;
+        }
+    }
+	private void property_localScale_Detox_ScriptEditor_Parameter_localScale_296_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localScale_Detox_ScriptEditor_Parameter_Instance_296 != null)
+        {
+            cachedComponent = property_localScale_Detox_ScriptEditor_Parameter_Instance_296.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_296;
+        }
+    }
+	private void property_Sized_Detox_ScriptEditor_Parameter_Sized_297_Set_Refresh() 
+	{
+        BackgroundInfo_Component cachedComponent = null;
+        if (property_Sized_Detox_ScriptEditor_Parameter_Instance_297 != null)
+        {
+            cachedComponent = property_Sized_Detox_ScriptEditor_Parameter_Instance_297.GetComponent<BackgroundInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.Sized = property_Sized_Detox_ScriptEditor_Parameter_Sized_297;
+        }
+    }
+	private void property_Paused_Detox_ScriptEditor_Parameter_Paused_298_Set_Refresh() 
+	{
+        General_Component cachedComponent = null;
+        if (property_Paused_Detox_ScriptEditor_Parameter_Instance_298 != null)
+        {
+            cachedComponent = property_Paused_Detox_ScriptEditor_Parameter_Instance_298.GetComponent<General_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_298;
+        }
+    }
+	private float property_VolVoice_Detox_ScriptEditor_Parameter_VolVoice_300_Get_Refresh() 
+	{
+        AudioMaster_Component cachedComponent = null;
+        if (property_VolVoice_Detox_ScriptEditor_Parameter_Instance_300 != null)
+        {
+            cachedComponent = property_VolVoice_Detox_ScriptEditor_Parameter_Instance_300.GetComponent<AudioMaster_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.VolVoice;
+        }
+
+        return 0.0f;
+    }
+	private float property_BackY_Detox_ScriptEditor_Parameter_BackY_302_Get_Refresh() 
+	{
+        LabelInfo_Component cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<LabelInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.BackY;
+        }
+
+        return 0.0f;
+    }
+	private float property_BackY_Detox_ScriptEditor_Parameter_BackY_304_Get_Refresh() 
+	{
+        LabelInfo_Component cachedComponent = null;
+        if (Label != null)
+        {
+            cachedComponent = Label.GetComponent<LabelInfo_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.BackY;
+        }
+
+        return 0.0f;
+    }
+	private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_306_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_306 != null)
+        {
+            cachedComponent = property_localPosition_Detox_ScriptEditor_Parameter_Instance_306.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_306;
+        }
+    }
+	private UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_309_Get_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_309 != null)
+        {
+            cachedComponent = property_localPosition_Detox_ScriptEditor_Parameter_Instance_309.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.localPosition;
+        }
+
+        return default(UnityEngine.Vector3);
+    }
+	private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_309_Set_Refresh() 
+	{
+        UnityEngine.Transform cachedComponent = null;
+        if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_309 != null)
+        {
+            cachedComponent = property_localPosition_Detox_ScriptEditor_Parameter_Instance_309.GetComponent<UnityEngine.Transform>();
+        }
+
+        if (null != cachedComponent)
+        {
+            cachedComponent.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_309;
+        }
+    }
+	private bool property_VoiceOver_Detox_ScriptEditor_Parameter_VoiceOver_330_Get_Refresh() 
+	{
+        BookSetup_Component cachedComponent = null;
+        if (local_Book_UnityEngine_GameObject != null)
+        {
+            cachedComponent = local_Book_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        }
+
+        if (null != cachedComponent)
+        {
+            return cachedComponent.VoiceOver;
+        }
+
+        return false;
+    }
 }

@@ -11,6 +11,11 @@ namespace UnityEngine
 		public bool isStopped;
 		public bool hasPath { get; private set; }
 		public bool pathPending { get { return false; } }
+		public bool updatePosition = true;
+		public bool updateRotation = true;
+
+		/// <summary>With no mesh the path is straight, so the next corner is the destination itself.</summary>
+		public Vector3 steeringTarget { get { return destination; } }
 
 		public Vector3 destination { get { return hasPath ? target : transform.position; } set { SetDestination(value); } }
 
@@ -25,8 +30,8 @@ namespace UnityEngine
 			Vector3 pos = transform.position;
 			Vector3 next = Vector3.MoveTowards(pos, target, speed * Time.deltaTime);
 			Vector3 flat = new Vector3(next.x - pos.x, 0f, next.z - pos.z);
-			if (flat.sqrMagnitude > 1e-8f) transform.rotation = Quaternion.LookRotation(flat);
-			transform.position = next;
+			if (updateRotation && flat.sqrMagnitude > 1e-8f) transform.rotation = Quaternion.LookRotation(flat);
+			if (updatePosition) transform.position = next;
 			if (Vector3.Distance(next, target) <= Mathf.Max(stoppingDistance, 1e-4f)) hasPath = false;
 		}
 	}
