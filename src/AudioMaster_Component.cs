@@ -7,6 +7,7 @@ using UnityEngine;
 [AddComponentMenu("uScript/Graphs/AudioMaster")]
 public class AudioMaster_Component : uScriptCode
 {
+    public float ReadingVolMult;
     public float VolAbsorb;
     public float VolBook;
     public float VolDanType;

@@ -63,6 +63,18 @@ public class Chapter_Component : uScriptCode
         }
     }
 
+    public string ChapterName
+    {
+        get
+        {
+            return this.ExposedVariables.ChapterName;
+        }
+        set
+        {
+            this.ExposedVariables.ChapterName = value;
+        }
+    }
+
     public bool Completed
     {
         get
@@ -252,6 +264,18 @@ public class Chapter_Component : uScriptCode
         set
         {
             this.ExposedVariables.Recap = value;
+        }
+    }
+
+    public string Summary
+    {
+        get
+        {
+            return this.ExposedVariables.Summary;
+        }
+        set
+        {
+            this.ExposedVariables.Summary = value;
         }
     }
 

@@ -75,6 +75,18 @@ public class General_Component : uScriptCode
         }
     }
 
+    public float HumanSmartAlignRotSpeed
+    {
+        get
+        {
+            return this.ExposedVariables.HumanSmartAlignRotSpeed;
+        }
+        set
+        {
+            this.ExposedVariables.HumanSmartAlignRotSpeed = value;
+        }
+    }
+
     public GameObject LastWrapCam
     {
         get

@@ -27,6 +27,18 @@ public class HumanAI_Component : uScriptCode
         }
     }
 
+    public GameObject Blob
+    {
+        get
+        {
+            return this.ExposedVariables.Blob;
+        }
+        set
+        {
+            this.ExposedVariables.Blob = value;
+        }
+    }
+
     public bool BlobDelay
     {
         get
@@ -36,6 +48,18 @@ public class HumanAI_Component : uScriptCode
         set
         {
             this.ExposedVariables.BlobDelay = value;
+        }
+    }
+
+    public Vector3 BlobOffset
+    {
+        get
+        {
+            return this.ExposedVariables.BlobOffset;
+        }
+        set
+        {
+            this.ExposedVariables.BlobOffset = value;
         }
     }
 
@@ -84,6 +108,18 @@ public class HumanAI_Component : uScriptCode
         set
         {
             this.ExposedVariables.CurAnim = value;
+        }
+    }
+
+    public string CurBark
+    {
+        get
+        {
+            return this.ExposedVariables.CurBark;
+        }
+        set
+        {
+            this.ExposedVariables.CurBark = value;
         }
     }
 
@@ -507,6 +543,18 @@ public class HumanAI_Component : uScriptCode
         }
     }
 
+    public GameObject SkelRoot
+    {
+        get
+        {
+            return this.ExposedVariables.SkelRoot;
+        }
+        set
+        {
+            this.ExposedVariables.SkelRoot = value;
+        }
+    }
+
     public bool SmartAligned
     {
         get
@@ -516,6 +564,18 @@ public class HumanAI_Component : uScriptCode
         set
         {
             this.ExposedVariables.SmartAligned = value;
+        }
+    }
+
+    public Vector3 SmartAlignOffset
+    {
+        get
+        {
+            return this.ExposedVariables.SmartAlignOffset;
+        }
+        set
+        {
+            this.ExposedVariables.SmartAlignOffset = value;
         }
     }
 

@@ -315,6 +315,54 @@ public class Narrative_Component : uScriptCode
         }
     }
 
+    public string DarkWrapAldeniaGoneTommyCutoff
+    {
+        get
+        {
+            return this.ExposedVariables.DarkWrapAldeniaGoneTommyCutoff;
+        }
+        set
+        {
+            this.ExposedVariables.DarkWrapAldeniaGoneTommyCutoff = value;
+        }
+    }
+
+    public string DarkWrapAldeniaGoneTommyHappy
+    {
+        get
+        {
+            return this.ExposedVariables.DarkWrapAldeniaGoneTommyHappy;
+        }
+        set
+        {
+            this.ExposedVariables.DarkWrapAldeniaGoneTommyHappy = value;
+        }
+    }
+
+    public string DarkWrapTommyGoneAldeniaCutoff
+    {
+        get
+        {
+            return this.ExposedVariables.DarkWrapTommyGoneAldeniaCutoff;
+        }
+        set
+        {
+            this.ExposedVariables.DarkWrapTommyGoneAldeniaCutoff = value;
+        }
+    }
+
+    public string DarkWrapTommyGoneAldeniaHappy
+    {
+        get
+        {
+            return this.ExposedVariables.DarkWrapTommyGoneAldeniaHappy;
+        }
+        set
+        {
+            this.ExposedVariables.DarkWrapTommyGoneAldeniaHappy = value;
+        }
+    }
+
     public bool DoneOnce
     {
         get
@@ -435,6 +483,18 @@ public class Narrative_Component : uScriptCode
         }
     }
 
+    public int MiddleCutoff
+    {
+        get
+        {
+            return this.ExposedVariables.MiddleCutoff;
+        }
+        set
+        {
+            this.ExposedVariables.MiddleCutoff = value;
+        }
+    }
+
     public string PrevChapAldeniaThought
     {
         get
@@ -492,6 +552,54 @@ public class Narrative_Component : uScriptCode
         set
         {
             this.ExposedVariables.RelAldenia = value;
+        }
+    }
+
+    public string[] RelDanAldenia
+    {
+        get
+        {
+            return this.ExposedVariables.RelDanAldenia;
+        }
+        set
+        {
+            this.ExposedVariables.RelDanAldenia = value;
+        }
+    }
+
+    public string[] RelDanNovel
+    {
+        get
+        {
+            return this.ExposedVariables.RelDanNovel;
+        }
+        set
+        {
+            this.ExposedVariables.RelDanNovel = value;
+        }
+    }
+
+    public string[] RelDanTommy
+    {
+        get
+        {
+            return this.ExposedVariables.RelDanTommy;
+        }
+        set
+        {
+            this.ExposedVariables.RelDanTommy = value;
+        }
+    }
+
+    public string[] RelTommy
+    {
+        get
+        {
+            return this.ExposedVariables.RelTommy;
+        }
+        set
+        {
+            this.ExposedVariables.RelTommy = value;
         }
     }
 

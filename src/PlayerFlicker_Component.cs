@@ -8,5 +8,6 @@ using UnityEngine;
 public class PlayerFlicker_Component : uScriptCode
 {
     public bool Flickering;
+    public GameObject[] FlickerPeeps = new GameObject[0];
     public Vector3 FlickerSpot;
 }

@@ -10,6 +10,546 @@ using UnityEngine.SceneManagement;
 public partial class PlayerPossess : uScriptLogic
 {
 
+   private float property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_1_Get_Refresh() {
+      BlurEffect property_owner_var = null;
+      if (property_blurSpread_Detox_ScriptEditor_Parameter_Instance_1 != null) {
+         property_owner_var = (BlurEffect)property_blurSpread_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<BlurEffect>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@blurSpread;
+      }
+      return default(float);
+   }
+
+   private void property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_1_Set_Refresh() {
+      BlurEffect property_owner_var = null;
+      if (property_blurSpread_Detox_ScriptEditor_Parameter_Instance_1 != null) {
+         property_owner_var = (BlurEffect)property_blurSpread_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<BlurEffect>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@blurSpread = (float)property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_1;
+      }
+   }
+
+
+   private int property_iterations_Detox_ScriptEditor_Parameter_iterations_2_Get_Refresh() {
+      BlurEffect property_owner_var = null;
+      if (property_iterations_Detox_ScriptEditor_Parameter_Instance_2 != null) {
+         property_owner_var = (BlurEffect)property_iterations_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<BlurEffect>();
+         }
+      if (null != property_owner_var) {
+         return (int)property_owner_var.@iterations;
+      }
+      return default(int);
+   }
+
+   private void property_iterations_Detox_ScriptEditor_Parameter_iterations_2_Set_Refresh() {
+      BlurEffect property_owner_var = null;
+      if (property_iterations_Detox_ScriptEditor_Parameter_Instance_2 != null) {
+         property_owner_var = (BlurEffect)property_iterations_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<BlurEffect>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@iterations = (int)property_iterations_Detox_ScriptEditor_Parameter_iterations_2;
+      }
+   }
+
+
+   private int property_iterations_Detox_ScriptEditor_Parameter_iterations_5_Get_Refresh() {
+      BlurEffect property_owner_var = null;
+      if (property_iterations_Detox_ScriptEditor_Parameter_Instance_5 != null) {
+         property_owner_var = (BlurEffect)property_iterations_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<BlurEffect>();
+         }
+      if (null != property_owner_var) {
+         return (int)property_owner_var.@iterations;
+      }
+      return default(int);
+   }
+
+   private void property_iterations_Detox_ScriptEditor_Parameter_iterations_5_Set_Refresh() {
+      BlurEffect property_owner_var = null;
+      if (property_iterations_Detox_ScriptEditor_Parameter_Instance_5 != null) {
+         property_owner_var = (BlurEffect)property_iterations_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<BlurEffect>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@iterations = (int)property_iterations_Detox_ScriptEditor_Parameter_iterations_5;
+      }
+   }
+
+
+   private float property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_10_Get_Refresh() {
+      BlurEffect property_owner_var = null;
+      if (property_blurSpread_Detox_ScriptEditor_Parameter_Instance_10 != null) {
+         property_owner_var = (BlurEffect)property_blurSpread_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<BlurEffect>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@blurSpread;
+      }
+      return default(float);
+   }
+
+   private void property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_10_Set_Refresh() {
+      BlurEffect property_owner_var = null;
+      if (property_blurSpread_Detox_ScriptEditor_Parameter_Instance_10 != null) {
+         property_owner_var = (BlurEffect)property_blurSpread_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<BlurEffect>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@blurSpread = (float)property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_10;
+      }
+   }
+
+
+   private float property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_11_Get_Refresh() {
+      Camera property_owner_var = null;
+      if (property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_11 != null) {
+         property_owner_var = (Camera)property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Camera>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@fieldOfView;
+      }
+      return default(float);
+   }
+
+   private void property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_11_Set_Refresh() {
+      Camera property_owner_var = null;
+      if (property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_11 != null) {
+         property_owner_var = (Camera)property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Camera>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@fieldOfView = (float)property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_11;
+      }
+   }
+
+
+   private float property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_14_Get_Refresh() {
+      Camera property_owner_var = null;
+      if (property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_14 != null) {
+         property_owner_var = (Camera)property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Camera>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@fieldOfView;
+      }
+      return default(float);
+   }
+
+   private void property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_14_Set_Refresh() {
+      Camera property_owner_var = null;
+      if (property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_14 != null) {
+         property_owner_var = (Camera)property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Camera>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@fieldOfView = (float)property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_14;
+      }
+   }
+
+
+   private bool property_Seeable_Detox_ScriptEditor_Parameter_Seeable_17_Get_Refresh() {
+      PlayerScript_Component property_owner_var = null;
+      if (property_Seeable_Detox_ScriptEditor_Parameter_Instance_17 != null) {
+         property_owner_var = (PlayerScript_Component)property_Seeable_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<PlayerScript_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@Seeable;
+      }
+      return default(bool);
+   }
+
+   private void property_Seeable_Detox_ScriptEditor_Parameter_Seeable_17_Set_Refresh() {
+      PlayerScript_Component property_owner_var = null;
+      if (property_Seeable_Detox_ScriptEditor_Parameter_Instance_17 != null) {
+         property_owner_var = (PlayerScript_Component)property_Seeable_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<PlayerScript_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@Seeable = (bool)property_Seeable_Detox_ScriptEditor_Parameter_Seeable_17;
+      }
+   }
+
+
+   private bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_19_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Possessing_Detox_ScriptEditor_Parameter_Instance_19 != null) {
+         property_owner_var = (PlayerInput_Component)property_Possessing_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@Possessing;
+      }
+      return default(bool);
+   }
+
+   private void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_19_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Possessing_Detox_ScriptEditor_Parameter_Instance_19 != null) {
+         property_owner_var = (PlayerInput_Component)property_Possessing_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@Possessing = (bool)property_Possessing_Detox_ScriptEditor_Parameter_Possessing_19;
+      }
+   }
+
+
+   private float property_PossFoV_Detox_ScriptEditor_Parameter_PossFoV_20_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossFoV_Detox_ScriptEditor_Parameter_Instance_20 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossFoV_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@PossFoV;
+      }
+      return default(float);
+   }
+
+   private void property_PossFoV_Detox_ScriptEditor_Parameter_PossFoV_20_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossFoV_Detox_ScriptEditor_Parameter_Instance_20 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossFoV_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossFoV = (float)property_PossFoV_Detox_ScriptEditor_Parameter_PossFoV_20;
+      }
+   }
+
+
+   private float property_PossFoV_Detox_ScriptEditor_Parameter_PossFoV_21_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossFoV_Detox_ScriptEditor_Parameter_Instance_21 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossFoV_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@PossFoV;
+      }
+      return default(float);
+   }
+
+   private void property_PossFoV_Detox_ScriptEditor_Parameter_PossFoV_21_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossFoV_Detox_ScriptEditor_Parameter_Instance_21 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossFoV_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossFoV = (float)property_PossFoV_Detox_ScriptEditor_Parameter_PossFoV_21;
+      }
+   }
+
+
+   private float property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_22_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_22 != null) {
+         property_owner_var = (PlayerInput_Component)property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@OrigFoV;
+      }
+      return default(float);
+   }
+
+   private void property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_22_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_22 != null) {
+         property_owner_var = (PlayerInput_Component)property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@OrigFoV = (float)property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_22;
+      }
+   }
+
+
+   private bool property_UsingGravity_Detox_ScriptEditor_Parameter_UsingGravity_23_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_UsingGravity_Detox_ScriptEditor_Parameter_Instance_23 != null) {
+         property_owner_var = (PlayerInput_Component)property_UsingGravity_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@UsingGravity;
+      }
+      return default(bool);
+   }
+
+   private void property_UsingGravity_Detox_ScriptEditor_Parameter_UsingGravity_23_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_UsingGravity_Detox_ScriptEditor_Parameter_Instance_23 != null) {
+         property_owner_var = (PlayerInput_Component)property_UsingGravity_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@UsingGravity = (bool)property_UsingGravity_Detox_ScriptEditor_Parameter_UsingGravity_23;
+      }
+   }
+
+
+   private bool property_UsingGravity_Detox_ScriptEditor_Parameter_UsingGravity_24_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_UsingGravity_Detox_ScriptEditor_Parameter_Instance_24 != null) {
+         property_owner_var = (PlayerInput_Component)property_UsingGravity_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@UsingGravity;
+      }
+      return default(bool);
+   }
+
+   private void property_UsingGravity_Detox_ScriptEditor_Parameter_UsingGravity_24_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_UsingGravity_Detox_ScriptEditor_Parameter_Instance_24 != null) {
+         property_owner_var = (PlayerInput_Component)property_UsingGravity_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@UsingGravity = (bool)property_UsingGravity_Detox_ScriptEditor_Parameter_UsingGravity_24;
+      }
+   }
+
+
+   private bool property_MoveEnabled_Detox_ScriptEditor_Parameter_MoveEnabled_25_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_MoveEnabled_Detox_ScriptEditor_Parameter_Instance_25 != null) {
+         property_owner_var = (PlayerInput_Component)property_MoveEnabled_Detox_ScriptEditor_Parameter_Instance_25.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@MoveEnabled;
+      }
+      return default(bool);
+   }
+
+   private void property_MoveEnabled_Detox_ScriptEditor_Parameter_MoveEnabled_25_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_MoveEnabled_Detox_ScriptEditor_Parameter_Instance_25 != null) {
+         property_owner_var = (PlayerInput_Component)property_MoveEnabled_Detox_ScriptEditor_Parameter_Instance_25.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@MoveEnabled = (bool)property_MoveEnabled_Detox_ScriptEditor_Parameter_MoveEnabled_25;
+      }
+   }
+
+
+   private bool property_MoveEnabled_Detox_ScriptEditor_Parameter_MoveEnabled_26_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_MoveEnabled_Detox_ScriptEditor_Parameter_Instance_26 != null) {
+         property_owner_var = (PlayerInput_Component)property_MoveEnabled_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@MoveEnabled;
+      }
+      return default(bool);
+   }
+
+   private void property_MoveEnabled_Detox_ScriptEditor_Parameter_MoveEnabled_26_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_MoveEnabled_Detox_ScriptEditor_Parameter_Instance_26 != null) {
+         property_owner_var = (PlayerInput_Component)property_MoveEnabled_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@MoveEnabled = (bool)property_MoveEnabled_Detox_ScriptEditor_Parameter_MoveEnabled_26;
+      }
+   }
+
+
+   private bool property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_27_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_27 != null) {
+         property_owner_var = (PlayerInput_Component)property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@ValidPoss;
+      }
+      return default(bool);
+   }
+
+   private void property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_27_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_27 != null) {
+         property_owner_var = (PlayerInput_Component)property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@ValidPoss = (bool)property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_27;
+      }
+   }
+
+
+   private float property_PossBlurSpread_Detox_ScriptEditor_Parameter_PossBlurSpread_28_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossBlurSpread_Detox_ScriptEditor_Parameter_Instance_28 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossBlurSpread_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@PossBlurSpread;
+      }
+      return default(float);
+   }
+
+   private void property_PossBlurSpread_Detox_ScriptEditor_Parameter_PossBlurSpread_28_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossBlurSpread_Detox_ScriptEditor_Parameter_Instance_28 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossBlurSpread_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossBlurSpread = (float)property_PossBlurSpread_Detox_ScriptEditor_Parameter_PossBlurSpread_28;
+      }
+   }
+
+
+   private int property_PossBlurIterations_Detox_ScriptEditor_Parameter_PossBlurIterations_29_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossBlurIterations_Detox_ScriptEditor_Parameter_Instance_29 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossBlurIterations_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (int)property_owner_var.@PossBlurIterations;
+      }
+      return default(int);
+   }
+
+   private void property_PossBlurIterations_Detox_ScriptEditor_Parameter_PossBlurIterations_29_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossBlurIterations_Detox_ScriptEditor_Parameter_Instance_29 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossBlurIterations_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossBlurIterations = (int)property_PossBlurIterations_Detox_ScriptEditor_Parameter_PossBlurIterations_29;
+      }
+   }
+
+
+   private bool property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_33_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_33 != null) {
+         property_owner_var = (PlayerInput_Component)property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@ValidPoss;
+      }
+      return default(bool);
+   }
+
+   private void property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_33_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_33 != null) {
+         property_owner_var = (PlayerInput_Component)property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@ValidPoss = (bool)property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_33;
+      }
+   }
+
+
+   private float property_PossJumpSpeed_Detox_ScriptEditor_Parameter_PossJumpSpeed_37_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossJumpSpeed_Detox_ScriptEditor_Parameter_Instance_37 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossJumpSpeed_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@PossJumpSpeed;
+      }
+      return default(float);
+   }
+
+   private void property_PossJumpSpeed_Detox_ScriptEditor_Parameter_PossJumpSpeed_37_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossJumpSpeed_Detox_ScriptEditor_Parameter_Instance_37 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossJumpSpeed_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossJumpSpeed = (float)property_PossJumpSpeed_Detox_ScriptEditor_Parameter_PossJumpSpeed_37;
+      }
+   }
+
+
+   private float property_PossExitTime_Detox_ScriptEditor_Parameter_PossExitTime_43_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossExitTime_Detox_ScriptEditor_Parameter_Instance_43 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossExitTime_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@PossExitTime;
+      }
+      return default(float);
+   }
+
+   private void property_PossExitTime_Detox_ScriptEditor_Parameter_PossExitTime_43_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossExitTime_Detox_ScriptEditor_Parameter_Instance_43 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossExitTime_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossExitTime = (float)property_PossExitTime_Detox_ScriptEditor_Parameter_PossExitTime_43;
+      }
+   }
+
+
+   private Vector3 property_PossPos_Detox_ScriptEditor_Parameter_PossPos_44_Get_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Poss_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         return (Vector3)property_owner_var.@PossPos;
+      }
+      return default(Vector3);
+   }
+
+   private void property_PossPos_Detox_ScriptEditor_Parameter_PossPos_44_Set_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Poss_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossPos = (Vector3)property_PossPos_Detox_ScriptEditor_Parameter_PossPos_44;
+      }
+   }
+
+
+   private bool property_Exiting_Detox_ScriptEditor_Parameter_Exiting_49_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Exiting_Detox_ScriptEditor_Parameter_Instance_49 != null) {
+         property_owner_var = (PlayerInput_Component)property_Exiting_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@Exiting;
+      }
+      return default(bool);
+   }
+
+   private void property_Exiting_Detox_ScriptEditor_Parameter_Exiting_49_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Exiting_Detox_ScriptEditor_Parameter_Instance_49 != null) {
+         property_owner_var = (PlayerInput_Component)property_Exiting_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@Exiting = (bool)property_Exiting_Detox_ScriptEditor_Parameter_Exiting_49;
+      }
+   }
+
+
+   private bool property_Exiting_Detox_ScriptEditor_Parameter_Exiting_50_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Exiting_Detox_ScriptEditor_Parameter_Instance_50 != null) {
+         property_owner_var = (PlayerInput_Component)property_Exiting_Detox_ScriptEditor_Parameter_Instance_50.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@Exiting;
+      }
+      return default(bool);
+   }
+
+   private void property_Exiting_Detox_ScriptEditor_Parameter_Exiting_50_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Exiting_Detox_ScriptEditor_Parameter_Instance_50 != null) {
+         property_owner_var = (PlayerInput_Component)property_Exiting_Detox_ScriptEditor_Parameter_Instance_50.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@Exiting = (bool)property_Exiting_Detox_ScriptEditor_Parameter_Exiting_50;
+      }
+   }
+
+
+   private GameObject property_PossCurrent_Detox_ScriptEditor_Parameter_PossCurrent_51_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossCurrent_Detox_ScriptEditor_Parameter_Instance_51 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossCurrent_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (GameObject)property_owner_var.@PossCurrent;
+      }
+      return default(GameObject);
+   }
+
+
    /// <summary>
    /// Copies PossCurrent_51 onto the PlayerInput_Component of Instance_51. The component is looked
    /// up again on every call, so a swapped object or component is picked up. If Instance_51 is null
@@ -782,5 +1322,444 @@ public partial class PlayerPossess : uScriptLogic
       }
    }
 
+
+   private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_163_Get_Refresh() {
+      Memory_Component property_owner_var = null;
+      if (property_InMemory_Detox_ScriptEditor_Parameter_Instance_163 != null) {
+         property_owner_var = (Memory_Component)property_InMemory_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<Memory_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@InMemory;
+      }
+      return default(bool);
+   }
+
+   private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_163_Set_Refresh() {
+      Memory_Component property_owner_var = null;
+      if (property_InMemory_Detox_ScriptEditor_Parameter_Instance_163 != null) {
+         property_owner_var = (Memory_Component)property_InMemory_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<Memory_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@InMemory = (bool)property_InMemory_Detox_ScriptEditor_Parameter_InMemory_163;
+      }
+   }
+
+
+   private Vector3 property_position_Detox_ScriptEditor_Parameter_position_164_Get_Refresh() {
+      Transform property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Transform)local_Poss_UnityEngine_GameObject.GetComponent<Transform>();
+         }
+      if (null != property_owner_var) {
+         return (Vector3)property_owner_var.@position;
+      }
+      return default(Vector3);
+   }
+
+   private void property_position_Detox_ScriptEditor_Parameter_position_164_Set_Refresh() {
+      Transform property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Transform)local_Poss_UnityEngine_GameObject.GetComponent<Transform>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@position = (Vector3)property_position_Detox_ScriptEditor_Parameter_position_164;
+      }
+   }
+
+
+   private Vector3 property_position_Detox_ScriptEditor_Parameter_position_168_Get_Refresh() {
+      Transform property_owner_var = null;
+      if (local_Old_UnityEngine_GameObject != null) {
+         property_owner_var = (Transform)local_Old_UnityEngine_GameObject.GetComponent<Transform>();
+         }
+      if (null != property_owner_var) {
+         return (Vector3)property_owner_var.@position;
+      }
+      return default(Vector3);
+   }
+
+   private void property_position_Detox_ScriptEditor_Parameter_position_168_Set_Refresh() {
+      Transform property_owner_var = null;
+      if (local_Old_UnityEngine_GameObject != null) {
+         property_owner_var = (Transform)local_Old_UnityEngine_GameObject.GetComponent<Transform>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@position = (Vector3)property_position_Detox_ScriptEditor_Parameter_position_168;
+      }
+   }
+
+
+   private Vector3 property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_169_Get_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Old_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Old_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         return (Vector3)property_owner_var.@OrigPos;
+      }
+      return default(Vector3);
+   }
+
+   private void property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_169_Set_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Old_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Old_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@OrigPos = (Vector3)property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_169;
+      }
+   }
+
+
+   private Vector3 property_position_Detox_ScriptEditor_Parameter_position_170_Get_Refresh() {
+      Transform property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Transform)local_Poss_UnityEngine_GameObject.GetComponent<Transform>();
+         }
+      if (null != property_owner_var) {
+         return (Vector3)property_owner_var.@position;
+      }
+      return default(Vector3);
+   }
+
+   private void property_position_Detox_ScriptEditor_Parameter_position_170_Set_Refresh() {
+      Transform property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Transform)local_Poss_UnityEngine_GameObject.GetComponent<Transform>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@position = (Vector3)property_position_Detox_ScriptEditor_Parameter_position_170;
+      }
+   }
+
+
+   private Vector3 property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_171_Get_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Poss_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         return (Vector3)property_owner_var.@OrigPos;
+      }
+      return default(Vector3);
+   }
+
+   private void property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_171_Set_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Poss_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@OrigPos = (Vector3)property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_171;
+      }
+   }
+
+
+   private float property_PossExitTime_Detox_ScriptEditor_Parameter_PossExitTime_174_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossExitTime_Detox_ScriptEditor_Parameter_Instance_174 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossExitTime_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@PossExitTime;
+      }
+      return default(float);
+   }
+
+   private void property_PossExitTime_Detox_ScriptEditor_Parameter_PossExitTime_174_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PossExitTime_Detox_ScriptEditor_Parameter_Instance_174 != null) {
+         property_owner_var = (PlayerInput_Component)property_PossExitTime_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossExitTime = (float)property_PossExitTime_Detox_ScriptEditor_Parameter_PossExitTime_174;
+      }
+   }
+
+
+   private float property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_175_Get_Refresh() {
+      AudioMaster_Component property_owner_var = null;
+      if (property_VolSFX_Detox_ScriptEditor_Parameter_Instance_175 != null) {
+         property_owner_var = (AudioMaster_Component)property_VolSFX_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<AudioMaster_Component>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@VolSFX;
+      }
+      return default(float);
+   }
+
+   private void property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_175_Set_Refresh() {
+      AudioMaster_Component property_owner_var = null;
+      if (property_VolSFX_Detox_ScriptEditor_Parameter_Instance_175 != null) {
+         property_owner_var = (AudioMaster_Component)property_VolSFX_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<AudioMaster_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@VolSFX = (float)property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_175;
+      }
+   }
+
+
+   private GameObject property_PossObj_Detox_ScriptEditor_Parameter_PossObj_188_Get_Refresh() {
+      PlayerInputPoss_Component property_owner_var = null;
+      if (property_PossObj_Detox_ScriptEditor_Parameter_Instance_188 != null) {
+         property_owner_var = (PlayerInputPoss_Component)property_PossObj_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<PlayerInputPoss_Component>();
+         }
+      if (null != property_owner_var) {
+         return (GameObject)property_owner_var.@PossObj;
+      }
+      return default(GameObject);
+   }
+
+   private void property_PossObj_Detox_ScriptEditor_Parameter_PossObj_188_Set_Refresh() {
+      PlayerInputPoss_Component property_owner_var = null;
+      if (property_PossObj_Detox_ScriptEditor_Parameter_Instance_188 != null) {
+         property_owner_var = (PlayerInputPoss_Component)property_PossObj_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<PlayerInputPoss_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossObj = (GameObject)property_PossObj_Detox_ScriptEditor_Parameter_PossObj_188;
+      }
+   }
+
+
+   private GameObject[] property_Possables_Detox_ScriptEditor_Parameter_Possables_189_Get_Refresh() {
+      PlayerInputPoss_Component property_owner_var = null;
+      if (property_Possables_Detox_ScriptEditor_Parameter_Instance_189 != null) {
+         property_owner_var = (PlayerInputPoss_Component)property_Possables_Detox_ScriptEditor_Parameter_Instance_189.GetComponent<PlayerInputPoss_Component>();
+         }
+      if (null != property_owner_var) {
+         return (GameObject[])property_owner_var.@Possables;
+      }
+      return default(GameObject[]);
+   }
+
+   private void property_Possables_Detox_ScriptEditor_Parameter_Possables_189_Set_Refresh() {
+      PlayerInputPoss_Component property_owner_var = null;
+      if (property_Possables_Detox_ScriptEditor_Parameter_Instance_189 != null) {
+         property_owner_var = (PlayerInputPoss_Component)property_Possables_Detox_ScriptEditor_Parameter_Instance_189.GetComponent<PlayerInputPoss_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@Possables = (GameObject[])property_Possables_Detox_ScriptEditor_Parameter_Possables_189;
+      }
+   }
+
+
+   private bool property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_191_Get_Refresh() {
+      PlayerScript_Component property_owner_var = null;
+      if (property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_191 != null) {
+         property_owner_var = (PlayerScript_Component)property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<PlayerScript_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@ChapterIntroComplete;
+      }
+      return default(bool);
+   }
+
+   private void property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_191_Set_Refresh() {
+      PlayerScript_Component property_owner_var = null;
+      if (property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_191 != null) {
+         property_owner_var = (PlayerScript_Component)property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_191.GetComponent<PlayerScript_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@ChapterIntroComplete = (bool)property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_191;
+      }
+   }
+
+
+   private bool property_Ready_Detox_ScriptEditor_Parameter_Ready_197_Get_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Poss_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@Ready;
+      }
+      return default(bool);
+   }
+
+   private void property_Ready_Detox_ScriptEditor_Parameter_Ready_197_Set_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Poss_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@Ready = (bool)property_Ready_Detox_ScriptEditor_Parameter_Ready_197;
+      }
+   }
+
+
+   private float property_PossJumpTime_Detox_ScriptEditor_Parameter_PossJumpTime_198_Get_Refresh() {
+      General_Component property_owner_var = null;
+      if (property_PossJumpTime_Detox_ScriptEditor_Parameter_Instance_198 != null) {
+         property_owner_var = (General_Component)property_PossJumpTime_Detox_ScriptEditor_Parameter_Instance_198.GetComponent<General_Component>();
+         }
+      if (null != property_owner_var) {
+         return (float)property_owner_var.@PossJumpTime;
+      }
+      return default(float);
+   }
+
+   private void property_PossJumpTime_Detox_ScriptEditor_Parameter_PossJumpTime_198_Set_Refresh() {
+      General_Component property_owner_var = null;
+      if (property_PossJumpTime_Detox_ScriptEditor_Parameter_Instance_198 != null) {
+         property_owner_var = (General_Component)property_PossJumpTime_Detox_ScriptEditor_Parameter_Instance_198.GetComponent<General_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossJumpTime = (float)property_PossJumpTime_Detox_ScriptEditor_Parameter_PossJumpTime_198;
+      }
+   }
+
+
+   private bool property_Jumping_Detox_ScriptEditor_Parameter_Jumping_204_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Jumping_Detox_ScriptEditor_Parameter_Instance_204 != null) {
+         property_owner_var = (PlayerInput_Component)property_Jumping_Detox_ScriptEditor_Parameter_Instance_204.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@Jumping;
+      }
+      return default(bool);
+   }
+
+   private void property_Jumping_Detox_ScriptEditor_Parameter_Jumping_204_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Jumping_Detox_ScriptEditor_Parameter_Instance_204 != null) {
+         property_owner_var = (PlayerInput_Component)property_Jumping_Detox_ScriptEditor_Parameter_Instance_204.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@Jumping = (bool)property_Jumping_Detox_ScriptEditor_Parameter_Jumping_204;
+      }
+   }
+
+
+   private bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_206_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Possessing_Detox_ScriptEditor_Parameter_Instance_206 != null) {
+         property_owner_var = (PlayerInput_Component)property_Possessing_Detox_ScriptEditor_Parameter_Instance_206.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@Possessing;
+      }
+      return default(bool);
+   }
+
+   private void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_206_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Possessing_Detox_ScriptEditor_Parameter_Instance_206 != null) {
+         property_owner_var = (PlayerInput_Component)property_Possessing_Detox_ScriptEditor_Parameter_Instance_206.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@Possessing = (bool)property_Possessing_Detox_ScriptEditor_Parameter_Possessing_206;
+      }
+   }
+
+
+   private Vector3 property_AlignPos_Detox_ScriptEditor_Parameter_AlignPos_235_Get_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Poss_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         return (Vector3)property_owner_var.@AlignPos;
+      }
+      return default(Vector3);
+   }
+
+   private void property_AlignPos_Detox_ScriptEditor_Parameter_AlignPos_235_Set_Refresh() {
+      Possessable_Component property_owner_var = null;
+      if (local_Poss_UnityEngine_GameObject != null) {
+         property_owner_var = (Possessable_Component)local_Poss_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@AlignPos = (Vector3)property_AlignPos_Detox_ScriptEditor_Parameter_AlignPos_235;
+      }
+   }
+
+
+   private bool property_PossAlign_Detox_ScriptEditor_Parameter_PossAlign_244_Get_Refresh() {
+      MainMenu_Component property_owner_var = null;
+      if (property_PossAlign_Detox_ScriptEditor_Parameter_Instance_244 != null) {
+         property_owner_var = (MainMenu_Component)property_PossAlign_Detox_ScriptEditor_Parameter_Instance_244.GetComponent<MainMenu_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@PossAlign;
+      }
+      return default(bool);
+   }
+
+   private void property_PossAlign_Detox_ScriptEditor_Parameter_PossAlign_244_Set_Refresh() {
+      MainMenu_Component property_owner_var = null;
+      if (property_PossAlign_Detox_ScriptEditor_Parameter_Instance_244 != null) {
+         property_owner_var = (MainMenu_Component)property_PossAlign_Detox_ScriptEditor_Parameter_Instance_244.GetComponent<MainMenu_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PossAlign = (bool)property_PossAlign_Detox_ScriptEditor_Parameter_PossAlign_244;
+      }
+   }
+
+
+   private bool property_PreventRotate_Detox_ScriptEditor_Parameter_PreventRotate_245_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_245 != null) {
+         property_owner_var = (PlayerInput_Component)property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_245.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@PreventRotate;
+      }
+      return default(bool);
+   }
+
+   private void property_PreventRotate_Detox_ScriptEditor_Parameter_PreventRotate_245_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_245 != null) {
+         property_owner_var = (PlayerInput_Component)property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_245.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PreventRotate = (bool)property_PreventRotate_Detox_ScriptEditor_Parameter_PreventRotate_245;
+      }
+   }
+
+
+   private bool property_Jumping_Detox_ScriptEditor_Parameter_Jumping_246_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Jumping_Detox_ScriptEditor_Parameter_Instance_246 != null) {
+         property_owner_var = (PlayerInput_Component)property_Jumping_Detox_ScriptEditor_Parameter_Instance_246.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@Jumping;
+      }
+      return default(bool);
+   }
+
+   private void property_Jumping_Detox_ScriptEditor_Parameter_Jumping_246_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_Jumping_Detox_ScriptEditor_Parameter_Instance_246 != null) {
+         property_owner_var = (PlayerInput_Component)property_Jumping_Detox_ScriptEditor_Parameter_Instance_246.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@Jumping = (bool)property_Jumping_Detox_ScriptEditor_Parameter_Jumping_246;
+      }
+   }
+
+
+   private bool property_PreventRotate_Detox_ScriptEditor_Parameter_PreventRotate_249_Get_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_249 != null) {
+         property_owner_var = (PlayerInput_Component)property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_249.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         return (bool)property_owner_var.@PreventRotate;
+      }
+      return default(bool);
+   }
+
+   private void property_PreventRotate_Detox_ScriptEditor_Parameter_PreventRotate_249_Set_Refresh() {
+      PlayerInput_Component property_owner_var = null;
+      if (property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_249 != null) {
+         property_owner_var = (PlayerInput_Component)property_PreventRotate_Detox_ScriptEditor_Parameter_Instance_249.GetComponent<PlayerInput_Component>();
+         }
+      if (null != property_owner_var) {
+         property_owner_var.@PreventRotate = (bool)property_PreventRotate_Detox_ScriptEditor_Parameter_PreventRotate_249;
+      }
+   }
 
 }

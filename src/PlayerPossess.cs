@@ -572,11 +572,4 @@ public partial class PlayerPossess : uScriptLogic
    public event uScriptEventHandler Immediate;
    public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
 
-   // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
-   private UnityEngine.GameObject property_AlignPos_Detox_ScriptEditor_Parameter_Instance_235 = null;
-   private UnityEngine.GameObject property_OrigPos_Detox_ScriptEditor_Parameter_Instance_169 = null;
-   private UnityEngine.GameObject property_OrigPos_Detox_ScriptEditor_Parameter_Instance_171 = null;
-   private UnityEngine.GameObject property_position_Detox_ScriptEditor_Parameter_Instance_164 = null;
-   private UnityEngine.GameObject property_position_Detox_ScriptEditor_Parameter_Instance_168 = null;
-   private UnityEngine.GameObject property_position_Detox_ScriptEditor_Parameter_Instance_170 = null;
 }

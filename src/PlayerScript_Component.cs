@@ -63,6 +63,18 @@ public class PlayerScript_Component : uScriptCode
         }
     }
 
+    public bool StartWithChapter
+    {
+        get
+        {
+            return this.ExposedVariables.StartWithChapter;
+        }
+        set
+        {
+            this.ExposedVariables.StartWithChapter = value;
+        }
+    }
+
     public bool Visible
     {
         get

@@ -51,6 +51,30 @@ public class Reading_Component : uScriptCode
         }
     }
 
+    public Vector3 PageSummaryPos
+    {
+        get
+        {
+            return this.ExposedVariables.PageSummaryPos;
+        }
+        set
+        {
+            this.ExposedVariables.PageSummaryPos = value;
+        }
+    }
+
+    public Vector3 PageTitlePos
+    {
+        get
+        {
+            return this.ExposedVariables.PageTitlePos;
+        }
+        set
+        {
+            this.ExposedVariables.PageTitlePos = value;
+        }
+    }
+
     public float ReadingHideTime
     {
         get
@@ -108,6 +132,18 @@ public class Reading_Component : uScriptCode
         set
         {
             this.ExposedVariables.ThoughtWidth = value;
+        }
+    }
+
+    public float TitleTypeDelay
+    {
+        get
+        {
+            return this.ExposedVariables.TitleTypeDelay;
+        }
+        set
+        {
+            this.ExposedVariables.TitleTypeDelay = value;
         }
     }
 

@@ -18,6 +18,7 @@ public class SaveAndLoad_Component : uScriptCode
     public bool LoadingComplete;
     public bool NarReady;
     public bool NewChap;
+    public int NumReadyHumans;
     public Vector3 PossCamRot;
     public Vector3 PossPlayerRot;
     public bool RandomToD;

@@ -27,6 +27,30 @@ public class TalkManager_Component : uScriptCode
         }
     }
 
+    public string[] CoordMuteBarks
+    {
+        get
+        {
+            return this.ExposedVariables.CoordMuteBarks;
+        }
+        set
+        {
+            this.ExposedVariables.CoordMuteBarks = value;
+        }
+    }
+
+    public bool CoordSearching
+    {
+        get
+        {
+            return this.ExposedVariables.CoordSearching;
+        }
+        set
+        {
+            this.ExposedVariables.CoordSearching = value;
+        }
+    }
+
     public float GreetDelay
     {
         get

@@ -123,6 +123,18 @@ public class Training_Component : uScriptCode
         }
     }
 
+    public bool MemoryExit
+    {
+        get
+        {
+            return this.ExposedVariables.MemoryExit;
+        }
+        set
+        {
+            this.ExposedVariables.MemoryExit = value;
+        }
+    }
+
     public bool MemoryExplore
     {
         get
@@ -219,6 +231,18 @@ public class Training_Component : uScriptCode
         }
     }
 
+    public bool Saving
+    {
+        get
+        {
+            return this.ExposedVariables.Saving;
+        }
+        set
+        {
+            this.ExposedVariables.Saving = value;
+        }
+    }
+
     public bool Spooked
     {
         get
@@ -228,6 +252,18 @@ public class Training_Component : uScriptCode
         set
         {
             this.ExposedVariables.Spooked = value;
+        }
+    }
+
+    public bool StoryClue
+    {
+        get
+        {
+            return this.ExposedVariables.StoryClue;
+        }
+        set
+        {
+            this.ExposedVariables.StoryClue = value;
         }
     }
 

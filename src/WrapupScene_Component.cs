@@ -7,10 +7,13 @@ using UnityEngine;
 [AddComponentMenu("uScript/Graphs/WrapupScene")]
 public class WrapupScene_Component : uScriptCode
 {
+    public GameObject Cam;
     public GameObject EndCam;
     public bool HideMasterBed;
     public bool HideTommyBed;
     public GameObject[] ObjsToHide = new GameObject[0];
     public bool ToDAfternoon;
     public bool ToDMorning;
+    public string WrapNeg = "";
+    public string WrapPos = "";
 }
