@@ -16,5 +16,6 @@ public class AudioMaster_Component : uScriptCode
     public float VolSFX;
     public float VolType;
     public float VolVoice;
+    public float VolVoiceOver;
     public float VolWhisper;
 }

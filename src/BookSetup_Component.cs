@@ -51,6 +51,18 @@ public class BookSetup_Component : uScriptCode
         }
     }
 
+    public GameObject Label
+    {
+        get
+        {
+            return this.ExposedVariables.Label;
+        }
+        set
+        {
+            this.ExposedVariables.Label = value;
+        }
+    }
+
     public Material ReadMat
     {
         get
@@ -72,6 +84,42 @@ public class BookSetup_Component : uScriptCode
         set
         {
             this.ExposedVariables.ReadMatChan = value;
+        }
+    }
+
+    public GameObject Sprite
+    {
+        get
+        {
+            return this.ExposedVariables.Sprite;
+        }
+        set
+        {
+            this.ExposedVariables.Sprite = value;
+        }
+    }
+
+    public bool TypeDrawing
+    {
+        get
+        {
+            return this.ExposedVariables.TypeDrawing;
+        }
+        set
+        {
+            this.ExposedVariables.TypeDrawing = value;
+        }
+    }
+
+    public bool VoiceOver
+    {
+        get
+        {
+            return this.ExposedVariables.VoiceOver;
+        }
+        set
+        {
+            this.ExposedVariables.VoiceOver = value;
         }
     }
 

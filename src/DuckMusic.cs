@@ -496,6 +496,20 @@ public partial class DuckMusic : uScriptLogic
    private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_5 = (int)-1;
 
 
+   // The graph's two inputs (Reading calls Relay_Lower_Volume_345): Lower Volume sets the ducked
+   // flag and fades the music down; Raise Volume undoes a duck that is in place.
+   [FriendlyName("Lower Volume", "")]
+   public void Lower_Volume()
+   {
+      Relay_True_10();
+   }
+
+   [FriendlyName("Raise Volume", "")]
+   public void Raise_Volume()
+   {
+      Relay_In_13();
+   }
+
    // Declared here: lifecycle methods that this graph's own code uses but no file of the first commit declares.
    public void Awake()
    {

@@ -171,6 +171,18 @@ public class General_Component : uScriptCode
         }
     }
 
+    public float PossJumpTime
+    {
+        get
+        {
+            return this.ExposedVariables.PossJumpTime;
+        }
+        set
+        {
+            this.ExposedVariables.PossJumpTime = value;
+        }
+    }
+
     public GameObject[] SearchSpotList
     {
         get

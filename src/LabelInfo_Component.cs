@@ -15,6 +15,30 @@ public class LabelInfo_Component : uScriptCode
     {
     }
 
+    public float BackY
+    {
+        get
+        {
+            return this.ExposedVariables.BackY;
+        }
+        set
+        {
+            this.ExposedVariables.BackY = value;
+        }
+    }
+
+    public float Offset
+    {
+        get
+        {
+            return this.ExposedVariables.Offset;
+        }
+        set
+        {
+            this.ExposedVariables.Offset = value;
+        }
+    }
+
     public bool Sized
     {
         get

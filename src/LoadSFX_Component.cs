@@ -8,6 +8,7 @@ using UnityEngine;
 public class LoadSFX_Component : uScriptCode
 {
     public AudioClip Absorb;
+    public AudioClip Book;
     public AudioClip DoorClose;
     public AudioClip DoorOpen;
     public AudioClip IntroCar;

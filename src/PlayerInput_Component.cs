@@ -39,6 +39,18 @@ public class PlayerInput_Component : uScriptCode
         }
     }
 
+    public bool Exiting
+    {
+        get
+        {
+            return this.ExposedVariables.Exiting;
+        }
+        set
+        {
+            this.ExposedVariables.Exiting = value;
+        }
+    }
+
     public float Hor
     {
         get
@@ -159,6 +171,18 @@ public class PlayerInput_Component : uScriptCode
         }
     }
 
+    public bool MoveEnabled
+    {
+        get
+        {
+            return this.ExposedVariables.MoveEnabled;
+        }
+        set
+        {
+            this.ExposedVariables.MoveEnabled = value;
+        }
+    }
+
     public float MovSpeed
     {
         get
@@ -216,6 +240,30 @@ public class PlayerInput_Component : uScriptCode
         set
         {
             this.ExposedVariables.PossB = value;
+        }
+    }
+
+    public int PossBlurIterations
+    {
+        get
+        {
+            return this.ExposedVariables.PossBlurIterations;
+        }
+        set
+        {
+            this.ExposedVariables.PossBlurIterations = value;
+        }
+    }
+
+    public float PossBlurSpread
+    {
+        get
+        {
+            return this.ExposedVariables.PossBlurSpread;
+        }
+        set
+        {
+            this.ExposedVariables.PossBlurSpread = value;
         }
     }
 
@@ -279,6 +327,18 @@ public class PlayerInput_Component : uScriptCode
         }
     }
 
+    public float PossJumpSpeed
+    {
+        get
+        {
+            return this.ExposedVariables.PossJumpSpeed;
+        }
+        set
+        {
+            this.ExposedVariables.PossJumpSpeed = value;
+        }
+    }
+
     public float PossVignetteInt
     {
         get
@@ -288,6 +348,18 @@ public class PlayerInput_Component : uScriptCode
         set
         {
             this.ExposedVariables.PossVignetteInt = value;
+        }
+    }
+
+    public bool PreventRotate
+    {
+        get
+        {
+            return this.ExposedVariables.PreventRotate;
+        }
+        set
+        {
+            this.ExposedVariables.PreventRotate = value;
         }
     }
 
@@ -324,6 +396,18 @@ public class PlayerInput_Component : uScriptCode
         set
         {
             this.ExposedVariables.UsePromptEnabled = value;
+        }
+    }
+
+    public bool UsingGravity
+    {
+        get
+        {
+            return this.ExposedVariables.UsingGravity;
+        }
+        set
+        {
+            this.ExposedVariables.UsingGravity = value;
         }
     }
 

@@ -7,10 +7,13 @@ using UnityEngine;
 [AddComponentMenu("uScript/Graphs/Possessable")]
 public class Possessable_Component : uScriptCode
 {
+    public Vector3 AlignPos;
     public bool AlignView;
     public GameObject[] Kids = new GameObject[0];
     public bool KidsFound;
     public GameObject[] Lights = new GameObject[0];
     public bool On;
     public Vector3 OrigPos;
+    public Vector3 PossPos;
+    public bool Ready;
 }

@@ -23,6 +23,7 @@ public class SaveAndLoad_Component : uScriptCode
     public Vector3 PossPlayerRot;
     public bool RandomToD;
     public bool SavePurge;
+    public bool ScreenReady;
     public GameObject StartingPossObj;
     public string ToD = "";
     public bool TrainingReady;

@@ -183,6 +183,18 @@ public class Training_Component : uScriptCode
         }
     }
 
+    public float NonModalVerBuffer
+    {
+        get
+        {
+            return this.ExposedVariables.NonModalVerBuffer;
+        }
+        set
+        {
+            this.ExposedVariables.NonModalVerBuffer = value;
+        }
+    }
+
     public bool Objectives
     {
         get

@@ -12,13 +12,19 @@ namespace UnityEngine
 		public Bounds bounds { get { return new Bounds(transform.position, transform.localScale); } }
 	}
 
-	/// <summary>Moves its transform by the motion given: there is no physics engine, so nothing blocks it.</summary>
+	/// <summary>Moves its transform by the motion given: there is no physics engine, so nothing blocks it
+	/// and a move that does not rise ends standing on the ground.</summary>
 	public class CharacterController : Collider
 	{
+		CollisionFlags flags;
+
+		public bool isGrounded { get { return (flags & CollisionFlags.Below) != 0; } }
+
 		public CollisionFlags Move(Vector3 motion)
 		{
 			transform.position += motion;
-			return CollisionFlags.None;
+			flags = motion.y <= 0f ? CollisionFlags.Below : CollisionFlags.None;
+			return flags;
 		}
 	}
 }

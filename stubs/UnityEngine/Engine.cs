@@ -47,6 +47,9 @@ namespace UnityEngine
 			set { dataPath = value; PlayerPrefs.Forget(); }
 		}
 
+		/// <summary>The name of the scene loaded last ("" before the first load).</summary>
+		public static string CurrentScene { get; private set; }
+
 		/// <summary>Registers the builder that SceneManager.LoadScene/Application.LoadLevel call for this scene.</summary>
 		public static void RegisterScene(string name, Action build)
 		{
@@ -109,6 +112,7 @@ namespace UnityEngine
 			scenes.Clear();
 			pendingScene = null;
 			pendingLoad = null;
+			CurrentScene = "";
 			fixedAccumulator = 0f;
 			QuitRequested = false;
 			Time.Reset();
@@ -328,6 +332,7 @@ namespace UnityEngine
 					if (!g.destroyed && g.transform.parentTr == null && !g.keepOnLoad) DestroyNow(g);
 				destroys.Clear();
 			}
+			CurrentScene = name;
 			Action build;
 			if (scenes.TryGetValue(name, out build)) build();
 			op.isDone = true;

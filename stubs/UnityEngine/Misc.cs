@@ -18,6 +18,8 @@ namespace UnityEngine
 	{
 		public static Object Load(string path) { return null; }
 		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation { isDone = true }; }
+		/// <summary>Nothing is loaded from disk here, so there is no memory to give back.</summary>
+		public static void UnloadAsset(Object assetToUnload) { }
 	}
 
 	/// <summary>Named only by a using alias in the sources; no member is used.</summary>
