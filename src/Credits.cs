@@ -404,6 +404,7 @@ public partial class Credits : uScriptLogic
    uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_131 = new uScriptAct_LoadAudioClip( );
    uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_134 = new uScriptAct_LoadAudioClip( );
    uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_85 = new uScriptAct_LoadLevel( );
+   uScriptAct_ModifyListByIndexString logic_uScriptAct_ModifyListByIndexString_uScriptAct_ModifyListByIndexString_115 = new uScriptAct_ModifyListByIndexString( );
    uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_102 = new uScriptAct_ModifyListInt( );
    uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_108 = new uScriptAct_ModifyListInt( );
    uScriptAct_ModifyListInt logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_110 = new uScriptAct_ModifyListInt( );

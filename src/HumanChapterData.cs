@@ -88,6 +88,7 @@ public partial class HumanChapterData : uScriptLogic
     public bool UnreadMems;
     public bool WatchingTommy;
     public string WrapOpt = "";
+    public string PrevChap = "";
 
     /// <summary>
     /// There is one owner field per numbered connection. The number matches the suffix used by

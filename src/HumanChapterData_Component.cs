@@ -267,6 +267,18 @@ public class HumanChapterData_Component : uScriptCode
         }
     }
 
+    public string PrevChap
+    {
+        get
+        {
+            return this.ExposedVariables.PrevChap;
+        }
+        set
+        {
+            this.ExposedVariables.PrevChap = value;
+        }
+    }
+
     private void Awake()
     {
         this.useGUILayout = false;
