@@ -8,6 +8,10 @@ public partial class PlayerScript : uScriptLogic
     /// Fade time in seconds used when line of sight is broken. It is kept separate from
     /// SpottedFadeTime so the two fades can differ.
     /// </summary>
+    /// <summary>
+    /// How near the humans' AI stops from the player; HumanAI reads it through PlayerScript_Component.
+    /// </summary>
+    public float AIStopDist = 2.5f;
     public float BrokeLoSFadeTime = 1.5f;
     /// <summary>
     /// When true, typed text is skipped in the editor only, because its name marks it editor-only.
