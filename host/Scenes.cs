@@ -3,6 +3,7 @@
 // read from them, and the graph components attached where the scripts expect them.
 using System;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 public static class Scenes
 {

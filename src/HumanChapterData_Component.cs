@@ -135,6 +135,18 @@ public class HumanChapterData_Component : uScriptCode
         }
     }
 
+    public string PrevChap
+    {
+        get
+        {
+            return this.ExposedVariables.PrevChap;
+        }
+        set
+        {
+            this.ExposedVariables.PrevChap = value;
+        }
+    }
+
     public GameObject SmartZone
     {
         get
@@ -264,18 +276,6 @@ public class HumanChapterData_Component : uScriptCode
         set
         {
             this.ExposedVariables.WrapOpt = value;
-        }
-    }
-
-    public string PrevChap
-    {
-        get
-        {
-            return this.ExposedVariables.PrevChap;
-        }
-        set
-        {
-            this.ExposedVariables.PrevChap = value;
         }
     }
 

@@ -99,18 +99,6 @@ public class PlayerScript_Component : uScriptCode
         }
     }
 
-    public float AIStopDist
-    {
-        get
-        {
-            return this.ExposedVariables.AIStopDist;
-        }
-        set
-        {
-            this.ExposedVariables.AIStopDist = value;
-        }
-    }
-
     private void Awake()
     {
         this.useGUILayout = false;
