@@ -1,6 +1,6 @@
 // The start's driver: builds the first scene, runs the frames with the input steps and prints what a
-// player sees (log lines come from the engine stand-in's Debug; label texts and panels shown or hidden
-// are printed here).
+// player sees (log lines come from the engine stand-in's Debug; label texts, panels, buttons and
+// widgets shown or hidden, fades of panels and widgets, and the scenes loaded are printed here).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,7 +32,28 @@ public static class Game
 	public static int Play(int frames, List<Step> steps, TextWriter output)
 	{
 		Action<UILabel, string> label = (l, text) => output.WriteLine("[{0,7:0.00}s] label {1}: {2}", Time.time, l.name, text);
-		Action<GameObject, bool> shown = (g, active) => { if (g.GetComponent<UIPanel>() != null) output.WriteLine("[{0,7:0.00}s] {1} {2}", Time.time, active ? "shown" : "hidden", g.name); };
+		Dictionary<GameObject, bool> visible = new Dictionary<GameObject, bool>();
+		List<GameObject> switched = new List<GameObject>();
+		float switchedAt = 0f;
+		Action<GameObject, bool> shown = (g, active) =>
+		{
+			if (!Seen(g) || switched.Contains(g))
+			{
+				return;
+			}
+			if (!visible.ContainsKey(g))
+			{
+				visible[g] = !active && (g.transform.parent == null || g.transform.parent.gameObject.activeInHierarchy);
+			}
+			if (switched.Count == 0)
+			{
+				switchedAt = Time.time;
+			}
+			switched.Add(g);
+		};
+		Dictionary<Component, float> alphas = new Dictionary<Component, float>();
+		Dictionary<Component, float> fadeStarts = new Dictionary<Component, float>();
+		string scene = Engine.CurrentScene;
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
 		try
@@ -50,6 +71,17 @@ public static class Game
 				}
 				Engine.Frame();
 				frame++;
+				if (Engine.CurrentScene != scene)
+				{
+					scene = Engine.CurrentScene;
+					visible.Clear();
+					switched.Clear();
+					alphas.Clear();
+					fadeStarts.Clear();
+					output.WriteLine("[{0,7:0.00}s] scene {1} loaded", Time.time, scene);
+				}
+				Switched(visible, switched, switchedAt, output);
+				Fades(alphas, fadeStarts, output);
 			}
 			return frame;
 		}
@@ -57,6 +89,77 @@ public static class Game
 		{
 			UILabel.TextChanged -= label;
 			GameObject.ActiveChanged -= shown;
+		}
+	}
+
+	/// <summary>What a player sees appear and go: panels, widgets (labels, sprites) and the buttons the graphs listen to.</summary>
+	static bool Seen(GameObject g)
+	{
+		return g.GetComponent<UIPanel>() != null || g.GetComponent<UIWidget>() != null || g.GetComponent<NGUIuScript>() != null;
+	}
+
+	/// <summary>
+	/// At the end of a frame, prints the objects switched in it that are now shown or hidden where they
+	/// were not before; an object that went with its parent is left to the parent's line.
+	/// </summary>
+	static void Switched(Dictionary<GameObject, bool> visible, List<GameObject> switched, float at, TextWriter output)
+	{
+		List<GameObject> changed = new List<GameObject>();
+		foreach (GameObject g in switched)
+		{
+			if (g != null && g.activeInHierarchy != visible[g])
+			{
+				changed.Add(g);
+			}
+		}
+		foreach (GameObject g in changed)
+		{
+			Transform parent = g.transform.parent;
+			if (parent == null || !changed.Contains(parent.gameObject))
+			{
+				output.WriteLine("[{0,7:0.00}s] {1} {2}", at, g.activeInHierarchy ? "shown" : "hidden", g.name);
+			}
+		}
+		foreach (GameObject g in switched)
+		{
+			if (g != null)
+			{
+				visible[g] = g.activeInHierarchy;
+			}
+		}
+		switched.Clear();
+	}
+
+	/// <summary>Prints a panel's or widget's alpha change once it has stopped changing (a fade, or a value set at once).</summary>
+	static void Fades(Dictionary<Component, float> alphas, Dictionary<Component, float> fadeStarts, TextWriter output)
+	{
+		List<Component> shown = new List<Component>(UnityEngine.Object.FindObjectsOfType<UIPanel>());
+		shown.AddRange(UnityEngine.Object.FindObjectsOfType<UIWidget>());
+		foreach (Component c in shown)
+		{
+			float alpha = c is UIPanel ? ((UIPanel)c).alpha : ((UIWidget)c).alpha;
+			float last;
+			if (!alphas.TryGetValue(c, out last))
+			{
+				alphas[c] = alpha;
+				continue;
+			}
+			alphas[c] = alpha;
+			if (alpha != last)
+			{
+				if (!fadeStarts.ContainsKey(c))
+				{
+					fadeStarts[c] = last;
+				}
+			}
+			else if (fadeStarts.ContainsKey(c))
+			{
+				if (fadeStarts[c] != alpha)
+				{
+					output.WriteLine("[{0,7:0.00}s] {1} alpha {2:0.##} -> {3:0.##}", Time.time, c.name, fadeStarts[c], alpha);
+				}
+				fadeStarts.Remove(c);
+			}
 		}
 	}
 

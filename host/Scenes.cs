@@ -1,6 +1,7 @@
 // The scenes, as the engine would load them from the game's scene files (which are not part of the
 // project): the objects that the scripts look up by name or tag, with the components that the scripts
-// read from them, and the graph components attached where the scripts expect them.
+// read from them, the values those components hold in the scene, and the graph components attached
+// where the scripts expect them (a graph's owner is the object it subscribes to and switches).
 using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -10,24 +11,57 @@ public static class Scenes
 	/// <summary>The scene the game starts in: the house, with the main menu over it.</summary>
 	public const string First = "House_Gameplay";
 
+	/// <summary>The loading screen that a new game (MenuTutorialCheck, Credits, PlayerScript) loads; it loads the house.</summary>
+	public const string Loading = "NewGameScene";
+
+	/// <summary>The option rows of Panel-Options: each has X-ButtonLeft/-ButtonRight, XCurrent-Label and XDescrip-Label.</summary>
 	static readonly string[] Options = { "Resolution", "Fullscreen", "VSync", "AA", "MouseSens", "MouseSmooth", "Invert", "Music", "SFX", "Voice", "ReadVO", "DioSub", "ObjUpdates", "ChoiceCheck", "CrossAlpha", "AlignView", "Difficulty" };
 
 	/// <summary>Registers the scenes and asks the engine to load the first one at the end of the next frame.</summary>
 	public static void Start()
 	{
 		Engine.RegisterScene(First, BuildHouse);
+		Engine.RegisterScene(Loading, BuildLoading);
 		SceneManager.LoadScene(First);
 	}
 
 	static void BuildHouse()
 	{
+		// The master object comes first: the scene's objects start in the order they were made.
 		GameObject master = Make("_uScript", typeof(uScript_MasterComponent), typeof(uScript_ReceiveSignal),
-			typeof(SaveAndLoad_Component), typeof(AudioMaster_Component), typeof(LoadSFX_Component), typeof(General_Component));
-		GameObject save = Make("EasySaveHelper", typeof(EasySaveHelper));
-		save.GetComponent<EasySaveHelper>().saveFileName = "SaveGame";
+			typeof(SaveAndLoad_Component), typeof(AudioMaster_Component), typeof(LoadSFX_Component), typeof(ActBreak_Component));
+		// The SaveAndLoad graph, which reports the narrative read and the loading done, is not part of
+		// the project; its component holds the state that graph reaches once the house is loaded.
+		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
+		saveAndLoad.NarReady = true;
+		saveAndLoad.LoadingComplete = true;
+		// The Easy Save helper keeps itself over scene loads (DontDestroyOnLoad): a reload finds it there.
+		if (GameObject.Find("EasySaveHelper") == null)
+		{
+			Make("EasySaveHelper", typeof(EasySaveHelper)).GetComponent<EasySaveHelper>().saveFileName = "SaveGame";
+		}
+		saveAndLoad.ESLoc = GameObject.Find("EasySaveHelper");
 
 		Make("Main Camera", typeof(Camera), typeof(AudioListener), typeof(BloomAndLensFlares), typeof(BlurEffect), typeof(GrayscaleEffect), typeof(Vignetting), typeof(PP_Glow_SM3));
 		Make("Player", typeof(AudioSource));
+		Make("TypewriterSource", typeof(AudioSource));
+		Make("DanStoryTypewriter", typeof(AudioSource));
+		Make("2DSource1", typeof(AudioSource));
+		Make("CreditSongSource", typeof(AudioSource));
+
+		// The house as the General graph reads it at start: search spots, the history images of the
+		// family (each owned by one of them), the fonts, and the act-break cameras that show behind the menu.
+		GameObject dan = Make("Dan");
+		GameObject aldenia = Make("Aldenia");
+		GameObject tommy = Make("Tommy");
+		Make("SearchSpots/SearchSpot-Kitchen");
+		Make("SearchSpots/SearchSpot-Hall");
+		HistoryImage("HistoryImages/HistoryImage-Dan", dan);
+		HistoryImage("HistoryImages/HistoryImage-Aldenia", aldenia);
+		HistoryImage("HistoryImages/HistoryImage-Tommy", tommy);
+		Make("Fonts/Font-Typewriter", typeof(UILabel));
+		Make("Fonts/Font-Hand", typeof(UILabel));
+		master.GetComponent<ActBreak_Component>().ActBreakCams = new[] { Make("ActBreakCams/ActBreakCam-Porch", typeof(Camera)), Make("ActBreakCams/ActBreakCam-Kitchen", typeof(Camera)) };
 
 		Make("UI Root/Camera/Sprite-WhiteFade", typeof(UISprite));
 		Make("UI Root/Camera/Sprite-Crosshair", typeof(UISprite));
@@ -35,19 +69,21 @@ public static class Scenes
 		Make("UI Root/Camera/Label-TrainingModal", typeof(UILabel));
 
 		Panel("Panel-MainMenu", "Button-NewGame", "Button-Continue", "Button-Options", "Button-Help", "Button-Credits", "Button-Recap", "Button-Quit");
-		Panel("Panel-NewGameCheck", "NewGameCheck-ButtonYes", "NewGameCheck-ButtonNo");
-		Panel("Panel-NewGame");
-		Panel("Panel-TutorialCheck", "TutorialCheck-ButtonYes", "TutorialCheck-ButtonNo");
+		// Panels that no graph of the project switches off at start are there, transparent, until a
+		// transition fades them in. The tutorial question sits on the new-game panel: it shows with it.
+		Panel("Panel-NewGameCheck").GetComponent<UIPanel>().alpha = 0f;
+		Panel("Panel-NewGame").GetComponent<UIPanel>().alpha = 0f;
+		Panel("Panel-NewGame/Panel-TutorialCheck", "TutorialCheck-ButtonYes", "TutorialCheck-ButtonNo");
 		Panel("Panel-Quit", "Quit-ButtonYes", "Quit-ButtonNo");
-		Panel("Panel-Help");
+		Panel("Panel-Help").GetComponent<UIPanel>().alpha = 0f;
 		Make("UI Root/Camera/Panel-Help/Label-Help", typeof(UILabel));
 		Panel("Panel-Credits");
 		Make("UI Root/Camera/Panel-Credits/Label-Credits", typeof(UILabel));
 		Panel("Panel-Recap");
 		Make("UI Root/Camera/Panel-Recap/Label-Recap", typeof(UILabel));
-		Panel("Panel-Controls");
-		Panel("Panel-Load");
-		Make("UI Root/Camera/Panel-Load/LoadingLabel", typeof(UILabel), typeof(PersistentLoadingHelper));
+		Panel("Panel-Controls").GetComponent<UIPanel>().alpha = 0f;
+		Panel("Panel-Load").GetComponent<UIPanel>().alpha = 0f;
+		Make("UI Root/Camera/Panel-Load/LoadingLabel", typeof(UILabel));
 		Make("UI Root/Camera/Panel-Load/SplashSprite", typeof(UISprite));
 
 		GameObject options = Panel("Panel-Options", "Resolution-ButtonApply", "Resolution-ButtonCancel", "ResolutionHover", "Customize-Button");
@@ -61,14 +97,60 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Options/" + option + "Descrip-Label", typeof(UILabel));
 		}
 
-		// The graphs wake last, when every object they look up is there.
-		foreach (Type graph in new[] { typeof(Controls_Component), typeof(ControlAssignment_Component), typeof(ResolutionManager_Component),
-			typeof(MainMenu_Component), typeof(MenuQuit_Component), typeof(MenuTutorialCheck_Component),
-			typeof(Credits_Component), typeof(Recap_Component), typeof(LoadingScene_Component) })
+		// The graphs wake last, when every object they look up is there. The master's graphs sit on
+		// "_uScript" (the others read their components there); a panel's graph sits on its panel, which
+		// it switches off at start and whose keys it listens to while the panel is up.
+		foreach (Type graph in new[] { typeof(General_Component), typeof(Controls_Component), typeof(PlayerInput_Component), typeof(ResolutionManager_Component),
+			typeof(Narrative_Component), typeof(MainMenu_Component), typeof(Credits_Component) })
 		{
 			master.AddComponent(graph);
 		}
+		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
+		GameObject finalChapter = Make("Chapters/Chapter-Final", typeof(Common_Component));
+		finalChapter.GetComponent<Common_Component>().MySaveName = "ChapterFinal";
+		finalChapter.AddComponent<Chapter_Component>();
+		master.GetComponent<Narrative_Component>().FinalChapter = finalChapter;
+		// The main menu is on in this scene (off, the house goes straight to the tutorial question).
+		master.GetComponent<MainMenu_Component>().MainMenuEnabled = true;
+		Credits credits = master.GetComponent<Credits_Component>().ExposedVariables;
+		credits.CreditsSpeed = 60f;
+		credits.CreditsScreenRatio = 0.8f;
+		credits.CreditPreRollTime = 1f;
+		credits.SongFadeOutTime = 2f;
 		options.AddComponent<MenuOptions_Component>();
+		foreach (string option in Options)
+		{
+			if (option != "Resolution")
+			{
+				OptionHover hover = Make("UI Root/Camera/Panel-Options/" + option + "Hover", typeof(OptionHover_Component)).GetComponent<OptionHover_Component>().ExposedVariables;
+				hover.LeftButton = GameObject.Find(option + "-ButtonLeft");
+				hover.RightButton = GameObject.Find(option + "-ButtonRight");
+				hover.DescriptionLabel = GameObject.Find(option + "Descrip-Label");
+			}
+		}
+		GameObject.Find("Panel-Quit").AddComponent<MenuQuit_Component>();
+		GameObject.Find("Panel-TutorialCheck").AddComponent<MenuTutorialCheck_Component>();
+		GameObject.Find("Panel-Recap").AddComponent<Recap_Component>();
+		GameObject.Find("Panel-Help").AddComponent<MenuHelp_Component>();
+	}
+
+	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
+	static void BuildLoading()
+	{
+		GameObject master = Make("_uScript", typeof(uScript_MasterComponent));
+		Panel("Panel-Load");
+		Make("UI Root/Camera/Panel-Load/LoadingLabel", typeof(UILabel));
+		Make("UI Root/Camera/Panel-Load/SplashSprite", typeof(UISprite));
+		GameObject persistent = Make("PersistentLoading", typeof(PersistentLoadingHelper));
+		persistent.GetComponent<PersistentLoadingHelper>().LoadingUscriptObj = master;
+		master.AddComponent<ResolutionManager_Component>();
+		master.AddComponent<LoadingScene_Component>().ExposedVariables.PersistentLoadingObject = persistent;
+	}
+
+	/// <summary>A history image of the house, owned by one of the family.</summary>
+	static void HistoryImage(string path, GameObject owner)
+	{
+		Make(path, typeof(Common_Component)).GetComponent<Common_Component>().Owner = owner;
 	}
 
 	/// <summary>A panel of the menu under the UI camera, with its buttons.</summary>

@@ -71,9 +71,19 @@ public class MenuTransition : uScriptLogic
 		{
 			if (go != null)
 			{
-				go.SetActive(active);
+				SetActiveWithChildren(go, active);
 			}
 		}
+	}
+
+	/// <summary>A panel is switched with everything on it (its graphs set their own parts again when it shows); the children go first.</summary>
+	static void SetActiveWithChildren(GameObject go, bool active)
+	{
+		for (int i = 0; i < go.transform.childCount; i++)
+		{
+			SetActiveWithChildren(go.transform.GetChild(i).gameObject, active);
+		}
+		go.SetActive(active);
 	}
 
 	/// <summary>Moves the transition on to the given progress; reports Out when the fade-in ends.</summary>
@@ -93,6 +103,12 @@ public class MenuTransition : uScriptLogic
 			SetAlphas(enablePanels, 0f, false);
 			phase = 2;
 			elapsed = 0f;
+			// A graph that sits on a panel it has just switched off gets no more updates: its new
+			// panels are shown at once.
+			if (uScriptParent != null && !uScriptParent.activeInHierarchy)
+			{
+				Advance(FadeTime + 1f);
+			}
 			return;
 		}
 		SetAlphas(enablePanels, t, false);

@@ -15,6 +15,18 @@ public class PlayerScript_Component : uScriptCode
     {
     }
 
+    public float AIStopDist
+    {
+        get
+        {
+            return this.ExposedVariables.AIStopDist;
+        }
+        set
+        {
+            this.ExposedVariables.AIStopDist = value;
+        }
+    }
+
     public bool ChapterIntroComplete
     {
         get

@@ -873,6 +873,12 @@ public partial class Recap : uScriptLogic
    }
    private void Relay_uScriptStart_170()
    {
+      Relay_TurnOff_169();
+   }
+   private void Relay_TurnOff_169()
+   {
+      logic_uScriptAct_Toggle_Target_169 = new UnityEngine.GameObject[] { owner_Connection_168 };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_169.TurnOff(logic_uScriptAct_Toggle_Target_169, logic_uScriptAct_Toggle_IgnoreChildren_169);
    }
    private void Relay_uScriptLateStart_170()
    {

@@ -38,11 +38,12 @@ public class uScriptAct_Toggle : uScriptLogic
 		return target == null ? new GameObject[0] : Array.FindAll(target, go => go != null);
 	}
 
+	// The children get their state first: the target's own OnEnable/OnDisable (and the handlers of
+	// its enable event) then see the whole object as it ends up.
 	static void Set(GameObject go, bool active, bool ignoreChildren)
 	{
-		go.SetActive(active);
-		if (ignoreChildren) return;
 		Transform t = go.transform;
-		for (int i = 0; i < t.childCount; i++) Set(t.GetChild(i).gameObject, active, false);
+		for (int i = 0; !ignoreChildren && i < t.childCount; i++) Set(t.GetChild(i).gameObject, active, false);
+		go.SetActive(active);
 	}
 }

@@ -2,7 +2,11 @@
 using System;
 using UnityEngine;
 
-/// <summary>Raises uScriptStart from the engine's Start call and uScriptLateStart on the first Update after it.</summary>
+/// <summary>
+/// Raises uScriptStart on its first Update, when every component of the scene has had its Start (the
+/// graphs find their scene objects in their own Start and subscribe before), and uScriptLateStart on
+/// the Update after it.
+/// </summary>
 public class uScript_Global : MonoBehaviour
 {
 	public delegate void uScriptEventHandler(object sender, EventArgs args);
@@ -10,18 +14,20 @@ public class uScript_Global : MonoBehaviour
 	public event uScriptEventHandler uScriptStart;
 	public event uScriptEventHandler uScriptLateStart;
 
+	bool startDone;
 	bool lateStartDone;
-
-	void Start()
-	{
-		if (uScriptStart != null)
-		{
-			uScriptStart(this, EventArgs.Empty);
-		}
-	}
 
 	void Update()
 	{
+		if (!startDone)
+		{
+			startDone = true;
+			if (uScriptStart != null)
+			{
+				uScriptStart(this, EventArgs.Empty);
+			}
+			return;
+		}
 		if (lateStartDone)
 		{
 			return;
