@@ -8,22 +8,31 @@ using UnityEngine;
 
 public static class Game
 {
-	/// <summary>One input: a click on a named object or a key press, at a frame.</summary>
+	/// <summary>One input at a frame: a click on a named object, the mouse coming over it (or leaving it: "off"), or a key press.</summary>
 	public class Step
 	{
 		public int Frame;
-		public bool Click;
+		public string Kind;
 		public string Target;
 		public int Hold = 1;
+		public bool Over = true;
 
+		/// <summary>A click (click true) or a key press.</summary>
 		public static Step Parse(string text, bool click)
 		{
+			return Parse(text, click ? "click" : "key");
+		}
+
+		/// <summary>text is FRAME:Target[:HOLD] for a key, FRAME:Target[:off] for a hover, FRAME:Target for a click.</summary>
+		public static Step Parse(string text, string kind)
+		{
 			string[] parts = text.Split(':');
-			Step step = new Step { Frame = int.Parse(parts[0]), Click = click, Target = parts[1] };
-			if (parts.Length > 2)
+			Step step = new Step { Frame = int.Parse(parts[0]), Kind = kind, Target = parts[1] };
+			if (parts.Length > 2 && kind == "key")
 			{
 				step.Hold = int.Parse(parts[2]);
 			}
+			step.Over = !(parts.Length > 2 && parts[2] == "off");
 			return step;
 		}
 	}
@@ -163,20 +172,25 @@ public static class Game
 		}
 	}
 
-	/// <summary>A click is what NGUI sends to the object under the mouse; a key goes to the input queue.</summary>
+	/// <summary>A click (or the mouse coming over or leaving) is what NGUI sends to the object under the mouse; a key goes to the input queue.</summary>
 	public static void Perform(Step step, TextWriter output)
 	{
-		if (!step.Click)
+		if (step.Kind == "key")
 		{
 			output.WriteLine("[{0,7:0.00}s] key {1}", Time.time, step.Target);
 			Input.Press((KeyCode)Enum.Parse(typeof(KeyCode), step.Target), step.Hold);
 			return;
 		}
 		GameObject target = GameObject.Find(step.Target);
-		output.WriteLine("[{0,7:0.00}s] click {1}{2}", Time.time, step.Target, target == null ? " (not there)" : "");
-		if (target != null)
+		string what = step.Kind == "click" ? "click" : step.Over ? "hover" : "hover off";
+		output.WriteLine("[{0,7:0.00}s] {1} {2}{3}", Time.time, what, step.Target, target == null ? " (not there)" : "");
+		if (target != null && step.Kind == "click")
 		{
 			target.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+		}
+		else if (target != null)
+		{
+			target.SendMessage("OnHover", step.Over, SendMessageOptions.DontRequireReceiver);
 		}
 	}
 }

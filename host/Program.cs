@@ -7,7 +7,7 @@ using UnityEngine;
 
 public static class Program
 {
-	const string Usage = "usage: Host [--frames N] [--data DIR] [--click FRAME:Object] [--key FRAME:KeyCode[:HOLD]] ...";
+	const string Usage = "usage: Host [--frames N] [--data DIR] [--click FRAME:Object] [--hover FRAME:Object[:off]] [--key FRAME:KeyCode[:HOLD]] ...";
 
 	public static int Main(string[] args)
 	{
@@ -21,8 +21,9 @@ public static class Program
 			{
 				case "--frames": frames = int.Parse(value); i++; break;
 				case "--data": data = value; i++; break;
-				case "--click": steps.Add(Game.Step.Parse(value, true)); i++; break;
-				case "--key": steps.Add(Game.Step.Parse(value, false)); i++; break;
+				case "--click": steps.Add(Game.Step.Parse(value, "click")); i++; break;
+				case "--hover": steps.Add(Game.Step.Parse(value, "hover")); i++; break;
+				case "--key": steps.Add(Game.Step.Parse(value, "key")); i++; break;
 				default: Console.Error.WriteLine(Usage); return 2;
 			}
 		}

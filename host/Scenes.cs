@@ -3,6 +3,7 @@
 // read from them, the values those components hold in the scene, and the graph components attached
 // where the scripts expect them (a graph's owner is the object it subscribes to and switches).
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -15,6 +16,8 @@ public static class Scenes
 	public const string Loading = "NewGameScene";
 
 	/// <summary>The option rows of Panel-Options: each has X-ButtonLeft/-ButtonRight, XCurrent-Label and XDescrip-Label.</summary>
+	static readonly Dictionary<string, GameObject> roots = new Dictionary<string, GameObject>();
+
 	static readonly string[] Options = { "Resolution", "Fullscreen", "VSync", "AA", "MouseSens", "MouseSmooth", "Invert", "Music", "SFX", "Voice", "ReadVO", "DioSub", "ObjUpdates", "ChoiceCheck", "CrossAlpha", "AlignView", "Difficulty" };
 
 	/// <summary>Registers the scenes and asks the engine to load the first one at the end of the next frame.</summary>
@@ -27,6 +30,7 @@ public static class Scenes
 
 	static void BuildHouse()
 	{
+		roots.Clear();
 		// The master object comes first: the scene's objects start in the order they were made.
 		GameObject master = Make("_uScript", typeof(uScript_MasterComponent), typeof(uScript_ReceiveSignal),
 			typeof(SaveAndLoad_Component), typeof(AudioMaster_Component), typeof(LoadSFX_Component), typeof(ActBreak_Component));
@@ -35,6 +39,9 @@ public static class Scenes
 		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
 		saveAndLoad.NarReady = true;
 		saveAndLoad.LoadingComplete = true;
+		// The sound levels the AudioMaster graph (not part of the project) starts from: full.
+		AudioMaster_Component audio = master.GetComponent<AudioMaster_Component>();
+		audio.VolMusic = audio.VolSFX = audio.VolVoice = audio.VolType = audio.VolDanType = 1f;
 		// The Easy Save helper keeps itself over scene loads (DontDestroyOnLoad): a reload finds it there.
 		if (GameObject.Find("EasySaveHelper") == null)
 		{
@@ -59,8 +66,8 @@ public static class Scenes
 		HistoryImage("HistoryImages/HistoryImage-Dan", dan);
 		HistoryImage("HistoryImages/HistoryImage-Aldenia", aldenia);
 		HistoryImage("HistoryImages/HistoryImage-Tommy", tommy);
-		Make("Fonts/Font-Typewriter", typeof(UILabel));
-		Make("Fonts/Font-Hand", typeof(UILabel));
+		Make("Fonts/Font-Typewriter");
+		Make("Fonts/Font-Hand");
 		master.GetComponent<ActBreak_Component>().ActBreakCams = new[] { Make("ActBreakCams/ActBreakCam-Porch", typeof(Camera)), Make("ActBreakCams/ActBreakCam-Kitchen", typeof(Camera)) };
 
 		Make("UI Root/Camera/Sprite-WhiteFade", typeof(UISprite));
@@ -82,9 +89,6 @@ public static class Scenes
 		Panel("Panel-Recap");
 		Make("UI Root/Camera/Panel-Recap/Label-Recap", typeof(UILabel));
 		Panel("Panel-Controls").GetComponent<UIPanel>().alpha = 0f;
-		Panel("Panel-Load").GetComponent<UIPanel>().alpha = 0f;
-		Make("UI Root/Camera/Panel-Load/LoadingLabel", typeof(UILabel));
-		Make("UI Root/Camera/Panel-Load/SplashSprite", typeof(UISprite));
 
 		GameObject options = Panel("Panel-Options", "Resolution-ButtonApply", "Resolution-ButtonCancel", "ResolutionHover", "Customize-Button");
 		Make("UI Root/Camera/Panel-Options/Version-Label", typeof(UILabel));
@@ -100,8 +104,8 @@ public static class Scenes
 		// The graphs wake last, when every object they look up is there. The master's graphs sit on
 		// "_uScript" (the others read their components there); a panel's graph sits on its panel, which
 		// it switches off at start and whose keys it listens to while the panel is up.
-		foreach (Type graph in new[] { typeof(General_Component), typeof(Controls_Component), typeof(PlayerInput_Component), typeof(ResolutionManager_Component),
-			typeof(Narrative_Component), typeof(MainMenu_Component), typeof(Credits_Component) })
+		foreach (Type graph in new[] { typeof(General_Component), typeof(Controls_Component), typeof(PlayerInput_Component),
+			typeof(Narrative_Component), typeof(IntroScripting_Component), typeof(MainMenu_Component), typeof(Credits_Component) })
 		{
 			master.AddComponent(graph);
 		}
@@ -137,11 +141,14 @@ public static class Scenes
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
 	static void BuildLoading()
 	{
-		GameObject master = Make("_uScript", typeof(uScript_MasterComponent));
-		Panel("Panel-Load");
-		Make("UI Root/Camera/Panel-Load/LoadingLabel", typeof(UILabel));
-		Make("UI Root/Camera/Panel-Load/SplashSprite", typeof(UISprite));
+		roots.Clear();
+		// The loading screen sits whole under PersistentLoading: the house is loaded on top of it
+		// (LoadingScene adds it), reads the screen size from it and removes it once shown.
 		GameObject persistent = Make("PersistentLoading", typeof(PersistentLoadingHelper));
+		GameObject master = Make("PersistentLoading/_uScript", typeof(uScript_MasterComponent));
+		Make("PersistentLoading/UI Root/Camera/Panel-Load", typeof(UIPanel));
+		Make("PersistentLoading/UI Root/Camera/Panel-Load/SplashSprite", typeof(UISprite));
+		Make("PersistentLoading/UI Root/Camera/Panel-Load/LoadingLabel", typeof(UILabel));
 		persistent.GetComponent<PersistentLoadingHelper>().LoadingUscriptObj = master;
 		master.AddComponent<ResolutionManager_Component>();
 		master.AddComponent<LoadingScene_Component>().ExposedVariables.PersistentLoadingObject = persistent;
@@ -178,6 +185,10 @@ public static class Scenes
 			{
 				made.transform.parent = parent;
 			}
+			else if (found == null)
+			{
+				roots[names[i]] = made;
+			}
 			parent = made.transform;
 		}
 		foreach (Type component in components)
@@ -187,9 +198,10 @@ public static class Scenes
 		return made;
 	}
 
+	/// <summary>The root objects made by the scene being built (a scene loaded on top of another makes its own).</summary>
 	static Transform Root(string name)
 	{
-		GameObject found = GameObject.Find(name);
-		return found != null && found.transform.parent == null ? found.transform : null;
+		GameObject found;
+		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
 	}
 }

@@ -1,0 +1,46 @@
+// Runs the game the way the start does (host/Game.cs), from a clean engine and a data folder of its own,
+// and returns what a player would have seen.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public static class Play
+{
+	/// <summary>A fresh engine whose settings and save file live in a new folder.</summary>
+	public static string Fresh()
+	{
+		Engine.Reset();
+		string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+		Engine.DataPath = data;
+		return data;
+	}
+
+	/// <summary>Starts the game in the data folder and runs frames with the input ("click 240:Button-Options", "key 300:Escape").</summary>
+	public static string Run(string data, int frames, params string[] input)
+	{
+		Engine.Reset();
+		Engine.DataPath = data;
+		List<Game.Step> steps = new List<Game.Step>();
+		foreach (string step in input)
+		{
+			string[] parts = step.Split(' ');
+			steps.Add(Game.Step.Parse(parts[1], parts[0] == "click"));
+		}
+		StringWriter output = new StringWriter();
+		Application.LogCallback log = (condition, stack, type) => output.WriteLine(condition);
+		Application.logMessageReceived += log;
+		try
+		{
+			Game.Play(frames, steps, output);
+		}
+		finally
+		{
+			Application.logMessageReceived -= log;
+		}
+		return output.ToString();
+	}
+}
