@@ -25,9 +25,9 @@ public class LoadIntList : uScriptLogic
 	[FriendlyName("In", "")]
 	public void In([FriendlyName("Key Name", "")] string Key_Name, [FriendlyName("List", "")] ref int[] List)
 	{
-		if (PlayerPrefs.HasKey(Key_Name))
+		string saved;
+		if (GlobalObjects.easySaveHelper.loadedDict.TryGetValue(Key_Name, out saved))
 		{
-			string saved = PlayerPrefs.GetString(Key_Name, string.Empty);
 			string[] parts = saved.Length == 0 ? new string[0] : saved.Split(',');
 			List = new int[parts.Length];
 			for (int i = 0; i < parts.Length; i++)

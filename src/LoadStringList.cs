@@ -24,7 +24,11 @@ public class LoadStringList : uScriptLogic
 	[FriendlyName("In", "")]
 	public void In([FriendlyName("Key Name", "")] string Key_Name)
 	{
-		string saved = PlayerPrefs.GetString(Key_Name, string.Empty);
+		string saved;
+		if (!GlobalObjects.easySaveHelper.loadedDict.TryGetValue(Key_Name, out saved))
+		{
+			saved = string.Empty;
+		}
 		LogicEventArgs args = new LogicEventArgs();
 		args.List = saved.Length == 0 ? new string[0] : saved.Split(',');
 		if (Out != null)

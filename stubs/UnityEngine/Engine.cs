@@ -32,7 +32,7 @@ namespace UnityEngine
 		/// <summary>Set by Application.Quit.</summary>
 		public static bool QuitRequested;
 
-		/// <summary>Folder for PlayerPrefs and save files: GAME_DATA_DIR, else a folder under the user's local app data.</summary>
+		/// <summary>Folder for the save files: GAME_DATA_DIR, else a folder under the user's local app data.</summary>
 		public static string DataPath
 		{
 			get
@@ -44,7 +44,7 @@ namespace UnityEngine
 				}
 				return dataPath;
 			}
-			set { dataPath = value; PlayerPrefs.Forget(); }
+			set { dataPath = value; }
 		}
 
 		/// <summary>The name of the scene loaded last ("" before the first load).</summary>
@@ -117,7 +117,6 @@ namespace UnityEngine
 			QuitRequested = false;
 			Time.Reset();
 			Input.Reset();
-			PlayerPrefs.Forget();
 			Screen.Reset();
 			QualitySettings.Reset();
 			AudioListener.volume = 1f;
