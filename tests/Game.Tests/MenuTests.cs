@@ -1,0 +1,61 @@
+// The main menu's jobs, run from the start as a player would: clicks on the named buttons, key presses.
+using System;
+using System.IO;
+using Xunit;
+
+public class MenuTests
+{
+	[Fact]
+	public void StartFadesInTheMainMenuWithoutContinueWhenThereIsNoSave()
+	{
+		string seen = Play.Run(Play.Fresh(), 150);
+		Assert.Contains("scene House_Gameplay loaded", seen);
+		Assert.Contains("hidden Button-Continue", seen);
+		Assert.Contains("Panel-MainMenu alpha 0 -> 1", seen);
+		Assert.Contains("Sprite-WhiteFade alpha 1 -> 0.8", seen);
+	}
+
+	[Fact]
+	public void AnOptionChangeIsShownSavedAndReadBackAtTheNextStart()
+	{
+		string data = Play.Fresh();
+		string seen = Play.Run(data, 600, "click 150:Button-Options", "click 300:VSync-ButtonLeft", "key 450:Escape");
+		Assert.Contains("label Version-Label: Version 0.79", seen);
+		Assert.Contains("label VSyncCurrent-Label: Off", seen);
+		Assert.Contains("shown Panel-MainMenu", seen.Substring(seen.IndexOf("key Escape", StringComparison.Ordinal)));
+		Assert.Contains("=VSync\tfalse", File.ReadAllText(Path.Combine(data, "SaveGame")));
+
+		seen = Play.Run(data, 300, "click 150:Button-Options");
+		Assert.Contains("label VSyncCurrent-Label: Off", seen);
+	}
+
+	[Fact]
+	public void NewGameAsksTheTutorialQuestionAndStartsOnTheAnswer()
+	{
+		string seen = Play.Run(Play.Fresh(), 450, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
+		Assert.Contains("shown Panel-TutorialCheck", seen);
+		Assert.Contains("Panel-NewGame alpha 0 -> 1", seen);
+		Assert.Contains("hidden Panel-NewGame", seen);
+		Assert.Contains("Sprite-WhiteFade alpha 0.8 -> 1", seen);
+	}
+
+	[Fact]
+	public void CreditsOpenAndEscapeReturnsToTheMenu()
+	{
+		string seen = Play.Run(Play.Fresh(), 500, "click 150:Button-Credits", "key 400:Escape");
+		Assert.Contains("shown Panel-Credits", seen);
+		string after = seen.Substring(seen.IndexOf("key Escape", StringComparison.Ordinal));
+		Assert.Contains("hidden Panel-Credits", after);
+		Assert.Contains("shown Panel-MainMenu", after);
+	}
+
+	[Fact]
+	public void QuitNoReturnsToTheMenuAndQuitYesEndsTheProgram()
+	{
+		string seen = Play.Run(Play.Fresh(), 1200, "click 150:Button-Quit", "click 250:Quit-ButtonNo", "click 400:Button-Quit", "click 500:Quit-ButtonYes");
+		string no = seen.Substring(seen.IndexOf("click Quit-ButtonNo", StringComparison.Ordinal));
+		Assert.Contains("hidden Panel-Quit", no);
+		Assert.Contains("shown Panel-MainMenu", no);
+		Assert.True(UnityEngine.Engine.QuitRequested);
+	}
+}
