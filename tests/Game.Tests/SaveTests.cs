@@ -40,4 +40,67 @@ public class SaveTests
 		load.In("Chars");
 		Assert.Equal(new[] { "Dan", "Aldenia", "Tommy" }, chars);
 	}
+
+	/// <summary>An EasySaveHelper on its own object, as the scene holds it, started by the engine.</summary>
+	static EasySaveHelper Helper(string data)
+	{
+		Engine.Reset();
+		Engine.DataPath = data;
+		EasySaveHelper save = new GameObject("EasySaveHelper").AddComponent<EasySaveHelper>();
+		save.saveFileName = "SaveGame";
+		Engine.Frame();
+		return save;
+	}
+
+	[Fact]
+	public void WithNoSaveFileTheLoadIsTriedAndFindsNothing()
+	{
+		EasySaveHelper save = Helper(Play.Fresh());
+		Assert.True(save.initialLoadAttempted);
+		Assert.False(save.dictFound);
+		Assert.Empty(save.loadedDict);
+	}
+
+	[Fact]
+	public void SettingsAndSaveValuesComeBackTogetherAndALaterSaveOfAKeyWins()
+	{
+		string data = Play.Fresh();
+		Start(data);
+		EasySaveHelper save = GlobalObjects.easySaveHelper;
+		save.SaveTheGame();
+		save.SaveInt(1, "ChapsCom");
+		save.SaveInt(2, "ChapsCom");
+		save.SaveFloat(2.5f, "Vol");
+		save.SaveSettings();
+		save.AddSettingsData("Brightness", false);
+		save.AddSettingsData("Ignored", new Vector3());
+		Engine.Run(2);
+
+		save = Helper(data);
+		Assert.True(save.dictFound);
+		Assert.Equal("2", save.loadedDict["ChapsCom"]);
+		Assert.Equal("2.5", save.loadedDict["Vol"]);
+		Assert.Equal("false", save.loadedDict["Brightness"]);
+		Assert.False(save.loadedDict.ContainsKey("Ignored"));
+	}
+
+	[Fact]
+	public void PreferenceNodesReadTheLoadedValuesOrTheirDefaultAndSaveIntoTheNextSave()
+	{
+		EasySaveHelper save = Helper(Play.Fresh());
+		save.loadedDict["MouseSens"] = "1.5";
+		save.loadedDict["Casual"] = "true";
+		float sens;
+		new uScriptAct_GetPreferenceKeyFloat().In("MouseSens", 3f, out sens);
+		bool casual;
+		new uScriptAct_GetPreferenceKeyBool().In("Casual", false, out casual);
+		int missing;
+		new uScriptAct_GetPreferenceKeyInt().In("AA", 2, out missing);
+		Assert.Equal(1.5f, sens);
+		Assert.True(casual);
+		Assert.Equal(2, missing);
+
+		new uScriptAct_SetPreferenceKeyBool().In("IntroDone", true);
+		Assert.Equal("true", save.saveDict["IntroDone"]);
+	}
 }
