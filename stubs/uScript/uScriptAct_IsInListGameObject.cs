@@ -1,35 +1,6 @@
 // Stand-in for uScript's Is In List (GameObject) node (uScript is not part of this project).
 using UnityEngine;
 
-/// <summary>Reports InList when every Target item is in the list (Index = where the first one is, -1 if absent), else NotInList.</summary>
-public class uScriptAct_IsInListGameObject : uScriptLogic
+public class uScriptAct_IsInListGameObject : uScriptListMembership<GameObject>
 {
-	public bool InList { get; private set; }
-
-	public bool NotInList
-	{
-		get { return !InList; }
-	}
-
-	public void TestIfInList(GameObject[] Target, ref GameObject[] GameObjectList, out int Index)
-	{
-		Index = -1;
-		InList = Target != null && Target.Length > 0 && GameObjectList != null;
-		if (!InList)
-		{
-			return;
-		}
-		for (int t = 0; t < Target.Length; t++)
-		{
-			int at = System.Array.IndexOf(GameObjectList, Target[t]);
-			if (t == 0)
-			{
-				Index = at;
-			}
-			if (at < 0)
-			{
-				InList = false;
-			}
-		}
-	}
 }

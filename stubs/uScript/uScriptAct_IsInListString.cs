@@ -1,35 +1,5 @@
 // Stand-in for uScript's Is In List (string) node (uScript is not part of this project).
-using UnityEngine;
 
-/// <summary>Reports InList when every Target item is in the list (Index = where the first one is, -1 if absent), else NotInList.</summary>
-public class uScriptAct_IsInListString : uScriptLogic
+public class uScriptAct_IsInListString : uScriptListMembership<string>
 {
-	public bool InList { get; private set; }
-
-	public bool NotInList
-	{
-		get { return !InList; }
-	}
-
-	public void TestIfInList(string[] Target, ref string[] List, out int Index)
-	{
-		Index = -1;
-		InList = Target != null && Target.Length > 0 && List != null;
-		if (!InList)
-		{
-			return;
-		}
-		for (int t = 0; t < Target.Length; t++)
-		{
-			int at = System.Array.IndexOf(List, Target[t]);
-			if (t == 0)
-			{
-				Index = at;
-			}
-			if (at < 0)
-			{
-				InList = false;
-			}
-		}
-	}
 }
