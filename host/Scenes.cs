@@ -50,7 +50,7 @@ public static class Scenes
 		saveAndLoad.ESLoc = GameObject.Find("EasySaveHelper");
 
 		Make("Main Camera", typeof(Camera), typeof(AudioListener), typeof(BloomAndLensFlares), typeof(BlurEffect), typeof(GrayscaleEffect), typeof(Vignetting), typeof(PP_Glow_SM3));
-		Make("Player", typeof(AudioSource));
+		Make("Player", typeof(AudioSource), typeof(PlayerScript_Component));
 		Make("TypewriterSource", typeof(AudioSource));
 		Make("DanStoryTypewriter", typeof(AudioSource));
 		Make("2DSource1", typeof(AudioSource));
@@ -58,9 +58,9 @@ public static class Scenes
 
 		// The house as the General graph reads it at start: search spots, the history images of the
 		// family (each owned by one of them), the fonts, and the act-break cameras that show behind the menu.
-		GameObject dan = Make("Dan");
-		GameObject aldenia = Make("Aldenia");
-		GameObject tommy = Make("Tommy");
+		GameObject dan = Human("Dan");
+		GameObject aldenia = Human("Aldenia");
+		GameObject tommy = Human("Tommy");
 		Make("SearchSpots/SearchSpot-Kitchen");
 		Make("SearchSpots/SearchSpot-Hall");
 		HistoryImage("HistoryImages/HistoryImage-Dan", dan);
@@ -74,6 +74,7 @@ public static class Scenes
 		Make("UI Root/Camera/Sprite-Crosshair", typeof(UISprite));
 		Make("UI Root/Camera/Label-SkipPrompt", typeof(UILabel));
 		Make("UI Root/Camera/Label-TrainingModal", typeof(UILabel));
+		Make("UI Root/Camera/Label-CenterTitle", typeof(UILabel));
 
 		Panel("Panel-MainMenu", "Button-NewGame", "Button-Continue", "Button-Options", "Button-Help", "Button-Credits", "Button-Recap", "Button-Quit");
 		// Panels that no graph of the project switches off at start are there, transparent, until a
@@ -105,15 +106,22 @@ public static class Scenes
 		// "_uScript" (the others read their components there); a panel's graph sits on its panel, which
 		// it switches off at start and whose keys it listens to while the panel is up.
 		foreach (Type graph in new[] { typeof(General_Component), typeof(Controls_Component), typeof(PlayerInput_Component),
-			typeof(Narrative_Component), typeof(IntroScripting_Component), typeof(MainMenu_Component), typeof(Credits_Component) })
+			typeof(Narrative_Component), typeof(IntroScripting_Component), typeof(MainMenu_Component), typeof(Credits_Component),
+			typeof(PlayerInputPoss_Component), typeof(PlayerInputUse_Component), typeof(FocusManager_Component) })
 		{
 			master.AddComponent(graph);
 		}
+		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
+		master.GetComponent<FocusManager_Component>().Focus = true;
 		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
 		GameObject finalChapter = Make("Chapters/Chapter-Final", typeof(Common_Component));
 		finalChapter.GetComponent<Common_Component>().MySaveName = "ChapterFinal";
 		finalChapter.AddComponent<Chapter_Component>();
-		master.GetComponent<Narrative_Component>().FinalChapter = finalChapter;
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		narrative.FinalChapter = finalChapter;
+		// The chapters that the scripts find by name, and the family, in the narrative's lists.
+		narrative.ChapterList = new[] { Chapter("Chapters/WritersBlock"), Chapter("Chapters/Vacation") };
+		narrative.HumanList = new[] { dan, aldenia, tommy };
 		// The main menu is on in this scene (off, the house goes straight to the tutorial question).
 		master.GetComponent<MainMenu_Component>().MainMenuEnabled = true;
 		Credits credits = master.GetComponent<Credits_Component>().ExposedVariables;
@@ -152,6 +160,22 @@ public static class Scenes
 		persistent.GetComponent<PersistentLoadingHelper>().LoadingUscriptObj = master;
 		master.AddComponent<ResolutionManager_Component>();
 		master.AddComponent<LoadingScene_Component>().ExposedVariables.PersistentLoadingObject = persistent;
+	}
+
+	/// <summary>One of the family: the human's graphs and the values the others read from it.</summary>
+	static GameObject Human(string name)
+	{
+		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(HumanAI_Component));
+		human.GetComponent<Common_Component>().MySaveName = name;
+		return human;
+	}
+
+	/// <summary>A chapter of the story, saved under its name.</summary>
+	static GameObject Chapter(string path)
+	{
+		GameObject chapter = Make(path, typeof(Common_Component), typeof(Chapter_Component));
+		chapter.GetComponent<Common_Component>().MySaveName = chapter.name;
+		return chapter;
 	}
 
 	/// <summary>A history image of the house, owned by one of the family.</summary>

@@ -71,7 +71,8 @@ public class MenuTransition : uScriptLogic
 		{
 			if (go != null)
 			{
-				SetActiveWithChildren(go, active);
+				// Off, the panel alone goes (its parts with it, keeping their own state for a later TurnOn).
+				if (active) SetActiveWithChildren(go, true); else go.SetActive(false);
 			}
 		}
 	}

@@ -1,5 +1,6 @@
 // The main menu's jobs, run from the start as a player would: clicks on the named buttons, key presses.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Xunit;
 
@@ -30,13 +31,37 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void NewGameAsksTheTutorialQuestionAndStartsOnTheAnswer()
+	public void NewGameAsksTheTutorialQuestionAndNoStartsPlayAtOnce()
 	{
 		string seen = Play.Run(Play.Fresh(), 450, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
 		Assert.Contains("shown Panel-TutorialCheck", seen);
 		Assert.Contains("Panel-NewGame alpha 0 -> 1", seen);
 		Assert.Contains("hidden Panel-NewGame", seen);
-		Assert.Contains("Sprite-WhiteFade alpha 0.8 -> 1", seen);
+		Assert.Contains("hidden Sprite-WhiteFade", seen);
+		Assert.DoesNotContain("Label-CenterTitle", seen);
+	}
+
+	[Fact]
+	public void TheTutorialTypesTheTitleLetterByLetterThenClearsIt()
+	{
+		string seen = Play.Run(Play.Fresh(), 600, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonYes");
+		List<string> title = new List<string>();
+		foreach (string line in seen.Split('\n'))
+		{
+			int at = line.IndexOf("label Label-CenterTitle: ", StringComparison.Ordinal);
+			if (at >= 0)
+			{
+				title.Add(line.Substring(at + "label Label-CenterTitle: ".Length).TrimEnd('\r'));
+			}
+		}
+		Assert.True(title.Count > 5);
+		for (int i = 1; i < title.Count - 1; i++)
+		{
+			Assert.Equal(title[i - 1].Length + 1, title[i].Length);
+			Assert.StartsWith(title[i - 1], title[i]);
+		}
+		Assert.Equal("", title[title.Count - 1]);
+		Assert.Contains("hidden Label-CenterTitle", seen);
 	}
 
 	[Fact]
