@@ -218,7 +218,8 @@ public partial class Chapter : uScriptLogic
          Array.Resize<System.Object>(ref logic_uScriptAct_Concatenate_A_72, logic_uScriptAct_Concatenate_A_72_arrayIndex + 1);
       }
       // Slot 0 always receives the save name, so the preference key is the save name joined with B
-      // and the separator. Each save therefore keeps its own flags.
+      // and the separator. Each save therefore keeps its own flags. The save name is the owner's.
+      property_MySaveName_Detox_ScriptEditor_Parameter_Instance_73 = owner_Connection_74;
       logic_uScriptAct_Concatenate_A_72[logic_uScriptAct_Concatenate_A_72_arrayIndex++] = property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_73_Get_Refresh();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_72.In(logic_uScriptAct_Concatenate_A_72, logic_uScriptAct_Concatenate_B_72, logic_uScriptAct_Concatenate_Separator_72, out logic_uScriptAct_Concatenate_Result_72);
       local_75_System_String = logic_uScriptAct_Concatenate_Result_72;

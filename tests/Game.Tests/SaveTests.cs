@@ -34,6 +34,7 @@ public class SaveTests
 		Assert.True(save.dictFound);
 		Assert.Equal("3", save.loadedDict["StatNov"]);
 		Assert.Equal("true", save.loadedDict[finalChapter + "Com"]);
+		Assert.True(save.loadedDict.ContainsKey(finalChapter + "Cur"));
 		string[] chars = null;
 		LoadStringList load = new LoadStringList();
 		load.Out += (o, e) => chars = e.List;
