@@ -17,12 +17,6 @@ public static class Game
 		public int Hold = 1;
 		public bool Over = true;
 
-		/// <summary>A click (click true) or a key press.</summary>
-		public static Step Parse(string text, bool click)
-		{
-			return Parse(text, click ? "click" : "key");
-		}
-
 		/// <summary>text is FRAME:Target[:HOLD] for a key, FRAME:Target[:off] for a hover, FRAME:Target for a click.</summary>
 		public static Step Parse(string text, string kind)
 		{

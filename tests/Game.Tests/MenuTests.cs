@@ -20,8 +20,9 @@ public class MenuTests
 	public void AnOptionChangeIsShownSavedAndReadBackAtTheNextStart()
 	{
 		string data = Play.Fresh();
-		string seen = Play.Run(data, 600, "click 150:Button-Options", "click 300:VSync-ButtonLeft", "key 450:Escape");
+		string seen = Play.Run(data, 600, "click 150:Button-Options", "click 300:VSync-ButtonLeft", "hover 350:MusicHover", "key 450:Escape");
 		Assert.Contains("label Version-Label: Version 0.79", seen);
+		Assert.Contains("shown MusicDescrip-Label", seen);
 		Assert.Contains("label VSyncCurrent-Label: Off", seen);
 		Assert.Contains("shown Panel-MainMenu", seen.Substring(seen.IndexOf("key Escape", StringComparison.Ordinal)));
 		Assert.Contains("=VSync\tfalse", File.ReadAllText(Path.Combine(data, "SaveGame")));

@@ -19,7 +19,7 @@ public static class Play
 		return data;
 	}
 
-	/// <summary>Starts the game in the data folder and runs frames with the input ("click 240:Button-Options", "key 300:Escape").</summary>
+	/// <summary>Starts the game in the data folder and runs frames with the input ("click 240:Button-Options", "key 300:Escape", "hover 200:MusicHover").</summary>
 	public static string Run(string data, int frames, params string[] input)
 	{
 		Engine.Reset();
@@ -28,7 +28,7 @@ public static class Play
 		foreach (string step in input)
 		{
 			string[] parts = step.Split(' ');
-			steps.Add(Game.Step.Parse(parts[1], parts[0] == "click"));
+			steps.Add(Game.Step.Parse(parts[1], parts[0]));
 		}
 		StringWriter output = new StringWriter();
 		Application.LogCallback log = (condition, stack, type) => output.WriteLine(condition);
