@@ -19,6 +19,16 @@ public static class Play
 		return data;
 	}
 
+	/// <summary>Starts the game in the data folder as the start does and lets the menu come up; returns the master object.</summary>
+	public static GameObject Start(string data)
+	{
+		Engine.Reset();
+		Engine.DataPath = data;
+		Scenes.Start();
+		Engine.Run(150);
+		return GameObject.Find("_uScript");
+	}
+
 	/// <summary>Starts the game in the data folder and runs frames with the input ("click 240:Button-Options", "key 300:Escape", "hover 200:MusicHover").</summary>
 	public static string Run(string data, int frames, params string[] input)
 	{

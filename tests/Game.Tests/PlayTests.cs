@@ -7,9 +7,7 @@ public class PlayTests
 	[Fact]
 	public void AHeldMoveKeyTakesItsAxisToFullAndReleasedItComesBackToRest()
 	{
-		Play.Fresh();
-		Scenes.Start();
-		Engine.Run(150);
+		Play.Start(Play.Fresh());
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");

@@ -5,20 +5,11 @@ using Xunit;
 
 public class SaveTests
 {
-	static GameObject Start(string data)
-	{
-		Engine.Reset();
-		Engine.DataPath = data;
-		Scenes.Start();
-		Engine.Run(150);
-		return GameObject.Find("_uScript");
-	}
-
 	[Fact]
 	public void ProgressSavedThroughTheComponentsIsLoadedBackInTheNextRun()
 	{
 		string data = Play.Fresh();
-		GameObject master = Start(data);
+		GameObject master = Play.Start(data);
 		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
 		narrative.StatusNovel = 3;
 		narrative.FinalChapter.GetComponent<Chapter_Component>().Completed = true;
@@ -29,7 +20,7 @@ public class SaveTests
 		list.In("Chars", new[] { "Dan", "Aldenia", "Tommy" });
 		Engine.Run(2);
 
-		Assert.Equal(3, Start(data).GetComponent<Narrative_Component>().StatusNovel);
+		Assert.Equal(3, Play.Start(data).GetComponent<Narrative_Component>().StatusNovel);
 		EasySaveHelper save = GlobalObjects.easySaveHelper;
 		Assert.True(save.dictFound);
 		Assert.Equal("3", save.loadedDict["StatNov"]);
@@ -66,7 +57,7 @@ public class SaveTests
 	public void SettingsAndSaveValuesComeBackTogetherAndALaterSaveOfAKeyWins()
 	{
 		string data = Play.Fresh();
-		Start(data);
+		Play.Start(data);
 		EasySaveHelper save = GlobalObjects.easySaveHelper;
 		save.SaveTheGame();
 		save.SaveInt(1, "ChapsCom");
