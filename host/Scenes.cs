@@ -102,6 +102,8 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Options/" + option + "Descrip-Label", typeof(UILabel));
 		}
 
+		BuildFamily(master, dan, aldenia, tommy);
+
 		// The graphs wake last, when every object they look up is there. The master's graphs sit on
 		// "_uScript" (the others read their components there); a panel's graph sits on its panel, which
 		// it switches off at start and whose keys it listens to while the panel is up.
@@ -165,8 +167,15 @@ public static class Scenes
 	/// <summary>One of the family: the human's graphs and the values the others read from it.</summary>
 	static GameObject Human(string name)
 	{
-		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(HumanAI_Component));
+		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(HumanAI_Component), typeof(NavMeshAgent), typeof(AudioSource));
 		human.GetComponent<Common_Component>().MySaveName = name;
+		// The body HumanAI finds by tag (the geometry, and the skeleton that plays the clips) and the
+		// eyes it looks from, found by name, at head height.
+		Make(name + "/Geo").tag = "HumanGeo";
+		Make(name + "/Skel", typeof(Animation)).tag = "Skel";
+		Make(name + "/Eyes").transform.localPosition = new Vector3(0f, 1.6f, 0f);
+		// The probe that meets the search spots the human walks through (SearchSpotList finds it by name).
+		Make(name + "/NavProbe");
 		return human;
 	}
 
@@ -227,5 +236,39 @@ public static class Scenes
 	{
 		GameObject found;
 		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
+	}
+
+	/// <summary>
+	/// The family's house: where each of them stands, the smart objects each one goes to and uses
+	/// (in the human's smart zone for the chapter) and the graphs on the master that run their day.
+	/// </summary>
+	static void BuildFamily(GameObject master, GameObject dan, GameObject aldenia, GameObject tommy)
+	{
+		dan.transform.position = new Vector3(0f, 0f, 0f);
+		aldenia.transform.position = new Vector3(4f, 0f, 0f);
+		tommy.transform.position = new Vector3(-4f, 0f, 2f);
+		SmartZone(dan, "SmartZones/Zone-Study", new Vector3(8f, 0f, 6f), "Smart-Typewriter", "Typing", "Smart-Desk", "Writing");
+		SmartZone(aldenia, "SmartZones/Zone-Kitchen", new Vector3(10f, 0f, -4f), "Smart-Book", "Reading", "Smart-Easel", "Painting");
+		SmartZone(tommy, "SmartZones/Zone-Den", new Vector3(-8f, 0f, 6f), "Smart-ToyCars", "Cars", "Smart-Rocket", "Rocket");
+		master.AddComponent<SmartObjectManager_Component>();
+	}
+
+	/// <summary>A human's smart zone, with smart objects (name, then the clip used there) a step apart from the zone's spot.</summary>
+	static void SmartZone(GameObject human, string path, Vector3 spot, params string[] smarts)
+	{
+		GameObject zone = Make(path);
+		zone.transform.position = spot;
+		for (int i = 0; i + 1 < smarts.Length; i += 2)
+		{
+			GameObject smart = Make(path + "/" + smarts[i], typeof(SmartObject_Component));
+			smart.tag = "SmartObject";
+			smart.transform.position = spot + new Vector3(i * 1.5f, 0f, 0f);
+			SmartObject_Component use = smart.GetComponent<SmartObject_Component>();
+			use.MainAnims = new[] { smarts[i + 1] };
+			use.UseDuration = 10f;
+			use.UseMin = 0.8f;
+			use.UseMax = 1.2f;
+		}
+		human.GetComponent<HumanChapterData_Component>().SmartZone = zone;
 	}
 }

@@ -665,6 +665,18 @@ public partial class HumanAI : uScriptLogic
       {
          owner_Connection_439 = parentGameObject;
       }
+      // The property nodes that read and write the human itself (its name, agent, voice, position
+      // and thoughts) and the player it walks after (66) had no binding: bound as the others are.
+      if (null == property_Named_Detox_ScriptEditor_Parameter_Instance_132 || m_RegisteredForEvents == false)
+      {
+         property_MyName_Detox_ScriptEditor_Parameter_Instance_42 = property_MyName_Detox_ScriptEditor_Parameter_Instance_78 = property_MySaveName_Detox_ScriptEditor_Parameter_Instance_122 = property_Named_Detox_ScriptEditor_Parameter_Instance_132 = parentGameObject;
+         property_hasPath_Detox_ScriptEditor_Parameter_Instance_20 = property_steeringTarget_Detox_ScriptEditor_Parameter_Instance_24 = property_updatePosition_Detox_ScriptEditor_Parameter_Instance_58 = property_updateRotation_Detox_ScriptEditor_Parameter_Instance_57 = parentGameObject;
+         property_speed_Detox_ScriptEditor_Parameter_Instance_7 = property_speed_Detox_ScriptEditor_Parameter_Instance_37 = property_speed_Detox_ScriptEditor_Parameter_Instance_71 = property_speed_Detox_ScriptEditor_Parameter_Instance_221 = parentGameObject;
+         property_clip_Detox_ScriptEditor_Parameter_Instance_173 = property_clip_Detox_ScriptEditor_Parameter_Instance_182 = property_timeSamples_Detox_ScriptEditor_Parameter_Instance_177 = property_timeSamples_Detox_ScriptEditor_Parameter_Instance_181 = parentGameObject;
+         property_isPlaying_Detox_ScriptEditor_Parameter_Instance_194 = property_volume_Detox_ScriptEditor_Parameter_Instance_134 = property_volume_Detox_ScriptEditor_Parameter_Instance_139 = parentGameObject;
+         property_position_Detox_ScriptEditor_Parameter_Instance_236 = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_157 = parentGameObject;
+         property_position_Detox_ScriptEditor_Parameter_Instance_66 = GameObject.Find("Player");
+      }
       if ((null == owner_Connection_489) || m_RegisteredForEvents == false)
       {
          owner_Connection_489 = parentGameObject;

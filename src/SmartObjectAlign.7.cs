@@ -883,9 +883,16 @@ public partial class SmartObjectAlign : uScriptLogic
 
 
    // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+   // Once both moves (position 98 and rotation 276) have counted themselves done, ChairAlign is
+   // cleared (124) and the sitting check (200) leads on to Aligned (353, 9, 123).
    void Relay_In_440()
    {
+      logic_uScriptCon_CompareInt_A_440 = local_Done_System_Int32;
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_440.In(logic_uScriptCon_CompareInt_A_440, logic_uScriptCon_CompareInt_B_440);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_440.EqualTo == true)
+      {
+         Relay_False_124();
+      }
    }
 
    // The event name and data go to locals 429 and 430 (declared beside the other event locals and read nowhere else),

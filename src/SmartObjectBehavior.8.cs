@@ -819,6 +819,7 @@ public partial class SmartObjectBehavior : uScriptLogic
     void Relay_False_241()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_241.False(out logic_uScriptAct_SetBool_Target_241);
+        Relay_False_228();
     }
 
     void Relay_In_256()
@@ -826,14 +827,23 @@ public partial class SmartObjectBehavior : uScriptLogic
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_256.In(logic_uScriptCon_CompareGameObjects_A_256, logic_uScriptCon_CompareGameObjects_B_256, logic_uScriptCon_CompareGameObjects_CompareByTag_256, logic_uScriptCon_CompareGameObjects_CompareByName_256, logic_uScriptCon_CompareGameObjects_ReportNull_256);
     }
 
+    // Once aligned, the use time is drawn (19, 23, 26) and, through 224 and 267, the use timer 202 starts.
     void Relay_In_264()
     {
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_264.In(logic_uScriptCon_CompareBool_Bool_264);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_264.True == true)
+        {
+            Relay_In_19();
+        }
     }
 
     void Relay_In_267()
     {
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_267.In(logic_uScriptCon_CompareBool_Bool_267);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_267.True == true)
+        {
+            Relay_In_202();
+        }
     }
 
     void Relay_In_280()
@@ -841,14 +851,34 @@ public partial class SmartObjectBehavior : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_280.In(logic_uScriptCon_CompareBool_Bool_280);
     }
 
+    // Memory Resume (73) and Explicit Use (10) check that CurObj is a smart object: a resume goes on
+    // as the human was (15), a use clears the flags and paths to it (0, 12); anything else is done (32).
     void Relay_In_294()
     {
+        logic_uScriptCon_GameObjectHasTag_GameObject_294 = local_CurObj_UnityEngine_GameObject;
         logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_294.In(logic_uScriptCon_GameObjectHasTag_GameObject_294, logic_uScriptCon_GameObjectHasTag_Tag_294);
+        if (logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_294.HasAllTags == true)
+        {
+            Relay_In_15();
+        }
+        if (logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_294.MissingTags == true)
+        {
+            Relay_SendCustomEvent_32();
+        }
     }
 
     void Relay_In_295()
     {
+        logic_uScriptCon_GameObjectHasTag_GameObject_295 = local_CurObj_UnityEngine_GameObject;
         logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_295.In(logic_uScriptCon_GameObjectHasTag_GameObject_295, logic_uScriptCon_GameObjectHasTag_Tag_295);
+        if (logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_295.HasAllTags == true)
+        {
+            Relay_False_0();
+        }
+        if (logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_295.MissingTags == true)
+        {
+            Relay_SendCustomEvent_32();
+        }
     }
 
     // The event name goes to local 239, the only string local of this graph that nothing else writes, and node 240
@@ -867,14 +897,20 @@ public partial class SmartObjectBehavior : uScriptLogic
         logic_uScriptCon_CompareString_Different_240 = logic_uScriptCon_CompareString_uScriptCon_CompareString_240.Different;
     }
 
+    // The use is over (timer up, 231): the human leaves the object (228, 111, 158), then (287) asks
+    // for the next one: Requesting is set and "SmartDone" sent (32); Explicit Use clears it again (0).
     void Relay_True_241()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_241.True(out logic_uScriptAct_SetBool_Target_241);
+        Relay_False_228();
     }
 
     void Relay_True_287()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_287.True(out logic_uScriptAct_SetBool_Target_287);
+        property_Requesting_Detox_ScriptEditor_Parameter_Requesting_286 = logic_uScriptAct_SetBool_Target_287;
+        property_Requesting_Detox_ScriptEditor_Parameter_Requesting_286_Set_Refresh();
+        Relay_SendCustomEvent_32();
     }
 
 }

@@ -1,8 +1,12 @@
 using UnityEngine;
 
 /// <summary>
-/// Component of the SmartObjectManager graph, which is not part of the project. It keeps just the values
-/// that other scripts read and write on it.
+/// Component of the SmartObjectManager graph, which is not part of the project. It keeps the values
+/// that other scripts read on it and does that graph's work: it hands each human the smart object
+/// to go to next. A human that is done with one ("SmartDone", sent by the human) and every human at
+/// the start of a chapter ("StartNewChapter") gets a free smart object of their zone (Tommy the
+/// nearest one) as their HumanAI SmartObject, then "ExplicitSmartObjectUse" with their name, which
+/// sends them to it.
 /// </summary>
 [AddComponentMenu("uScript/Graphs/SmartObjectManager")]
 public class SmartObjectManager_Component : uScriptCode
@@ -10,4 +14,46 @@ public class SmartObjectManager_Component : uScriptCode
     public bool ChapStart;
     public bool ShortSmarts;
     public float ShortUseDur;
+
+    private SmartObjectSelection m_Selection = new SmartObjectSelection();
+    private uScriptAct_SendCustomEventString m_Use = new uScriptAct_SendCustomEventString();
+
+    private void Start()
+    {
+        uScript_CustomEvent events = GetComponent<uScript_CustomEvent>();
+        if (events == null)
+        {
+            events = gameObject.AddComponent<uScript_CustomEvent>();
+        }
+        events.OnCustomEvent += OnCustomEvent;
+    }
+
+    private void OnCustomEvent(object sender, uScript_CustomEvent.CustomEventBoolArgs e)
+    {
+        if (e.EventName == "SmartDone" && e.Sender != null && e.Sender.GetComponent<HumanAI_Component>() != null)
+        {
+            Next(e.Sender);
+        }
+        else if (e.EventName == "StartNewChapter")
+        {
+            foreach (HumanAI_Component human in FindObjectsOfType<HumanAI_Component>())
+            {
+                Next(human.gameObject);
+            }
+        }
+    }
+
+    private void Next(GameObject human)
+    {
+        if (human.name == "Tommy")
+        {
+            m_Selection.Tommy(human, null, null);
+        }
+        else
+        {
+            m_Selection.Regular(human, null, null);
+        }
+        Common_Component common = human.GetComponent<Common_Component>();
+        m_Use.SendCustomEvent("ExplicitSmartObjectUse", common != null ? common.MyName : human.name, uScriptCustomEvent.SendGroup.All, gameObject);
+    }
 }
