@@ -34,11 +34,7 @@ public static class Scenes
 		// The master object comes first: the scene's objects start in the order they were made.
 		GameObject master = Make("_uScript", typeof(uScript_MasterComponent), typeof(uScript_ReceiveSignal),
 			typeof(SaveAndLoad_Component), typeof(AudioMaster_Component), typeof(LoadSFX_Component), typeof(ActBreak_Component));
-		// The SaveAndLoad graph, which reports the narrative read and the loading done, is not part of
-		// the project; its component holds the state that graph reaches once the house is loaded.
 		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
-		saveAndLoad.NarReady = true;
-		saveAndLoad.LoadingComplete = true;
 		// The sound levels the AudioMaster graph (not part of the project) starts from: full.
 		AudioMaster_Component audio = master.GetComponent<AudioMaster_Component>();
 		audio.VolMusic = audio.VolSFX = audio.VolVoice = audio.VolType = audio.VolDanType = 1f;

@@ -866,11 +866,24 @@ public partial class Narrative : uScriptLogic
    }
 
    /// <summary>
-   /// Reached when the chapter walk ends. Neither its inputs nor its outputs are known.
+   /// Reached when the chapter walk ends, the last step of the load: the narrative reports itself
+   /// ready (Relay_True_58). The compare's inputs are not known.
    /// </summary>
    void Relay_In_435()
    {
       logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_435.In(logic_uScriptCon_CompareGameObjects_A_435, logic_uScriptCon_CompareGameObjects_B_435, logic_uScriptCon_CompareGameObjects_CompareByTag_435, logic_uScriptCon_CompareGameObjects_CompareByName_435, logic_uScriptCon_CompareGameObjects_ReportNull_435);
+      Relay_True_58();
+   }
+
+   /// <summary>
+   /// Sets NarReady on the master's SaveAndLoad_Component: the narrative has read the save (or,
+   /// during a purge, has none to read).
+   /// </summary>
+   void Relay_True_58()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_58.True(out logic_uScriptAct_SetBool_Target_58);
+      property_NarReady_Detox_ScriptEditor_Parameter_NarReady_59 = logic_uScriptAct_SetBool_Target_58;
+      property_NarReady_Detox_ScriptEditor_Parameter_NarReady_59_Set_Refresh();
    }
 
    void Relay_OnReceiveSignal_445()

@@ -866,12 +866,17 @@ public partial class Narrative : uScriptLogic
     }
 
     /// <summary>
-    /// At start the saved progress is loaded (Relay_In_39) unless SavePurge is set.
+    /// At start the saved progress is loaded (Relay_In_39) unless SavePurge is set; with nothing to
+    /// load the narrative is ready at once (Relay_True_58).
     /// </summary>
     void Relay_In_76()
     {
         logic_uScriptCon_CompareBool_Bool_76 = property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_75_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_76.In(logic_uScriptCon_CompareBool_Bool_76);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_76.True == true)
+        {
+            Relay_True_58();
+        }
         if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_76.False == true)
         {
             Relay_In_39();

@@ -1,8 +1,11 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Component of the SaveAndLoad graph, which is not part of the project. It keeps just the values
-/// that other scripts read and write on it.
+/// Component of the SaveAndLoad graph, which is not part of the project: the house's loader. It
+/// loads the save with the house (through the Easy Save helper at ESLoc), turns what the parts of
+/// the house report (the narrative, the humans counted in NumReadyHumans, General, Controls) into
+/// the flags the graphs wait on, and starts the chapter ("StartNewChapter") once the game starts.
 /// </summary>
 [AddComponentMenu("uScript/Graphs/SaveAndLoad")]
 public class SaveAndLoad_Component : uScriptCode
@@ -27,4 +30,80 @@ public class SaveAndLoad_Component : uScriptCode
     public GameObject StartingPossObj;
     public string ToD = "";
     public bool TrainingReady;
+
+    bool _gameStarted;
+    bool _chapterSent;
+
+    void Start()
+    {
+        // A house loaded again finds the helper kept over the load: it reads the save anew.
+        EasySaveHelper helper = ESLoc != null ? ESLoc.GetComponent<EasySaveHelper>() : null;
+        if (helper != null && helper.initialLoadAttempted)
+        {
+            helper.LoadSaveFile();
+        }
+        uScript_CustomEvent events = gameObject.GetComponent<uScript_CustomEvent>();
+        if (events == null)
+        {
+            events = gameObject.AddComponent<uScript_CustomEvent>();
+        }
+        events.OnCustomEvent += OnCustomEvent;
+        // The level's objects are all there once they start; its sounds come with it.
+        LevelLoaded = true;
+        AudioReady = GetComponent<AudioMaster_Component>() != null && GetComponent<LoadSFX_Component>() != null;
+    }
+
+    void Update()
+    {
+        Narrative_Component narrative = GetComponent<Narrative_Component>();
+        int family = narrative != null && narrative.HumanList != null ? narrative.HumanList.Length : 0;
+        HumansReady = NumReadyHumans >= family;
+        LoadingComplete = LevelLoaded && AudioReady && NarReady && GeneralReady && ControlsReady;
+        if (_gameStarted && !_chapterSent && LoadingComplete)
+        {
+            _chapterSent = true;
+            uScriptAct_SendCustomEvent send = new uScriptAct_SendCustomEvent();
+            send.SetParent(gameObject);
+            send.SendCustomEvent("StartNewChapter", uScriptCustomEvent.SendGroup.All, gameObject);
+        }
+        // The purge lasts until the new game's chapter is ready: nothing of the old game is saved meanwhile.
+        if (SavePurge && CurChapterReady)
+        {
+            SavePurge = false;
+        }
+    }
+
+    /// <summary>
+    /// "StartGame" starts the chapter once the intro is done: the menu's Continue, the tutorial
+    /// question's No, or the end of the tutorial its Yes leads to. A game begun at the tutorial
+    /// question is a new one (NewChap); begun over a save of a started game, it purges that save.
+    /// </summary>
+    void OnCustomEvent(object sender, uScript_CustomEvent.CustomEventBoolArgs e)
+    {
+        if (e.EventName != "StartGame" || _gameStarted)
+        {
+            return;
+        }
+        EasySaveHelper helper = ESLoc != null ? ESLoc.GetComponent<EasySaveHelper>() : null;
+        string started;
+        if (e.Sender != null && e.Sender.GetComponent<MenuTutorialCheck_Component>() != null)
+        {
+            NewChap = true;
+            if (helper != null && helper.loadedSave.TryGetValue("GameStarted", out started) && started == "true")
+            {
+                SavePurge = true;
+                foreach (string key in new List<string>(helper.loadedSave.Keys))
+                {
+                    if (!helper.loadedSettings.ContainsKey(key))
+                    {
+                        helper.loadedSave.Remove(key);
+                    }
+                }
+                helper.saveDict.Clear();
+                ES2.Save(new Dictionary<string, string>(), helper.saveFileName + "?tag=SaveData");
+            }
+        }
+        IntroScripting_Component intro = GetComponent<IntroScripting_Component>();
+        _gameStarted = intro == null || intro.IntroDone;
+    }
 }
