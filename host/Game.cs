@@ -56,6 +56,7 @@ public static class Game
 		};
 		Dictionary<Component, float> alphas = new Dictionary<Component, float>();
 		Dictionary<Component, float> fadeStarts = new Dictionary<Component, float>();
+		Dictionary<Component, string> family = new Dictionary<Component, string>();
 		string scene = Engine.CurrentScene;
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
@@ -85,6 +86,7 @@ public static class Game
 				}
 				Switched(visible, switched, switchedAt, output);
 				Fades(alphas, fadeStarts, output);
+				Family(family, output);
 			}
 			return frame;
 		}
@@ -164,6 +166,61 @@ public static class Game
 				fadeStarts.Remove(c);
 			}
 		}
+	}
+
+	/// <summary>
+	/// Prints what a player sees the family do, as it changes: a human (an object walking with a
+	/// NavMeshAgent) setting off towards a place or standing still, the clips its body plays
+	/// (walking, using a smart object) and the barks it speaks.
+	/// </summary>
+	static void Family(Dictionary<Component, string> seen, TextWriter output)
+	{
+		foreach (NavMeshAgent agent in UnityEngine.Object.FindObjectsOfType<NavMeshAgent>())
+		{
+			Report(seen, agent, agent.enabled && agent.hasPath && !agent.isStopped ? "walks to " + Place(agent.destination) : "stands at " + Place(agent.transform.position), output);
+			Animation body = agent.GetComponentInChildren<Animation>();
+			if (body != null)
+			{
+				List<string> clips = new List<string>();
+				foreach (AnimationState state in body)
+				{
+					if (state.enabled)
+					{
+						clips.Add(state.name);
+					}
+				}
+				Report(seen, body, clips.Count > 0 ? "plays " + string.Join(", ", clips) : null, output);
+			}
+			AudioSource voice = agent.GetComponent<AudioSource>();
+			if (voice != null)
+			{
+				Report(seen, voice, voice.isPlaying && voice.clip != null ? "says \"" + voice.clip.name + "\"" : null, output);
+			}
+		}
+	}
+
+	static void Report(Dictionary<Component, string> seen, Component c, string now, TextWriter output)
+	{
+		string last;
+		seen.TryGetValue(c, out last);
+		if (now != last && now != null)
+		{
+			output.WriteLine("[{0,7:0.00}s] {1} {2}", Time.time, c.transform.root.name, now);
+		}
+		seen[c] = now;
+	}
+
+	/// <summary>The smart object or search spot at a position, else the position on the floor.</summary>
+	static string Place(Vector3 at)
+	{
+		foreach (GameObject g in new List<GameObject>(GameObject.FindGameObjectsWithTag("SmartObject")))
+		{
+			if (Vector3.Distance(g.transform.position, at) < 1.5f)
+			{
+				return g.name;
+			}
+		}
+		return string.Format("({0:0.#}, {1:0.#})", at.x, at.z);
 	}
 
 	/// <summary>A click (or the mouse coming over or leaving) is what NGUI sends to the object under the mouse; a key goes to the input queue.</summary>

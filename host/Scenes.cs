@@ -246,7 +246,38 @@ public static class Scenes
 		SmartZone(dan, "SmartZones/Zone-Study", new Vector3(8f, 0f, 6f), "Smart-Typewriter", "Typing", "Smart-Desk", "Writing");
 		SmartZone(aldenia, "SmartZones/Zone-Kitchen", new Vector3(10f, 0f, -4f), "Smart-Book", "Reading", "Smart-Easel", "Painting");
 		SmartZone(tommy, "SmartZones/Zone-Den", new Vector3(-8f, 0f, 6f), "Smart-ToyCars", "Cars", "Smart-Rocket", "Rocket");
+		foreach (GameObject human in new[] { dan, aldenia, tommy })
+		{
+			Voice(human);
+			Clips(human, 1f, "Walk", "WalkUp", "WalkDown", "Search");
+		}
+		Clips(dan, 4f, "Typing", "Writing");
+		Clips(aldenia, 4f, "Reading", "Painting");
+		Clips(tommy, 4f, "Cars", "Rocket");
 		master.AddComponent<SmartObjectManager_Component>();
+	}
+
+	/// <summary>The clips of the given length that a human's skeleton plays.</summary>
+	static void Clips(GameObject human, float length, params string[] names)
+	{
+		Animation body = human.transform.Find("Skel").GetComponent<Animation>();
+		foreach (string name in names)
+		{
+			body.AddClip(new AnimationClip { name = name, length = length }, name);
+		}
+	}
+
+	/// <summary>A human's voice: each bark set of its Barks component holds one clip, named after the human and the set.</summary>
+	static void Voice(GameObject human)
+	{
+		Barks_Component barks = human.GetComponent<Barks_Component>();
+		foreach (System.Reflection.FieldInfo set in typeof(Barks_Component).GetFields())
+		{
+			if (set.FieldType == typeof(AudioClip[]))
+			{
+				set.SetValue(barks, new[] { AudioClip.Create(human.name + "-" + set.Name, 44100 * 2, 1, 44100, false) });
+			}
+		}
 	}
 
 	/// <summary>A human's smart zone, with smart objects (name, then the clip used there) a step apart from the zone's spot.</summary>

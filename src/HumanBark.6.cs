@@ -417,6 +417,13 @@ public partial class HumanBark : uScriptLogic
 
     private void Relay_In_117()
     {
+        // The property nodes that read and write the speaker's bark clip, name, bark and talking
+        // state had no binding: they are on the speaker, Dude, as chosen by In_3 or In_7.
+        property_BarkClip_Detox_ScriptEditor_Parameter_Instance_78 = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_79 = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_80 = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_81 = local_Dude_UnityEngine_GameObject;
+        property_BarkClip_Detox_ScriptEditor_Parameter_Instance_82 = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_83 = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_84 = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_85 = local_Dude_UnityEngine_GameObject;
+        property_BarkClip_Detox_ScriptEditor_Parameter_Instance_86 = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_87 = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_88 = property_BarkClip_Detox_ScriptEditor_Parameter_Instance_97 = local_Dude_UnityEngine_GameObject;
+        property_CurBark_Detox_ScriptEditor_Parameter_Instance_58 = property_Flicker_Detox_ScriptEditor_Parameter_Instance_52 = property_GiveUp_Detox_ScriptEditor_Parameter_Instance_56 = local_Dude_UnityEngine_GameObject;
+        property_MyName_Detox_ScriptEditor_Parameter_Instance_108 = property_Talking_Detox_ScriptEditor_Parameter_Instance_49 = property_Talking_Detox_ScriptEditor_Parameter_Instance_63 = local_Dude_UnityEngine_GameObject;
         // The external flag chooses the clip source. True uses the externally supplied clip. False
         // goes on to Relay_In_11.
         logic_uScriptCon_CompareBool_Bool_117 = (bool)external_118;

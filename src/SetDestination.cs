@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Sends a human's NavMeshAgent to a destination. Immediate fires as soon as the move is issued;
+/// Sends a human's NavMeshAgent (switched on) to a destination. Immediate fires as soon as the move is issued;
 /// Reached fires once, on the frame the agent arrives. Owner? picks the graph's owner as the agent
 /// instead of the Agent input.
 /// </summary>
@@ -101,6 +101,8 @@ public class SetDestination : uScriptLogic
 		m_Destination = Destination;
 		if (m_Agent != null)
 		{
+			// An agent switched off while its human was aligned to a smart object walks again.
+			m_Agent.enabled = true;
 			m_Agent.Resume();
 			m_Agent.SetDestination(Destination);
 		}

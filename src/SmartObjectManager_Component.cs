@@ -15,7 +15,8 @@ public class SmartObjectManager_Component : uScriptCode
     public bool ShortSmarts;
     public float ShortUseDur;
 
-    private SmartObjectSelection m_Selection = new SmartObjectSelection();
+    /// <summary>A selection node for each human, so that none is sent back to the object they just left.</summary>
+    private System.Collections.Generic.Dictionary<GameObject, SmartObjectSelection> m_Selections = new System.Collections.Generic.Dictionary<GameObject, SmartObjectSelection>();
     private uScriptAct_SendCustomEventString m_Use = new uScriptAct_SendCustomEventString();
 
     private void Start()
@@ -45,13 +46,18 @@ public class SmartObjectManager_Component : uScriptCode
 
     private void Next(GameObject human)
     {
+        SmartObjectSelection selection;
+        if (!m_Selections.TryGetValue(human, out selection))
+        {
+            selection = m_Selections[human] = new SmartObjectSelection();
+        }
         if (human.name == "Tommy")
         {
-            m_Selection.Tommy(human, null, null);
+            selection.Tommy(human, null, null);
         }
         else
         {
-            m_Selection.Regular(human, null, null);
+            selection.Regular(human, null, null);
         }
         Common_Component common = human.GetComponent<Common_Component>();
         m_Use.SendCustomEvent("ExplicitSmartObjectUse", common != null ? common.MyName : human.name, uScriptCustomEvent.SendGroup.All, gameObject);
