@@ -255,6 +255,12 @@ public static class Scenes
 		Clips(aldenia, 4f, "Reading", "Painting");
 		Clips(tommy, 4f, "Cars", "Rocket");
 		master.AddComponent<SmartObjectManager_Component>();
+		// Where the ghost's flicker happened and who was near it, which the humans read on the player.
+		GameObject player = GameObject.Find("Player");
+		if (player.GetComponent<PlayerFlicker_Component>() == null)
+		{
+			player.AddComponent<PlayerFlicker_Component>();
+		}
 	}
 
 	/// <summary>The clips of the given length that a human's skeleton plays.</summary>

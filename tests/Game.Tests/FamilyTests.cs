@@ -1,0 +1,49 @@
+// The family in the house from New Game on: they go to their smart objects and use them, and react
+// to the ghost's doings near them.
+using UnityEngine;
+using Xunit;
+
+public class FamilyTests
+{
+	[Fact]
+	public void AtTheChapterStartEachHumanWalksToASmartObjectOfTheirZoneAndUsesIt()
+	{
+		string seen = Play.Run(Play.Fresh(), 800, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
+
+		Assert.Matches(@"Dan walks to Smart-(Typewriter|Desk)", seen);
+		Assert.Matches(@"Dan stands at Smart-(Typewriter|Desk)", seen);
+		Assert.Matches(@"Dan plays (Typing|Writing)", seen);
+		Assert.Matches(@"Tommy plays (Cars|Rocket)", seen);
+		Assert.Matches(@"Aldenia says ""Aldenia-(Reading|Painting)""", seen);
+	}
+
+	[Fact]
+	public void AHumanNearAFlickerBarksAndSearchesThenGoesBackToASmartObject()
+	{
+		Play.Start(Play.Fresh());
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
+		Engine.Run(480);
+		GameObject dan = GameObject.Find("Dan");
+		GameObject player = GameObject.Find("Player");
+		HumanAI_Component ai = dan.GetComponent<HumanAI_Component>();
+		Assert.True(ai.UsingSmartObj);
+
+		// What the ghost's use of an object two steps from Dan sends: the spot, who was near, "Flicker".
+		PlayerFlicker_Component flicker = player.GetComponent<PlayerFlicker_Component>();
+		flicker.FlickerPeeps = new[] { dan };
+		flicker.FlickerSpot = dan.transform.position + new Vector3(2f, 0f, 0f);
+		new uScriptAct_SendCustomEvent().SendCustomEvent("Flicker", uScriptCustomEvent.SendGroup.All, player);
+		Engine.Run(10);
+
+		AudioSource voice = dan.GetComponent<AudioSource>();
+		Assert.True(voice.isPlaying);
+		Assert.Equal("Dan-Flicker", voice.clip.name);
+		Assert.True(dan.GetComponentInChildren<Animation>().IsPlaying("Search"));
+		Assert.True(ai.FlickInvest);
+		Engine.Run(300);
+		Assert.False(ai.FlickInvest);
+		Assert.True(ai.UsingSmartObj);
+	}
+}
