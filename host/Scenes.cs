@@ -140,6 +140,7 @@ public static class Scenes
 		GameObject.Find("Panel-TutorialCheck").AddComponent<MenuTutorialCheck_Component>();
 		GameObject.Find("Panel-Recap").AddComponent<Recap_Component>();
 		GameObject.Find("Panel-Help").AddComponent<MenuHelp_Component>();
+		BuildChapters(master);
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -223,5 +224,44 @@ public static class Scenes
 	{
 		GameObject found;
 		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
+	}
+
+	/// <summary>
+	/// The chapters of the story as the narrative holds them: the first one a new game starts with,
+	/// the house's history chapter, each chapter's title and the objects its graph finds below it (its
+	/// book, its diorama with the diorama's voice-over and ray spots, its diorama journal); the act
+	/// breaks fall after the chapters of the story; the smart objects' manager answers a chapter's start.
+	/// </summary>
+	static void BuildChapters(GameObject master)
+	{
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		narrative.HistoryList = new[] { Chapter("Chapters/HouseHistory") };
+		narrative.FirstChapter = narrative.ChapterList[0];
+		string[] titles = { "Writer's Block", "Vacation" };
+		for (int i = 0; i < narrative.ChapterList.Length; i++)
+		{
+			narrative.ChapterList[i].GetComponent<Chapter_Component>().ChapterName = titles[i];
+		}
+		narrative.HistoryList[0].GetComponent<Chapter_Component>().ChapterName = "The House";
+		narrative.FinalChapter.GetComponent<Chapter_Component>().ChapterName = "The End";
+		foreach (GameObject chapter in new[] { narrative.ChapterList[0], narrative.ChapterList[1], narrative.HistoryList[0], narrative.FinalChapter })
+		{
+			string path = "Chapters/" + chapter.name + "/";
+			Make(path + "Book", typeof(Common_Component)).GetComponent<Common_Component>().MySaveName = chapter.name + "Book";
+			GameObject diorama = Make(path + "Diorama", typeof(Common_Component));
+			diorama.tag = "Diorama";
+			diorama.GetComponent<Common_Component>().MySaveName = chapter.name + "Diorama";
+			Make(path + "Diorama/DioVO");
+			Make(path + "Diorama/RaySpot");
+			diorama.AddComponent<Diorama_Component>();
+			Make(path + "DioramaJournal");
+		}
+		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
+		actBreak.BreakPoint1 = narrative.ChapterList.Length;
+		actBreak.BreakPoint2 = narrative.ChapterList.Length + 1;
+		if (master.GetComponent<SmartObjectManager_Component>() == null)
+		{
+			master.AddComponent<SmartObjectManager_Component>();
+		}
 	}
 }

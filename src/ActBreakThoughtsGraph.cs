@@ -860,7 +860,7 @@ public partial class ActBreakThoughts : uScriptLogic
     }
 
     // The chapters completed against the second act break: equal leads to the act 3 thoughts
-    // (37 -> 36 -> 38). Any other count is no act break; no link of that output survives.
+    // (37 -> 36 -> 38). Any other count is no act break: there are no thoughts, so Out at once.
     void Relay_In_13()
     {
         logic_uScriptCon_IntEquality_A_13 = property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_12_Get_Refresh();
@@ -869,6 +869,10 @@ public partial class ActBreakThoughts : uScriptLogic
         if (logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13.EqualTo == true)
         {
             Relay_In_37();
+        }
+        if (logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13.NotEqualTo == true)
+        {
+            Relay_Connection_111();
         }
     }
 
