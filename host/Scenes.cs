@@ -39,9 +39,10 @@ public static class Scenes
 		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
 		saveAndLoad.NarReady = true;
 		saveAndLoad.LoadingComplete = true;
-		// The sound levels the AudioMaster graph (not part of the project) starts from: full.
+		// The typing sound levels the AudioMaster graph (not part of the project) starts from: full
+		// (the music, effects and voice volumes it reads back from the settings).
 		AudioMaster_Component audio = master.GetComponent<AudioMaster_Component>();
-		audio.VolMusic = audio.VolSFX = audio.VolVoice = audio.VolType = audio.VolDanType = 1f;
+		audio.VolType = audio.VolDanType = 1f;
 		// The Easy Save helper keeps itself over scene loads (DontDestroyOnLoad): a reload finds it there.
 		if (GameObject.Find("EasySaveHelper") == null)
 		{
@@ -144,6 +145,7 @@ public static class Scenes
 		GameObject.Find("Panel-TutorialCheck").AddComponent<MenuTutorialCheck_Component>();
 		GameObject.Find("Panel-Recap").AddComponent<Recap_Component>();
 		GameObject.Find("Panel-Help").AddComponent<MenuHelp_Component>();
+		BuildMenuLeftovers();
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -227,5 +229,25 @@ public static class Scenes
 	{
 		GameObject found;
 		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
+	}
+
+	/// <summary>
+	/// The help text, the new-game question's buttons and the key assignment panel (a row per slot of
+	/// the Controls graph's UserControls: its button and the label that shows its key, and the button
+	/// that restores the default keys), with the components of the panels' graphs.
+	/// </summary>
+	static void BuildMenuLeftovers()
+	{
+		GameObject.Find("Panel-Help").GetComponent<MenuHelp_Component>().HelpDefault = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
+		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonYes");
+		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonNo");
+		GameObject.Find("Panel-NewGameCheck").AddComponent<MenuNewGameCheck_Component>();
+		Make("UI Root/Camera/Panel-Controls/Restore-Button");
+		foreach (string slot in MenuControls_Component.Slots)
+		{
+			Make("UI Root/Camera/Panel-Controls/" + slot + "-Button");
+			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
+		}
+		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
 	}
 }

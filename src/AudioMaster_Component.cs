@@ -1,8 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// Component of the AudioMaster graph, which is not part of the project. It keeps just the values
-/// that other scripts read and write on it.
+/// Component of the AudioMaster graph, which is not part of the project. It keeps the values
+/// that other scripts read and write on it, and reads back the music, effects and voice volumes
+/// that MainMenu saves with the settings under "VolMusic", "VolSFX" and "VolVoice" (full where
+/// none is saved).
 /// </summary>
 [AddComponentMenu("uScript/Graphs/AudioMaster")]
 public class AudioMaster_Component : uScriptCode
@@ -18,4 +20,20 @@ public class AudioMaster_Component : uScriptCode
     public float VolVoice;
     public float VolVoiceOver;
     public float VolWhisper;
+
+    bool volumesRead;
+
+    /// <summary>The volumes are read once the Easy Save helper has loaded the save file.</summary>
+    private void Update()
+    {
+        if (volumesRead || !GlobalObjects.easySaveHelper.initialLoadAttempted)
+        {
+            return;
+        }
+        volumesRead = true;
+        uScriptAct_GetPreferenceKeyFloat preference = new uScriptAct_GetPreferenceKeyFloat();
+        preference.In("VolMusic", 1f, out VolMusic);
+        preference.In("VolSFX", 1f, out VolSFX);
+        preference.In("VolVoice", 1f, out VolVoice);
+    }
 }
