@@ -22,7 +22,6 @@ public class MenuControls_Component : uScriptCode
     GameObject[] controlsPanel = new GameObject[1];
     GameObject[] options = new GameObject[1];
     UILabel[] labels = new UILabel[Slots.Length];
-    bool started;
     // The slot whose row was clicked, waiting for its key; -1 when none.
     int choosing = -1;
     bool begun;
@@ -44,7 +43,6 @@ public class MenuControls_Component : uScriptCode
             labels[i] = GameObject.Find(Slots[i] + "Current-Label").GetComponent<UILabel>();
         }
         Button("Restore-Button").onClick += (o, e) => Assigned("RestoreDefaults");
-        started = true;
     }
 
     /// <summary>The button's click event source, added when absent as the graphs do.</summary>
@@ -79,7 +77,7 @@ public class MenuControls_Component : uScriptCode
 
     private void OnEnable()
     {
-        if (started)
+        if (begun)
         {
             assignment.OnEnable();
             Show();
