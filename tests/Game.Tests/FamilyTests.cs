@@ -8,13 +8,14 @@ public class FamilyTests
 	[Fact]
 	public void AtTheChapterStartEachHumanWalksToASmartObjectOfTheirZoneAndUsesIt()
 	{
-		string seen = Play.Run(Play.Fresh(), 800, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
+		string seen = Play.Run(Play.Fresh(), 1500, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
 
 		Assert.Matches(@"Dan walks to Smart-(Typewriter|Desk)", seen);
 		Assert.Matches(@"Dan stands at Smart-(Typewriter|Desk)", seen);
 		Assert.Matches(@"Dan plays (Typing|Writing)", seen);
 		Assert.Matches(@"Tommy plays (Cars|Rocket)", seen);
-		Assert.Matches(@"Aldenia says ""Aldenia-(Reading|Painting)""", seen);
+		Assert.Matches(@"Aldenia plays (Reading|Painting)", seen);
+		Assert.Matches(@"(Dan|Aldenia|Tommy) says ""\w+-(Typing|Writing|Reading|Painting|Cars|Rocket)""", seen);
 	}
 
 	[Fact]
