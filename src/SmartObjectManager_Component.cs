@@ -65,6 +65,11 @@ public class SmartObjectManager_Component : uScriptCode
         {
             selection.Regular(human, null, null);
         }
+        // A human with no smart object to go to (no zone, or none free) is left where they are.
+        if (human.GetComponent<HumanAI_Component>().SmartObject == null)
+        {
+            return;
+        }
         Common_Component common = human.GetComponent<Common_Component>();
         m_Use.SendCustomEvent("ExplicitSmartObjectUse", common != null ? common.MyName : human.name, uScriptCustomEvent.SendGroup.All, gameObject);
     }
