@@ -163,10 +163,10 @@ public static class Scenes
 		master.AddComponent<LoadingScene_Component>().ExposedVariables.PersistentLoadingObject = persistent;
 	}
 
-	/// <summary>One of the family: the human's graphs and the values the others read from it.</summary>
+	/// <summary>One of the family: the human's graphs and the values the others read from it (HumanAI joins in BuildFamily).</summary>
 	static GameObject Human(string name)
 	{
-		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(HumanAI_Component), typeof(NavMeshAgent), typeof(AudioSource));
+		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(NavMeshAgent), typeof(AudioSource));
 		human.GetComponent<Common_Component>().MySaveName = name;
 		// The body HumanAI finds by tag (the geometry, and the skeleton that plays the clips) and the
 		// eyes it looks from, found by name, at head height.
@@ -249,14 +249,16 @@ public static class Scenes
 		SmartZone(dan, "SmartZones/Zone-Study", new Vector3(8f, 0f, 6f), "Smart-Typewriter", "Typing", "Smart-Desk", "Writing");
 		SmartZone(aldenia, "SmartZones/Zone-Kitchen", new Vector3(10f, 0f, -4f), "Smart-Book", "Reading", "Smart-Easel", "Painting");
 		SmartZone(tommy, "SmartZones/Zone-Den", new Vector3(-8f, 0f, 6f), "Smart-ToyCars", "Cars", "Smart-Rocket", "Rocket");
+		Clips(dan, 4f, "Typing", "Writing");
+		Clips(aldenia, 4f, "Reading", "Painting");
+		Clips(tommy, 4f, "Cars", "Rocket");
+		// Each human's graph wakes once the whole family is there (it looks the others up by name).
 		foreach (GameObject human in new[] { dan, aldenia, tommy })
 		{
 			Voice(human);
 			Clips(human, 1f, "Walk", "WalkUp", "WalkDown", "Search");
+			human.AddComponent<HumanAI_Component>();
 		}
-		Clips(dan, 4f, "Typing", "Writing");
-		Clips(aldenia, 4f, "Reading", "Painting");
-		Clips(tommy, 4f, "Cars", "Rocket");
 		master.AddComponent<SmartObjectManager_Component>();
 		// Where the ghost's flicker happened and who was near it, which the humans read on the player.
 		GameObject player = GameObject.Find("Player");
