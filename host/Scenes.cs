@@ -258,7 +258,12 @@ public static class Scenes
 			Voice(human);
 			Clips(human, 1f, "Walk", "WalkUp", "WalkDown", "Search");
 			human.AddComponent<HumanAI_Component>();
+			human.AddComponent<HumanOutfit_Component>();
+			Make(human.name + "/TalkProbe");
+			human.AddComponent<TalkProbe_Component>();
 		}
+		master.AddComponent<TalkManager_Component>();
+		master.AddComponent<FamilyManager_Component>();
 		master.AddComponent<SmartObjectManager_Component>();
 		// Where the ghost's flicker happened and who was near it, which the humans read on the player.
 		GameObject player = GameObject.Find("Player");
