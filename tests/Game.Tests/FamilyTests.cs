@@ -19,7 +19,7 @@ public class FamilyTests
 	}
 
 	[Fact]
-	public void AHumanNearAFlickerBarksAndSearchesThenGoesBackToASmartObject()
+	public void AHumanNearAFlickerBarksWalksThereAndSearchesThenGoesBackToASmartObject()
 	{
 		Play.Start(Play.Fresh());
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
@@ -31,18 +31,21 @@ public class FamilyTests
 		HumanAI_Component ai = dan.GetComponent<HumanAI_Component>();
 		Assert.True(ai.UsingSmartObj);
 
-		// What the ghost's use of an object two steps from Dan sends: the spot, who was near, "Flicker".
+		// What the ghost's use of an object across the room from Dan sends: the spot, who was near, "Flicker".
 		PlayerFlicker_Component flicker = player.GetComponent<PlayerFlicker_Component>();
 		flicker.FlickerPeeps = new[] { dan };
-		flicker.FlickerSpot = dan.transform.position + new Vector3(2f, 0f, 0f);
+		flicker.FlickerSpot = dan.transform.position + new Vector3(6f, 0f, -3f);
 		new uScriptAct_SendCustomEvent().SendCustomEvent("Flicker", uScriptCustomEvent.SendGroup.All, player);
 		Engine.Run(10);
 
 		AudioSource voice = dan.GetComponent<AudioSource>();
 		Assert.True(voice.isPlaying);
 		Assert.Equal("Dan-Flicker", voice.clip.name);
-		Assert.True(dan.GetComponentInChildren<Animation>().IsPlaying("Search"));
+		Assert.True(dan.GetComponent<NavMeshAgent>().hasPath);
 		Assert.True(ai.FlickInvest);
+		Engine.Run(120);
+		Assert.True(dan.GetComponentInChildren<Animation>().IsPlaying("Search"));
+		Assert.True(Vector3.Distance(dan.transform.position, flicker.FlickerSpot) < 4f);
 		Engine.Run(300);
 		Assert.False(ai.FlickInvest);
 		Assert.True(ai.UsingSmartObj);
