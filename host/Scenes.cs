@@ -111,6 +111,7 @@ public static class Scenes
 		{
 			master.AddComponent(graph);
 		}
+		BuildTutorial(master);
 		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
 		master.GetComponent<FocusManager_Component>().Focus = true;
 		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
@@ -227,5 +228,38 @@ public static class Scenes
 	{
 		GameObject found;
 		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
+	}
+
+	/// <summary>
+	/// The tutorial and the prologue: the hint labels, the prologue's places and props that their graphs
+	/// look up, the volume triggers the player walks into, and the graphs on "_uScript".
+	/// </summary>
+	static void BuildTutorial(GameObject master)
+	{
+		// The hints' label and backdrop are transparent until the Training graph fades them in.
+		Make("UI Root/Camera/Label-TrainingNonModal", typeof(UILabel));
+		Make("UI Root/Camera/Label-TrainingModal").GetComponent<UILabel>().alpha = 0f;
+		Make("UI Root/Camera/Sprite-TrainingBackground", typeof(UISprite)).GetComponent<UISprite>().alpha = 0f;
+		// The trigger volumes (a collider's box: its position and scale): the player starts inside the
+		// movement one, the office is ahead of it.
+		Volume("IntroTriggerMovement", Vector3.zero, new Vector3(3f, 4f, 3f));
+		Volume("IntroTriggerOffice", new Vector3(0f, 0f, 12f), new Vector3(4f, 4f, 4f));
+		Volume("PrologueTriggerMaster", Vector3.zero, new Vector3(3f, 4f, 3f));
+		Volume("VolumeTriggerMaster", new Vector3(0f, 0f, 12f), new Vector3(4f, 4f, 4f));
+		foreach (string place in new[] { "Intro", "IntroLuggage", "WelcomeLetter", "WritersBlock", "IntroMasterDoor", "IntroCoreLoop",
+			"DenChair", "TommyFloorDen2", "DanStoryNotebook", "SearchSpotFront", "ThoughtTextDan", "1LookTarget", "5DanStartSpot", "2AldeniaStartSpot" })
+		{
+			Make(place);
+		}
+		master.AddComponent<Training_Component>();
+		master.AddComponent<IntroCoreLoop_Component>();
+	}
+
+	/// <summary>A trigger volume: its collider's box at position, as large as size.</summary>
+	static void Volume(string name, Vector3 position, Vector3 size)
+	{
+		GameObject volume = Make(name, typeof(Collider), typeof(VolumeTrigger_Component));
+		volume.transform.position = position;
+		volume.transform.localScale = size;
 	}
 }

@@ -946,64 +946,14 @@ public partial class Training : uScriptLogic
   }
 
   // Declared here: relays that this graph's own code uses but no file of the first commit declares.
-  void Relay_In_102()
-  {
-    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_102.In(logic_uScriptCon_CompareBool_Bool_102);
-  }
-
-  void Relay_In_107()
-  {
-    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_107.In();
-  }
-
-  void Relay_In_109()
-  {
-    logic_uScriptAct_Concatenate_uScriptAct_Concatenate_109.In(logic_uScriptAct_Concatenate_A_109, logic_uScriptAct_Concatenate_B_109, logic_uScriptAct_Concatenate_Separator_109, out logic_uScriptAct_Concatenate_Result_109);
-  }
-
-  void Relay_In_114()
-  {
-    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_114.In(logic_uScriptCon_CompareBool_Bool_114);
-  }
-
-  void Relay_In_132()
-  {
-    logic_uScriptAct_SetString_uScriptAct_SetString_132.In(logic_uScriptAct_SetString_Value_132, logic_uScriptAct_SetString_ToUpperCase_132, logic_uScriptAct_SetString_ToLowerCase_132, logic_uScriptAct_SetString_TrimWhitespace_132, out logic_uScriptAct_SetString_Target_132);
-  }
-
   void Relay_In_137()
   {
     logic_uScriptCon_CompareBool_uScriptCon_CompareBool_137.In(logic_uScriptCon_CompareBool_Bool_137);
   }
 
-  void Relay_In_141()
-  {
-    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_141.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_141, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_141, out logic_uScriptAct_GetPreferenceKeyBool_Value_141);
-  }
-
   void Relay_In_143()
   {
     logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143.In(logic_uScriptCon_CompareBool_Bool_143);
-  }
-
-  void Relay_In_149()
-  {
-    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_149.In(logic_uScriptCon_CompareBool_Bool_149);
-  }
-
-  void Relay_In_154()
-  {
-    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_154.In(logic_uScriptCon_CompareBool_Bool_154);
-  }
-
-  void Relay_In_161()
-  {
-    logic_uScriptAct_SetString_uScriptAct_SetString_161.In(logic_uScriptAct_SetString_Value_161, logic_uScriptAct_SetString_ToUpperCase_161, logic_uScriptAct_SetString_ToLowerCase_161, logic_uScriptAct_SetString_TrimWhitespace_161, out logic_uScriptAct_SetString_Target_161);
-  }
-
-  void Relay_In_192()
-  {
-    logic_uScriptAct_SetString_uScriptAct_SetString_192.In(logic_uScriptAct_SetString_Value_192, logic_uScriptAct_SetString_ToUpperCase_192, logic_uScriptAct_SetString_ToLowerCase_192, logic_uScriptAct_SetString_TrimWhitespace_192, out logic_uScriptAct_SetString_Target_192);
   }
 
   void Relay_In_26()
@@ -1026,58 +976,643 @@ public partial class Training : uScriptLogic
     logic_uScriptAct_Passthrough_uScriptAct_Passthrough_34.In();
   }
 
-  void Relay_In_80()
+  // The relays below carry on the hint flow where the first commit's part of this graph stops: the
+  // flags read back at start, the concept of a TrainingModal or TrainingNonModal event matched to its
+  // hint (each hint shows once: its flag is set as its text is), the hint shown, and a modal hint
+  // taken down with the exit key once its reveal has finished.
+
+  // At start the non-modal hint label is cleared, then each hint's flag is read back from the preferences.
+  void Relay_In_97()
   {
-    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_80.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_80, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_80, out logic_uScriptAct_GetPreferenceKeyBool_Value_80);
+    logic_uScriptAct_SetFloat_uScriptAct_SetFloat_97.In(logic_uScriptAct_SetFloat_Value_97, out logic_uScriptAct_SetFloat_Target_97);
+    property_alpha_Detox_ScriptEditor_Parameter_alpha_96 = logic_uScriptAct_SetFloat_Target_97;
+    property_alpha_Detox_ScriptEditor_Parameter_alpha_96_Set_Refresh();
+    Relay_In_216();
+  }
+
+  void Relay_In_141()
+  {
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_141 = StoryClue;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_141.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_141, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_141, out logic_uScriptAct_GetPreferenceKeyBool_Value_141);
+    StoryClue = logic_uScriptAct_GetPreferenceKeyBool_Value_141;
+    Relay_In_411();
   }
 
   void Relay_In_83()
   {
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_83 = FindMoreClues;
     logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_83.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_83, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_83, out logic_uScriptAct_GetPreferenceKeyBool_Value_83);
+    FindMoreClues = logic_uScriptAct_GetPreferenceKeyBool_Value_83;
+    Relay_In_419();
   }
 
   void Relay_In_85()
   {
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_85 = Movement;
     logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_85.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_85, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_85, out logic_uScriptAct_GetPreferenceKeyBool_Value_85);
+    Movement = logic_uScriptAct_GetPreferenceKeyBool_Value_85;
+    Relay_In_479();
   }
 
-  void Relay_In_92()
+  void Relay_In_80()
   {
-    logic_uScriptAct_SetString_uScriptAct_SetString_92.In(logic_uScriptAct_SetString_Value_92, logic_uScriptAct_SetString_ToUpperCase_92, logic_uScriptAct_SetString_ToLowerCase_92, logic_uScriptAct_SetString_TrimWhitespace_92, out logic_uScriptAct_SetString_Target_92);
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_80 = Flicker;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_80.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_80, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_80, out logic_uScriptAct_GetPreferenceKeyBool_Value_80);
+    Flicker = logic_uScriptAct_GetPreferenceKeyBool_Value_80;
+    Relay_In_81();
   }
 
-  void Relay_In_95()
+  void Relay_In_81()
   {
-    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_95.In();
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_81 = Getaway;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_81.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_81, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_81, out logic_uScriptAct_GetPreferenceKeyBool_Value_81);
+    Getaway = logic_uScriptAct_GetPreferenceKeyBool_Value_81;
+    Relay_In_82();
   }
 
-  void Relay_In_97()
+  void Relay_In_82()
   {
-    logic_uScriptAct_SetFloat_uScriptAct_SetFloat_97.In(logic_uScriptAct_SetFloat_Value_97, out logic_uScriptAct_SetFloat_Target_97);
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_82 = LookForBooks;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_82.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_82, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_82, out logic_uScriptAct_GetPreferenceKeyBool_Value_82);
+    LookForBooks = logic_uScriptAct_GetPreferenceKeyBool_Value_82;
+    Relay_In_84();
   }
 
-  void Relay_KeyEvent_100()
+  void Relay_In_84()
   {
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_84 = MemoryExplore;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_84.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_84, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_84, out logic_uScriptAct_GetPreferenceKeyBool_Value_84);
+    MemoryExplore = logic_uScriptAct_GetPreferenceKeyBool_Value_84;
+    Relay_In_86();
   }
 
-  void Relay_True_111()
+  void Relay_In_86()
   {
-    logic_uScriptAct_SetBool_uScriptAct_SetBool_111.True(out logic_uScriptAct_SetBool_Target_111);
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_86 = Objectives;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_86.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_86, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_86, out logic_uScriptAct_GetPreferenceKeyBool_Value_86);
+    Objectives = logic_uScriptAct_GetPreferenceKeyBool_Value_86;
+    Relay_In_87();
   }
 
+  void Relay_In_87()
+  {
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_87 = Possess;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_87.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_87, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_87, out logic_uScriptAct_GetPreferenceKeyBool_Value_87);
+    Possess = logic_uScriptAct_GetPreferenceKeyBool_Value_87;
+    Relay_In_88();
+  }
+
+  void Relay_In_88()
+  {
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_88 = ReadThoughts;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_88.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_88, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_88, out logic_uScriptAct_GetPreferenceKeyBool_Value_88);
+    ReadThoughts = logic_uScriptAct_GetPreferenceKeyBool_Value_88;
+    Relay_In_119();
+  }
+
+  void Relay_In_119()
+  {
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_119 = Explore;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_119.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_119, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_119, out logic_uScriptAct_GetPreferenceKeyBool_Value_119);
+    Explore = logic_uScriptAct_GetPreferenceKeyBool_Value_119;
+    Relay_In_134();
+  }
+
+  void Relay_In_134()
+  {
+    logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_134 = MemoryExit;
+    logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_134.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_134, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_134, out logic_uScriptAct_GetPreferenceKeyBool_Value_134);
+    MemoryExit = logic_uScriptAct_GetPreferenceKeyBool_Value_134;
+    Relay_In_376();
+  }
+
+  // Bypassed training: every hint counts as shown, as Relay_False_214 clears them all.
   void Relay_True_214()
   {
     logic_uScriptAct_SetBool_uScriptAct_SetBool_214.True(out logic_uScriptAct_SetBool_Target_214);
+    Movement = logic_uScriptAct_SetBool_Target_214;
+    StoryObject = logic_uScriptAct_SetBool_Target_214;
+    Bypass = logic_uScriptAct_SetBool_Target_214;
+    Getaway = logic_uScriptAct_SetBool_Target_214;
+    Objectives = logic_uScriptAct_SetBool_Target_214;
+    Possess = logic_uScriptAct_SetBool_Target_214;
+    MemoryExplore = logic_uScriptAct_SetBool_Target_214;
+    LookForBooks = logic_uScriptAct_SetBool_Target_214;
+    Flicker = logic_uScriptAct_SetBool_Target_214;
+    FindMoreClues = logic_uScriptAct_SetBool_Target_214;
+    ReadThoughts = logic_uScriptAct_SetBool_Target_214;
+    Explore = logic_uScriptAct_SetBool_Target_214;
+    MemoryExit = logic_uScriptAct_SetBool_Target_214;
+    StoryClue = logic_uScriptAct_SetBool_Target_214;
+    Spooked = logic_uScriptAct_SetBool_Target_214;
+    RunnerUp = logic_uScriptAct_SetBool_Target_214;
+    MemoryCloud = logic_uScriptAct_SetBool_Target_214;
+    BuildNotes = logic_uScriptAct_SetBool_Target_214;
+    Nighttime = logic_uScriptAct_SetBool_Target_214;
+    Saving = logic_uScriptAct_SetBool_Target_214;
+    GiveUp = logic_uScriptAct_SetBool_Target_214;
+    LightOff = logic_uScriptAct_SetBool_Target_214;
+    Relay_True_89();
+  }
+
+  // The hint flags are settled: the save graph is told the training is ready.
+  void Relay_True_89()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_89.True(out logic_uScriptAct_SetBool_Target_89);
+    property_TrainingReady_Detox_ScriptEditor_Parameter_TrainingReady_90 = logic_uScriptAct_SetBool_Target_89;
+    property_TrainingReady_Detox_ScriptEditor_Parameter_TrainingReady_90_Set_Refresh();
+  }
+
+  // A TrainingNonModal event names its concept in its data, as a TrainingModal one does (239); the hint is not modal.
+  void Relay_In_92()
+  {
+    logic_uScriptAct_SetString_Value_92 = local_91_System_String;
+    logic_uScriptAct_SetString_uScriptAct_SetString_92.In(logic_uScriptAct_SetString_Value_92, logic_uScriptAct_SetString_ToUpperCase_92, logic_uScriptAct_SetString_ToLowerCase_92, logic_uScriptAct_SetString_TrimWhitespace_92, out logic_uScriptAct_SetString_Target_92);
+    Concept = logic_uScriptAct_SetString_Target_92;
+    Relay_False_244();
+  }
+
+  // The concept is matched against every hint's name; only the matching one goes on.
+  void Relay_In_107()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_107.In();
+    Relay_In_20();
+    Relay_In_127();
+    Relay_In_150();
+    Relay_In_156();
+    Relay_In_164();
+    Relay_In_167();
+    Relay_In_177();
+    Relay_In_184();
+    Relay_In_191();
+    Relay_In_195();
+    Relay_In_199();
+    Relay_In_206();
+    Relay_In_226();
+    Relay_In_366();
+    Relay_In_398();
+    Relay_In_429();
+    Relay_In_486();
+    Relay_In_490();
+    Relay_In_524();
+    Relay_In_529();
+    Relay_In_583();
   }
 
   void Relay_True_23()
   {
     logic_uScriptAct_SetBool_uScriptAct_SetBool_23.True(out logic_uScriptAct_SetBool_Target_23);
+    Movement = logic_uScriptAct_SetBool_Target_23;
+    Relay_In_93();
   }
 
-  void Relay_True_89()
+  void Relay_In_93()
   {
-    logic_uScriptAct_SetBool_uScriptAct_SetBool_89.True(out logic_uScriptAct_SetBool_Target_89);
+    logic_uScriptAct_SetString_Value_93 = MovementMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_93.In(logic_uScriptAct_SetString_Value_93, logic_uScriptAct_SetString_ToUpperCase_93, logic_uScriptAct_SetString_ToLowerCase_93, logic_uScriptAct_SetString_TrimWhitespace_93, out logic_uScriptAct_SetString_Target_93);
+    TrainingText = logic_uScriptAct_SetString_Target_93;
+    Relay_In_95();
   }
 
+  void Relay_In_127()
+  {
+    logic_uScriptCon_CompareString_A_127 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_127.In(logic_uScriptCon_CompareString_A_127, logic_uScriptCon_CompareString_B_127);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_127.Same)
+    {
+      Relay_In_129();
+    }
+  }
+
+  void Relay_In_129()
+  {
+    logic_uScriptCon_CompareBool_Bool_129 = Explore;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_129.In(logic_uScriptCon_CompareBool_Bool_129);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_129.False)
+    {
+      Relay_True_128();
+    }
+  }
+
+  void Relay_True_128()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_128.True(out logic_uScriptAct_SetBool_Target_128);
+    Explore = logic_uScriptAct_SetBool_Target_128;
+    Relay_In_329();
+  }
+
+  void Relay_In_164()
+  {
+    logic_uScriptCon_CompareString_A_164 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_164.In(logic_uScriptCon_CompareString_A_164, logic_uScriptCon_CompareString_B_164);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_164.Same)
+    {
+      Relay_In_171();
+    }
+  }
+
+  void Relay_In_171()
+  {
+    logic_uScriptCon_CompareBool_Bool_171 = LookForBooks;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_171.In(logic_uScriptCon_CompareBool_Bool_171);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_171.False)
+    {
+      Relay_True_176();
+    }
+  }
+
+  void Relay_True_176()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_176.True(out logic_uScriptAct_SetBool_Target_176);
+    LookForBooks = logic_uScriptAct_SetBool_Target_176;
+    Relay_In_392();
+  }
+
+  void Relay_In_167()
+  {
+    logic_uScriptCon_CompareString_A_167 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_167.In(logic_uScriptCon_CompareString_A_167, logic_uScriptCon_CompareString_B_167);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_167.Same)
+    {
+      Relay_In_169();
+    }
+  }
+
+  void Relay_In_169()
+  {
+    logic_uScriptCon_CompareBool_Bool_169 = FindMoreClues;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_169.In(logic_uScriptCon_CompareBool_Bool_169);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_169.False)
+    {
+      Relay_True_168();
+    }
+  }
+
+  void Relay_True_168()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_168.True(out logic_uScriptAct_SetBool_Target_168);
+    FindMoreClues = logic_uScriptAct_SetBool_Target_168;
+    Relay_In_388();
+  }
+
+  void Relay_In_177()
+  {
+    logic_uScriptCon_CompareString_A_177 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_177.In(logic_uScriptCon_CompareString_A_177, logic_uScriptCon_CompareString_B_177);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_177.Same)
+    {
+      Relay_In_178();
+    }
+  }
+
+  void Relay_In_178()
+  {
+    logic_uScriptCon_CompareBool_Bool_178 = MemoryExit;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_178.In(logic_uScriptCon_CompareBool_Bool_178);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_178.False)
+    {
+      Relay_True_183();
+    }
+  }
+
+  void Relay_True_183()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_183.True(out logic_uScriptAct_SetBool_Target_183);
+    MemoryExit = logic_uScriptAct_SetBool_Target_183;
+    Relay_In_179();
+  }
+
+  void Relay_In_184()
+  {
+    logic_uScriptCon_CompareString_A_184 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_184.In(logic_uScriptCon_CompareString_A_184, logic_uScriptCon_CompareString_B_184);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_184.Same)
+    {
+      Relay_In_185();
+    }
+  }
+
+  void Relay_In_185()
+  {
+    logic_uScriptCon_CompareBool_Bool_185 = MemoryExplore;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_185.In(logic_uScriptCon_CompareBool_Bool_185);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_185.False)
+    {
+      Relay_True_190();
+    }
+  }
+
+  void Relay_True_190()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_190.True(out logic_uScriptAct_SetBool_Target_190);
+    MemoryExplore = logic_uScriptAct_SetBool_Target_190;
+    Relay_In_186();
+  }
+
+  void Relay_In_191()
+  {
+    logic_uScriptCon_CompareString_A_191 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_191.In(logic_uScriptCon_CompareString_A_191, logic_uScriptCon_CompareString_B_191);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_191.Same)
+    {
+      Relay_In_122();
+    }
+  }
+
+  void Relay_In_122()
+  {
+    logic_uScriptCon_CompareBool_Bool_122 = Objectives;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_122.In(logic_uScriptCon_CompareBool_Bool_122);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_122.False)
+    {
+      Relay_True_147();
+    }
+  }
+
+  void Relay_True_147()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_147.True(out logic_uScriptAct_SetBool_Target_147);
+    Objectives = logic_uScriptAct_SetBool_Target_147;
+    Relay_In_145();
+  }
+
+  void Relay_In_195()
+  {
+    logic_uScriptCon_CompareString_A_195 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_195.In(logic_uScriptCon_CompareString_A_195, logic_uScriptCon_CompareString_B_195);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_195.Same)
+    {
+      Relay_In_196();
+    }
+  }
+
+  void Relay_In_196()
+  {
+    logic_uScriptCon_CompareBool_Bool_196 = Possess;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_196.In(logic_uScriptCon_CompareBool_Bool_196);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_196.False)
+    {
+      Relay_True_194();
+    }
+  }
+
+  void Relay_True_194()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_194.True(out logic_uScriptAct_SetBool_Target_194);
+    Possess = logic_uScriptAct_SetBool_Target_194;
+    Relay_In_328();
+  }
+
+  void Relay_In_199()
+  {
+    logic_uScriptCon_CompareString_A_199 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_199.In(logic_uScriptCon_CompareString_A_199, logic_uScriptCon_CompareString_B_199);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_199.Same)
+    {
+      Relay_In_202();
+    }
+  }
+
+  void Relay_In_202()
+  {
+    logic_uScriptCon_CompareBool_Bool_202 = ReadThoughts;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_202.In(logic_uScriptCon_CompareBool_Bool_202);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_202.False)
+    {
+      Relay_True_204();
+    }
+  }
+
+  void Relay_True_204()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_204.True(out logic_uScriptAct_SetBool_Target_204);
+    ReadThoughts = logic_uScriptAct_SetBool_Target_204;
+    Relay_In_201();
+  }
+
+  void Relay_In_206()
+  {
+    logic_uScriptCon_CompareString_A_206 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_206.In(logic_uScriptCon_CompareString_A_206, logic_uScriptCon_CompareString_B_206);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_206.Same)
+    {
+      Relay_In_212();
+    }
+  }
+
+  void Relay_In_212()
+  {
+    logic_uScriptCon_CompareBool_Bool_212 = StoryClue;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_212.In(logic_uScriptCon_CompareBool_Bool_212);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_212.False)
+    {
+      Relay_True_207();
+    }
+  }
+
+  void Relay_True_207()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_207.True(out logic_uScriptAct_SetBool_Target_207);
+    StoryClue = logic_uScriptAct_SetBool_Target_207;
+    Relay_In_211();
+  }
+
+  // Flicker and Getaway are not hinted in the casual game (318, 320).
+  void Relay_In_150()
+  {
+    logic_uScriptCon_CompareString_A_150 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_150.In(logic_uScriptCon_CompareString_A_150, logic_uScriptCon_CompareString_B_150);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_150.Same)
+    {
+      Relay_In_318();
+    }
+  }
+
+  void Relay_In_154()
+  {
+    logic_uScriptCon_CompareBool_Bool_154 = Flicker;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_154.In(logic_uScriptCon_CompareBool_Bool_154);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_154.False)
+    {
+      Relay_True_155();
+    }
+  }
+
+  void Relay_True_155()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_155.True(out logic_uScriptAct_SetBool_Target_155);
+    Flicker = logic_uScriptAct_SetBool_Target_155;
+    Relay_In_153();
+  }
+
+  void Relay_In_156()
+  {
+    logic_uScriptCon_CompareString_A_156 = Concept;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_156.In(logic_uScriptCon_CompareString_A_156, logic_uScriptCon_CompareString_B_156);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_156.Same)
+    {
+      Relay_In_320();
+    }
+  }
+
+  void Relay_In_149()
+  {
+    logic_uScriptCon_CompareBool_Bool_149 = Getaway;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_149.In(logic_uScriptCon_CompareBool_Bool_149);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_149.False)
+    {
+      Relay_True_162();
+    }
+  }
+
+  void Relay_True_162()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_162.True(out logic_uScriptAct_SetBool_Target_162);
+    Getaway = logic_uScriptAct_SetBool_Target_162;
+    Relay_In_172();
+  }
+
+  void Relay_In_132()
+  {
+    logic_uScriptAct_SetString_Value_132 = ExploreMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_132.In(logic_uScriptAct_SetString_Value_132, logic_uScriptAct_SetString_ToUpperCase_132, logic_uScriptAct_SetString_ToLowerCase_132, logic_uScriptAct_SetString_TrimWhitespace_132, out logic_uScriptAct_SetString_Target_132);
+    TrainingText = logic_uScriptAct_SetString_Target_132;
+    Relay_In_95();
+  }
+
+  void Relay_In_145()
+  {
+    logic_uScriptAct_SetString_Value_145 = ObjectivesMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_145.In(logic_uScriptAct_SetString_Value_145, logic_uScriptAct_SetString_ToUpperCase_145, logic_uScriptAct_SetString_ToLowerCase_145, logic_uScriptAct_SetString_TrimWhitespace_145, out logic_uScriptAct_SetString_Target_145);
+    TrainingText = logic_uScriptAct_SetString_Target_145;
+    Relay_In_95();
+  }
+
+  void Relay_In_153()
+  {
+    logic_uScriptAct_SetString_Value_153 = FlickerMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_153.In(logic_uScriptAct_SetString_Value_153, logic_uScriptAct_SetString_ToUpperCase_153, logic_uScriptAct_SetString_ToLowerCase_153, logic_uScriptAct_SetString_TrimWhitespace_153, out logic_uScriptAct_SetString_Target_153);
+    TrainingText = logic_uScriptAct_SetString_Target_153;
+    Relay_In_95();
+  }
+
+  void Relay_In_161()
+  {
+    logic_uScriptAct_SetString_Value_161 = LookForBooksMessageCasual;
+    logic_uScriptAct_SetString_uScriptAct_SetString_161.In(logic_uScriptAct_SetString_Value_161, logic_uScriptAct_SetString_ToUpperCase_161, logic_uScriptAct_SetString_ToLowerCase_161, logic_uScriptAct_SetString_TrimWhitespace_161, out logic_uScriptAct_SetString_Target_161);
+    TrainingText = logic_uScriptAct_SetString_Target_161;
+    Relay_In_95();
+  }
+
+  void Relay_In_172()
+  {
+    logic_uScriptAct_SetString_Value_172 = GetawayMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_172.In(logic_uScriptAct_SetString_Value_172, logic_uScriptAct_SetString_ToUpperCase_172, logic_uScriptAct_SetString_ToLowerCase_172, logic_uScriptAct_SetString_TrimWhitespace_172, out logic_uScriptAct_SetString_Target_172);
+    TrainingText = logic_uScriptAct_SetString_Target_172;
+    Relay_In_95();
+  }
+
+  void Relay_In_179()
+  {
+    logic_uScriptAct_SetString_Value_179 = MemoryExitMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_179.In(logic_uScriptAct_SetString_Value_179, logic_uScriptAct_SetString_ToUpperCase_179, logic_uScriptAct_SetString_ToLowerCase_179, logic_uScriptAct_SetString_TrimWhitespace_179, out logic_uScriptAct_SetString_Target_179);
+    TrainingText = logic_uScriptAct_SetString_Target_179;
+    Relay_In_95();
+  }
+
+  void Relay_In_186()
+  {
+    logic_uScriptAct_SetString_Value_186 = MemoryExploreMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_186.In(logic_uScriptAct_SetString_Value_186, logic_uScriptAct_SetString_ToUpperCase_186, logic_uScriptAct_SetString_ToLowerCase_186, logic_uScriptAct_SetString_TrimWhitespace_186, out logic_uScriptAct_SetString_Target_186);
+    TrainingText = logic_uScriptAct_SetString_Target_186;
+    Relay_In_95();
+  }
+
+  void Relay_In_192()
+  {
+    logic_uScriptAct_SetString_Value_192 = PossessMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_192.In(logic_uScriptAct_SetString_Value_192, logic_uScriptAct_SetString_ToUpperCase_192, logic_uScriptAct_SetString_ToLowerCase_192, logic_uScriptAct_SetString_TrimWhitespace_192, out logic_uScriptAct_SetString_Target_192);
+    TrainingText = logic_uScriptAct_SetString_Target_192;
+    Relay_In_95();
+  }
+
+  void Relay_In_201()
+  {
+    logic_uScriptAct_SetString_Value_201 = ReadThoughtsMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_201.In(logic_uScriptAct_SetString_Value_201, logic_uScriptAct_SetString_ToUpperCase_201, logic_uScriptAct_SetString_ToLowerCase_201, logic_uScriptAct_SetString_TrimWhitespace_201, out logic_uScriptAct_SetString_Target_201);
+    TrainingText = logic_uScriptAct_SetString_Target_201;
+    Relay_In_95();
+  }
+
+  void Relay_In_211()
+  {
+    logic_uScriptAct_SetString_Value_211 = StoryClueMessage;
+    logic_uScriptAct_SetString_uScriptAct_SetString_211.In(logic_uScriptAct_SetString_Value_211, logic_uScriptAct_SetString_ToUpperCase_211, logic_uScriptAct_SetString_ToLowerCase_211, logic_uScriptAct_SetString_TrimWhitespace_211, out logic_uScriptAct_SetString_Target_211);
+    TrainingText = logic_uScriptAct_SetString_Target_211;
+    Relay_In_95();
+  }
+
+  // The hint's text is set: it is shown (236 on).
+  void Relay_In_95()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_95.In();
+    Relay_In_236();
+  }
+
+  // A modal hint without a choice ends with how to continue; the control string fits the key into it.
+  void Relay_In_109()
+  {
+    logic_uScriptAct_Concatenate_A_109 = new object[] { TrainingText };
+    logic_uScriptAct_Concatenate_B_109 = new object[] { MessagePostfix };
+    logic_uScriptAct_Concatenate_uScriptAct_Concatenate_109.In(logic_uScriptAct_Concatenate_A_109, logic_uScriptAct_Concatenate_B_109, logic_uScriptAct_Concatenate_Separator_109, out logic_uScriptAct_Concatenate_Result_109);
+    local_627_System_String = logic_uScriptAct_Concatenate_Result_109;
+    Relay_In_626();
+  }
+
+  void Relay_KeyEvent_100()
+  {
+    Relay_In_101();
+  }
+
+  // The exit key asks to dismiss the hint; 571 lets it through once the reveal has finished (568).
+  void Relay_In_101()
+  {
+    logic_uScriptAct_OnInputEventFilter_KeyCode_101 = property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_624_Get_Refresh();
+    logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_101.In(logic_uScriptAct_OnInputEventFilter_KeyCode_101);
+    if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_101.KeyDown)
+    {
+      Relay_In_571();
+    }
+  }
+
+  // A dismissed modal hint is taken down (267 -> 283 fades it out).
+  void Relay_In_102()
+  {
+    logic_uScriptCon_CompareBool_Bool_102 = TrainingUp;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_102.In(logic_uScriptCon_CompareBool_Bool_102);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_102.True)
+    {
+      Relay_In_267();
+    }
+  }
+
+  // The modal hint has faded out: the use prompt comes back (249 took it away) and the label goes off.
+  void Relay_True_111()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_111.True(out logic_uScriptAct_SetBool_Target_111);
+    property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_106 = logic_uScriptAct_SetBool_Target_111;
+    property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_106_Set_Refresh();
+    Relay_TurnOff_288();
+  }
+
+  // With the modal hint's label off, no hint is up any more.
+  void Relay_In_114()
+  {
+    logic_uScriptCon_CompareBool_Bool_114 = Modal;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_114.In(logic_uScriptCon_CompareBool_Bool_114);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_114.True)
+    {
+      Relay_False_293();
+    }
+  }
 }
