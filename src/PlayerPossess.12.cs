@@ -569,11 +569,13 @@ public partial class PlayerPossess : uScriptLogic
     }
 
     /// <summary>
-    /// Ready: the highlighting effect is switched off for the jump (toggle 102 switches it back on
-    /// at the end, Relay_In_108), which goes on at Relay_False_12.
+    /// Ready: the player is possessing from here on (Relay_True_0 sets Possessing with Exiting and
+    /// Working), and the highlighting effect is switched off for the jump (toggle 102 switches it
+    /// back on at the end, Relay_In_108), which goes on at Relay_False_12.
     /// </summary>
     private void Relay_True_196()
     {
+        this.Relay_True_0();
         this.Relay_TurnOff_101();
     }
 
