@@ -242,12 +242,23 @@ public static class Scenes
 		Volume("IntroTriggerOffice", new Vector3(0f, 0f, 12f), new Vector3(4f, 4f, 4f));
 		Volume("PrologueTriggerMaster", Vector3.zero, new Vector3(3f, 4f, 3f));
 		Volume("VolumeTriggerMaster", new Vector3(0f, 0f, 12f), new Vector3(4f, 4f, 4f));
-		foreach (string place in new[] { "Intro", "IntroLuggage", "WelcomeLetter", "WritersBlock", "IntroMasterDoor", "IntroCoreLoop",
+		// The letter the tutorial asks the player to read: a book, in front of the lamp.
+		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
+		letter.tag = "Book";
+		letter.transform.position = new Vector3(0f, 0f, 2f);
+		letter.AddComponent<BookSetup_Component>();
+		foreach (string place in new[] { "Intro", "IntroLuggage", "WritersBlock", "IntroMasterDoor", "IntroCoreLoop",
 			"DenChair", "TommyFloorDen2", "DanStoryNotebook", "SearchSpotFront", "ThoughtTextDan", "1LookTarget", "5DanStartSpot", "2AldeniaStartSpot" })
 		{
 			Make(place);
 		}
-		master.AddComponent<Training_Component>();
+		// A new game starts with the ghost in the lamp by the door (a save replaces it with the object it was in).
+		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = Make("IntroLamp", typeof(Possessable_Component));
+		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
+		// their keys (fitted to the player's bindings when shown), and possessing as the casual game says it.
+		Training training = master.AddComponent<Training_Component>().ExposedVariables;
+		training.MovementMessage = "W: Forward\nS: Backward\nA: Left\nD: Right";
+		training.PossessMessage = training.PossessMessageCasual;
 		master.AddComponent<IntroCoreLoop_Component>();
 	}
 
