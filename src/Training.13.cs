@@ -8,6 +8,13 @@ public partial class Training : uScriptLogic
     /// </summary>
     private void Relay_In_236()
     {
+        // A hint comes up while the non-modal one is still fading out (269): that hide ends here, or
+        // its end would clear this hint and mark no hint up (292, 293); what it hid is not restored.
+        if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_269)
+        {
+            Relay_Stop_269();
+            NonModalRestore = false;
+        }
         {
             // Both targets take this same output. Change the source value here, not the two
             // properties separately.
