@@ -111,6 +111,7 @@ public static class Scenes
 		{
 			master.AddComponent(graph);
 		}
+		BuildPossession(master);
 		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
 		master.GetComponent<FocusManager_Component>().Focus = true;
 		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
@@ -227,5 +228,56 @@ public static class Scenes
 	{
 		GameObject found;
 		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
+	}
+
+	/// <summary>
+	/// What the ghost possesses and uses: the player's eye (the main camera) and the probes that
+	/// the possess and use graphs watch, the use label, and light fixtures to possess, each with a
+	/// spot that the view's ray checks (its Common_Component's RaySpot).
+	/// </summary>
+	static void BuildPossession(GameObject master)
+	{
+		// The possession settings of the player's input graph (its inspector values).
+		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
+		input.OrigFoV = 60f;
+		input.PossFoV = 80f;
+		input.PossJumpSpeed = 12f;
+		input.PossExitTime = 0.5f;
+		// The view's centre, which the possess and use graphs measure against, is the Reading graph's.
+		if (master.GetComponent<Reading_Component>() == null)
+		{
+			master.AddComponent<Reading_Component>();
+		}
+		GameObject player = GameObject.Find("Player");
+		Transform eye = GameObject.Find("Main Camera").transform;
+		eye.parent = player.transform;
+		eye.localPosition = new Vector3(0f, 1.6f, 0f);
+		player.AddComponent<DisableInteraction_Component>();
+		// The probes are triggers in front of the player, out of the view's ray (layer 2, "Ignore Raycast").
+		foreach (string probe in new[] { "PossProbe", "UseProbe" })
+		{
+			GameObject made = Make("Player/" + probe, typeof(Collider));
+			made.layer = 2;
+			made.GetComponent<Collider>().isTrigger = true;
+			made.transform.localPosition = probe == "PossProbe" ? new Vector3(0f, 1.6f, 6f) : new Vector3(0f, 1.6f, 1.5f);
+			made.transform.localScale = probe == "PossProbe" ? new Vector3(8f, 6f, 12f) : new Vector3(2f, 3f, 3f);
+		}
+		Make("UI Root/Camera/Label-Use", typeof(UILabel), typeof(UseLabel_Component));
+		eye.gameObject.AddComponent<CameraEffects_Component>();
+		Fixture("Possessables/Light-Hall", new Vector3(0f, 2.5f, 10f));
+		Fixture("Possessables/Light-Kitchen", new Vector3(6f, 2.5f, 10f));
+	}
+
+	/// <summary>A light fixture the ghost can possess, with its collider and highlighting.</summary>
+	static void Fixture(string path, Vector3 position)
+	{
+		GameObject light = Make(path);
+		light.tag = "Possessable";
+		light.transform.position = position;
+		light.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
+		light.AddComponent<Collider>();
+		light.AddComponent<HighlightableObject>();
+		light.AddComponent<Common_Component>().RaySpot = position;
+		light.AddComponent<Possessable_Component>().On = true;
 	}
 }

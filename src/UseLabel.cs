@@ -1791,7 +1791,8 @@ public partial class UseLabel : uScriptLogic
    private int logic_uScriptAct_SetInt_Value_8 = (int)0;
    private int logic_uScriptAct_SetInt_Value_87 = (int)0;
    private int logic_uScriptAct_SetInt_Value_95 = (int)0;
-   private int logic_uScriptAct_SetInt_Value_96 = (int)0;
+   // A possessable object in view: output 6 of PlayerInput's SpaceSwitch, the one that possesses.
+   private int logic_uScriptAct_SetInt_Value_96 = (int)6;
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_38 = new string[] {};
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_58 = new string[] {};
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_80 = new string[] {};

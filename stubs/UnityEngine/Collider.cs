@@ -8,6 +8,7 @@ namespace UnityEngine
 	public class Collider : Component
 	{
 		public bool enabled = true;
+		public bool isTrigger;
 
 		public Bounds bounds { get { return new Bounds(transform.position, transform.localScale); } }
 	}

@@ -79,6 +79,7 @@ namespace UnityEngine
 			{
 				fixedAccumulator -= Time.fixedDeltaTime;
 				foreach (Component c in live) if (c is MonoBehaviour && ((MonoBehaviour)c).started && Runs(c)) Call(c, "FixedUpdate");
+				Physics.Triggers();
 			}
 			foreach (Component c in live)
 			{

@@ -28,6 +28,14 @@ namespace UnityEngine
 
 		public Bounds(Vector3 center, Vector3 size) { this.center = center; this.size = size; }
 
+		/// <summary>True when the two boxes overlap.</summary>
+		public bool Intersects(Bounds other)
+		{
+			for (int i = 0; i < 3; i++)
+				if (Mathf.Abs(center[i] - other.center[i]) > (size[i] + other.size[i]) * 0.5f) return false;
+			return true;
+		}
+
 		/// <summary>Slab test; distance is 0 when the ray starts inside.</summary>
 		public bool IntersectRay(Ray ray, out float distance)
 		{
@@ -87,6 +95,38 @@ namespace UnityEngine
 			RaycastHit[] hits = RaycastAll(new Ray(origin, direction), maxDistance, layerMask);
 			hitInfo = hits.Length > 0 ? hits[0] : new RaycastHit();
 			return hits.Length > 0;
+		}
+
+		static readonly HashSet<KeyValuePair<Collider, Collider>> touching = new HashSet<KeyValuePair<Collider, Collider>>();
+
+		/// <summary>
+		/// The trigger step the engine runs after each fixed update: a trigger collider whose bounds
+		/// come to overlap another collider's gets OnTriggerEnter, OnTriggerStay while they overlap and
+		/// OnTriggerExit when they part (or either goes), each sent to both objects with the other collider.
+		/// </summary>
+		internal static void Triggers()
+		{
+			List<Collider> colliders = new List<Collider>();
+			foreach (Object o in Object.FindObjectsOfType(typeof(Collider)))
+				if (((Collider)o).enabled) colliders.Add((Collider)o);
+			HashSet<KeyValuePair<Collider, Collider>> now = new HashSet<KeyValuePair<Collider, Collider>>();
+			foreach (Collider t in colliders)
+			{
+				if (!t.isTrigger) continue;
+				foreach (Collider c in colliders)
+					if (c.gameObject != t.gameObject && !(c.isTrigger && now.Contains(new KeyValuePair<Collider, Collider>(c, t))) && t.bounds.Intersects(c.bounds))
+						now.Add(new KeyValuePair<Collider, Collider>(t, c));
+			}
+			foreach (KeyValuePair<Collider, Collider> pair in new List<KeyValuePair<Collider, Collider>>(touching))
+				if (!now.Contains(pair)) { touching.Remove(pair); Send(pair, "OnTriggerExit"); }
+			foreach (KeyValuePair<Collider, Collider> pair in now)
+				Send(pair, touching.Add(pair) ? "OnTriggerEnter" : "OnTriggerStay");
+		}
+
+		static void Send(KeyValuePair<Collider, Collider> pair, string message)
+		{
+			if (pair.Key != null) pair.Key.gameObject.SendMessage(message, pair.Value, SendMessageOptions.DontRequireReceiver);
+			if (pair.Value != null) pair.Value.gameObject.SendMessage(message, pair.Key, SendMessageOptions.DontRequireReceiver);
 		}
 
 		/// <summary>Kept only: with no collision response there is nothing to ignore.</summary>
