@@ -35,9 +35,10 @@ public static class Scenes
 		GameObject master = Make("_uScript", typeof(uScript_MasterComponent), typeof(uScript_ReceiveSignal),
 			typeof(SaveAndLoad_Component), typeof(AudioMaster_Component), typeof(LoadSFX_Component), typeof(ActBreak_Component));
 		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
-		// The sound levels the AudioMaster graph (not part of the project) starts from: full.
+		// The typing sound levels the AudioMaster graph (not part of the project) starts from: full
+		// (the music, effects and voice volumes it reads back from the settings).
 		AudioMaster_Component audio = master.GetComponent<AudioMaster_Component>();
-		audio.VolMusic = audio.VolSFX = audio.VolVoice = audio.VolType = audio.VolDanType = 1f;
+		audio.VolType = audio.VolDanType = 1f;
 		// The Easy Save helper keeps itself over scene loads (DontDestroyOnLoad): a reload finds it there.
 		if (GameObject.Find("EasySaveHelper") == null)
 		{
@@ -107,6 +108,7 @@ public static class Scenes
 		{
 			master.AddComponent(graph);
 		}
+		BuildPossession(master);
 		BuildTutorial(master);
 		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
 		master.GetComponent<FocusManager_Component>().Focus = true;
@@ -141,6 +143,7 @@ public static class Scenes
 		GameObject.Find("Panel-TutorialCheck").AddComponent<MenuTutorialCheck_Component>();
 		GameObject.Find("Panel-Recap").AddComponent<Recap_Component>();
 		GameObject.Find("Panel-Help").AddComponent<MenuHelp_Component>();
+		BuildMenuLeftovers();
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -268,5 +271,76 @@ public static class Scenes
 		GameObject volume = Make(name, typeof(Collider), typeof(VolumeTrigger_Component));
 		volume.transform.position = position;
 		volume.transform.localScale = size;
+	}
+
+	/// <summary>
+	/// What the ghost possesses and uses: the player's eye (the main camera) and the probes that
+	/// the possess and use graphs watch, the use label, and light fixtures to possess, each with a
+	/// spot that the view's ray checks (its Common_Component's RaySpot).
+	/// </summary>
+	static void BuildPossession(GameObject master)
+	{
+		// The possession settings of the player's input graph (its inspector values).
+		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
+		input.OrigFoV = 60f;
+		input.PossFoV = 80f;
+		input.PossJumpSpeed = 12f;
+		input.PossExitTime = 0.5f;
+		// The view's centre, which the possess and use graphs measure against, is the Reading graph's.
+		if (master.GetComponent<Reading_Component>() == null)
+		{
+			master.AddComponent<Reading_Component>();
+		}
+		GameObject player = GameObject.Find("Player");
+		Transform eye = GameObject.Find("Main Camera").transform;
+		eye.parent = player.transform;
+		eye.localPosition = new Vector3(0f, 1.6f, 0f);
+		player.AddComponent<DisableInteraction_Component>();
+		// The probes are triggers in front of the player, out of the view's ray (layer 2, "Ignore Raycast").
+		foreach (string probe in new[] { "PossProbe", "UseProbe" })
+		{
+			GameObject made = Make("Player/" + probe, typeof(Collider));
+			made.layer = 2;
+			made.GetComponent<Collider>().isTrigger = true;
+			made.transform.localPosition = probe == "PossProbe" ? new Vector3(0f, 1.6f, 6f) : new Vector3(0f, 1.6f, 1.5f);
+			made.transform.localScale = probe == "PossProbe" ? new Vector3(8f, 6f, 12f) : new Vector3(2f, 3f, 3f);
+		}
+		Make("UI Root/Camera/Label-Use", typeof(UILabel), typeof(UseLabel_Component));
+		eye.gameObject.AddComponent<CameraEffects_Component>();
+		Fixture("Possessables/Light-Hall", new Vector3(0f, 2.5f, 10f));
+		Fixture("Possessables/Light-Kitchen", new Vector3(6f, 2.5f, 10f));
+	}
+
+	/// <summary>A light fixture the ghost can possess, with its collider and highlighting.</summary>
+	static void Fixture(string path, Vector3 position)
+	{
+		GameObject light = Make(path);
+		light.tag = "Possessable";
+		light.transform.position = position;
+		light.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
+		light.AddComponent<Collider>();
+		light.AddComponent<HighlightableObject>();
+		light.AddComponent<Common_Component>().RaySpot = position;
+		light.AddComponent<Possessable_Component>().On = true;
+	}
+
+	/// <summary>
+	/// The help text, the new-game question's buttons and the key assignment panel (a row per slot of
+	/// the Controls graph's UserControls: its button and the label that shows its key, and the button
+	/// that restores the default keys), with the components of the panels' graphs.
+	/// </summary>
+	static void BuildMenuLeftovers()
+	{
+		GameObject.Find("Panel-Help").GetComponent<MenuHelp_Component>().HelpDefault = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
+		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonYes");
+		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonNo");
+		GameObject.Find("Panel-NewGameCheck").AddComponent<MenuNewGameCheck_Component>();
+		Make("UI Root/Camera/Panel-Controls/Restore-Button");
+		foreach (string slot in MenuControls_Component.Slots)
+		{
+			Make("UI Root/Camera/Panel-Controls/" + slot + "-Button");
+			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
+		}
+		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
 	}
 }
