@@ -255,6 +255,11 @@ public static class Scenes
 		{
 			Make(place);
 		}
+		// The family's bark muffling, which the intro's and the prologue's graphs switch off and on.
+		foreach (string human in new[] { "Dan", "Aldenia", "Tommy" })
+		{
+			GameObject.Find(human).AddComponent<HumanBarkMuffling_Component>();
+		}
 		// A new game starts with the ghost in the lamp by the door (a save replaces it with the object it was in).
 		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = Make("IntroLamp", typeof(Possessable_Component));
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
