@@ -245,10 +245,12 @@ public static class Scenes
 		Volume("IntroTriggerOffice", new Vector3(0f, 0f, 12f), new Vector3(4f, 4f, 4f));
 		Volume("PrologueTriggerMaster", Vector3.zero, new Vector3(3f, 4f, 3f));
 		Volume("VolumeTriggerMaster", new Vector3(0f, 0f, 12f), new Vector3(4f, 4f, 4f));
-		// The letter the tutorial asks the player to read: a book, in front of the lamp.
+		// The letter the tutorial asks the player to read: a book at eye height in front of the lamp,
+		// with the spot the view's ray checks.
 		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
 		letter.tag = "Book";
-		letter.transform.position = new Vector3(0f, 0f, 2f);
+		letter.transform.position = new Vector3(0f, 1.6f, 3f);
+		letter.GetComponent<Common_Component>().RaySpot = letter.transform.position;
 		letter.AddComponent<BookSetup_Component>();
 		foreach (string place in new[] { "Intro", "IntroLuggage", "WritersBlock", "IntroMasterDoor", "IntroCoreLoop",
 			"DenChair", "TommyFloorDen2", "DanStoryNotebook", "SearchSpotFront", "ThoughtTextDan", "1LookTarget", "5DanStartSpot", "2AldeniaStartSpot" })

@@ -21,14 +21,16 @@ public class TutorialTests
 	}
 
 	[Fact]
-	public void NoSkipsTheTutorialsHints()
+	public void NoSkipsTheTutorialsHintsAndThePrologue()
 	{
 		string seen = Play.Run(Play.Fresh(), 900, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo", "key 600:W:60");
 		Assert.Contains("hidden Panel-NewGame", seen);
 		Assert.DoesNotContain("label Label-TrainingNonModal", seen);
 		Assert.DoesNotContain("label Label-TrainingModal", seen);
-		Training training = UnityEngine.GameObject.Find("_uScript").GetComponent<Training_Component>().ExposedVariables;
+		UnityEngine.GameObject master = UnityEngine.GameObject.Find("_uScript");
+		Training training = master.GetComponent<Training_Component>().ExposedVariables;
 		Assert.True(training.Bypass);
 		Assert.True(training.Movement);
+		Assert.True(master.GetComponent<IntroCoreLoop_Component>().CoreLoopDone);
 	}
 }
