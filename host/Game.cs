@@ -57,6 +57,7 @@ public static class Game
 		Dictionary<Component, float> alphas = new Dictionary<Component, float>();
 		Dictionary<Component, float> fadeStarts = new Dictionary<Component, float>();
 		string scene = Engine.CurrentScene;
+		GameObject possessed = null;
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
 		try
@@ -85,6 +86,7 @@ public static class Game
 				}
 				Switched(visible, switched, switchedAt, output);
 				Fades(alphas, fadeStarts, output);
+				possessed = Possession(possessed, output);
 			}
 			return frame;
 		}
@@ -164,6 +166,23 @@ public static class Game
 				fadeStarts.Remove(c);
 			}
 		}
+	}
+
+	/// <summary>Prints the player's view going into the object the ghost possesses, and out of it again; returns the object possessed now.</summary>
+	static GameObject Possession(GameObject possessed, TextWriter output)
+	{
+		GameObject master = GameObject.Find("_uScript");
+		PlayerInput_Component input = master != null ? master.GetComponent<PlayerInput_Component>() : null;
+		GameObject now = input != null && input.Possessing ? input.PossCurrent : null;
+		if (now != possessed && possessed != null)
+		{
+			output.WriteLine("[{0,7:0.00}s] left {1}", Time.time, possessed.name);
+		}
+		if (now != possessed && now != null)
+		{
+			output.WriteLine("[{0,7:0.00}s] possessed {1}", Time.time, now.name);
+		}
+		return now;
 	}
 
 	/// <summary>A click (or the mouse coming over or leaving) is what NGUI sends to the object under the mouse; a key goes to the input queue.</summary>

@@ -264,7 +264,12 @@ public static class Scenes
 			made.transform.localPosition = probe == "PossProbe" ? new Vector3(0f, 1.6f, 6f) : new Vector3(0f, 1.6f, 1.5f);
 			made.transform.localScale = probe == "PossProbe" ? new Vector3(8f, 6f, 12f) : new Vector3(2f, 3f, 3f);
 		}
-		Make("UI Root/Camera/Label-Use", typeof(UILabel), typeof(UseLabel_Component));
+		GameObject useLabel = Make("UI Root/Camera/Label-Use");
+		if (useLabel.GetComponent<UILabel>() == null)
+		{
+			useLabel.AddComponent<UILabel>();
+		}
+		useLabel.AddComponent<UseLabel_Component>();
 		eye.gameObject.AddComponent<CameraEffects_Component>();
 		Fixture("Possessables/Light-Hall", new Vector3(0f, 2.5f, 10f));
 		Fixture("Possessables/Light-Kitchen", new Vector3(6f, 2.5f, 10f));

@@ -1,0 +1,44 @@
+// In play, the ghost: the possess key takes the player into the light fixture in view, the forward key
+// leaves it, and the possess key with nothing in view does nothing.
+using UnityEngine;
+using Xunit;
+
+public class GhostTests
+{
+	[Fact]
+	public void ThePossessKeyGoesIntoTheLightInViewForwardLeavesItAndWithNothingInViewItDoesNothing()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
+		Engine.Run(200);
+		// Possession and the use prompt are switched on by the tutorial's graphs, which this path skips.
+		master.GetComponent<PlayerInputPoss_Component>().PossEnabled = true;
+		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
+		input.UsePromptEnabled = true;
+		Controls_Component keys = master.GetComponent<Controls_Component>();
+		GameObject light = GameObject.Find("Light-Hall");
+		Transform player = GameObject.Find("Player").transform;
+		Vector3 at = light.transform.position;
+		Engine.Run(30);
+		Assert.Same(light, master.GetComponent<PlayerInputPoss_Component>().PossObj);
+
+		Input.Press(keys.KeyPoss, 2);
+		Engine.Run(150);
+		Assert.True(input.Possessing);
+		Assert.Same(light, input.PossCurrent);
+		Assert.Equal(at, player.position);
+
+		Input.Press(keys.KeyFor, 2);
+		Engine.Run(90);
+		Assert.False(input.Possessing);
+		Assert.Equal(at, light.transform.position);
+		Assert.True(player.position.z > at.z);
+
+		Input.Press(keys.KeyPoss, 2);
+		Engine.Run(90);
+		Assert.False(input.Possessing);
+		Assert.True(player.position.z > at.z);
+	}
+}
