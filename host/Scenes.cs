@@ -241,16 +241,17 @@ public static class Scenes
 		Make("UI Root/Camera/Label-TrainingModal").GetComponent<UILabel>().alpha = 0f;
 		Make("UI Root/Camera/Sprite-TrainingBackground", typeof(UISprite)).GetComponent<UISprite>().alpha = 0f;
 		// The trigger volumes (a collider's box: its position and scale): the player starts inside the
-		// movement one, the office is ahead of it.
+		// movement one; the office, with its hanging light, is beyond the hall.
 		Volume("IntroTriggerMovement", Vector3.zero, new Vector3(3f, 4f, 3f));
-		Volume("IntroTriggerOffice", new Vector3(0f, 0f, 12f), new Vector3(4f, 4f, 4f));
+		Volume("IntroTriggerOffice", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
+		Fixture("Possessables/Light-Office", new Vector3(-10f, 2.5f, 14f));
 		Volume("PrologueTriggerMaster", Vector3.zero, new Vector3(3f, 4f, 3f));
-		Volume("VolumeTriggerMaster", new Vector3(0f, 0f, 12f), new Vector3(4f, 4f, 4f));
-		// The letter the tutorial asks the player to read: a book at eye height in front of the lamp,
-		// with the spot the view's ray checks.
+		Volume("VolumeTriggerMaster", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
+		// The letter the tutorial asks the player to read: a book at eye height by the lamp, with the
+		// spot the view's ray checks.
 		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
 		letter.tag = "Book";
-		letter.transform.position = new Vector3(0f, 1.6f, 3f);
+		letter.transform.position = new Vector3(2f, 1.6f, 3f);
 		letter.GetComponent<Common_Component>().RaySpot = letter.transform.position;
 		letter.AddComponent<BookSetup_Component>();
 		foreach (string place in new[] { "Intro", "IntroLuggage", "IntroMasterDoor", "IntroCoreLoop",
@@ -273,10 +274,12 @@ public static class Scenes
 		master.AddComponent<IntroCoreLoop_Component>();
 	}
 
-	/// <summary>A trigger volume: its collider's box at position, as large as size.</summary>
+	/// <summary>A trigger volume: its collider's box at position, as large as size, out of the view's ray (layer 2, "Ignore Raycast").</summary>
 	static void Volume(string name, Vector3 position, Vector3 size)
 	{
 		GameObject volume = Make(name, typeof(Collider), typeof(VolumeTrigger_Component));
+		volume.layer = 2;
+		volume.GetComponent<Collider>().isTrigger = true;
 		volume.transform.position = position;
 		volume.transform.localScale = size;
 	}
