@@ -110,6 +110,8 @@ public static class Scenes
 		{
 			master.AddComponent(graph);
 		}
+		BuildPossession(master);
+		BuildTutorial(master);
 		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
 		master.GetComponent<FocusManager_Component>().Focus = true;
 		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
@@ -143,8 +145,8 @@ public static class Scenes
 		GameObject.Find("Panel-TutorialCheck").AddComponent<MenuTutorialCheck_Component>();
 		GameObject.Find("Panel-Recap").AddComponent<Recap_Component>();
 		GameObject.Find("Panel-Help").AddComponent<MenuHelp_Component>();
-		BuildChapters(master);
 		BuildMenuLeftovers();
+		BuildChapters(master);
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -235,6 +237,116 @@ public static class Scenes
 	{
 		GameObject found;
 		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
+	}
+
+	/// <summary>
+	/// The tutorial and the prologue: the hint labels, the prologue's places and props that their graphs
+	/// look up, the volume triggers the player walks into, and the graphs on "_uScript".
+	/// </summary>
+	static void BuildTutorial(GameObject master)
+	{
+		// The hints' label and backdrop are transparent until the Training graph fades them in.
+		Make("UI Root/Camera/Label-TrainingNonModal", typeof(UILabel));
+		Make("UI Root/Camera/Label-TrainingModal").GetComponent<UILabel>().alpha = 0f;
+		Make("UI Root/Camera/Sprite-TrainingBackground", typeof(UISprite)).GetComponent<UISprite>().alpha = 0f;
+		// The trigger volumes (a collider's box: its position and scale): the player starts inside the
+		// movement one; the office, with its hanging light, is beyond the hall.
+		Volume("IntroTriggerMovement", Vector3.zero, new Vector3(3f, 4f, 3f));
+		Volume("IntroTriggerOffice", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
+		Fixture("Possessables/Light-Office", new Vector3(-10f, 2.5f, 14f));
+		Volume("PrologueTriggerMaster", Vector3.zero, new Vector3(3f, 4f, 3f));
+		Volume("VolumeTriggerMaster", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
+		// The letter the tutorial asks the player to read: a book at eye height by the lamp, with the
+		// spot the view's ray checks.
+		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
+		letter.tag = "Book";
+		letter.transform.position = new Vector3(2f, 1.6f, 3f);
+		letter.GetComponent<Common_Component>().RaySpot = letter.transform.position;
+		letter.AddComponent<BookSetup_Component>();
+		foreach (string place in new[] { "Intro", "IntroLuggage", "IntroMasterDoor", "IntroCoreLoop",
+			"DenChair", "TommyFloorDen2", "DanStoryNotebook", "SearchSpotFront", "ThoughtTextDan", "1LookTarget", "5DanStartSpot", "2AldeniaStartSpot" })
+		{
+			Make(place);
+		}
+		// The family's bark muffling, which the intro's and the prologue's graphs switch off and on.
+		foreach (string human in new[] { "Dan", "Aldenia", "Tommy" })
+		{
+			GameObject.Find(human).AddComponent<HumanBarkMuffling_Component>();
+		}
+		// A new game starts with the ghost in the lamp by the door (a save replaces it with the object it was in).
+		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = Make("IntroLamp", typeof(Possessable_Component));
+		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
+		// their keys (fitted to the player's bindings when shown), and possessing as the casual game says it.
+		Training training = master.AddComponent<Training_Component>().ExposedVariables;
+		training.MovementMessage = "W: Forward\nS: Backward\nA: Left\nD: Right";
+		training.PossessMessage = training.PossessMessageCasual;
+		master.AddComponent<IntroCoreLoop_Component>();
+	}
+
+	/// <summary>A trigger volume: its collider's box at position, as large as size, out of the view's ray (layer 2, "Ignore Raycast").</summary>
+	static void Volume(string name, Vector3 position, Vector3 size)
+	{
+		GameObject volume = Make(name, typeof(Collider), typeof(VolumeTrigger_Component));
+		volume.layer = 2;
+		volume.GetComponent<Collider>().isTrigger = true;
+		volume.transform.position = position;
+		volume.transform.localScale = size;
+	}
+
+	/// <summary>
+	/// What the ghost possesses and uses: the player's eye (the main camera) and the probes that
+	/// the possess and use graphs watch, the use label, and light fixtures to possess, each with a
+	/// spot that the view's ray checks (its Common_Component's RaySpot).
+	/// </summary>
+	static void BuildPossession(GameObject master)
+	{
+		// The possession settings of the player's input graph (its inspector values).
+		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
+		input.OrigFoV = 60f;
+		input.PossFoV = 80f;
+		input.PossJumpSpeed = 12f;
+		input.PossExitTime = 0.5f;
+		// The view's centre, which the possess and use graphs measure against, is the Reading graph's.
+		if (master.GetComponent<Reading_Component>() == null)
+		{
+			master.AddComponent<Reading_Component>();
+		}
+		GameObject player = GameObject.Find("Player");
+		Transform eye = GameObject.Find("Main Camera").transform;
+		eye.parent = player.transform;
+		eye.localPosition = new Vector3(0f, 1.6f, 0f);
+		player.AddComponent<DisableInteraction_Component>();
+		// The probes are triggers in front of the player, out of the view's ray (layer 2, "Ignore Raycast").
+		foreach (string probe in new[] { "PossProbe", "UseProbe" })
+		{
+			GameObject made = Make("Player/" + probe, typeof(Collider));
+			made.layer = 2;
+			made.GetComponent<Collider>().isTrigger = true;
+			made.transform.localPosition = probe == "PossProbe" ? new Vector3(0f, 1.6f, 6f) : new Vector3(0f, 1.6f, 1.5f);
+			made.transform.localScale = probe == "PossProbe" ? new Vector3(8f, 6f, 12f) : new Vector3(2f, 3f, 3f);
+		}
+		GameObject useLabel = Make("UI Root/Camera/Label-Use");
+		if (useLabel.GetComponent<UILabel>() == null)
+		{
+			useLabel.AddComponent<UILabel>();
+		}
+		useLabel.AddComponent<UseLabel_Component>();
+		eye.gameObject.AddComponent<CameraEffects_Component>();
+		Fixture("Possessables/Light-Hall", new Vector3(0f, 2.5f, 10f));
+		Fixture("Possessables/Light-Kitchen", new Vector3(6f, 2.5f, 10f));
+	}
+
+	/// <summary>A light fixture the ghost can possess, with its collider and highlighting.</summary>
+	static void Fixture(string path, Vector3 position)
+	{
+		GameObject light = Make(path);
+		light.tag = "Possessable";
+		light.transform.position = position;
+		light.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
+		light.AddComponent<Collider>();
+		light.AddComponent<HighlightableObject>();
+		light.AddComponent<Common_Component>().RaySpot = position;
+		light.AddComponent<Possessable_Component>().On = true;
 	}
 
 	/// <summary>
