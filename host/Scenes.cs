@@ -25,6 +25,7 @@ public static class Scenes
 	{
 		Engine.RegisterScene(First, BuildHouse);
 		Engine.RegisterScene(Loading, BuildLoading);
+		Engine.RegisterResource("TalkTurd", TalkTurdPrefab);
 		SceneManager.LoadScene(First);
 	}
 
@@ -369,9 +370,17 @@ public static class Scenes
 		{
 			Voice(human);
 			Clips(human, 1f, "Walk", "WalkUp", "WalkDown", "Search");
-			human.AddComponent<HumanAI_Component>();
+			// The eyes' place on the body, which HumanAI puts them at (its inspector's EyePos).
+			human.AddComponent<HumanAI_Component>().ExposedVariables.EyePos = new Vector3(0f, 1.6f, 0f);
 			human.AddComponent<HumanOutfit_Component>();
-			Make(human.name + "/TalkProbe");
+			// The body's collider (the talk probes' ray meets it) and the probe, a trigger around the
+			// human out of the view's ray (layer 2, "Ignore Raycast"), that meets the others nearby.
+			human.tag = "Human";
+			human.AddComponent<Collider>();
+			GameObject probe = Make(human.name + "/TalkProbe", typeof(Collider));
+			probe.layer = 2;
+			probe.GetComponent<Collider>().isTrigger = true;
+			probe.transform.localScale = new Vector3(8f, 3f, 8f);
 			human.AddComponent<TalkProbe_Component>();
 		}
 		master.AddComponent<TalkManager_Component>();
@@ -484,5 +493,11 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
 		}
 		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
+	}
+
+	/// <summary>The TalkTurd prefab in the game's resources: the marker TalkProbe spawns under a human for a greeting, with its graph.</summary>
+	static UnityEngine.Object TalkTurdPrefab()
+	{
+		return new GameObject("TalkTurd", typeof(TalkTurd_Component));
 	}
 }

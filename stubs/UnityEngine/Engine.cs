@@ -22,6 +22,8 @@ namespace UnityEngine
 		static readonly List<Timed> invokes = new List<Timed>();
 		static readonly List<Coroutine> coroutines = new List<Coroutine>();
 		static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
+		static readonly Dictionary<string, Func<Object>> resources = new Dictionary<string, Func<Object>>();
+		static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
 		static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
 		static string pendingScene;
 		static bool pendingAdditive;
@@ -54,6 +56,29 @@ namespace UnityEngine
 		public static void RegisterScene(string name, Action build)
 		{
 			scenes[name] = build;
+		}
+
+		/// <summary>Registers the builder of the asset that Resources.Load finds under this path (a prefab: objects made by it stay outside the scene).</summary>
+		public static void RegisterResource(string path, Func<Object> build)
+		{
+			resources[path] = build;
+		}
+
+		/// <summary>True while a resource's builder runs: the objects it makes are assets.</summary>
+		internal static bool LoadingAsset { get; private set; }
+
+		/// <summary>The asset registered under path, built at its first load and the same one after; null when none is.</summary>
+		internal static Object LoadResource(string path)
+		{
+			Object asset;
+			Func<Object> build;
+			if (!assets.TryGetValue(path, out asset) && resources.TryGetValue(path, out build))
+			{
+				LoadingAsset = true;
+				try { asset = assets[path] = build(); }
+				finally { LoadingAsset = false; }
+			}
+			return asset;
 		}
 
 		/// <summary>Runs frames until Application.Quit was called or the count is reached; returns the frames run.</summary>
@@ -111,6 +136,8 @@ namespace UnityEngine
 			invokes.Clear();
 			coroutines.Clear();
 			scenes.Clear();
+			resources.Clear();
+			assets.Clear();
 			pendingScene = null;
 			pendingLoad = null;
 			CurrentScene = "";
@@ -278,6 +305,31 @@ namespace UnityEngine
 			return g != null ? (Object)root : map[comp];
 		}
 
+		/// <summary>A script's field that the engine saves and copies: public or [SerializeField], and not [NonSerialized].</summary>
+		static bool Serialized(FieldInfo f)
+		{
+			return (f.IsPublic || f.IsDefined(typeof(SerializeField), true)) && !f.IsNotSerialized;
+		}
+
+		/// <summary>
+		/// A serialized value as a copy holds it: an array or list as a new one, an object of a [Serializable]
+		/// class (a graph component's graph) as a new one with its serialized fields copied, so that
+		/// no two copies share it; engine objects, strings and plain values as they are.
+		/// </summary>
+		static object CopyValue(object value)
+		{
+			if (value == null || value is Object || value is string || value.GetType().IsValueType) return value;
+			if (value is Array) return ((Array)value).Clone();
+			Type type = value.GetType();
+			if (value is IList) return Activator.CreateInstance(type, value);
+			if (!type.IsDefined(typeof(SerializableAttribute), false)) return value;
+			object copy = Activator.CreateInstance(type, true);
+			for (Type t = type; t != null && t != typeof(object); t = t.BaseType)
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					if (Serialized(f)) f.SetValue(copy, CopyValue(f.GetValue(value)));
+			return copy;
+		}
+
 		static GameObject CloneTree(GameObject src, Dictionary<Object, Object> map)
 		{
 			GameObject dst = new GameObject(src.name);
@@ -295,7 +347,8 @@ namespace UnityEngine
 				Component n = (Component)Activator.CreateInstance(c.GetType(), true);
 				for (Type t = c.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
 					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-						f.SetValue(n, f.GetValue(c));
+						if (!(c is MonoBehaviour)) f.SetValue(n, f.GetValue(c));
+						else if (Serialized(f)) f.SetValue(n, CopyValue(f.GetValue(c)));
 				if (c is Behaviour) ((Behaviour)n).isEnabled = ((Behaviour)c).isEnabled;
 				n.go = dst;
 				dst.components.Add(n);

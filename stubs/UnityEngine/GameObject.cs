@@ -13,6 +13,8 @@ namespace UnityEngine
 		internal readonly List<Component> components = new List<Component>();
 		internal bool keepOnLoad;
 		internal bool selfActive = true;
+		/// <summary>Made by a resource's builder: an asset, outside every scene (never active in the hierarchy).</summary>
+		internal bool asset;
 		Transform tr;
 
 		public string tag = "Untagged";
@@ -27,14 +29,15 @@ namespace UnityEngine
 			tr.go = this;
 			tr.awoken = true;
 			this.components.Add(tr);
-			Engine.Register(this);
+			asset = Engine.LoadingAsset;
+			if (!asset) Engine.Register(this);
 			foreach (Type t in components) AddComponent(t);
 		}
 
 		public Transform transform { get { return tr; } }
 		public GameObject gameObject { get { return this; } }
 		public bool activeSelf { get { return selfActive; } }
-		public bool activeInHierarchy { get { return selfActive && (tr.parent == null || tr.parent.go.activeInHierarchy); } }
+		public bool activeInHierarchy { get { return selfActive && !asset && (tr.parent == null || tr.parent.go.activeInHierarchy); } }
 
 		public void SetActive(bool value)
 		{

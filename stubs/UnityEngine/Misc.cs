@@ -13,10 +13,10 @@ namespace UnityEngine
 		public bool emit = true;
 	}
 
-	/// <summary>No asset files are part of the project: Load finds nothing.</summary>
+	/// <summary>No asset files are part of the project: Load finds what the host registered under the path (Engine.RegisterResource), else nothing.</summary>
 	public static class Resources
 	{
-		public static Object Load(string path) { return null; }
+		public static Object Load(string path) { return Engine.LoadResource(path); }
 		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation { isDone = true }; }
 		/// <summary>Nothing is loaded from disk here, so there is no memory to give back.</summary>
 		public static void UnloadAsset(Object assetToUnload) { }

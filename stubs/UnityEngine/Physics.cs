@@ -103,6 +103,7 @@ namespace UnityEngine
 		/// The trigger step the engine runs after each fixed update: a trigger collider whose bounds
 		/// come to overlap another collider's gets OnTriggerEnter, OnTriggerStay while they overlap and
 		/// OnTriggerExit when they part (or either goes), each sent to both objects with the other collider.
+		/// The colliders of one object tree move as one body, and do not meet each other.
 		/// </summary>
 		internal static void Triggers()
 		{
@@ -114,7 +115,7 @@ namespace UnityEngine
 			{
 				if (!t.isTrigger) continue;
 				foreach (Collider c in colliders)
-					if (c.gameObject != t.gameObject && !(c.isTrigger && now.Contains(new KeyValuePair<Collider, Collider>(c, t))) && t.bounds.Intersects(c.bounds))
+					if (c.transform.root != t.transform.root && !(c.isTrigger && now.Contains(new KeyValuePair<Collider, Collider>(c, t))) && t.bounds.Intersects(c.bounds))
 						now.Add(new KeyValuePair<Collider, Collider>(t, c));
 			}
 			foreach (KeyValuePair<Collider, Collider> pair in new List<KeyValuePair<Collider, Collider>>(touching))

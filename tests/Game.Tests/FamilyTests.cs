@@ -1,5 +1,6 @@
 // The family in the house from New Game on: they go to their smart objects and use them, and react
-// to the ghost's doings near them.
+// to the ghost's doings near them, and greet each other when they meet.
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -49,5 +50,17 @@ public class FamilyTests
 		Engine.Run(300);
 		Assert.False(ai.FlickInvest);
 		Assert.True(ai.UsingSmartObj);
+	}
+
+	[Fact]
+	public void TwoHumansWhoMeetGreetEachOtherOneCallsTheOtherAnswers()
+	{
+		string seen = Play.Run(Play.Fresh(), 600, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
+
+		Match call = Regex.Match(seen, @"(\w+) says ""\1-GhostGreeting""");
+		Match reply = Regex.Match(seen, @"(\w+) says ""\1-GhostReply""");
+		Assert.True(call.Success && reply.Success, seen);
+		Assert.True(call.Index < reply.Index);
+		Assert.NotEqual(call.Groups[1].Value, reply.Groups[1].Value);
 	}
 }
