@@ -241,11 +241,12 @@ public static class Scenes
 		Make("UI Root/Camera/Label-TrainingModal").GetComponent<UILabel>().alpha = 0f;
 		Make("UI Root/Camera/Sprite-TrainingBackground", typeof(UISprite)).GetComponent<UISprite>().alpha = 0f;
 		// The trigger volumes (a collider's box: its position and scale): the player starts inside the
-		// movement one; the office, with its hanging light, is beyond the hall.
-		Volume("IntroTriggerMovement", Vector3.zero, new Vector3(3f, 4f, 3f));
+		// movement one, around the lamp, and leaves it by emerging; the office, with its hanging light,
+		// is off the hall.
+		Volume("IntroTriggerMovement", new Vector3(0f, 2.5f, 0f), new Vector3(2f, 2f, 2f));
 		Volume("IntroTriggerOffice", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
 		Fixture("Possessables/Light-Office", new Vector3(-10f, 2.5f, 14f));
-		Volume("PrologueTriggerMaster", Vector3.zero, new Vector3(3f, 4f, 3f));
+		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, 0f), new Vector3(2f, 2f, 2f));
 		Volume("VolumeTriggerMaster", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
 		// The letter the tutorial asks the player to read: a book at eye height by the lamp, with the
 		// spot the view's ray checks.
@@ -265,7 +266,8 @@ public static class Scenes
 			GameObject.Find(human).AddComponent<HumanBarkMuffling_Component>();
 		}
 		// A new game starts with the ghost in the lamp by the door (a save replaces it with the object it was in).
-		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = Make("IntroLamp", typeof(Possessable_Component));
+		Fixture("Possessables/IntroLamp", new Vector3(0f, 2.5f, 0f));
+		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = GameObject.Find("IntroLamp");
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
 		// their keys (fitted to the player's bindings when shown), and possessing as the casual game says it.
 		Training training = master.AddComponent<Training_Component>().ExposedVariables;
