@@ -945,37 +945,6 @@ public partial class Training : uScriptLogic
     logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_383.TurnOff( logic_uScriptAct_ToggleComponent_Target_383, logic_uScriptAct_ToggleComponent_ComponentName_383 );
   }
 
-  // Declared here: relays that this graph's own code uses but no file of the first commit declares.
-  void Relay_In_137()
-  {
-    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_137.In(logic_uScriptCon_CompareBool_Bool_137);
-  }
-
-  void Relay_In_143()
-  {
-    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143.In(logic_uScriptCon_CompareBool_Bool_143);
-  }
-
-  void Relay_In_26()
-  {
-    logic_uScriptCon_CompareString_uScriptCon_CompareString_26.In(logic_uScriptCon_CompareString_A_26, logic_uScriptCon_CompareString_B_26);
-  }
-
-  void Relay_In_27()
-  {
-    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_27.In(logic_uScriptCon_CompareBool_Bool_27);
-  }
-
-  void Relay_In_33()
-  {
-    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_33.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_33, logic_uScriptAct_SetPreferenceKeyBool_Value_33);
-  }
-
-  void Relay_In_34()
-  {
-    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_34.In();
-  }
-
   // The relays below carry on the hint flow where the first commit's part of this graph stops: the
   // flags read back at start, the concept of a TrainingModal or TrainingNonModal event matched to its
   // hint (each hint shows once: its flag is set as its text is), the hint shown, and a modal hint
@@ -1614,5 +1583,402 @@ public partial class Training : uScriptLogic
     {
       Relay_False_293();
     }
+  }
+
+  // On the save signal each hint already shown is saved as shown, so that the flags read back at start
+  // (97 on) keep it from showing again: the choice training and flicker count (473, 467), then each
+  // flag in turn, ending with the ones from StoryObject on (373 to 538).
+  void Relay_In_26()
+  {
+    logic_uScriptCon_CompareString_A_26 = local_25_System_String;
+    logic_uScriptCon_CompareString_uScriptCon_CompareString_26.In(logic_uScriptCon_CompareString_A_26, logic_uScriptCon_CompareString_B_26);
+    if (logic_uScriptCon_CompareString_uScriptCon_CompareString_26.Same)
+    {
+      Relay_In_473();
+    }
+  }
+
+  void Relay_In_27()
+  {
+    logic_uScriptCon_CompareBool_Bool_27 = Flicker;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_27.In(logic_uScriptCon_CompareBool_Bool_27);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_27.True)
+    {
+      Relay_In_28();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_27.False)
+    {
+      Relay_In_29();
+    }
+  }
+
+  void Relay_In_28()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_28.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_28, logic_uScriptAct_SetPreferenceKeyBool_Value_28);
+    Relay_In_32();
+  }
+
+  void Relay_In_29()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_29.In();
+    Relay_In_30();
+  }
+
+  void Relay_In_30()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_30.In();
+    Relay_In_32();
+  }
+
+  void Relay_In_32()
+  {
+    logic_uScriptCon_CompareBool_Bool_32 = LookForBooks;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_32.In(logic_uScriptCon_CompareBool_Bool_32);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_32.True)
+    {
+      Relay_In_36();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_32.False)
+    {
+      Relay_In_35();
+    }
+  }
+
+  void Relay_In_36()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_36.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_36, logic_uScriptAct_SetPreferenceKeyBool_Value_36);
+    Relay_In_37();
+  }
+
+  void Relay_In_35()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_35.In();
+    Relay_In_42();
+  }
+
+  void Relay_In_42()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_42.In();
+    Relay_In_37();
+  }
+
+  void Relay_In_37()
+  {
+    logic_uScriptCon_CompareBool_Bool_37 = FindMoreClues;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_37.In(logic_uScriptCon_CompareBool_Bool_37);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_37.True)
+    {
+      Relay_In_38();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_37.False)
+    {
+      Relay_In_44();
+    }
+  }
+
+  void Relay_In_38()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_38.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_38, logic_uScriptAct_SetPreferenceKeyBool_Value_38);
+    Relay_In_41();
+  }
+
+  void Relay_In_44()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_44.In();
+    Relay_In_45();
+  }
+
+  void Relay_In_45()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.In();
+    Relay_In_41();
+  }
+
+  void Relay_In_41()
+  {
+    logic_uScriptCon_CompareBool_Bool_41 = MemoryExplore;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_41.In(logic_uScriptCon_CompareBool_Bool_41);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_41.True)
+    {
+      Relay_In_43();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_41.False)
+    {
+      Relay_In_48();
+    }
+  }
+
+  void Relay_In_43()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_43.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_43, logic_uScriptAct_SetPreferenceKeyBool_Value_43);
+    Relay_In_50();
+  }
+
+  void Relay_In_48()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_48.In();
+    Relay_In_49();
+  }
+
+  void Relay_In_49()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_49.In();
+    Relay_In_50();
+  }
+
+  void Relay_In_50()
+  {
+    logic_uScriptCon_CompareBool_Bool_50 = Movement;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.In(logic_uScriptCon_CompareBool_Bool_50);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.True)
+    {
+      Relay_In_39();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.False)
+    {
+      Relay_In_51();
+    }
+  }
+
+  void Relay_In_39()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_39.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_39, logic_uScriptAct_SetPreferenceKeyBool_Value_39);
+    Relay_In_52();
+  }
+
+  void Relay_In_51()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_51.In();
+    Relay_In_53();
+  }
+
+  void Relay_In_53()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_53.In();
+    Relay_In_52();
+  }
+
+  void Relay_In_52()
+  {
+    logic_uScriptCon_CompareBool_Bool_52 = Objectives;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.In(logic_uScriptCon_CompareBool_Bool_52);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.True)
+    {
+      Relay_In_56();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_52.False)
+    {
+      Relay_In_55();
+    }
+  }
+
+  void Relay_In_56()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_56.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_56, logic_uScriptAct_SetPreferenceKeyBool_Value_56);
+    Relay_In_57();
+  }
+
+  void Relay_In_55()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_55.In();
+    Relay_In_60();
+  }
+
+  void Relay_In_60()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_60.In();
+    Relay_In_57();
+  }
+
+  void Relay_In_57()
+  {
+    logic_uScriptCon_CompareBool_Bool_57 = Possess;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_57.In(logic_uScriptCon_CompareBool_Bool_57);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_57.True)
+    {
+      Relay_In_58();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_57.False)
+    {
+      Relay_In_62();
+    }
+  }
+
+  void Relay_In_58()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_58.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_58, logic_uScriptAct_SetPreferenceKeyBool_Value_58);
+    Relay_In_68();
+  }
+
+  void Relay_In_62()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_62.In();
+    Relay_In_63();
+  }
+
+  void Relay_In_63()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_63.In();
+    Relay_In_68();
+  }
+
+  void Relay_In_68()
+  {
+    logic_uScriptCon_CompareBool_Bool_68 = ReadThoughts;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_68.In(logic_uScriptCon_CompareBool_Bool_68);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_68.True)
+    {
+      Relay_In_61();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_68.False)
+    {
+      Relay_In_66();
+    }
+  }
+
+  void Relay_In_61()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_61.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_61, logic_uScriptAct_SetPreferenceKeyBool_Value_61);
+    Relay_In_70();
+  }
+
+  void Relay_In_66()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_66.In();
+    Relay_In_67();
+  }
+
+  void Relay_In_67()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_67.In();
+    Relay_In_70();
+  }
+
+  void Relay_In_70()
+  {
+    logic_uScriptCon_CompareBool_Bool_70 = Getaway;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.In(logic_uScriptCon_CompareBool_Bool_70);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.True)
+    {
+      Relay_In_416();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_70.False)
+    {
+      Relay_In_414();
+    }
+  }
+
+  void Relay_In_117()
+  {
+    logic_uScriptCon_CompareBool_Bool_117 = Explore;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_117.In(logic_uScriptCon_CompareBool_Bool_117);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_117.True)
+    {
+      Relay_In_121();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_117.False)
+    {
+      Relay_In_69();
+    }
+  }
+
+  void Relay_In_121()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_121.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_121, logic_uScriptAct_SetPreferenceKeyBool_Value_121);
+    Relay_In_423();
+  }
+
+  void Relay_In_69()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_69.In();
+    Relay_In_115();
+  }
+
+  void Relay_In_115()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_115.In();
+    Relay_In_423();
+  }
+
+  void Relay_In_137()
+  {
+    logic_uScriptCon_CompareBool_Bool_137 = MemoryExit;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_137.In(logic_uScriptCon_CompareBool_Bool_137);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_137.True)
+    {
+      Relay_In_139();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_137.False)
+    {
+      Relay_In_116();
+    }
+  }
+
+  void Relay_In_139()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_139.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_139, logic_uScriptAct_SetPreferenceKeyBool_Value_139);
+    Relay_In_221();
+  }
+
+  void Relay_In_116()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_116.In();
+    Relay_In_123();
+  }
+
+  void Relay_In_123()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_123.In();
+    Relay_In_221();
+  }
+
+  void Relay_In_143()
+  {
+    logic_uScriptCon_CompareBool_Bool_143 = StoryClue;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143.In(logic_uScriptCon_CompareBool_Bool_143);
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143.True)
+    {
+      Relay_In_144();
+    }
+    if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_143.False)
+    {
+      Relay_In_125();
+    }
+  }
+
+  void Relay_In_144()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_144.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_144, logic_uScriptAct_SetPreferenceKeyBool_Value_144);
+    Relay_In_373();
+  }
+
+  void Relay_In_125()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_125.In();
+    Relay_In_135();
+  }
+
+  void Relay_In_135()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_135.In();
+    Relay_In_373();
+  }
+
+  void Relay_In_33()
+  {
+    logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_33.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_33, logic_uScriptAct_SetPreferenceKeyBool_Value_33);
+    Relay_In_117();
+  }
+
+  void Relay_In_34()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_34.In();
+    Relay_In_138();
+  }
+
+  void Relay_In_138()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_138.In();
+    Relay_In_117();
   }
 }
