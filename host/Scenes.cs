@@ -269,9 +269,10 @@ public static class Scenes
 		Fixture("Possessables/IntroLamp", new Vector3(0f, 2.5f, 0f));
 		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = GameObject.Find("IntroLamp");
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
-		// their keys (fitted to the player's bindings when shown), and possessing as the casual game says it.
+		// their keys as the help says them (fitted to the player's bindings when shown), and possessing
+		// as the casual game says it.
 		Training training = master.AddComponent<Training_Component>().ExposedVariables;
-		training.MovementMessage = "W: Forward\nS: Backward\nA: Left\nD: Right";
+		training.MovementMessage = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
 		training.PossessMessage = training.PossessMessageCasual;
 		master.AddComponent<IntroCoreLoop_Component>();
 	}

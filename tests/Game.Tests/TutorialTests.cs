@@ -16,7 +16,7 @@ public class TutorialTests
 
 		string afterW = seen.Substring(beforeW.Length);
 		Assert.Contains("label Label-TrainingNonModal: \n", afterW);
-		Assert.Contains("label Label-TrainingModal: W: Forward\nS: Backward\nA: Left\nD: Right\nPress [E] to continue.", afterW);
+		Assert.Contains("label Label-TrainingModal: W: Move forward\nS: Move back\nA: Move left\nD: Move right\nPress [E] to continue.", afterW);
 		Assert.Contains("Label-TrainingModal alpha 0 -> 1", afterW);
 	}
 
