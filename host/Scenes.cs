@@ -99,6 +99,8 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Options/" + option + "Descrip-Label", typeof(UILabel));
 		}
 
+		BuildFamily(master, dan, aldenia, tommy);
+
 		// The graphs wake last, when every object they look up is there. The master's graphs sit on
 		// "_uScript" (the others read their components there); a panel's graph sits on its panel, which
 		// it switches off at start and whose keys it listens to while the panel is up.
@@ -166,8 +168,15 @@ public static class Scenes
 	/// <summary>One of the family: the human's graphs and the values the others read from it.</summary>
 	static GameObject Human(string name)
 	{
-		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(HumanAI_Component));
+		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(HumanAI_Component), typeof(NavMeshAgent), typeof(AudioSource));
 		human.GetComponent<Common_Component>().MySaveName = name;
+		// The body HumanAI finds by tag (the geometry, and the skeleton that plays the clips) and the
+		// eyes it looks from, found by name, at head height.
+		Make(name + "/Geo").tag = "HumanGeo";
+		Make(name + "/Skel", typeof(Animation)).tag = "Skel";
+		Make(name + "/Eyes").transform.localPosition = new Vector3(0f, 1.6f, 0f);
+		// The probe that meets the search spots the human walks through (SearchSpotList finds it by name).
+		Make(name + "/NavProbe");
 		return human;
 	}
 
@@ -344,23 +353,74 @@ public static class Scenes
 	}
 
 	/// <summary>
-	/// The help text, the new-game question's buttons and the key assignment panel (a row per slot of
-	/// the Controls graph's UserControls: its button and the label that shows its key, and the button
-	/// that restores the default keys), with the components of the panels' graphs.
+	/// The family's house: where each of them stands, the smart objects each one goes to and uses
+	/// (in the human's smart zone for the chapter) and the graphs on the master that run their day.
 	/// </summary>
-	static void BuildMenuLeftovers()
+	static void BuildFamily(GameObject master, GameObject dan, GameObject aldenia, GameObject tommy)
 	{
-		GameObject.Find("Panel-Help").GetComponent<MenuHelp_Component>().HelpDefault = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
-		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonYes");
-		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonNo");
-		GameObject.Find("Panel-NewGameCheck").AddComponent<MenuNewGameCheck_Component>();
-		Make("UI Root/Camera/Panel-Controls/Restore-Button");
-		foreach (string slot in MenuControls_Component.Slots)
+		dan.transform.position = new Vector3(0f, 0f, 0f);
+		aldenia.transform.position = new Vector3(4f, 0f, 0f);
+		tommy.transform.position = new Vector3(-4f, 0f, 2f);
+		SmartZone(dan, "SmartZones/Zone-Study", new Vector3(8f, 0f, 6f), "Smart-Typewriter", "Typing", "Smart-Desk", "Writing");
+		SmartZone(aldenia, "SmartZones/Zone-Kitchen", new Vector3(10f, 0f, -4f), "Smart-Book", "Reading", "Smart-Easel", "Painting");
+		SmartZone(tommy, "SmartZones/Zone-Den", new Vector3(-8f, 0f, 6f), "Smart-ToyCars", "Cars", "Smart-Rocket", "Rocket");
+		foreach (GameObject human in new[] { dan, aldenia, tommy })
 		{
-			Make("UI Root/Camera/Panel-Controls/" + slot + "-Button");
-			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
+			Voice(human);
+			Clips(human, 1f, "Walk", "WalkUp", "WalkDown", "Search");
 		}
-		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
+		Clips(dan, 4f, "Typing", "Writing");
+		Clips(aldenia, 4f, "Reading", "Painting");
+		Clips(tommy, 4f, "Cars", "Rocket");
+		master.AddComponent<SmartObjectManager_Component>();
+		// Where the ghost's flicker happened and who was near it, which the humans read on the player.
+		GameObject player = GameObject.Find("Player");
+		if (player.GetComponent<PlayerFlicker_Component>() == null)
+		{
+			player.AddComponent<PlayerFlicker_Component>();
+		}
+	}
+
+	/// <summary>The clips of the given length that a human's skeleton plays.</summary>
+	static void Clips(GameObject human, float length, params string[] names)
+	{
+		Animation body = human.transform.Find("Skel").GetComponent<Animation>();
+		foreach (string name in names)
+		{
+			body.AddClip(new AnimationClip { name = name, length = length }, name);
+		}
+	}
+
+	/// <summary>A human's voice: each bark set of its Barks component holds one clip, named after the human and the set.</summary>
+	static void Voice(GameObject human)
+	{
+		Barks_Component barks = human.GetComponent<Barks_Component>();
+		foreach (System.Reflection.FieldInfo set in typeof(Barks_Component).GetFields())
+		{
+			if (set.FieldType == typeof(AudioClip[]))
+			{
+				set.SetValue(barks, new[] { AudioClip.Create(human.name + "-" + set.Name, 44100 * 2, 1, 44100, false) });
+			}
+		}
+	}
+
+	/// <summary>A human's smart zone, with smart objects (name, then the clip used there) a step apart from the zone's spot.</summary>
+	static void SmartZone(GameObject human, string path, Vector3 spot, params string[] smarts)
+	{
+		GameObject zone = Make(path);
+		zone.transform.position = spot;
+		for (int i = 0; i + 1 < smarts.Length; i += 2)
+		{
+			GameObject smart = Make(path + "/" + smarts[i], typeof(SmartObject_Component));
+			smart.tag = "SmartObject";
+			smart.transform.position = spot + new Vector3(i * 1.5f, 0f, 0f);
+			SmartObject_Component use = smart.GetComponent<SmartObject_Component>();
+			use.MainAnims = new[] { smarts[i + 1] };
+			use.UseDuration = 10f;
+			use.UseMin = 0.8f;
+			use.UseMax = 1.2f;
+		}
+		human.GetComponent<HumanChapterData_Component>().SmartZone = zone;
 	}
 
 	/// <summary>
@@ -400,5 +460,25 @@ public static class Scenes
 		{
 			master.AddComponent<SmartObjectManager_Component>();
 		}
+	}
+
+	/// <summary>
+	/// The help text, the new-game question's buttons and the key assignment panel (a row per slot of
+	/// the Controls graph's UserControls: its button and the label that shows its key, and the button
+	/// that restores the default keys), with the components of the panels' graphs.
+	/// </summary>
+	static void BuildMenuLeftovers()
+	{
+		GameObject.Find("Panel-Help").GetComponent<MenuHelp_Component>().HelpDefault = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
+		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonYes");
+		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonNo");
+		GameObject.Find("Panel-NewGameCheck").AddComponent<MenuNewGameCheck_Component>();
+		Make("UI Root/Camera/Panel-Controls/Restore-Button");
+		foreach (string slot in MenuControls_Component.Slots)
+		{
+			Make("UI Root/Camera/Panel-Controls/" + slot + "-Button");
+			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
+		}
+		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
 	}
 }
