@@ -1,0 +1,37 @@
+// A chapter's end and what follows it: the next chapter, the save, and Continue resuming from it.
+using UnityEngine;
+using Xunit;
+
+public class ChapterEndTests
+{
+	[Fact]
+	public void ContinueTakesThePlayerBackIntoTheObjectAndTheRotationsOfTheSave()
+	{
+		string data = Play.Fresh();
+		GameObject master = Play.Start(data);
+		Assert.Null(GameObject.Find("Button-Continue"));
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
+		Engine.Run(200);
+		master = GameObject.Find("_uScript");
+		GameObject possessed = GameObject.Find("TypewriterSource");
+		master.GetComponent<PlayerInputPoss_Component>().PossObj = possessed;
+		GameObject.Find("Player").transform.eulerAngles = new Vector3(0f, 90f, 0f);
+		Input.Press(KeyCode.Escape, 1);
+		Engine.Run(100);
+		GameObject.Find("Button-Quit").SendMessage("OnClick");
+		Engine.Run(120);
+		GameObject.Find("Quit-ButtonYes").SendMessage("OnClick");
+		Engine.Run(200);
+
+		master = Play.Start(data);
+		Assert.True(GameObject.Find("Button-Continue").activeInHierarchy);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(200);
+		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
+		Assert.Equal(GameObject.Find("TypewriterSource"), saveAndLoad.StartingPossObj);
+		Assert.Equal(90f, saveAndLoad.PossPlayerRot.y, 3);
+		Assert.Equal(GameObject.Find("TypewriterSource"), master.GetComponent<PlayerInputPoss_Component>().PossObj);
+	}
+}
