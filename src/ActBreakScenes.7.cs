@@ -859,14 +859,28 @@ public partial class ActBreakScenes : uScriptLogic {
 
 
    // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+   // As 181/183 set Dan's scene (173, 182) and go on at 70, and 184/185 Aldenia's (174, 186) at 74,
+   // 187/188 set Tommy's (175, 176) and end at 81, the act break's Out.
    void Relay_In_187()
    {
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_187.In(logic_uScriptAct_SetGameObject_Value_187, out logic_uScriptAct_SetGameObject_TargetGameObject_187);
+      property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_175 = logic_uScriptAct_SetGameObject_TargetGameObject_187;
+      property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_175_Set_Refresh();
+      if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_187.Out == true)
+      {
+         Relay_In_81();
+      }
    }
 
    void Relay_In_188()
    {
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_188.In(logic_uScriptAct_SetGameObject_Value_188, out logic_uScriptAct_SetGameObject_TargetGameObject_188);
+      property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_176 = logic_uScriptAct_SetGameObject_TargetGameObject_188;
+      property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_176_Set_Refresh();
+      if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_188.Out == true)
+      {
+         Relay_In_81();
+      }
    }
 
 }

@@ -1480,6 +1480,19 @@ public partial class ActBreakScenes : uScriptLogic
       }
    }
 
+   void property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_175_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_175 )
+      {
+         component = property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.NegWrapScene = property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_175;
+      }
+   }
+
    UnityEngine.GameObject property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_176_Get_Refresh( )
    {
       HumanChapterData_Component component = null;
@@ -1494,6 +1507,19 @@ public partial class ActBreakScenes : uScriptLogic
       else
       {
          return default(UnityEngine.GameObject);
+      }
+   }
+
+   void property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_176_Set_Refresh( )
+   {
+      HumanChapterData_Component component = null;
+      if ( null != property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_176 )
+      {
+         component = property_NegWrapScene_Detox_ScriptEditor_Parameter_Instance_176.GetComponent<HumanChapterData_Component>();
+      }
+      if ( null != component )
+      {
+         component.NegWrapScene = property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_176;
       }
    }
 

@@ -34,4 +34,23 @@ public class ChapterEndTests
 		Assert.Equal(90f, saveAndLoad.PossPlayerRot.y, 3);
 		Assert.Equal(GameObject.Find("TypewriterSource"), master.GetComponent<PlayerInputPoss_Component>().PossObj);
 	}
+
+	[Fact]
+	public void TheActBreakGivesTommyHisActSceneAndEnds()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		GameObject neg = new GameObject("ActSceneTommyNeg");
+		GameObject pos = new GameObject("ActSceneTommyPos");
+		ActBreakScenes scenes = new ActBreakScenes();
+		bool ended = false;
+		scenes.Act_Break_Out += (o, e) => ended = true;
+		scenes.SetParent(master);
+		scenes.Awake();
+		scenes.Start();
+		scenes.Act_Break();
+
+		GameObject tommysScene = GameObject.Find("Tommy").GetComponent<HumanChapterData_Component>().NegWrapScene;
+		Assert.True(tommysScene == neg || tommysScene == pos);
+		Assert.True(ended);
+	}
 }
