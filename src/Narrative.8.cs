@@ -1231,7 +1231,8 @@ public partial class Narrative : uScriptLogic
 
     void Relay_OnOut_161()
     {
-        // No link from this output is known (see /work/tools/GRAPHS.md).
+        // The white fade switched on (161) fades in (305, on the same Sprite-WhiteFade's alpha 162).
+        Relay_Begin_305();
     }
 
     void Relay_OffOut_161()

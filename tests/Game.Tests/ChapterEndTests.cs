@@ -53,4 +53,18 @@ public class ChapterEndTests
 		Assert.True(tommysScene == neg || tommysScene == pos);
 		Assert.True(ended);
 	}
+
+	[Fact]
+	public void TheWhisperThatEndsAChapterFadesTheScreenWhite()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		Narrative narrative = master.GetComponent<Narrative_Component>().ExposedVariables;
+		UISprite white = GameObject.Find("Sprite-WhiteFade").GetComponent<UISprite>();
+		white.alpha = 0f;
+		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
+		Engine.Run((int)(60 * 2 * narrative.EndChapFadeTime) + 10);
+
+		Assert.True(white.gameObject.activeInHierarchy);
+		Assert.Equal(narrative.EndChapFadeAlpha, white.alpha, 3);
+	}
 }
