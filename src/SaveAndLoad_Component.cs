@@ -78,13 +78,14 @@ public class SaveAndLoad_Component : uScriptCode
     }
 
     /// <summary>
-    /// The saving side for Continue: on "SaveTheGame", the object the player is in (PlayerInputPoss's
-    /// PossObj, by name) and the player's and the camera's rotations go into the save under "PossObj",
-    /// "PossPlayerRot" and "PossCamRot", the values ForcePoss turns back to.
+    /// The saving side for Continue: on "SaveTheGame", the object the player is in (PlayerInput's
+    /// PossCurrent while Possessing, by name) and the player's and the camera's rotations go into the
+    /// save under "PossObj", "PossPlayerRot" and "PossCamRot", the values ForcePoss turns back to.
     /// </summary>
     void SavePossession(object sender, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
     {
-        GameObject possessed = GetComponent<PlayerInputPoss_Component>().PossObj;
+        PlayerInput_Component input = GetComponent<PlayerInput_Component>();
+        GameObject possessed = input != null && input.Possessing ? input.PossCurrent : null;
         if (e.Signal != "SaveTheGame" || possessed == null)
         {
             return;

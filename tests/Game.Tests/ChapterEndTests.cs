@@ -14,9 +14,12 @@ public class ChapterEndTests
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
 		Engine.Run(200);
-		master = GameObject.Find("_uScript");
-		GameObject possessed = GameObject.Find("TypewriterSource");
-		master.GetComponent<PlayerInputPoss_Component>().PossObj = possessed;
+		// Possession is switched on by the tutorial's graphs, which No skips (as in GhostTests).
+		master.GetComponent<PlayerInputPoss_Component>().PossEnabled = true;
+		Engine.Run(30);
+		Input.Press(master.GetComponent<Controls_Component>().KeyPoss, 2);
+		Engine.Run(150);
+		Assert.True(master.GetComponent<PlayerInput_Component>().Possessing);
 		GameObject.Find("Player").transform.eulerAngles = new Vector3(0f, 90f, 0f);
 		Input.Press(KeyCode.Escape, 1);
 		Engine.Run(100);
@@ -26,13 +29,14 @@ public class ChapterEndTests
 		Engine.Run(200);
 
 		master = Play.Start(data);
-		Assert.True(GameObject.Find("Button-Continue").activeInHierarchy);
-		GameObject.Find("Button-Continue").SendMessage("OnClick");
-		Engine.Run(200);
 		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
-		Assert.Equal(GameObject.Find("TypewriterSource"), saveAndLoad.StartingPossObj);
+		Assert.Equal(GameObject.Find("Light-Hall"), saveAndLoad.StartingPossObj);
 		Assert.Equal(90f, saveAndLoad.PossPlayerRot.y, 3);
-		Assert.Equal(GameObject.Find("TypewriterSource"), master.GetComponent<PlayerInputPoss_Component>().PossObj);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(300);
+		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
+		Assert.True(input.Possessing);
+		Assert.Same(GameObject.Find("Light-Hall"), input.PossCurrent);
 	}
 
 	[Fact]
