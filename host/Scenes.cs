@@ -309,6 +309,9 @@ public static class Scenes
 		input.PossFoV = 80f;
 		input.PossJumpSpeed = 12f;
 		input.PossExitTime = 0.5f;
+		// The walking speed (the PlayerScript graph's property nodes show the component's 1.8; it is
+		// saved as OrigMove, which the unseen ghost walks at).
+		input.MovSpeed = 1.8f;
 		// The view's centre, which the possess and use graphs measure against, is the Reading graph's.
 		if (master.GetComponent<Reading_Component>() == null)
 		{

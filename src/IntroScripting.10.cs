@@ -984,8 +984,9 @@ public partial class IntroScripting : uScriptLogic
     }
 
     /// <summary>
-    /// This acts only while IntroFadesDone is false. Once Relay_True_13 has set it true, the
-    /// matching custom event no longer turns off node 155.
+    /// While IntroFadesDone is false the game's start turns off node 155 (the intro goes on). Once
+    /// the fades are done (set by Relay_True_13, or by the tutorial question's No), the start takes
+    /// the intro-done branch at node 10, which switches possession on.
     /// </summary>
     private void Relay_In_32()
     {
@@ -999,6 +1000,7 @@ public partial class IntroScripting : uScriptLogic
             }
             else
             {
+                Relay_In_10();
             }
         }
     }

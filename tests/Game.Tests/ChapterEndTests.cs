@@ -13,10 +13,7 @@ public class ChapterEndTests
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(200);
-		// Possession is switched on by the tutorial's graphs, which No skips (as in GhostTests).
-		master.GetComponent<PlayerInputPoss_Component>().PossEnabled = true;
-		Engine.Run(30);
+		Engine.Run(330);
 		Input.Press(master.GetComponent<Controls_Component>().KeyPoss, 2);
 		Engine.Run(150);
 		Assert.True(master.GetComponent<PlayerInput_Component>().Possessing);

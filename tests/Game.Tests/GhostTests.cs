@@ -12,16 +12,12 @@ public class GhostTests
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(300);
-		// Possession and the use prompt are switched on by the tutorial's graphs, which this path skips.
-		master.GetComponent<PlayerInputPoss_Component>().PossEnabled = true;
+		Engine.Run(330);
 		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
-		input.UsePromptEnabled = true;
 		Controls_Component keys = master.GetComponent<Controls_Component>();
 		GameObject light = GameObject.Find("Light-Hall");
 		Transform player = GameObject.Find("Player").transform;
 		Vector3 at = light.transform.position;
-		Engine.Run(30);
 		Assert.Same(light, master.GetComponent<PlayerInputPoss_Component>().PossObj);
 
 		Input.Press(keys.KeyPoss, 2);
