@@ -59,6 +59,7 @@ public static class Game
 		Dictionary<Component, string> family = new Dictionary<Component, string>();
 		string scene = Engine.CurrentScene;
 		GameObject possessed = null;
+		GameObject[] flickered = null;
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
 		try
@@ -88,6 +89,7 @@ public static class Game
 				Switched(visible, switched, switchedAt, output);
 				Fades(alphas, fadeStarts, output);
 				possessed = Possession(possessed, output);
+				flickered = Flicker(flickered, output);
 				Family(family, output);
 			}
 			return frame;
@@ -168,6 +170,29 @@ public static class Game
 				fadeStarts.Remove(c);
 			}
 		}
+	}
+
+	/// <summary>Prints each use of the object the ghost is in (its flicker) and the humans who see it; returns the flicker's list of them.</summary>
+	static GameObject[] Flicker(GameObject[] seen, TextWriter output)
+	{
+		GameObject player = GameObject.Find("Player");
+		PlayerFlicker_Component flicker = player != null ? player.GetComponent<PlayerFlicker_Component>() : null;
+		if (flicker == null || !flicker.Flickering)
+		{
+			return seen;
+		}
+		// A human who takes the flicker in takes themselves off the list: that is no new flicker.
+		bool shrunk = seen != null && flicker.FlickerPeeps.Length < seen.Length && Array.TrueForAll(flicker.FlickerPeeps, h => Array.IndexOf(seen, h) >= 0);
+		if (flicker.FlickerPeeps != seen && !shrunk)
+		{
+			List<string> names = new List<string>();
+			foreach (GameObject human in flicker.FlickerPeeps)
+			{
+				names.Add(human.name);
+			}
+			output.WriteLine("[{0,7:0.00}s] flicker at ({1:0.#}, {2:0.#}), seen by {3}", Time.time, flicker.FlickerSpot.x, flicker.FlickerSpot.z, names.Count > 0 ? string.Join(", ", names) : "nobody");
+		}
+		return flicker.FlickerPeeps;
 	}
 
 	/// <summary>Prints the player's view going into the object the ghost possesses, and out of it again; returns the object possessed now.</summary>

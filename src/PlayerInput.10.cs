@@ -197,9 +197,17 @@ public partial class PlayerInput : uScriptLogic
         Relay_In_168();
     }
     
+    /// <summary>
+    /// The left mouse button's press goes to the LMB switch (node 152), whose output UseLabel
+    /// chooses with LMBSwitch along with its "LMB:" prompt.
+    /// </summary>
     private void Relay_In_171()
     {
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_171.In();
+        if (logic_uScriptAct_Passthrough_uScriptAct_Passthrough_171.Out && Input.GetMouseButtonDown(0))
+        {
+            Relay_In_152();
+        }
     }
     
     private void Relay_In_172()

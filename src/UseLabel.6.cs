@@ -866,12 +866,18 @@ public partial class UseLabel : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_174.In(logic_uScriptCon_CompareBool_Bool_174);
     }
     /// <summary>
-    /// Flicker_20 true: tests Casual (175). Outputs not linked (see 140).
+    /// Flicker_20 true (the flicker is trained) while possessing: tests Casual (175); either way the
+    /// left mouse button is given the flicker (LMBSwitch 2, PlayerInput's "PlayerFlicker" output)
+    /// through node 49.
     /// </summary>
     private void Relay_In_176()
     {
         logic_uScriptCon_CompareBool_Bool_176 = property_Casual_Detox_ScriptEditor_Parameter_Casual_175_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.In(logic_uScriptCon_CompareBool_Bool_176);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.True || logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.False)
+        {
+            Relay_In_49();
+        }
     }
     /// <summary>
     /// Empties the "Label-Use" text (Value_196 is empty), as the end of every no-prompt branch.

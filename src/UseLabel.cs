@@ -1781,7 +1781,7 @@ public partial class UseLabel : uScriptLogic
    private int logic_uScriptAct_SetInt_Value_4 = (int)0;
    private int logic_uScriptAct_SetInt_Value_41 = (int)0;
    private int logic_uScriptAct_SetInt_Value_43 = (int)0;
-   private int logic_uScriptAct_SetInt_Value_49 = (int)0;
+   private int logic_uScriptAct_SetInt_Value_49 = (int)2;
    private int logic_uScriptAct_SetInt_Value_56 = (int)0;
    private int logic_uScriptAct_SetInt_Value_63 = (int)0;
    private int logic_uScriptAct_SetInt_Value_64 = (int)0;

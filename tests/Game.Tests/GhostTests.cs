@@ -1,12 +1,13 @@
-// In play, the ghost: the possess key takes the player into the light fixture in view, the forward key
-// leaves it, and the possess key with nothing in view does nothing.
+// In play, after New Game and No: the possess key takes the player into the light fixture in view,
+// the left mouse button uses it (a flicker the family sees), the forward key leaves it, and the
+// possess key with nothing in view does nothing.
 using UnityEngine;
 using Xunit;
 
 public class GhostTests
 {
 	[Fact]
-	public void ThePossessKeyGoesIntoTheLightInViewForwardLeavesItAndWithNothingInViewItDoesNothing()
+	public void ThePossessKeyGoesIntoTheLightInViewTheMouseFlickersItForwardLeavesItAndWithNothingInViewItDoesNothing()
 	{
 		GameObject master = Play.Start(Play.Fresh());
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
@@ -25,6 +26,14 @@ public class GhostTests
 		Assert.True(input.Possessing);
 		Assert.Same(light, input.PossCurrent);
 		Assert.Equal(at, player.position);
+
+		// The use: the left mouse button flickers the light; the humans who see it are told where.
+		Input.Press(KeyCode.Mouse0, 1);
+		Engine.Run(10);
+		PlayerFlicker_Component flicker = player.GetComponent<PlayerFlicker_Component>();
+		Assert.True(flicker.Flickering);
+		Assert.Equal(at, flicker.FlickerSpot);
+		Assert.Equal("Dan-Flicker", GameObject.Find("Dan").GetComponent<AudioSource>().clip.name);
 
 		Input.Press(keys.KeyFor, 2);
 		Engine.Run(90);
