@@ -568,19 +568,41 @@ public partial class ActBreakBumpers : uScriptLogic
    #pragma warning restore 219
 
    // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+   // The last fade, after the text's post delay (34), ends the bumper: its Finished goes on to the
+   // only step left that leads to the graph's Out (25, 28, 61).
    void Relay_Begin_63()
    {
       logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_63.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_63, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_63, logic_uScriptAct_InterpolateFloatLinearSmooth_time_63, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_63, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_63, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_63, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_63, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_63);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_63 = true;
+      if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_63.Finished)
+      {
+         Relay_In_25();
+      }
    }
 
+   // Each tick of the background's fade writes its alpha and, once it is done, starts the typing,
+   // as Begin, Stop and Resume of node 62 do.
    void Relay_Driven_62()
    {
       logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_62 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_62.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_62);
+      if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_62)
+      {
+         property_alpha_Detox_ScriptEditor_Parameter_alpha_17 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_62;
+         property_alpha_Detox_ScriptEditor_Parameter_alpha_17_Set_Refresh();
+         if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_62.Finished)
+         {
+            Relay_In_31();
+         }
+      }
    }
 
    void Relay_Driven_63()
    {
       logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_63 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_63.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_63);
+      if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_63 && logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_63.Finished)
+      {
+         Relay_In_25();
+      }
    }
 
    void Relay_Driven_64()
@@ -593,9 +615,15 @@ public partial class ActBreakBumpers : uScriptLogic
       logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_65 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_65.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_65);
    }
 
+   // Between the background's alpha (9) and the label's (10, "set just before the intro camera is
+   // turned on"), which nothing else reaches.
    void Relay_In_68()
    {
       logic_uScriptAct_SetString_uScriptAct_SetString_68.In(logic_uScriptAct_SetString_Value_68, logic_uScriptAct_SetString_ToUpperCase_68, logic_uScriptAct_SetString_ToLowerCase_68, logic_uScriptAct_SetString_TrimWhitespace_68, out logic_uScriptAct_SetString_Target_68);
+      if (logic_uScriptAct_SetString_uScriptAct_SetString_68.Out)
+      {
+         Relay_In_10();
+      }
    }
 
    void Relay_In_71()
@@ -608,8 +636,10 @@ public partial class ActBreakBumpers : uScriptLogic
       logic_uScriptAct_SetFloat_uScriptAct_SetFloat_73.In(logic_uScriptAct_SetFloat_Value_73, out logic_uScriptAct_SetFloat_Target_73);
    }
 
+   // With the caption fitted after the white hold, the white fades out (60, which nothing else starts).
    void Relay_Out_71()
    {
+      Relay_Begin_60();
    }
 
 }

@@ -71,4 +71,24 @@ public class ChapterEndTests
 		Assert.True(white.gameObject.activeInHierarchy);
 		Assert.Equal(narrative.EndChapFadeAlpha, white.alpha, 3);
 	}
+
+	[Fact]
+	public void TheActBreaksBumperRunsFromItsWhiteFadeToItsEnd()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		ActBreakBumpers bumper = new ActBreakBumpers();
+		bool ended = false;
+		bumper.Out += (o, e) => ended = true;
+		bumper.SetParent(master);
+		bumper.Awake();
+		bumper.Start();
+		bumper.Intro();
+		for (int frame = 0; frame < 600 && !ended; frame++)
+		{
+			Engine.Frame();
+			bumper.Update();
+		}
+
+		Assert.True(ended);
+	}
 }
