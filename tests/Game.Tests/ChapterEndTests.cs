@@ -13,7 +13,7 @@ public class ChapterEndTests
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(200);
+		Engine.Run(300);
 		// Possession is switched on by the tutorial's graphs, which No skips (as in GhostTests).
 		master.GetComponent<PlayerInputPoss_Component>().PossEnabled = true;
 		Engine.Run(30);
