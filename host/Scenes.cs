@@ -144,6 +144,7 @@ public static class Scenes
 		GameObject.Find("Panel-TutorialCheck").AddComponent<MenuTutorialCheck_Component>();
 		GameObject.Find("Panel-Recap").AddComponent<Recap_Component>();
 		GameObject.Find("Panel-Help").AddComponent<MenuHelp_Component>();
+		BuildStory(master);
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -227,5 +228,71 @@ public static class Scenes
 	{
 		GameObject found;
 		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
+	}
+
+	/// <summary>
+	/// The story in the house: the reading screen (the book's labels over their backgrounds), the
+	/// first chapter's books and story objects, and the graphs of reading, memories, clues and
+	/// objectives on the master.
+	/// </summary>
+	static void BuildStory(GameObject master)
+	{
+		foreach (string background in new[] { "BackgroundJournal", "BackgroundJournalGhost", "BackgroundLetter", "BackgroundNotepad", "BackgroundWrapup" })
+		{
+			Make("UI Root/Camera/Panel-BookText/" + background, typeof(UISprite), typeof(BackgroundInfo_Component));
+		}
+		StoryLabel("Label-Chapter", "BackgroundWrapup");
+		StoryLabel("LabelSummary", "BackgroundWrapup");
+		GameObject letterLabel = StoryLabel("Label-Letter", "BackgroundLetter");
+		Make("UI Root/Camera/Panel-Drawings/Label-DrawingTemp", typeof(UILabel));
+		Make("UI Root/Camera/Label-Use", typeof(UILabel));
+		Make("UI Root/Camera/Label-TrainingNonModal", typeof(UILabel));
+		Make("BookSource", typeof(AudioSource));
+		Make("UI Root/Camera/Label-Objectives", typeof(UILabel));
+		Make("UI Root/Camera/Label-ObjectiveUpdate", typeof(UILabel));
+		// The doors of the house as they stand, and as a memory shows them.
+		Make("DoorsNormal");
+		Make("DoorsMemory");
+		// The clue manager's mark for an event from no one of the family.
+		Make("NoChar");
+
+		// A letter of the first chapter: a book of the chapter (tag "Book" below it), read on its label.
+		GameObject letter = Make("Chapters/WritersBlock/Book-Letter", typeof(Common_Component));
+		letter.tag = "Book";
+		letter.GetComponent<Common_Component>().MySaveName = "Book-Letter";
+		letter.GetComponent<Common_Component>().Owner = GameObject.Find("Dan");
+		BookSetup_Component book = letter.AddComponent<BookSetup_Component>();
+		book.Label = letterLabel;
+		book.Sprite = GameObject.Find("BackgroundLetter");
+		book.Content = "A letter left on the desk.";
+
+		// The story objects of the first chapter: each belongs to one of the family.
+		StoryObject("DanCouch", "Chapters/WritersBlock", "Dan");
+		StoryObject("AldeniaStoryPhone", "Chapters/WritersBlock", "Aldenia");
+		StoryObject("BedroomPhone", "Chapters/WritersBlock", "Tommy");
+
+		foreach (Type graph in new[] { typeof(Reading_Component), typeof(Memory_Component), typeof(ClueManager_Component), typeof(Objectives_Component) })
+		{
+			master.AddComponent(graph);
+		}
+	}
+
+	/// <summary>A story object of a chapter, owned by one of the family.</summary>
+	static GameObject StoryObject(string name, string chapter, string owner)
+	{
+		GameObject item = Make(name, typeof(Common_Component));
+		item.tag = "StoryObject";
+		item.GetComponent<Common_Component>().MySaveName = name;
+		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
+		item.AddComponent<StoryObject_Component>().ExposedVariables.Parent = GameObject.Find(chapter);
+		return item;
+	}
+
+	/// <summary>A label of the reading screen, fitted into its background.</summary>
+	static GameObject StoryLabel(string name, string background)
+	{
+		GameObject label = Make("UI Root/Camera/Panel-BookText/" + name, typeof(UILabel));
+		label.AddComponent<LabelInfo_Component>().ExposedVariables.Background = GameObject.Find(background);
+		return label;
 	}
 }

@@ -1061,9 +1061,9 @@ public partial class ClueManager : uScriptLogic
     void property_Interactive_Detox_ScriptEditor_Parameter_Interactive_136_Set_Refresh( )
     {
         StoryObject_Component component = null;
-        if ( null != property_Interactive_Detox_ScriptEditor_Parameter_Instance_136 )
+        if ( null != local_137_UnityEngine_GameObject )
         {
-            component = property_Interactive_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<StoryObject_Component>();
+            component = local_137_UnityEngine_GameObject.GetComponent<StoryObject_Component>();
         }
         if ( null != component )
         {
@@ -1074,9 +1074,9 @@ public partial class ClueManager : uScriptLogic
     void property_Interactive_Detox_ScriptEditor_Parameter_Interactive_141_Set_Refresh( )
     {
         StoryObject_Component component = null;
-        if ( null != property_Interactive_Detox_ScriptEditor_Parameter_Instance_141 )
+        if ( null != local_145_UnityEngine_GameObject )
         {
-            component = property_Interactive_Detox_ScriptEditor_Parameter_Instance_141.GetComponent<StoryObject_Component>();
+            component = local_145_UnityEngine_GameObject.GetComponent<StoryObject_Component>();
         }
         if ( null != component )
         {
@@ -1100,9 +1100,9 @@ public partial class ClueManager : uScriptLogic
     bool property_Male_Detox_ScriptEditor_Parameter_Male_122_Get_Refresh( )
     {
         HumanAI_Component component = null;
-        if ( null != property_Male_Detox_ScriptEditor_Parameter_Instance_122 )
+        if ( null != Char )
         {
-            component = property_Male_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<HumanAI_Component>();
+            component = Char.GetComponent<HumanAI_Component>();
         }
         if ( null != component )
         {
@@ -1147,9 +1147,9 @@ public partial class ClueManager : uScriptLogic
     string property_MyName_Detox_ScriptEditor_Parameter_MyName_118_Get_Refresh( )
     {
         Common_Component component = null;
-        if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_118 )
+        if ( null != Char )
         {
-            component = property_MyName_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<Common_Component>();
+            component = Char.GetComponent<Common_Component>();
         }
         if ( null != component )
         {
@@ -1164,9 +1164,9 @@ public partial class ClueManager : uScriptLogic
     int property_NumClues_Detox_ScriptEditor_Parameter_NumClues_178_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumClues_Detox_ScriptEditor_Parameter_Instance_178 )
+        if ( null != Char )
         {
-            component = property_NumClues_Detox_ScriptEditor_Parameter_Instance_178.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1181,9 +1181,9 @@ public partial class ClueManager : uScriptLogic
     int property_NumClues_Detox_ScriptEditor_Parameter_NumClues_195_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumClues_Detox_ScriptEditor_Parameter_Instance_195 )
+        if ( null != Char )
         {
-            component = property_NumClues_Detox_ScriptEditor_Parameter_Instance_195.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1198,9 +1198,9 @@ public partial class ClueManager : uScriptLogic
     int property_NumCluesFound_Detox_ScriptEditor_Parameter_NumCluesFound_175_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_175 )
+        if ( null != Char )
         {
-            component = property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1215,9 +1215,9 @@ public partial class ClueManager : uScriptLogic
     void property_NumCluesFound_Detox_ScriptEditor_Parameter_NumCluesFound_175_Set_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_175 )
+        if ( null != Char )
         {
-            component = property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1228,9 +1228,9 @@ public partial class ClueManager : uScriptLogic
     int property_NumCluesFound_Detox_ScriptEditor_Parameter_NumCluesFound_226_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_226 )
+        if ( null != Char )
         {
-            component = property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_226.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1245,9 +1245,9 @@ public partial class ClueManager : uScriptLogic
     int property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_180_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_180 )
+        if ( null != Char )
         {
-            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_180.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1262,9 +1262,9 @@ public partial class ClueManager : uScriptLogic
     int property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_194_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_194 )
+        if ( null != Char )
         {
-            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_194.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1279,9 +1279,9 @@ public partial class ClueManager : uScriptLogic
     int property_NumMemCluesFound_Detox_ScriptEditor_Parameter_NumMemCluesFound_174_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_174 )
+        if ( null != Char )
         {
-            component = property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1296,9 +1296,9 @@ public partial class ClueManager : uScriptLogic
     void property_NumMemCluesFound_Detox_ScriptEditor_Parameter_NumMemCluesFound_174_Set_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_174 )
+        if ( null != Char )
         {
-            component = property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1309,9 +1309,9 @@ public partial class ClueManager : uScriptLogic
     int property_NumMemCluesFound_Detox_ScriptEditor_Parameter_NumMemCluesFound_227_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_227 )
+        if ( null != Char )
         {
-            component = property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_227.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {

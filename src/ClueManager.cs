@@ -470,16 +470,4 @@ public partial class ClueManager : uScriptLogic
 
     // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
     private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_Instance_594 = null;
-    private UnityEngine.GameObject property_Interactive_Detox_ScriptEditor_Parameter_Instance_136 = null;
-    private UnityEngine.GameObject property_Interactive_Detox_ScriptEditor_Parameter_Instance_141 = null;
-    private UnityEngine.GameObject property_Male_Detox_ScriptEditor_Parameter_Instance_122 = null;
-    private UnityEngine.GameObject property_MyName_Detox_ScriptEditor_Parameter_Instance_118 = null;
-    private UnityEngine.GameObject property_NumClues_Detox_ScriptEditor_Parameter_Instance_178 = null;
-    private UnityEngine.GameObject property_NumClues_Detox_ScriptEditor_Parameter_Instance_195 = null;
-    private UnityEngine.GameObject property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_175 = null;
-    private UnityEngine.GameObject property_NumCluesFound_Detox_ScriptEditor_Parameter_Instance_226 = null;
-    private UnityEngine.GameObject property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_180 = null;
-    private UnityEngine.GameObject property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_194 = null;
-    private UnityEngine.GameObject property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_174 = null;
-    private UnityEngine.GameObject property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_227 = null;
 }
