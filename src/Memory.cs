@@ -445,7 +445,7 @@ public partial class Memory : uScriptLogic
     private UnityEngine.Vector3 local_PlayPos_UnityEngine_Vector3 = default(UnityEngine.Vector3);
     private UnityEngine.Vector3 local_PlayRot_UnityEngine_Vector3 = default(UnityEngine.Vector3);
     private float logic_BoolCheck_Interval_117 = (float)0;
-    private string logic_TrainingMessage_Concept_122 = "";
+    private string logic_TrainingMessage_Concept_122 = "MemoryExit";
     private bool logic_TrainingMessage_Modal_122 = (bool)true;
     private UnityEngine.GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_13 = new UnityEngine.GameObject[] {};
     private UnityEngine.GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_148 = new UnityEngine.GameObject[] {};
@@ -461,7 +461,7 @@ public partial class Memory : uScriptLogic
     private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_50 = uScriptCustomEvent.SendGroup.All;
     private string logic_uScriptAct_SendCustomEventGameObject_EventName_54 = "";
     private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventGameObject_sendGroup_54 = uScriptCustomEvent.SendGroup.All;
-    private string logic_uScriptAct_SendCustomEventString_EventName_28 = "";
+    private string logic_uScriptAct_SendCustomEventString_EventName_28 = "MemResume";
     private string logic_uScriptAct_SendCustomEventString_EventValue_28 = System.String.Empty;
     private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEventString_sendGroup_28 = uScriptCustomEvent.SendGroup.All;
     private UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_57 = default(UnityEngine.Vector3);
@@ -483,16 +483,15 @@ public partial class Memory : uScriptLogic
     private string logic_uScriptCon_CompareString_A_0 = "";
     private string logic_uScriptCon_CompareString_A_119 = "";
     private string logic_uScriptCon_CompareString_A_24 = "";
-    private string logic_uScriptCon_CompareString_B_0 = "";
-    private string logic_uScriptCon_CompareString_B_119 = "";
-    private string logic_uScriptCon_CompareString_B_24 = "";
+    private string logic_uScriptCon_CompareString_B_0 = "Memory";
+    private string logic_uScriptCon_CompareString_B_119 = "ExitMemory";
+    private string logic_uScriptCon_CompareString_B_24 = "ExitMemory";
     private string[] logic_uScriptCon_GameObjectHasTag_Tag_141 = new string[] {};
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_85 = default(UnityEngine.Vector3);
     private UnityEngine.Vector3 property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_87 = default(UnityEngine.Vector3);
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_63 = default(UnityEngine.Vector3);
     private UnityEngine.GameObject[] property_Possables_Detox_ScriptEditor_Parameter_Possables_79 = new UnityEngine.GameObject[] {};
     private UnityEngine.GameObject[] property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_99 = new UnityEngine.GameObject[] {};
-    private UnityEngine.GameObject property_Dioramas_Detox_ScriptEditor_Parameter_Instance_99 = null;
     private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_Instance_368 = null;
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_56 = default(UnityEngine.Vector3);
     private UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_14 = new UnityEngine.GameObject[] {};
@@ -500,13 +499,7 @@ public partial class Memory : uScriptLogic
     private UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_21 = new UnityEngine.GameObject[] {};
     private UnityEngine.Vector3 property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_64 = default(UnityEngine.Vector3);
     private string property_MyName_Detox_ScriptEditor_Parameter_MyName_29 = "";
-    private UnityEngine.GameObject property_MyName_Detox_ScriptEditor_Parameter_Instance_29 = null;
-    private UnityEngine.GameObject property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_150 = null;
-    private UnityEngine.GameObject property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_151 = null;
-    private UnityEngine.GameObject property_Owner_Detox_ScriptEditor_Parameter_Instance_102 = null;
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_55 = default(UnityEngine.Vector3);
-    private UnityEngine.GameObject property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_110 = null;
-    private UnityEngine.GameObject property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_124 = null;
 
     // Declared here: property getters/setters that this graph's own code uses but no file of the first commit declares.
     UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_96_Get_Refresh( )
@@ -529,9 +522,9 @@ public partial class Memory : uScriptLogic
     UnityEngine.GameObject[] property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_99_Get_Refresh( )
     {
         Chapter_Component component = null;
-        if ( null != property_Dioramas_Detox_ScriptEditor_Parameter_Instance_99 )
+        if ( null != local_Chap_UnityEngine_GameObject )
         {
-            component = property_Dioramas_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<Chapter_Component>();
+            component = local_Chap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
         }
         if ( null != component )
         {
@@ -769,9 +762,9 @@ public partial class Memory : uScriptLogic
     string property_MyName_Detox_ScriptEditor_Parameter_MyName_29_Get_Refresh( )
     {
         Common_Component component = null;
-        if ( null != property_MyName_Detox_ScriptEditor_Parameter_Instance_29 )
+        if ( null != local_25_UnityEngine_GameObject )
         {
-            component = property_MyName_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<Common_Component>();
+            component = local_25_UnityEngine_GameObject.GetComponent<Common_Component>();
         }
         if ( null != component )
         {
@@ -786,9 +779,9 @@ public partial class Memory : uScriptLogic
     int property_NumMemClues_Detox_ScriptEditor_Parameter_NumMemClues_150_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_150 )
+        if ( null != local_153_UnityEngine_GameObject )
         {
-            component = property_NumMemClues_Detox_ScriptEditor_Parameter_Instance_150.GetComponent<HumanChapterData_Component>();
+            component = local_153_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -803,9 +796,9 @@ public partial class Memory : uScriptLogic
     int property_NumMemCluesFound_Detox_ScriptEditor_Parameter_NumMemCluesFound_151_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_151 )
+        if ( null != local_153_UnityEngine_GameObject )
         {
-            component = property_NumMemCluesFound_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<HumanChapterData_Component>();
+            component = local_153_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -820,9 +813,9 @@ public partial class Memory : uScriptLogic
     UnityEngine.GameObject property_Owner_Detox_ScriptEditor_Parameter_Owner_102_Get_Refresh( )
     {
         Common_Component component = null;
-        if ( null != property_Owner_Detox_ScriptEditor_Parameter_Instance_102 )
+        if ( null != local_Dio_UnityEngine_GameObject )
         {
-            component = property_Owner_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<Common_Component>();
+            component = local_Dio_UnityEngine_GameObject.GetComponent<Common_Component>();
         }
         if ( null != component )
         {
@@ -1047,9 +1040,9 @@ public partial class Memory : uScriptLogic
     void property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_110_Set_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_110 )
+        if ( null != local_153_UnityEngine_GameObject )
         {
-            component = property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<HumanChapterData_Component>();
+            component = local_153_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
@@ -1060,9 +1053,9 @@ public partial class Memory : uScriptLogic
     bool property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_124_Get_Refresh( )
     {
         HumanChapterData_Component component = null;
-        if ( null != property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_124 )
+        if ( null != Char )
         {
-            component = property_UnreadMems_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<HumanChapterData_Component>();
+            component = Char.GetComponent<HumanChapterData_Component>();
         }
         if ( null != component )
         {
