@@ -240,6 +240,7 @@ public static class Scenes
 		StoryLabel("Label-Chapter", "BackgroundWrapup");
 		StoryLabel("LabelSummary", "BackgroundWrapup");
 		GameObject letterLabel = StoryLabel("Label-Letter", "BackgroundLetter");
+		GameObject notepadLabel = StoryLabel("Label-Notepad", "BackgroundNotepad");
 		Make("UI Root/Camera/Panel-Drawings/Label-DrawingTemp", typeof(UILabel));
 		Make("UI Root/Camera/Label-Use", typeof(UILabel));
 		Make("UI Root/Camera/Label-TrainingNonModal", typeof(UILabel));
@@ -252,15 +253,11 @@ public static class Scenes
 		// The clue manager's mark for an event from no one of the family.
 		Make("NoChar");
 
-		// A letter of the first chapter: a book of the chapter (tag "Book" below it), read on its label.
-		GameObject letter = Make("Chapters/WritersBlock/Book-Letter", typeof(Common_Component));
-		letter.tag = "Book";
-		letter.GetComponent<Common_Component>().MySaveName = "Book-Letter";
-		letter.GetComponent<Common_Component>().Owner = GameObject.Find("Dan");
-		BookSetup_Component book = letter.AddComponent<BookSetup_Component>();
-		book.Label = letterLabel;
-		book.Sprite = GameObject.Find("BackgroundLetter");
-		book.Content = "A letter left on the desk.";
+		// The first chapter's writings: books of the chapter (tag "Book" below it), each read on
+		// its label over its background and owned by one of the family, whose clues they are.
+		Book("Chapters/WritersBlock/Book-Letter", "Dan", letterLabel, "A letter left on the desk.");
+		Book("Chapters/WritersBlock/Book-Notepad", "Dan", notepadLabel, "A page of notes, crossed out.");
+		Book("Chapters/WritersBlock/Book-Journal", "Aldenia", notepadLabel, "A journal by the bed.");
 
 		// The story objects of the first chapter: each belongs to one of the family.
 		StoryObject("DanCouch", "Chapters/WritersBlock", "Dan");
@@ -271,6 +268,19 @@ public static class Scenes
 		{
 			master.AddComponent(graph);
 		}
+	}
+
+	/// <summary>A book: its owner, the label it is read on (over that label's background) and its text.</summary>
+	static void Book(string path, string owner, GameObject label, string content)
+	{
+		GameObject item = Make(path, typeof(Common_Component));
+		item.tag = "Book";
+		item.GetComponent<Common_Component>().MySaveName = item.name;
+		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
+		BookSetup_Component book = item.AddComponent<BookSetup_Component>();
+		book.Label = label;
+		book.Sprite = label.GetComponent<LabelInfo_Component>().ExposedVariables.Background;
+		book.Content = content;
 	}
 
 	/// <summary>A story object of a chapter, owned by one of the family.</summary>

@@ -1,0 +1,68 @@
+// The story in the house, from New Game on: a book read and closed, a memory entered and left, a
+// clue found, as the player's use of a book or of a human sends them (PlayerInput's "DisplayBook",
+// "HideBook", "Memory" and "ExitMemory").
+using UnityEngine;
+using Xunit;
+
+public class StoryTests
+{
+	/// <summary>Starts a new game without the tutorial; returns the master object.</summary>
+	static GameObject NewGame()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
+		Engine.Run(300);
+		return master;
+	}
+
+	/// <summary>Sends a custom event from the master to every listener, with an object when given one.</summary>
+	static void Send(GameObject master, string name, GameObject value = null)
+	{
+		if (value != null)
+		{
+			uScriptAct_SendCustomEventGameObject send = new uScriptAct_SendCustomEventGameObject();
+			send.SetParent(master);
+			send.SendCustomEvent(name, value, uScriptCustomEvent.SendGroup.All, master);
+			return;
+		}
+		uScriptAct_SendCustomEvent plain = new uScriptAct_SendCustomEvent();
+		plain.SetParent(master);
+		plain.SendCustomEvent(name, uScriptCustomEvent.SendGroup.All, master);
+	}
+
+	[Fact]
+	public void ABookShownPutsItsTextOnItsLabelAndHiddenTakesItAway()
+	{
+		GameObject master = NewGame();
+		GameObject letter = GameObject.Find("Book-Letter");
+		UILabel label = GameObject.Find("Label-Letter").GetComponent<UILabel>();
+
+		Send(master, "DisplayBook", letter);
+		Engine.Run(120);
+		Assert.True(master.GetComponent<Reading_Component>().DisplayBook);
+		Assert.Equal(letter.GetComponent<BookSetup_Component>().Content, label.text);
+		Assert.True(label.gameObject.activeInHierarchy);
+
+		Send(master, "HideBook");
+		Engine.Run(120);
+		Assert.False(master.GetComponent<Reading_Component>().DisplayBook);
+		Assert.Equal("", label.text);
+	}
+
+	[Fact]
+	public void AMemoryIsEnteredOnMemoryAndLeftOnExitMemory()
+	{
+		GameObject master = NewGame();
+		Memory_Component memory = master.GetComponent<Memory_Component>();
+
+		Send(master, "Memory", GameObject.Find("Dan"));
+		Engine.Run(300);
+		Assert.True(memory.InMemory);
+
+		Send(master, "ExitMemory");
+		Engine.Run(300);
+		Assert.False(memory.InMemory);
+	}
+}
