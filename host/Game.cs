@@ -1,6 +1,7 @@
 // The start's driver: builds the first scene, runs the frames with the input steps and prints what a
-// player sees (log lines come from the engine stand-in's Debug; label texts, panels, buttons and
-// widgets shown or hidden, fades of panels and widgets, and the scenes loaded are printed here).
+// player sees (log lines come from the engine stand-in's Debug; label texts, panels, buttons,
+// widgets and story objects shown or hidden, fades of panels and widgets, the view's grayscale, and
+// the scenes loaded are printed here).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -95,10 +96,11 @@ public static class Game
 		}
 	}
 
-	/// <summary>What a player sees appear and go: panels, widgets (labels, sprites) and the buttons the graphs listen to.</summary>
+	/// <summary>What a player sees appear and go: panels, widgets (labels, sprites), the buttons the graphs listen to, and the story's objects and books.</summary>
 	static bool Seen(GameObject g)
 	{
-		return g.GetComponent<UIPanel>() != null || g.GetComponent<UIWidget>() != null || g.GetComponent<NGUIuScript>() != null;
+		return g.GetComponent<UIPanel>() != null || g.GetComponent<UIWidget>() != null || g.GetComponent<NGUIuScript>() != null
+			|| g.CompareTag("StoryObject") || g.CompareTag("Book");
 	}
 
 	/// <summary>
@@ -133,14 +135,15 @@ public static class Game
 		switched.Clear();
 	}
 
-	/// <summary>Prints a panel's or widget's alpha change once it has stopped changing (a fade, or a value set at once).</summary>
+	/// <summary>Prints a panel's or widget's alpha change (or the camera's grayscale, as a memory turns the view gray) once it has stopped changing (a fade, or a value set at once).</summary>
 	static void Fades(Dictionary<Component, float> alphas, Dictionary<Component, float> fadeStarts, TextWriter output)
 	{
 		List<Component> shown = new List<Component>(UnityEngine.Object.FindObjectsOfType<UIPanel>());
 		shown.AddRange(UnityEngine.Object.FindObjectsOfType<UIWidget>());
+		shown.AddRange(UnityEngine.Object.FindObjectsOfType<GrayscaleEffect>());
 		foreach (Component c in shown)
 		{
-			float alpha = c is UIPanel ? ((UIPanel)c).alpha : ((UIWidget)c).alpha;
+			float alpha = c is UIPanel ? ((UIPanel)c).alpha : c is UIWidget ? ((UIWidget)c).alpha : ((GrayscaleEffect)c).effectAmount;
 			float last;
 			if (!alphas.TryGetValue(c, out last))
 			{
@@ -159,7 +162,7 @@ public static class Game
 			{
 				if (fadeStarts[c] != alpha)
 				{
-					output.WriteLine("[{0,7:0.00}s] {1} alpha {2:0.##} -> {3:0.##}", Time.time, c.name, fadeStarts[c], alpha);
+					output.WriteLine("[{0,7:0.00}s] {1} {4} {2:0.##} -> {3:0.##}", Time.time, c.name, fadeStarts[c], alpha, c is GrayscaleEffect ? "grayscale" : "alpha");
 				}
 				fadeStarts.Remove(c);
 			}
