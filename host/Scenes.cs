@@ -255,6 +255,10 @@ public static class Scenes
 		// The clue manager's mark for an event from no one of the family.
 		Make("NoChar");
 
+		// The men of the family (the clue messages say "he" or "she" by it).
+		GameObject.Find("Dan").GetComponent<HumanAI_Component>().Male = true;
+		GameObject.Find("Tommy").GetComponent<HumanAI_Component>().Male = true;
+
 		// The first chapter's writings: books of the chapter (tag "Book" below it), each read on
 		// its label over its background and owned by one of the family, whose clues they are.
 		Book("Chapters/WritersBlock/Book-Letter", "Dan", letterLabel, "A letter left on the desk.");
