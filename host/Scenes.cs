@@ -261,9 +261,9 @@ public static class Scenes
 
 		// The first chapter's writings: books of the chapter (tag "Book" below it), each read on
 		// its label over its background and owned by one of the family, whose clues they are.
-		Book("Chapters/WritersBlock/Book-Letter", "Dan", letterLabel, "A letter left on the desk.");
-		Book("Chapters/WritersBlock/Book-Notepad", "Dan", notepadLabel, "A page of notes, crossed out.");
-		Book("Chapters/WritersBlock/Book-Journal", "Aldenia", notepadLabel, "A journal by the bed.");
+		Book("Chapters/WritersBlock/Book-Letter", new Vector3(0f, 1f, 3f), "Dan", letterLabel, "A letter left on the desk.");
+		Book("Chapters/WritersBlock/Book-Notepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
+		Book("Chapters/WritersBlock/Book-Journal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
 
 		// The story objects of the first chapter: each belongs to one of the family.
 		StoryObject("DanCouch", "Chapters/WritersBlock", "Dan");
@@ -279,10 +279,13 @@ public static class Scenes
 		}
 	}
 
-	/// <summary>A book: its owner, the label it is read on (over that label's background) and its text.</summary>
-	static void Book(string path, string owner, GameObject label, string content)
+	/// <summary>A book where it lies (its collider, the spot the view's ray checks), its owner, the label it is read on (over that label's background) and its text.</summary>
+	static void Book(string path, Vector3 position, string owner, GameObject label, string content)
 	{
-		GameObject item = Make(path, typeof(Common_Component));
+		GameObject item = Make(path, typeof(Collider), typeof(Common_Component));
+		item.transform.position = position;
+		item.transform.localScale = new Vector3(0.3f, 0.1f, 0.4f);
+		item.GetComponent<Common_Component>().RaySpot = position;
 		item.tag = "Book";
 		item.GetComponent<Common_Component>().MySaveName = item.name;
 		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
