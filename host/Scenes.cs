@@ -261,7 +261,7 @@ public static class Scenes
 
 		// The first chapter's writings: books of the chapter (tag "Book" below it), each read on
 		// its label over its background and owned by one of the family, whose clues they are.
-		Book("Chapters/WritersBlock/Book-Letter", new Vector3(0f, 1f, 3f), "Dan", letterLabel, "A letter left on the desk.");
+		Book("Chapters/WritersBlock/Book-Letter", new Vector3(-3f, 1f, 2f), "Dan", letterLabel, "A letter left on the desk.");
 		Book("Chapters/WritersBlock/Book-Notepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
 		Book("Chapters/WritersBlock/Book-Journal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
 
