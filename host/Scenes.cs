@@ -265,11 +265,16 @@ public static class Scenes
 		Book("Chapters/WritersBlock/Book-Letter", new Vector3(-3f, 1f, 2f), "Dan", letterLabel, "A letter left on the desk.");
 		Book("Chapters/WritersBlock/Book-Notepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
 		Book("Chapters/WritersBlock/Book-Journal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
+		// Aldenia's menu for the week, written anew from her recipes at each chapter.
+		GameObject menu = Book("Chapters/WritersBlock/Book-Menu", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "");
+		menu.AddComponent<AldeniaMenu_Component>().ExposedVariables.SourceList = new[] { "Soup", "Roast chicken", "Pasta", "Fish", "Stew", "Salad", "Pie", "Curry" };
 
-		// The story objects of the first chapter: each belongs to one of the family.
+		// The story objects of the first chapter, each of one of the family.
 		StoryObject("DanCouch", "Chapters/WritersBlock", "Dan");
 		StoryObject("AldeniaStoryPhone", "Chapters/WritersBlock", "Aldenia");
 		StoryObject("BedroomPhone", "Chapters/WritersBlock", "Tommy");
+		// One of the next chapter's: out of play until that chapter comes.
+		StoryObject("Vacation-DanStoryObject", "Chapters/Vacation", "Dan");
 
 		foreach (Type graph in new[] { typeof(Reading_Component), typeof(Memory_Component), typeof(ClueManager_Component), typeof(Objectives_Component) })
 		{
@@ -281,7 +286,7 @@ public static class Scenes
 	}
 
 	/// <summary>A book where it lies (its collider, the spot the view's ray checks), its owner, the label it is read on (over that label's background) and its text.</summary>
-	static void Book(string path, Vector3 position, string owner, GameObject label, string content)
+	static GameObject Book(string path, Vector3 position, string owner, GameObject label, string content)
 	{
 		GameObject item = Make(path, typeof(Collider), typeof(Common_Component));
 		item.transform.position = position;
@@ -294,6 +299,7 @@ public static class Scenes
 		book.Label = label;
 		book.Sprite = label.GetComponent<LabelInfo_Component>().ExposedVariables.Background;
 		book.Content = content;
+		return item;
 	}
 
 	/// <summary>A story object of a chapter, owned by one of the family.</summary>
