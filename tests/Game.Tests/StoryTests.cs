@@ -1,6 +1,6 @@
 // The story in the house, from New Game on: a book read and closed, a memory entered and left, a
-// clue found, as the player's use of a book or of a human sends them (PlayerInput's "DisplayBook",
-// "HideBook", "Memory" and "ExitMemory").
+// clue found, from the events that the player's use of a book or of a human sends (PlayerInput's
+// "DisplayBook", "Memory" and "ExitMemory").
 using UnityEngine;
 using Xunit;
 
@@ -33,7 +33,7 @@ public class StoryTests
 	}
 
 	[Fact]
-	public void ABookShownPutsItsTextOnItsLabelAndHiddenTakesItAway()
+	public void ABookShownPutsItsTextOnItsLabelAndEscapeClosesIt()
 	{
 		GameObject master = NewGame();
 		GameObject letter = GameObject.Find("Book-Letter");
@@ -45,7 +45,8 @@ public class StoryTests
 		Assert.Equal(letter.GetComponent<BookSetup_Component>().Content, label.text);
 		Assert.True(label.gameObject.activeInHierarchy);
 
-		Send(master, "HideBook");
+		// Escape while a book is shown closes it (PlayerInput sends "HideBook").
+		Input.Press(KeyCode.Escape, 2);
 		Engine.Run(120);
 		Assert.False(master.GetComponent<Reading_Component>().DisplayBook);
 		Assert.Equal("", label.text);
