@@ -285,13 +285,12 @@ public static class Scenes
 		}
 	}
 
-	/// <summary>A book where it lies (its collider, the spot the view's ray checks), its owner, the label it is read on (over that label's background) and its text.</summary>
+	/// <summary>A book where it lies (with its collider), its owner, the label it is read on (over that label's background) and its text.</summary>
 	static GameObject Book(string path, Vector3 position, string owner, GameObject label, string content)
 	{
 		GameObject item = Make(path, typeof(Collider), typeof(Common_Component));
 		item.transform.position = position;
 		item.transform.localScale = new Vector3(0.3f, 0.1f, 0.4f);
-		item.GetComponent<Common_Component>().RaySpot = position;
 		item.tag = "Book";
 		item.GetComponent<Common_Component>().MySaveName = item.name;
 		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
