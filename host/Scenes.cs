@@ -99,6 +99,8 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Options/" + option + "Descrip-Label", typeof(UILabel));
 		}
 
+		BuildFamily(master, dan, aldenia, tommy);
+
 		// The graphs wake last, when every object they look up is there. The master's graphs sit on
 		// "_uScript" (the others read their components there); a panel's graph sits on its panel, which
 		// it switches off at start and whose keys it listens to while the panel is up.
@@ -109,6 +111,7 @@ public static class Scenes
 			master.AddComponent(graph);
 		}
 		BuildPossession(master);
+		BuildTutorial(master);
 		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
 		master.GetComponent<FocusManager_Component>().Focus = true;
 		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
@@ -166,8 +169,15 @@ public static class Scenes
 	/// <summary>One of the family: the human's graphs and the values the others read from it.</summary>
 	static GameObject Human(string name)
 	{
-		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(HumanAI_Component));
+		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(HumanAI_Component), typeof(NavMeshAgent), typeof(AudioSource));
 		human.GetComponent<Common_Component>().MySaveName = name;
+		// The body HumanAI finds by tag (the geometry, and the skeleton that plays the clips) and the
+		// eyes it looks from, found by name, at head height.
+		Make(name + "/Geo").tag = "HumanGeo";
+		Make(name + "/Skel", typeof(Animation)).tag = "Skel";
+		Make(name + "/Eyes").transform.localPosition = new Vector3(0f, 1.6f, 0f);
+		// The probe that meets the search spots the human walks through (SearchSpotList finds it by name).
+		Make(name + "/NavProbe");
 		return human;
 	}
 
@@ -246,7 +256,6 @@ public static class Scenes
 		GameObject letterLabel = StoryLabel("Label-Letter", "BackgroundLetter");
 		GameObject notepadLabel = StoryLabel("Label-Notepad", "BackgroundNotepad");
 		Make("UI Root/Camera/Panel-Drawings/Label-DrawingTemp", typeof(UILabel));
-		Make("UI Root/Camera/Label-TrainingNonModal", typeof(UILabel));
 		Make("BookSource", typeof(AudioSource));
 		Make("UI Root/Camera/Label-Objectives", typeof(UILabel));
 		Make("UI Root/Camera/Label-ObjectiveUpdate", typeof(UILabel));
@@ -321,6 +330,60 @@ public static class Scenes
 	}
 
 	/// <summary>
+	/// The tutorial and the prologue: the hint labels, the prologue's places and props that their graphs
+	/// look up, the volume triggers the player walks into, and the graphs on "_uScript".
+	/// </summary>
+	static void BuildTutorial(GameObject master)
+	{
+		// The hints' label and backdrop are transparent until the Training graph fades them in.
+		Make("UI Root/Camera/Label-TrainingNonModal", typeof(UILabel));
+		Make("UI Root/Camera/Label-TrainingModal").GetComponent<UILabel>().alpha = 0f;
+		Make("UI Root/Camera/Sprite-TrainingBackground", typeof(UISprite)).GetComponent<UISprite>().alpha = 0f;
+		// The trigger volumes (a collider's box: its position and scale): the player starts inside the
+		// movement one; the office, with its hanging light, is beyond the hall.
+		Volume("IntroTriggerMovement", Vector3.zero, new Vector3(3f, 4f, 3f));
+		Volume("IntroTriggerOffice", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
+		Fixture("Possessables/Light-Office", new Vector3(-10f, 2.5f, 14f));
+		Volume("PrologueTriggerMaster", Vector3.zero, new Vector3(3f, 4f, 3f));
+		Volume("VolumeTriggerMaster", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
+		// The letter the tutorial asks the player to read: a book at eye height by the lamp, with the
+		// spot the view's ray checks.
+		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
+		letter.tag = "Book";
+		letter.transform.position = new Vector3(2f, 1.6f, 3f);
+		letter.GetComponent<Common_Component>().RaySpot = letter.transform.position;
+		letter.AddComponent<BookSetup_Component>();
+		foreach (string place in new[] { "Intro", "IntroLuggage", "IntroMasterDoor", "IntroCoreLoop",
+			"DenChair", "TommyFloorDen2", "DanStoryNotebook", "SearchSpotFront", "ThoughtTextDan", "1LookTarget", "5DanStartSpot", "2AldeniaStartSpot" })
+		{
+			Make(place);
+		}
+		// The family's bark muffling, which the intro's and the prologue's graphs switch off and on.
+		foreach (string human in new[] { "Dan", "Aldenia", "Tommy" })
+		{
+			GameObject.Find(human).AddComponent<HumanBarkMuffling_Component>();
+		}
+		// A new game starts with the ghost in the lamp by the door (a save replaces it with the object it was in).
+		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = Make("IntroLamp", typeof(Possessable_Component));
+		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
+		// their keys (fitted to the player's bindings when shown), and possessing as the casual game says it.
+		Training training = master.AddComponent<Training_Component>().ExposedVariables;
+		training.MovementMessage = "W: Forward\nS: Backward\nA: Left\nD: Right";
+		training.PossessMessage = training.PossessMessageCasual;
+		master.AddComponent<IntroCoreLoop_Component>();
+	}
+
+	/// <summary>A trigger volume: its collider's box at position, as large as size, out of the view's ray (layer 2, "Ignore Raycast").</summary>
+	static void Volume(string name, Vector3 position, Vector3 size)
+	{
+		GameObject volume = Make(name, typeof(Collider), typeof(VolumeTrigger_Component));
+		volume.layer = 2;
+		volume.GetComponent<Collider>().isTrigger = true;
+		volume.transform.position = position;
+		volume.transform.localScale = size;
+	}
+
+	/// <summary>
 	/// What the ghost possesses and uses: the player's eye (the main camera) and the probes that
 	/// the possess and use graphs watch, the use label, and light fixtures to possess, each with a
 	/// spot that the view's ray checks (its Common_Component's RaySpot).
@@ -377,23 +440,74 @@ public static class Scenes
 	}
 
 	/// <summary>
-	/// The help text, the new-game question's buttons and the key assignment panel (a row per slot of
-	/// the Controls graph's UserControls: its button and the label that shows its key, and the button
-	/// that restores the default keys), with the components of the panels' graphs.
+	/// The family's house: where each of them stands, the smart objects each one goes to and uses
+	/// (in the human's smart zone for the chapter) and the graphs on the master that run their day.
 	/// </summary>
-	static void BuildMenuLeftovers()
+	static void BuildFamily(GameObject master, GameObject dan, GameObject aldenia, GameObject tommy)
 	{
-		GameObject.Find("Panel-Help").GetComponent<MenuHelp_Component>().HelpDefault = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
-		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonYes");
-		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonNo");
-		GameObject.Find("Panel-NewGameCheck").AddComponent<MenuNewGameCheck_Component>();
-		Make("UI Root/Camera/Panel-Controls/Restore-Button");
-		foreach (string slot in MenuControls_Component.Slots)
+		dan.transform.position = new Vector3(0f, 0f, 0f);
+		aldenia.transform.position = new Vector3(4f, 0f, 0f);
+		tommy.transform.position = new Vector3(-4f, 0f, 2f);
+		SmartZone(dan, "SmartZones/Zone-Study", new Vector3(8f, 0f, 6f), "Smart-Typewriter", "Typing", "Smart-Desk", "Writing");
+		SmartZone(aldenia, "SmartZones/Zone-Kitchen", new Vector3(10f, 0f, -4f), "Smart-Book", "Reading", "Smart-Easel", "Painting");
+		SmartZone(tommy, "SmartZones/Zone-Den", new Vector3(-8f, 0f, 6f), "Smart-ToyCars", "Cars", "Smart-Rocket", "Rocket");
+		foreach (GameObject human in new[] { dan, aldenia, tommy })
 		{
-			Make("UI Root/Camera/Panel-Controls/" + slot + "-Button");
-			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
+			Voice(human);
+			Clips(human, 1f, "Walk", "WalkUp", "WalkDown", "Search");
 		}
-		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
+		Clips(dan, 4f, "Typing", "Writing");
+		Clips(aldenia, 4f, "Reading", "Painting");
+		Clips(tommy, 4f, "Cars", "Rocket");
+		master.AddComponent<SmartObjectManager_Component>();
+		// Where the ghost's flicker happened and who was near it, which the humans read on the player.
+		GameObject player = GameObject.Find("Player");
+		if (player.GetComponent<PlayerFlicker_Component>() == null)
+		{
+			player.AddComponent<PlayerFlicker_Component>();
+		}
+	}
+
+	/// <summary>The clips of the given length that a human's skeleton plays.</summary>
+	static void Clips(GameObject human, float length, params string[] names)
+	{
+		Animation body = human.transform.Find("Skel").GetComponent<Animation>();
+		foreach (string name in names)
+		{
+			body.AddClip(new AnimationClip { name = name, length = length }, name);
+		}
+	}
+
+	/// <summary>A human's voice: each bark set of its Barks component holds one clip, named after the human and the set.</summary>
+	static void Voice(GameObject human)
+	{
+		Barks_Component barks = human.GetComponent<Barks_Component>();
+		foreach (System.Reflection.FieldInfo set in typeof(Barks_Component).GetFields())
+		{
+			if (set.FieldType == typeof(AudioClip[]))
+			{
+				set.SetValue(barks, new[] { AudioClip.Create(human.name + "-" + set.Name, 44100 * 2, 1, 44100, false) });
+			}
+		}
+	}
+
+	/// <summary>A human's smart zone, with smart objects (name, then the clip used there) a step apart from the zone's spot.</summary>
+	static void SmartZone(GameObject human, string path, Vector3 spot, params string[] smarts)
+	{
+		GameObject zone = Make(path);
+		zone.transform.position = spot;
+		for (int i = 0; i + 1 < smarts.Length; i += 2)
+		{
+			GameObject smart = Make(path + "/" + smarts[i], typeof(SmartObject_Component));
+			smart.tag = "SmartObject";
+			smart.transform.position = spot + new Vector3(i * 1.5f, 0f, 0f);
+			SmartObject_Component use = smart.GetComponent<SmartObject_Component>();
+			use.MainAnims = new[] { smarts[i + 1] };
+			use.UseDuration = 10f;
+			use.UseMin = 0.8f;
+			use.UseMax = 1.2f;
+		}
+		human.GetComponent<HumanChapterData_Component>().SmartZone = zone;
 	}
 
 	/// <summary>
@@ -433,5 +547,25 @@ public static class Scenes
 		{
 			master.AddComponent<SmartObjectManager_Component>();
 		}
+	}
+
+	/// <summary>
+	/// The help text, the new-game question's buttons and the key assignment panel (a row per slot of
+	/// the Controls graph's UserControls: its button and the label that shows its key, and the button
+	/// that restores the default keys), with the components of the panels' graphs.
+	/// </summary>
+	static void BuildMenuLeftovers()
+	{
+		GameObject.Find("Panel-Help").GetComponent<MenuHelp_Component>().HelpDefault = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
+		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonYes");
+		Make("UI Root/Camera/Panel-NewGameCheck/NewGameCheck-ButtonNo");
+		GameObject.Find("Panel-NewGameCheck").AddComponent<MenuNewGameCheck_Component>();
+		Make("UI Root/Camera/Panel-Controls/Restore-Button");
+		foreach (string slot in MenuControls_Component.Slots)
+		{
+			Make("UI Root/Camera/Panel-Controls/" + slot + "-Button");
+			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
+		}
+		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
 	}
 }

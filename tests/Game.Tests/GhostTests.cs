@@ -12,7 +12,7 @@ public class GhostTests
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(200);
+		Engine.Run(300);
 		// Possession and the use prompt are switched on by the tutorial's graphs, which this path skips.
 		master.GetComponent<PlayerInputPoss_Component>().PossEnabled = true;
 		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
