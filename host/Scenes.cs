@@ -166,10 +166,10 @@ public static class Scenes
 		master.AddComponent<LoadingScene_Component>().ExposedVariables.PersistentLoadingObject = persistent;
 	}
 
-	/// <summary>One of the family: the human's graphs and the values the others read from it.</summary>
+	/// <summary>One of the family: the human's graphs and the values the others read from it (HumanAI joins in BuildFamily).</summary>
 	static GameObject Human(string name)
 	{
-		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(HumanAI_Component), typeof(NavMeshAgent), typeof(AudioSource));
+		GameObject human = Make(name, typeof(Common_Component), typeof(Barks_Component), typeof(HumanChapterData_Component), typeof(NavMeshAgent), typeof(AudioSource));
 		human.GetComponent<Common_Component>().MySaveName = name;
 		// The body HumanAI finds by tag (the geometry, and the skeleton that plays the clips) and the
 		// eyes it looks from, found by name, at head height.
@@ -340,11 +340,12 @@ public static class Scenes
 		Make("UI Root/Camera/Label-TrainingModal").GetComponent<UILabel>().alpha = 0f;
 		Make("UI Root/Camera/Sprite-TrainingBackground", typeof(UISprite)).GetComponent<UISprite>().alpha = 0f;
 		// The trigger volumes (a collider's box: its position and scale): the player starts inside the
-		// movement one; the office, with its hanging light, is beyond the hall.
-		Volume("IntroTriggerMovement", Vector3.zero, new Vector3(3f, 4f, 3f));
+		// movement one, around the lamp, and leaves it by emerging; the office, with its hanging light,
+		// is off the hall.
+		Volume("IntroTriggerMovement", new Vector3(0f, 2.5f, 0f), new Vector3(2f, 2f, 2f));
 		Volume("IntroTriggerOffice", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
 		Fixture("Possessables/Light-Office", new Vector3(-10f, 2.5f, 14f));
-		Volume("PrologueTriggerMaster", Vector3.zero, new Vector3(3f, 4f, 3f));
+		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, 0f), new Vector3(2f, 2f, 2f));
 		Volume("VolumeTriggerMaster", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
 		// The letter the tutorial asks the player to read: a book at eye height by the lamp, with the
 		// spot the view's ray checks.
@@ -364,11 +365,13 @@ public static class Scenes
 			GameObject.Find(human).AddComponent<HumanBarkMuffling_Component>();
 		}
 		// A new game starts with the ghost in the lamp by the door (a save replaces it with the object it was in).
-		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = Make("IntroLamp", typeof(Possessable_Component));
+		Fixture("Possessables/IntroLamp", new Vector3(0f, 2.5f, 0f));
+		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = GameObject.Find("IntroLamp");
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
-		// their keys (fitted to the player's bindings when shown), and possessing as the casual game says it.
+		// their keys as the help says them (fitted to the player's bindings when shown), and possessing
+		// as the casual game says it.
 		Training training = master.AddComponent<Training_Component>().ExposedVariables;
-		training.MovementMessage = "W: Forward\nS: Backward\nA: Left\nD: Right";
+		training.MovementMessage = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
 		training.PossessMessage = training.PossessMessageCasual;
 		master.AddComponent<IntroCoreLoop_Component>();
 	}
@@ -451,14 +454,21 @@ public static class Scenes
 		SmartZone(dan, "SmartZones/Zone-Study", new Vector3(8f, 0f, 6f), "Smart-Typewriter", "Typing", "Smart-Desk", "Writing");
 		SmartZone(aldenia, "SmartZones/Zone-Kitchen", new Vector3(10f, 0f, -4f), "Smart-Book", "Reading", "Smart-Easel", "Painting");
 		SmartZone(tommy, "SmartZones/Zone-Den", new Vector3(-8f, 0f, 6f), "Smart-ToyCars", "Cars", "Smart-Rocket", "Rocket");
+		Clips(dan, 4f, "Typing", "Writing");
+		Clips(aldenia, 4f, "Reading", "Painting");
+		Clips(tommy, 4f, "Cars", "Rocket");
+		// Each human's graph wakes once the whole family is there (it looks the others up by name).
 		foreach (GameObject human in new[] { dan, aldenia, tommy })
 		{
 			Voice(human);
 			Clips(human, 1f, "Walk", "WalkUp", "WalkDown", "Search");
+			human.AddComponent<HumanAI_Component>();
+			human.AddComponent<HumanOutfit_Component>();
+			Make(human.name + "/TalkProbe");
+			human.AddComponent<TalkProbe_Component>();
 		}
-		Clips(dan, 4f, "Typing", "Writing");
-		Clips(aldenia, 4f, "Reading", "Painting");
-		Clips(tommy, 4f, "Cars", "Rocket");
+		master.AddComponent<TalkManager_Component>();
+		master.AddComponent<FamilyManager_Component>();
 		master.AddComponent<SmartObjectManager_Component>();
 		// Where the ghost's flicker happened and who was near it, which the humans read on the player.
 		GameObject player = GameObject.Find("Player");

@@ -1,0 +1,74 @@
+// A chapter's end and what follows it: the next chapter, the save, and Continue resuming from it.
+using UnityEngine;
+using Xunit;
+
+public class ChapterEndTests
+{
+	[Fact]
+	public void ContinueTakesThePlayerBackIntoTheObjectAndTheRotationsOfTheSave()
+	{
+		string data = Play.Fresh();
+		GameObject master = Play.Start(data);
+		Assert.Null(GameObject.Find("Button-Continue"));
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
+		Engine.Run(200);
+		// Possession is switched on by the tutorial's graphs, which No skips (as in GhostTests).
+		master.GetComponent<PlayerInputPoss_Component>().PossEnabled = true;
+		Engine.Run(30);
+		Input.Press(master.GetComponent<Controls_Component>().KeyPoss, 2);
+		Engine.Run(150);
+		Assert.True(master.GetComponent<PlayerInput_Component>().Possessing);
+		GameObject.Find("Player").transform.eulerAngles = new Vector3(0f, 90f, 0f);
+		Input.Press(KeyCode.Escape, 1);
+		Engine.Run(100);
+		GameObject.Find("Button-Quit").SendMessage("OnClick");
+		Engine.Run(120);
+		GameObject.Find("Quit-ButtonYes").SendMessage("OnClick");
+		Engine.Run(200);
+
+		master = Play.Start(data);
+		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
+		Assert.Equal(GameObject.Find("Light-Hall"), saveAndLoad.StartingPossObj);
+		Assert.Equal(90f, saveAndLoad.PossPlayerRot.y, 3);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(300);
+		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
+		Assert.True(input.Possessing);
+		Assert.Same(GameObject.Find("Light-Hall"), input.PossCurrent);
+	}
+
+	[Fact]
+	public void TheActBreakGivesTommyHisActSceneAndEnds()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		GameObject neg = new GameObject("ActSceneTommyNeg");
+		GameObject pos = new GameObject("ActSceneTommyPos");
+		ActBreakScenes scenes = new ActBreakScenes();
+		bool ended = false;
+		scenes.Act_Break_Out += (o, e) => ended = true;
+		scenes.SetParent(master);
+		scenes.Awake();
+		scenes.Start();
+		scenes.Act_Break();
+
+		GameObject tommysScene = GameObject.Find("Tommy").GetComponent<HumanChapterData_Component>().NegWrapScene;
+		Assert.True(tommysScene == neg || tommysScene == pos);
+		Assert.True(ended);
+	}
+
+	[Fact]
+	public void TheWhisperThatEndsAChapterFadesTheScreenWhite()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		Narrative narrative = master.GetComponent<Narrative_Component>().ExposedVariables;
+		UISprite white = GameObject.Find("Sprite-WhiteFade").GetComponent<UISprite>();
+		white.alpha = 0f;
+		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
+		Engine.Run((int)(60 * 2 * narrative.EndChapFadeTime) + 10);
+
+		Assert.True(white.gameObject.activeInHierarchy);
+		Assert.Equal(narrative.EndChapFadeAlpha, white.alpha, 3);
+	}
+}
