@@ -147,6 +147,7 @@ public static class Scenes
 		GameObject.Find("Panel-Help").AddComponent<MenuHelp_Component>();
 		BuildMenuLeftovers();
 		BuildChapters(master);
+		BuildStory(master);
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -237,6 +238,95 @@ public static class Scenes
 	{
 		GameObject found;
 		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
+	}
+
+	/// <summary>
+	/// The story in the house: the reading screen (the book's labels over their backgrounds), the
+	/// first chapter's books and story objects, and the graphs of reading, memories, clues and
+	/// objectives on the master.
+	/// </summary>
+	static void BuildStory(GameObject master)
+	{
+		foreach (string background in new[] { "BackgroundJournal", "BackgroundJournalGhost", "BackgroundLetter", "BackgroundNotepad", "BackgroundWrapup" })
+		{
+			Make("UI Root/Camera/Panel-BookText/" + background, typeof(UISprite), typeof(BackgroundInfo_Component));
+		}
+		StoryLabel("Label-Chapter", "BackgroundWrapup");
+		StoryLabel("LabelSummary", "BackgroundWrapup");
+		GameObject letterLabel = StoryLabel("Label-Letter", "BackgroundLetter");
+		GameObject notepadLabel = StoryLabel("Label-Notepad", "BackgroundNotepad");
+		Make("UI Root/Camera/Panel-Drawings/Label-DrawingTemp", typeof(UILabel));
+		Make("BookSource", typeof(AudioSource));
+		Make("UI Root/Camera/Label-Objectives", typeof(UILabel));
+		Make("UI Root/Camera/Label-ObjectiveUpdate", typeof(UILabel));
+		// The doors of the house as they stand, and as a memory shows them.
+		Make("DoorsNormal");
+		Make("DoorsMemory");
+		// The clue manager's mark for an event from no one of the family.
+		Make("NoChar");
+
+		// The men of the family (the clue messages say "he" or "she" by it).
+		GameObject.Find("Dan").GetComponent<HumanAI_Component>().Male = true;
+		GameObject.Find("Tommy").GetComponent<HumanAI_Component>().Male = true;
+
+		// The first chapter's writings: books of the chapter (tag "Book" below it), each read on
+		// its label over its background and owned by one of the family, whose clues they are.
+		Book("Chapters/WritersBlock/Book-Letter", new Vector3(-3f, 1f, 2f), "Dan", letterLabel, "A letter left on the desk.");
+		Book("Chapters/WritersBlock/Book-Notepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
+		Book("Chapters/WritersBlock/Book-Journal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
+		// Aldenia's menu for the week, written anew from her recipes at each chapter.
+		GameObject menu = Book("Chapters/WritersBlock/Book-Menu", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "");
+		menu.AddComponent<AldeniaMenu_Component>().ExposedVariables.SourceList = new[] { "Soup", "Roast chicken", "Pasta", "Fish", "Stew", "Salad", "Pie", "Curry" };
+
+		// The story objects of the first chapter, each of one of the family.
+		StoryObject("DanCouch", "Chapters/WritersBlock", "Dan");
+		StoryObject("AldeniaStoryPhone", "Chapters/WritersBlock", "Aldenia");
+		StoryObject("BedroomPhone", "Chapters/WritersBlock", "Tommy");
+		// One of the next chapter's: out of play until that chapter comes.
+		StoryObject("Vacation-DanStoryObject", "Chapters/Vacation", "Dan");
+
+		foreach (Type graph in new[] { typeof(Reading_Component), typeof(Memory_Component), typeof(ClueManager_Component), typeof(Objectives_Component) })
+		{
+			if (master.GetComponent(graph) == null)
+			{
+				master.AddComponent(graph);
+			}
+		}
+	}
+
+	/// <summary>A book where it lies (with its collider), its owner, the label it is read on (over that label's background) and its text.</summary>
+	static GameObject Book(string path, Vector3 position, string owner, GameObject label, string content)
+	{
+		GameObject item = Make(path, typeof(Collider), typeof(Common_Component));
+		item.transform.position = position;
+		item.transform.localScale = new Vector3(0.3f, 0.1f, 0.4f);
+		item.tag = "Book";
+		item.GetComponent<Common_Component>().MySaveName = item.name;
+		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
+		BookSetup_Component book = item.AddComponent<BookSetup_Component>();
+		book.Label = label;
+		book.Sprite = label.GetComponent<LabelInfo_Component>().ExposedVariables.Background;
+		book.Content = content;
+		return item;
+	}
+
+	/// <summary>A story object of a chapter, owned by one of the family.</summary>
+	static GameObject StoryObject(string name, string chapter, string owner)
+	{
+		GameObject item = Make(name, typeof(Common_Component));
+		item.tag = "StoryObject";
+		item.GetComponent<Common_Component>().MySaveName = name;
+		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
+		item.AddComponent<StoryObject_Component>().ExposedVariables.Parent = GameObject.Find(chapter);
+		return item;
+	}
+
+	/// <summary>A label of the reading screen, fitted into its background.</summary>
+	static GameObject StoryLabel(string name, string background)
+	{
+		GameObject label = Make("UI Root/Camera/Panel-BookText/" + name, typeof(UILabel));
+		label.AddComponent<LabelInfo_Component>().ExposedVariables.Background = GameObject.Find(background);
+		return label;
 	}
 
 	/// <summary>
