@@ -1,27 +1,24 @@
-// In play, the ghost: the possess key takes the player into the light fixture in view, the forward key
-// leaves it, and the possess key with nothing in view does nothing.
+// In play, after New Game and No: the possess key takes the player into the light fixture in view,
+// the left mouse button uses it (a flicker the family sees), the forward key leaves it, and the
+// possess key with nothing in view does nothing.
 using UnityEngine;
 using Xunit;
 
 public class GhostTests
 {
 	[Fact]
-	public void ThePossessKeyGoesIntoTheLightInViewForwardLeavesItAndWithNothingInViewItDoesNothing()
+	public void ThePossessKeyGoesIntoTheLightInViewTheMouseFlickersItForwardLeavesItAndWithNothingInViewItDoesNothing()
 	{
 		GameObject master = Play.Start(Play.Fresh());
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(300);
-		// Possession and the use prompt are switched on by the tutorial's graphs, which this path skips.
-		master.GetComponent<PlayerInputPoss_Component>().PossEnabled = true;
+		Engine.Run(330);
 		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
-		input.UsePromptEnabled = true;
 		Controls_Component keys = master.GetComponent<Controls_Component>();
 		GameObject light = GameObject.Find("Light-Hall");
 		Transform player = GameObject.Find("Player").transform;
 		Vector3 at = light.transform.position;
-		Engine.Run(30);
 		Assert.Same(light, master.GetComponent<PlayerInputPoss_Component>().PossObj);
 
 		Input.Press(keys.KeyPoss, 2);
@@ -29,6 +26,14 @@ public class GhostTests
 		Assert.True(input.Possessing);
 		Assert.Same(light, input.PossCurrent);
 		Assert.Equal(at, player.position);
+
+		// The use: the left mouse button flickers the light; the humans who see it are told where.
+		Input.Press(KeyCode.Mouse0, 1);
+		Engine.Run(10);
+		PlayerFlicker_Component flicker = player.GetComponent<PlayerFlicker_Component>();
+		Assert.True(flicker.Flickering);
+		Assert.Equal(at, flicker.FlickerSpot);
+		Assert.Equal("Dan-Flicker", GameObject.Find("Dan").GetComponent<AudioSource>().clip.name);
 
 		Input.Press(keys.KeyFor, 2);
 		Engine.Run(90);
