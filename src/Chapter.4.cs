@@ -789,6 +789,14 @@ public partial class Chapter : uScriptLogic
       {
          local_317_UnityEngine_GameObject_previous = local_317_UnityEngine_GameObject;
       }
+      // The chapter's start waits on its own name and loads its state under its own save name
+      // (the Common_Component of its owner), as its save does (Relay_In_72).
+      if (null == (UnityEngine.Object)property_Named_Detox_ScriptEditor_Parameter_Instance_96 || m_RegisteredForEvents == false)
+      {
+         property_Named_Detox_ScriptEditor_Parameter_Instance_96 = parentGameObject;
+         property_MySaveName_Detox_ScriptEditor_Parameter_Instance_79 = parentGameObject;
+         property_MySaveName_Detox_ScriptEditor_Parameter_Instance_81 = parentGameObject;
+      }
       // Owner connections fall back to parentGameObject. If parentGameObject is null, they stay
       // null and no event hooks are made.
       if (null == (UnityEngine.Object)owner_Connection_3 || m_RegisteredForEvents == false)

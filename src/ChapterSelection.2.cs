@@ -996,14 +996,188 @@ public partial class ChapterSelection : uScriptLogic
     
 
     // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+
+    /// <summary>
+    /// Empties the list of the chapters that may come next, then walks the chapters of the story
+    /// (Relay_In_22).
+    /// </summary>
     void Relay_EmptyList_9()
     {
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_9.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_9, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_9, out logic_uScriptAct_ModifyListGameObject_ListCount_9);
+        if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_9.Out)
+        {
+            Relay_In_22();
+        }
     }
 
+    /// <summary>
+    /// One step of the walk over Narrative's ChapterList: each chapter in turn (Relay_In_15), and
+    /// when all are seen the choice among those that may come next (Relay_In_8).
+    /// </summary>
+    void Relay_In_22()
+    {
+        System.Array list = property_ChapterList_Detox_ScriptEditor_Parameter_ChapterList_43_Get_Refresh();
+        if (logic_uScriptAct_ForEachListGameObject_GameObjectList_22.Length != list.Length)
+        {
+            Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_22, list.Length);
+        }
+        Array.Copy(list, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_22, 0, list.Length);
+        logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_22.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_22, out logic_uScriptAct_ForEachListGameObject_go_22, out logic_uScriptAct_ForEachListGameObject_currentIndex_22);
+        bool test_0 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_22.Done;
+        bool test_1 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_22.Iteration;
+        if (test_0)
+        {
+            Relay_In_8();
+        }
+        if (test_1)
+        {
+            Relay_In_15();
+        }
+    }
+
+    /// <summary>
+    /// The chapter of this step becomes CurChap, the chapter that the checks below read.
+    /// </summary>
+    void Relay_In_15()
+    {
+        logic_uScriptAct_SetGameObject_Value_15 = logic_uScriptAct_ForEachListGameObject_go_22;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_15.In(logic_uScriptAct_SetGameObject_Value_15, out logic_uScriptAct_SetGameObject_TargetGameObject_15);
+        local_CurChap_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_15;
+        property_Current_Detox_ScriptEditor_Parameter_Instance_11 = local_CurChap_UnityEngine_GameObject;
+        property_Completed_Detox_ScriptEditor_Parameter_Instance_16 = local_CurChap_UnityEngine_GameObject;
+        property_Major_Detox_ScriptEditor_Parameter_Instance_56 = local_CurChap_UnityEngine_GameObject;
+        property_Major_Detox_ScriptEditor_Parameter_Instance_58 = local_CurChap_UnityEngine_GameObject;
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_15.Out)
+        {
+            Relay_False_5();
+        }
+    }
+
+    /// <summary>
+    /// No chapter of the story stays current: the choice below makes one current again.
+    /// </summary>
+    void Relay_False_5()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_5.False(out logic_uScriptAct_SetBool_Target_5);
+        property_Current_Detox_ScriptEditor_Parameter_Current_11 = logic_uScriptAct_SetBool_Target_5;
+        property_Current_Detox_ScriptEditor_Parameter_Current_11_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_5.Out)
+        {
+            Relay_In_12();
+        }
+    }
+
+    /// <summary>
+    /// A completed chapter does not come again (Relay_In_25); any other goes through the history,
+    /// current-chapter and major checks (Relay_In_52).
+    /// </summary>
+    void Relay_In_12()
+    {
+        logic_uScriptCon_CompareBool_Bool_12 = property_Completed_Detox_ScriptEditor_Parameter_Completed_16_Get_Refresh();
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.In(logic_uScriptCon_CompareBool_Bool_12);
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.False;
+        if (test_0)
+        {
+            Relay_In_25();
+        }
+        if (test_1)
+        {
+            Relay_In_52();
+        }
+    }
+
+    /// <summary>
+    /// The walk goes on with the next chapter.
+    /// </summary>
+    void Relay_In_25()
+    {
+        Relay_In_22();
+    }
+
+    /// <summary>
+    /// The chapter of this step may come next: it is turned on and listed (Relay_AddToList_9).
+    /// </summary>
+    void Relay_TurnOn_26()
+    {
+        if (logic_uScriptAct_Toggle_Target_26.Length < 1)
+        {
+            Array.Resize(ref logic_uScriptAct_Toggle_Target_26, 1);
+        }
+        logic_uScriptAct_Toggle_Target_26[0] = local_CurChap_UnityEngine_GameObject;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_26.TurnOn(logic_uScriptAct_Toggle_Target_26, logic_uScriptAct_Toggle_IgnoreChildren_26);
+        Relay_AddToList_9();
+    }
+
+    void Relay_AddToList_9()
+    {
+        logic_uScriptAct_ModifyListGameObject_Target_9 = new UnityEngine.GameObject[] { local_CurChap_UnityEngine_GameObject };
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_9.AddToList(logic_uScriptAct_ModifyListGameObject_Target_9, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_9, out logic_uScriptAct_ModifyListGameObject_ListCount_9);
+        if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_9.Out)
+        {
+            Relay_In_25();
+        }
+    }
+
+    /// <summary>
+    /// With chapters that may come next, one of them is drawn (Relay_In_6). With none, the story's
+    /// chapters are all done: the final chapter comes, or the game ends once it is done too
+    /// (Relay_In_65).
+    /// </summary>
+    void Relay_In_8()
+    {
+        logic_uScriptCon_CompareBool_Bool_8 = logic_uScriptAct_ModifyListGameObject_ListCount_9 > 0;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_8.In(logic_uScriptCon_CompareBool_Bool_8);
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_8.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_8.False;
+        if (test_0)
+        {
+            Relay_In_13();
+        }
+        if (test_1)
+        {
+            Narrative_Component narrative = property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43 != null ? property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<Narrative_Component>() : null;
+            property_Completed_Detox_ScriptEditor_Parameter_Instance_69 = narrative != null ? narrative.FinalChapter : null;
+            logic_uScriptAct_SetGameObject_Value_61 = property_Completed_Detox_ScriptEditor_Parameter_Instance_69;
+            Relay_In_65();
+        }
+    }
+
+    /// <summary>
+    /// Once a chapter has been played (Narrative's DoneOnce) the next one is drawn (Relay_In_6); the
+    /// story's first one is its FirstChapter.
+    /// </summary>
+    void Relay_In_13()
+    {
+        Narrative_Component narrative = property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43 != null ? property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<Narrative_Component>() : null;
+        logic_uScriptCon_CompareBool_Bool_13 = narrative == null || narrative.DoneOnce;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.In(logic_uScriptCon_CompareBool_Bool_13);
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.False;
+        if (test_0)
+        {
+            Relay_In_6();
+        }
+        if (test_1)
+        {
+            logic_ShuffledGameObjectList_Shuffled_List_6 = new UnityEngine.GameObject[] { narrative.FirstChapter };
+            Relay_Out_6();
+        }
+    }
+
+    /// <summary>
+    /// The chapter just made current is not ready yet (CurChapterReady false until it says so);
+    /// the choice is made (Out).
+    /// </summary>
     void Relay_False_0()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_0.False(out logic_uScriptAct_SetBool_Target_0);
+        property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_29 = logic_uScriptAct_SetBool_Target_0;
+        property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_29_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_0.Out)
+        {
+            Relay_Connection_47();
+        }
     }
 
     void Relay_In_23()
@@ -1011,28 +1185,43 @@ public partial class ChapterSelection : uScriptLogic
         logic_uScriptAct_Delay_uScriptAct_Delay_23.In(logic_uScriptAct_Delay_Duration_23, logic_uScriptAct_Delay_SingleFrame_23);
     }
 
-    void Relay_In_25()
-    {
-    }
-
     void Relay_In_4()
     {
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.In(logic_uScriptCon_CompareBool_Bool_4);
     }
 
+    /// <summary>
+    /// Shuffles the chapters that may come next; the shuffle's Out (Relay_Out_6) takes the first.
+    /// </summary>
     void Relay_In_6()
     {
+        logic_ShuffledGameObjectList_SourceList_6 = logic_uScriptAct_ModifyListGameObject_GameObjectList_9;
         logic_ShuffledGameObjectList_ShuffledGameObjectList_6.In(ref logic_ShuffledGameObjectList_SourceList_6, logic_ShuffledGameObjectList_Empty_Source__6, ref logic_ShuffledGameObjectList_Shuffled_List_6);
+    }
+
+    void ShuffledGameObjectList_Out_6(object o, ShuffledGameObjectList.LogicEventArgs e)
+    {
+        logic_ShuffledGameObjectList_Shuffled_List_6 = e.Shuffled_List;
+        Relay_Out_6();
+    }
+
+    /// <summary>
+    /// The first of the shuffled chapters is the one that starts: it becomes current (Relay_True_30).
+    /// </summary>
+    void Relay_Out_6()
+    {
+        logic_uScriptAct_SetGameObject_Value_18 = logic_ShuffledGameObjectList_Shuffled_List_6.Length > 0 ? logic_ShuffledGameObjectList_Shuffled_List_6[0] : null;
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18.In(logic_uScriptAct_SetGameObject_Value_18, out logic_uScriptAct_SetGameObject_TargetGameObject_18);
+        property_Current_Detox_ScriptEditor_Parameter_Instance_1 = logic_uScriptAct_SetGameObject_TargetGameObject_18;
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18.Out)
+        {
+            Relay_True_30();
+        }
     }
 
     void Relay_True_10()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_10.True(out logic_uScriptAct_SetBool_Target_10);
-    }
-
-    void Relay_TurnOn_26()
-    {
-        logic_uScriptAct_Toggle_uScriptAct_Toggle_26.TurnOn(logic_uScriptAct_Toggle_Target_26, logic_uScriptAct_Toggle_IgnoreChildren_26);
     }
 
     void Relay_DrivenDelay_23()

@@ -344,11 +344,19 @@ public partial class ChapterSelection : uScriptLogic
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_92.SetParent(g);
       logic_uScriptAct_SetBool_uScriptAct_SetBool_96.SetParent(g);
       logic_uScriptAct_Delay_uScriptAct_Delay_97.SetParent(g);
+      logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_22.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_15.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_5.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_8.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.SetParent(g);
    }
 
    public void OnDestroy()
    {
       logic_ShuffledGameObjectList_ShuffledGameObjectList_6.OnDestroy();
+      logic_ShuffledGameObjectList_ShuffledGameObjectList_6.Out -= ShuffledGameObjectList_Out_6;
    }
 
    private void UnregisterEventListeners()
@@ -384,6 +392,14 @@ public partial class ChapterSelection : uScriptLogic
       if ( null == property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_93 || m_RegisteredForEvents == false )
       {
          property_AldeniaGone_Detox_ScriptEditor_Parameter_Instance_93 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43 || m_RegisteredForEvents == false )
+      {
+         property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_29 || m_RegisteredForEvents == false )
+      {
+         property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_29 = uScript_MasterComponent.LatestMaster;
       }
       if ( null == property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_48 || m_RegisteredForEvents == false )
       {
@@ -467,6 +483,7 @@ public partial class ChapterSelection : uScriptLogic
    public void Start()
    {
       SyncUnityHooks();
+      logic_ShuffledGameObjectList_ShuffledGameObjectList_6.Out += ShuffledGameObjectList_Out_6;
       m_RegisteredForEvents = true;
       logic_ShuffledGameObjectList_ShuffledGameObjectList_6.Start();
    }
@@ -873,6 +890,48 @@ public partial class ChapterSelection : uScriptLogic
    private UnityEngine.GameObject[] logic_ShuffledGameObjectList_SourceList_6 = new UnityEngine.GameObject[] {};
    private UnityEngine.GameObject[] logic_ShuffledGameObjectList_Shuffled_List_6 = new UnityEngine.GameObject[] {};
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_10 = new uScriptAct_SetBool( );
+   uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_22 = new uScriptAct_ForEachListGameObject( );
+   private UnityEngine.GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_22 = new UnityEngine.GameObject[] {};
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_15 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_5 = new uScriptAct_SetBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_8 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12 = new uScriptCon_CompareBool( );
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13 = new uScriptCon_CompareBool( );
+   private UnityEngine.GameObject property_Current_Detox_ScriptEditor_Parameter_Instance_11 = null;
+   private UnityEngine.GameObject property_Completed_Detox_ScriptEditor_Parameter_Instance_16 = null;
+
+   // The chapter the walk is at: its Current (11) and Completed (16); Narrative's ChapterList (43);
+   // the master's CurChapterReady (29).
+   void property_Current_Detox_ScriptEditor_Parameter_Current_11_Set_Refresh( )
+   {
+      Chapter_Component component = null != property_Current_Detox_ScriptEditor_Parameter_Instance_11 ? property_Current_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Chapter_Component>() : null;
+      if ( null != component )
+      {
+         component.Current = property_Current_Detox_ScriptEditor_Parameter_Current_11;
+      }
+   }
+
+   bool property_Completed_Detox_ScriptEditor_Parameter_Completed_16_Get_Refresh( )
+   {
+      Chapter_Component component = null != property_Completed_Detox_ScriptEditor_Parameter_Instance_16 ? property_Completed_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<Chapter_Component>() : null;
+      return null != component ? component.Completed : false;
+   }
+
+   UnityEngine.GameObject[] property_ChapterList_Detox_ScriptEditor_Parameter_ChapterList_43_Get_Refresh( )
+   {
+      Narrative_Component component = null != property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43 ? property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<Narrative_Component>() : null;
+      return null != component && null != component.ChapterList ? component.ChapterList : new UnityEngine.GameObject[0];
+   }
+
+   void property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_29_Set_Refresh( )
+   {
+      SaveAndLoad_Component component = null != property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_29 ? property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<SaveAndLoad_Component>() : null;
+      if ( null != component )
+      {
+         component.CurChapterReady = property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_29;
+      }
+   }
 
    // The graph's input ("StartNewChapter" in Narrative): node 50 counts the chapter about to start
    // (ChapsCompleted + 1 into MajorInt, read by TestIfInList_51) and goes on through EmptyList_9.
