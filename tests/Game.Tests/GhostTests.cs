@@ -20,6 +20,12 @@ public class GhostTests
 		Controls_Component keys = master.GetComponent<Controls_Component>();
 		GameObject light = GameObject.Find("Light-Hall");
 		Transform player = GameObject.Find("Player").transform;
+		// The chapter starts with the ghost in the lamp by the door: forward leaves it, and the ghost
+		// goes back to the hall, facing the light.
+		Input.Press(keys.KeyFor, 2);
+		Engine.Run(90);
+		player.position = Vector3.zero;
+		player.rotation = Quaternion.identity;
 		Vector3 at = light.transform.position;
 		Engine.Run(30);
 		Assert.Same(light, master.GetComponent<PlayerInputPoss_Component>().PossObj);

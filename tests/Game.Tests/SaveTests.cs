@@ -14,6 +14,7 @@ public class SaveTests
 		narrative.StatusNovel = 3;
 		narrative.FinalChapter.GetComponent<Chapter_Component>().Completed = true;
 		string finalChapter = narrative.FinalChapter.GetComponent<Common_Component>().MySaveName;
+		string firstChapter = narrative.FirstChapter.GetComponent<Common_Component>().MySaveName;
 		GlobalObjects.easySaveHelper.SaveTheGame();
 		SaveStringList list = new SaveStringList();
 		list.SetParent(master);
@@ -25,7 +26,8 @@ public class SaveTests
 		Assert.True(save.dictFound);
 		Assert.Equal("3", save.loadedDict["StatNov"]);
 		Assert.Equal("true", save.loadedDict[finalChapter + "Com"]);
-		Assert.True(save.loadedDict.ContainsKey(finalChapter + "Cur"));
+		// A chapter saves whether it is current while it is on: the first one is, the others are hidden.
+		Assert.True(save.loadedDict.ContainsKey(firstChapter + "Cur"));
 		string[] chars = null;
 		LoadStringList load = new LoadStringList();
 		load.Out += (o, e) => chars = e.List;
