@@ -25,6 +25,7 @@ public static class Scenes
 	{
 		Engine.RegisterScene(First, BuildHouse);
 		Engine.RegisterScene(Loading, BuildLoading);
+		Engine.RegisterResource("TalkTurd", TalkTurdPrefab);
 		SceneManager.LoadScene(First);
 	}
 
@@ -147,6 +148,7 @@ public static class Scenes
 		GameObject.Find("Panel-Help").AddComponent<MenuHelp_Component>();
 		BuildMenuLeftovers();
 		BuildChapters(master);
+		BuildStory(master);
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -240,6 +242,95 @@ public static class Scenes
 	}
 
 	/// <summary>
+	/// The story in the house: the reading screen (the book's labels over their backgrounds), the
+	/// first chapter's books and story objects, and the graphs of reading, memories, clues and
+	/// objectives on the master.
+	/// </summary>
+	static void BuildStory(GameObject master)
+	{
+		foreach (string background in new[] { "BackgroundJournal", "BackgroundJournalGhost", "BackgroundLetter", "BackgroundNotepad", "BackgroundWrapup" })
+		{
+			Make("UI Root/Camera/Panel-BookText/" + background, typeof(UISprite), typeof(BackgroundInfo_Component));
+		}
+		StoryLabel("Label-Chapter", "BackgroundWrapup");
+		StoryLabel("LabelSummary", "BackgroundWrapup");
+		GameObject letterLabel = StoryLabel("Label-Letter", "BackgroundLetter");
+		GameObject notepadLabel = StoryLabel("Label-Notepad", "BackgroundNotepad");
+		Make("UI Root/Camera/Panel-Drawings/Label-DrawingTemp", typeof(UILabel));
+		Make("BookSource", typeof(AudioSource));
+		Make("UI Root/Camera/Label-Objectives", typeof(UILabel));
+		Make("UI Root/Camera/Label-ObjectiveUpdate", typeof(UILabel));
+		// The doors of the house as they stand, and as a memory shows them.
+		Make("DoorsNormal");
+		Make("DoorsMemory");
+		// The clue manager's mark for an event from no one of the family.
+		Make("NoChar");
+
+		// The men of the family (the clue messages say "he" or "she" by it).
+		GameObject.Find("Dan").GetComponent<HumanAI_Component>().Male = true;
+		GameObject.Find("Tommy").GetComponent<HumanAI_Component>().Male = true;
+
+		// The first chapter's writings: books of the chapter (tag "Book" below it), each read on
+		// its label over its background and owned by one of the family, whose clues they are.
+		Book("Chapters/WritersBlock/Book-Letter", new Vector3(-3f, 1f, 2f), "Dan", letterLabel, "A letter left on the desk.");
+		Book("Chapters/WritersBlock/Book-Notepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
+		Book("Chapters/WritersBlock/Book-Journal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
+		// Aldenia's menu for the week, written anew from her recipes at each chapter.
+		GameObject menu = Book("Chapters/WritersBlock/Book-Menu", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "");
+		menu.AddComponent<AldeniaMenu_Component>().ExposedVariables.SourceList = new[] { "Soup", "Roast chicken", "Pasta", "Fish", "Stew", "Salad", "Pie", "Curry" };
+
+		// The story objects of the first chapter, each of one of the family.
+		StoryObject("DanCouch", "Chapters/WritersBlock", "Dan");
+		StoryObject("AldeniaStoryPhone", "Chapters/WritersBlock", "Aldenia");
+		StoryObject("BedroomPhone", "Chapters/WritersBlock", "Tommy");
+		// One of the next chapter's: out of play until that chapter comes.
+		StoryObject("Vacation-DanStoryObject", "Chapters/Vacation", "Dan");
+
+		foreach (Type graph in new[] { typeof(Reading_Component), typeof(Memory_Component), typeof(ClueManager_Component), typeof(Objectives_Component) })
+		{
+			if (master.GetComponent(graph) == null)
+			{
+				master.AddComponent(graph);
+			}
+		}
+	}
+
+	/// <summary>A book where it lies (with its collider), its owner, the label it is read on (over that label's background) and its text.</summary>
+	static GameObject Book(string path, Vector3 position, string owner, GameObject label, string content)
+	{
+		GameObject item = Make(path, typeof(Collider), typeof(Common_Component));
+		item.transform.position = position;
+		item.transform.localScale = new Vector3(0.3f, 0.1f, 0.4f);
+		item.tag = "Book";
+		item.GetComponent<Common_Component>().MySaveName = item.name;
+		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
+		BookSetup_Component book = item.AddComponent<BookSetup_Component>();
+		book.Label = label;
+		book.Sprite = label.GetComponent<LabelInfo_Component>().ExposedVariables.Background;
+		book.Content = content;
+		return item;
+	}
+
+	/// <summary>A story object of a chapter, owned by one of the family.</summary>
+	static GameObject StoryObject(string name, string chapter, string owner)
+	{
+		GameObject item = Make(name, typeof(Common_Component));
+		item.tag = "StoryObject";
+		item.GetComponent<Common_Component>().MySaveName = name;
+		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
+		item.AddComponent<StoryObject_Component>().ExposedVariables.Parent = GameObject.Find(chapter);
+		return item;
+	}
+
+	/// <summary>A label of the reading screen, fitted into its background.</summary>
+	static GameObject StoryLabel(string name, string background)
+	{
+		GameObject label = Make("UI Root/Camera/Panel-BookText/" + name, typeof(UILabel));
+		label.AddComponent<LabelInfo_Component>().ExposedVariables.Background = GameObject.Find(background);
+		return label;
+	}
+
+	/// <summary>
 	/// The tutorial and the prologue: the hint labels, the prologue's places and props that their graphs
 	/// look up, the volume triggers the player walks into, and the graphs on "_uScript".
 	/// </summary>
@@ -250,11 +341,12 @@ public static class Scenes
 		Make("UI Root/Camera/Label-TrainingModal").GetComponent<UILabel>().alpha = 0f;
 		Make("UI Root/Camera/Sprite-TrainingBackground", typeof(UISprite)).GetComponent<UISprite>().alpha = 0f;
 		// The trigger volumes (a collider's box: its position and scale): the player starts inside the
-		// movement one; the office, with its hanging light, is beyond the hall.
-		Volume("IntroTriggerMovement", Vector3.zero, new Vector3(3f, 4f, 3f));
+		// movement one, around the lamp, and leaves it by emerging; the office, with its hanging light,
+		// is off the hall.
+		Volume("IntroTriggerMovement", new Vector3(0f, 2.5f, 0f), new Vector3(2f, 2f, 2f));
 		Volume("IntroTriggerOffice", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
 		Fixture("Possessables/Light-Office", new Vector3(-10f, 2.5f, 14f));
-		Volume("PrologueTriggerMaster", Vector3.zero, new Vector3(3f, 4f, 3f));
+		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, 0f), new Vector3(2f, 2f, 2f));
 		Volume("VolumeTriggerMaster", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
 		// The letter the tutorial asks the player to read: a book at eye height by the lamp, with the
 		// spot the view's ray checks.
@@ -274,11 +366,13 @@ public static class Scenes
 			GameObject.Find(human).AddComponent<HumanBarkMuffling_Component>();
 		}
 		// A new game starts with the ghost in the lamp by the door (a save replaces it with the object it was in).
-		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = Make("IntroLamp", typeof(Possessable_Component));
+		Fixture("Possessables/IntroLamp", new Vector3(0f, 2.5f, 0f));
+		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = GameObject.Find("IntroLamp");
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
-		// their keys (fitted to the player's bindings when shown), and possessing as the casual game says it.
+		// their keys as the help says them (fitted to the player's bindings when shown), and possessing
+		// as the casual game says it.
 		Training training = master.AddComponent<Training_Component>().ExposedVariables;
-		training.MovementMessage = "W: Forward\nS: Backward\nA: Left\nD: Right";
+		training.MovementMessage = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
 		training.PossessMessage = training.PossessMessageCasual;
 		master.AddComponent<IntroCoreLoop_Component>();
 	}
@@ -306,6 +400,9 @@ public static class Scenes
 		input.PossFoV = 80f;
 		input.PossJumpSpeed = 12f;
 		input.PossExitTime = 0.5f;
+		// The walking speed (the PlayerScript graph's property nodes show the component's 1.8; it is
+		// saved as OrigMove, which the unseen ghost walks at).
+		input.MovSpeed = 1.8f;
 		// The view's centre, which the possess and use graphs measure against, is the Reading graph's.
 		if (master.GetComponent<Reading_Component>() == null)
 		{
@@ -369,9 +466,17 @@ public static class Scenes
 		{
 			Voice(human);
 			Clips(human, 1f, "Walk", "WalkUp", "WalkDown", "Search");
-			human.AddComponent<HumanAI_Component>();
+			// The eyes' place on the body, which HumanAI puts them at (its inspector's EyePos).
+			human.AddComponent<HumanAI_Component>().ExposedVariables.EyePos = new Vector3(0f, 1.6f, 0f);
 			human.AddComponent<HumanOutfit_Component>();
-			Make(human.name + "/TalkProbe");
+			// The body's collider (the talk probes' ray meets it) and the probe, a trigger around the
+			// human out of the view's ray (layer 2, "Ignore Raycast"), that meets the others nearby.
+			human.tag = "Human";
+			human.AddComponent<Collider>();
+			GameObject probe = Make(human.name + "/TalkProbe", typeof(Collider));
+			probe.layer = 2;
+			probe.GetComponent<Collider>().isTrigger = true;
+			probe.transform.localScale = new Vector3(8f, 3f, 8f);
 			human.AddComponent<TalkProbe_Component>();
 		}
 		master.AddComponent<TalkManager_Component>();
@@ -484,5 +589,11 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
 		}
 		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
+	}
+
+	/// <summary>The TalkTurd prefab in the game's resources: the marker TalkProbe spawns under a human for a greeting, with its graph.</summary>
+	static UnityEngine.Object TalkTurdPrefab()
+	{
+		return new GameObject("TalkTurd", typeof(TalkTurd_Component));
 	}
 }

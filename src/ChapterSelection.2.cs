@@ -1166,18 +1166,14 @@ public partial class ChapterSelection : uScriptLogic
     }
 
     /// <summary>
-    /// The chapter just made current is not ready yet (CurChapterReady false until it says so);
-    /// the choice is made (Out).
+    /// The chapter just made current is not ready yet (CurChapterReady false until it says so).
+    /// No link from here to the graph's Out (Relay_Connection_47) is known.
     /// </summary>
     void Relay_False_0()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_0.False(out logic_uScriptAct_SetBool_Target_0);
         property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_29 = logic_uScriptAct_SetBool_Target_0;
         property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_29_Set_Refresh();
-        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_0.Out)
-        {
-            Relay_Connection_47();
-        }
     }
 
     void Relay_In_23()
