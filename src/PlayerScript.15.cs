@@ -596,15 +596,26 @@ public partial class PlayerScript : uScriptLogic
       logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_309.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_309, logic_uScriptAct_SendCustomEvent_sendGroup_309, logic_uScriptAct_SendCustomEvent_EventSender_309);
    }
 
+   /// <summary>
+   /// The page shown and reset (40, 33, 86) is given a frame before its title comes in (72).
+   /// </summary>
    private void Relay_In_312()
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_312.In(logic_uScriptAct_Delay_Duration_312, logic_uScriptAct_Delay_SingleFrame_312);
       logic_uScriptAct_Delay_DrivenDelay_312 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_312.AfterDelay == true)
+      {
+         Relay_In_72();
+      }
    }
 
    private void Relay_DrivenDelay_312()
    {
       logic_uScriptAct_Delay_DrivenDelay_312 = logic_uScriptAct_Delay_uScriptAct_Delay_312.DrivenDelay();
+      if (logic_uScriptAct_Delay_DrivenDelay_312 && logic_uScriptAct_Delay_uScriptAct_Delay_312.AfterDelay)
+      {
+         Relay_In_72();
+      }
    }
 
    private void Relay_DrivenDelay_335()
@@ -657,15 +668,21 @@ public partial class PlayerScript : uScriptLogic
    }
 
    /// <summary>
-   /// Reached when the intro is done (node 287); the check's own Bool is not linked, so its
-   /// False output continues as the other branch of 287 does (288, then 78).
+   /// Reached when the intro is done (node 287): the chapter's title page (the "Explore" hint, 293,
+   /// then the page, 40) unless the house was reloaded for a player's death (playerDeathReset, 343),
+   /// which clears that flag (228, 347) and skips the title as the other branch of 287 does (288).
    /// </summary>
    private void Relay_In_344()
    {
+      logic_uScriptCon_CompareBool_Bool_344 = property_playerDeathReset_Detox_ScriptEditor_Parameter_playerDeathReset_343_Get_Refresh();
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_344.In(logic_uScriptCon_CompareBool_Bool_344);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_344.True == true)
+      {
+         Relay_In_228();
+      }
       if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_344.False == true)
       {
-         Relay_In_288();
+         Relay_In_293();
       }
    }
 
@@ -677,5 +694,8 @@ public partial class PlayerScript : uScriptLogic
    private void Relay_False_347()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_347.False(out logic_uScriptAct_SetBool_Target_347);
+      property_playerDeathReset_Detox_ScriptEditor_Parameter_playerDeathReset_348 = logic_uScriptAct_SetBool_Target_347;
+      property_playerDeathReset_Detox_ScriptEditor_Parameter_playerDeathReset_348_Set_Refresh();
+      Relay_In_288();
    }
 }

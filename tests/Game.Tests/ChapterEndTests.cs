@@ -13,7 +13,7 @@ public class ChapterEndTests
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(330);
+		Engine.Run(420);
 		Input.Press(master.GetComponent<Controls_Component>().KeyPoss, 2);
 		Engine.Run(150);
 		Assert.True(master.GetComponent<PlayerInput_Component>().Possessing);

@@ -6,22 +6,25 @@ using Xunit;
 
 public class ChapterTests
 {
-	/// <summary>New Game, No, and the time the chapter takes to come up; returns the master.</summary>
-	static GameObject NewGame(string data)
+	/// <summary>New Game, No, and the time the chapter takes to come up; returns the master and what was seen.</summary>
+	static GameObject NewGame(string data, out string seen)
 	{
-		Play.Run(data, 720, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
+		seen = Play.Run(data, 720, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
 		return GameObject.Find("_uScript");
 	}
 
 	[Fact]
 	public void ANewGameStartsTheFirstChapter()
 	{
-		GameObject master = NewGame(Play.Fresh());
+		string seen;
+		GameObject master = NewGame(Play.Fresh(), out seen);
 		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
 		Assert.True(master.GetComponent<SaveAndLoad_Component>().CurChapterReady);
 		Assert.True(master.GetComponent<SaveAndLoad_Component>().NewChap);
 		Assert.Same(narrative.FirstChapter, narrative.CurrentChapter);
 		Assert.True(narrative.FirstChapter.GetComponent<Chapter_Component>().Current);
+		Assert.Contains("shown Label-Chapter", seen);
+		Assert.Contains("label Label-Chapter: Writer's Block", seen);
 	}
 
 	[Fact]
@@ -29,10 +32,12 @@ public class ChapterTests
 	{
 		string data = Play.Fresh();
 		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCur", "true" }, { "NarDoneOnce", "true" } }, "SaveGame?tag=SaveData");
-		GameObject master = NewGame(data);
+		string seen;
+		GameObject master = NewGame(data, out seen);
 		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
 		Assert.True(master.GetComponent<SaveAndLoad_Component>().CurChapterReady);
 		Assert.Equal("Vacation", narrative.CurrentChapter.name);
+		Assert.Contains("label Label-Chapter: Vacation", seen);
 		Assert.False(narrative.FirstChapter.GetComponent<Chapter_Component>().Current);
 	}
 }

@@ -13,7 +13,7 @@ public class GhostTests
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(330);
+		Engine.Run(420);
 		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
 		Controls_Component keys = master.GetComponent<Controls_Component>();
 		GameObject light = GameObject.Find("Light-Hall");
