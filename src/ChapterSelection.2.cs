@@ -1167,7 +1167,9 @@ public partial class ChapterSelection : uScriptLogic
 
     /// <summary>
     /// The chapter just made current is not ready yet (CurChapterReady false until it says so).
-    /// No link from here to the graph's Out (Relay_Connection_47) is known.
+    /// The graph's Out (Relay_Connection_47) would follow; it is left off: Narrative's part after it
+    /// forces the ghost into StartingPossObj (ForcePoss), which empties the possess list, and what
+    /// stays inside the PossProbe is not offered again.
     /// </summary>
     void Relay_False_0()
     {
