@@ -1,6 +1,7 @@
 // The start's driver: builds the first scene, runs the frames with the input steps and prints what a
 // player sees (log lines come from the engine stand-in's Debug; label texts, panels, buttons and
-// widgets shown or hidden, fades of panels and widgets, and the scenes loaded are printed here).
+// widgets shown or hidden, fades of panels and widgets, and the scenes loaded are printed here) and
+// hears (each sound's clip and source when it starts and ends, and a source's volume changes).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -57,8 +58,38 @@ public static class Game
 		Dictionary<Component, float> alphas = new Dictionary<Component, float>();
 		Dictionary<Component, float> fadeStarts = new Dictionary<Component, float>();
 		string scene = Engine.CurrentScene;
+		List<Sound> sounds = new List<Sound>();
+		Dictionary<AudioSource, float> volumeStarts = new Dictionary<AudioSource, float>();
+		HashSet<AudioSource> volumeMoved = new HashSet<AudioSource>();
+		List<AudioSource> volumeOrder = new List<AudioSource>();
+		Action<AudioSource, AudioClip, bool> started = (source, clip, oneShot) =>
+		{
+			output.WriteLine("[{0,7:0.00}s] sound {1} starts on {2} at volume {3:0.##}", Time.time, clip.name, source.name, source.volume);
+			sounds.RemoveAll(x => x.Source == source && !x.OneShot && !oneShot);
+			sounds.Add(new Sound { Source = source, Clip = clip, OneShot = oneShot, Ends = Time.time + clip.length });
+		};
+		Action<AudioSource> stopped = source =>
+		{
+			foreach (Sound sound in sounds.FindAll(x => x.Source == source && !x.OneShot))
+			{
+				output.WriteLine("[{0,7:0.00}s] sound {1} stopped on {2}", Time.time, sound.Clip.name, source.name);
+				sounds.Remove(sound);
+			}
+		};
+		Action<AudioSource, float> volume = (source, old) =>
+		{
+			if (!volumeStarts.ContainsKey(source))
+			{
+				volumeStarts[source] = old;
+				volumeOrder.Add(source);
+			}
+			volumeMoved.Add(source);
+		};
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
+		AudioSource.Started += started;
+		AudioSource.Stopped += stopped;
+		AudioSource.VolumeChanged += volume;
 		try
 		{
 			Scenes.Start();
@@ -81,10 +112,15 @@ public static class Game
 					switched.Clear();
 					alphas.Clear();
 					fadeStarts.Clear();
+					sounds.Clear();
+					volumeStarts.Clear();
+					volumeOrder.Clear();
 					output.WriteLine("[{0,7:0.00}s] scene {1} loaded", Time.time, scene);
 				}
 				Switched(visible, switched, switchedAt, output);
 				Fades(alphas, fadeStarts, output);
+				Ended(sounds, output);
+				Volumes(volumeStarts, volumeOrder, volumeMoved, output);
 			}
 			return frame;
 		}
@@ -92,6 +128,69 @@ public static class Game
 		{
 			UILabel.TextChanged -= label;
 			GameObject.ActiveChanged -= shown;
+			AudioSource.Started -= started;
+			AudioSource.Stopped -= stopped;
+			AudioSource.VolumeChanged -= volume;
+		}
+	}
+
+	/// <summary>A clip sounding on a source: played as the source's clip, or as a one-shot over it that lasts the clip's length.</summary>
+	class Sound
+	{
+		public AudioSource Source;
+		public AudioClip Clip;
+		public bool OneShot;
+		public float Ends;
+	}
+
+	/// <summary>Prints the sounds that came to their end in this frame (a clip that another replaced on its source is not heard to end).</summary>
+	static void Ended(List<Sound> sounds, TextWriter output)
+	{
+		foreach (Sound sound in sounds.ToArray())
+		{
+			bool gone = sound.Source == null || sound.Source.gameObject == null;
+			bool replaced = !sound.OneShot && !gone && sound.Source.clip != sound.Clip;
+			bool ended = sound.OneShot ? Time.time >= sound.Ends : gone || !sound.Source.isPlaying;
+			if (replaced || ended)
+			{
+				sounds.Remove(sound);
+			}
+			if (ended && !replaced)
+			{
+				output.WriteLine("[{0,7:0.00}s] sound {1} ends on {2}", Time.time, sound.Clip.name, gone ? "(gone)" : sound.Source.name);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Prints a source's volume change once it has stopped changing (a fade, or a value set at once);
+	/// sources that went the same way in the same frame share a line.
+	/// </summary>
+	static void Volumes(Dictionary<AudioSource, float> starts, List<AudioSource> order, HashSet<AudioSource> moved, TextWriter output)
+	{
+		Dictionary<string, List<string>> lines = new Dictionary<string, List<string>>();
+		foreach (AudioSource source in order.ToArray())
+		{
+			if (moved.Contains(source))
+			{
+				continue;
+			}
+			if (source != null && starts[source] != source.volume)
+			{
+				string change = string.Format("volume {0:0.##} -> {1:0.##}", starts[source], source.volume);
+				if (!lines.ContainsKey(change))
+				{
+					lines[change] = new List<string>();
+				}
+				lines[change].Add(source.name);
+			}
+			starts.Remove(source);
+			order.Remove(source);
+		}
+		moved.Clear();
+		foreach (KeyValuePair<string, List<string>> line in lines)
+		{
+			output.WriteLine("[{0,7:0.00}s] {1} {2}", Time.time, string.Join(", ", line.Value), line.Key);
 		}
 	}
 

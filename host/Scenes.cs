@@ -102,6 +102,8 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Options/" + option + "Descrip-Label", typeof(UILabel));
 		}
 
+		BuildMusic(master);
+
 		// The graphs wake last, when every object they look up is there. The master's graphs sit on
 		// "_uScript" (the others read their components there); a panel's graph sits on its panel, which
 		// it switches off at start and whose keys it listens to while the panel is up.
@@ -227,5 +229,81 @@ public static class Scenes
 	{
 		GameObject found;
 		return roots.TryGetValue(name, out found) && found != null ? found.transform : null;
+	}
+
+	/// <summary>
+	/// The house's music and sounds: the piano (the Pianist graph on the master, its keys, each an
+	/// audio source that the graphs find by name, and the scales it draws its songs from), the
+	/// keyboard's notes in the game's Resources and the sound effects that LoadSFX holds. The sound
+	/// files are not part of the project: each is a blank placeholder with its name and length.
+	/// </summary>
+	static void BuildMusic(GameObject master)
+	{
+		// A scale for the Pianist: the keyboard's notes of these names, in every octave.
+		Func<string, string[], GameObject> scale = (name, notes) =>
+		{
+			List<string> paths = new List<string>();
+			for (int octave = 3; octave <= 5; octave++)
+			{
+				foreach (string note in notes)
+				{
+					paths.Add("Piano/" + note + octave);
+				}
+			}
+			GameObject made = Make("Scales/" + name, typeof(Scale_Component));
+			made.GetComponent<Scale_Component>().Notes = paths.ToArray();
+			return made;
+		};
+		// A blank placeholder for a sound file: its name and length (mono, 44.1 kHz).
+		Func<string, float, AudioClip> clip = (name, seconds) => AudioClip.Create(name, (int)(seconds * 44100), 1, 44100, false);
+		string[] names = { "C", "C#", "D", "Eb", "E", "F", "F#", "G", "Ab", "A", "Bb", "B" };
+		List<string> keyboard = new List<string>();
+		for (int octave = 3; octave <= 5; octave++)
+		{
+			foreach (string note in names)
+			{
+				string path = "Piano/" + note + octave;
+				Resources.Add(path, clip("Piano-" + note + octave, 2.5f));
+				keyboard.Add(path);
+			}
+		}
+		LoadSFX_Component sfx = master.GetComponent<LoadSFX_Component>();
+		sfx.NotePaths = keyboard.ToArray();
+		sfx.ScaleList = new[] { scale("Scale-CMajor", new[] { "C", "D", "E", "F", "G", "A", "B" }), scale("Scale-GMajor", new[] { "G", "A", "B", "C", "D", "E", "F#" }),
+			scale("Scale-DMinor", new[] { "D", "E", "F", "G", "A", "Bb", "C" }), scale("Scale-EbMajor", new[] { "Eb", "F", "G", "Ab", "Bb", "C", "D" }) };
+		sfx.Absorb = clip("Absorb", 1.5f);
+		sfx.Book = clip("Book", 0.8f);
+		sfx.DoorOpen = clip("DoorOpen", 1.2f);
+		sfx.DoorClose = clip("DoorClose", 1f);
+		sfx.IntroCar = clip("IntroCar", 8f);
+		sfx.PossJump = clip("PossJump", 0.6f);
+		sfx.Whisper = clip("Whisper", 2f);
+
+		Pianist pianist = master.AddComponent<Pianist_Component>().ExposedVariables;
+		GameObject[] keys = new GameObject[12];
+		for (int i = 0; i < keys.Length; i++)
+		{
+			keys[i] = Make("Piano/PianoKey" + (i + 1), typeof(AudioSource));
+			keys[i].GetComponent<AudioSource>().playOnAwake = false;
+		}
+		pianist.PianoKeys = keys;
+		pianist.WrapScale = scale("Scale-Wrapup", new[] { "C", "D", "E", "G", "A" });
+		pianist.BPMMin = 60f;
+		pianist.BPMMax = 90f;
+		pianist.LengthMin = 3;
+		pianist.LengthMax = 7;
+		pianist.PhraseDelayMin = 0.5f;
+		pianist.PhraseDelayMax = 1.5f;
+		pianist.ChordChanceMin = 0.2f;
+		pianist.ChordChanceMax = 0.5f;
+		pianist.ComboChanceMin = 0.1f;
+		pianist.ComboChanceMax = 0.3f;
+		pianist.BackupNumMin = 1;
+		pianist.BackupNumMax = 2;
+		pianist.BackupChanceMin = 0.1f;
+		pianist.BackupChanceMax = 0.3f;
+		pianist.RunComboChanceMin = 0.1f;
+		pianist.JumpChanceMin = 0.05f;
+		pianist.JumpChanceMax = 0.2f;
 	}
 }

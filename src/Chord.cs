@@ -5,7 +5,7 @@ using UnityEngine;
 /// Plays a chord for the Pianist graph. It uses the Pianist_Component on the graph's owner (else
 /// on the uScript master object): the chord is the triad of the current scale built on the
 /// current Position (the scale notes at Position, Position + 2 and Position + 4, wrapping round the
-/// scale), struck together on that object's AudioSource. Out follows once the chord has sounded
+/// scale), struck together on the first three piano keys (PianoKeys). Out follows once the chord has sounded
 /// for a half note at the current tempo (Half, or two beats of BPM while Half is unset).
 /// </summary>
 [NodePath("Graphs")]
@@ -46,14 +46,14 @@ public class Chord : uScriptLogic
 		{
 			Pianist p = pianist.ExposedVariables;
 			AudioClip[] notes = p.ScaleNotes;
-			AudioSource source = pianist.GetComponent<AudioSource>();
-			if (notes.Length > 0 && source != null)
+			if (notes.Length > 0)
 			{
 				int root = Mathf.Clamp(p.Position, 0, notes.Length - 1);
 				for (int step = 0; step <= 4; step += 2)
 				{
 					AudioClip note = notes[(root + step) % notes.Length];
-					if (note != null)
+					AudioSource source = Key(p, pianist, step / 2);
+					if (note != null && source != null)
 					{
 						source.PlayOneShot(note);
 					}
@@ -64,6 +64,21 @@ public class Chord : uScriptLogic
 		sounding = true;
 		startTime = Time.time;
 		startFrame = Time.frameCount;
+	}
+
+	/// <summary>The piano key that strikes the chord's n-th note (the keys carry the music's volume), else the pianist's own source.</summary>
+	AudioSource Key(Pianist p, Pianist_Component pianist, int n)
+	{
+		int found = 0;
+		foreach (GameObject key in p.PianoKeys)
+		{
+			AudioSource source = key == null ? null : key.GetComponent<AudioSource>();
+			if (source != null && found++ == n)
+			{
+				return source;
+			}
+		}
+		return pianist.GetComponent<AudioSource>();
 	}
 
 	public void Awake()

@@ -257,13 +257,14 @@ public partial class Pianist : uScriptLogic
         logic_uScriptAct_IsInListString_uScriptAct_IsInListString_207.TestIfInList(logic_uScriptAct_IsInListString_Target_207, ref logic_uScriptAct_IsInListString_List_207, out logic_uScriptAct_IsInListString_Index_207);
         property_Notes_Detox_ScriptEditor_Parameter_Notes_2 = logic_uScriptAct_IsInListString_List_207;
         property_Notes_Detox_ScriptEditor_Parameter_Notes_2_Set_Refresh();
-        // InList and NotInList are tested one after the other, not as if/else. Each output that is
-        // set fires its branch.
-        if (logic_uScriptAct_IsInListString_uScriptAct_IsInListString_207.InList == true)
+        // Both outputs are read before either branch runs: the branch walks on to the next note
+        // through this same node, which must not change the answer for this one.
+        bool inList = logic_uScriptAct_IsInListString_uScriptAct_IsInListString_207.InList, notInList = logic_uScriptAct_IsInListString_uScriptAct_IsInListString_207.NotInList;
+        if (inList == true)
         {
             Relay_AtIndex_205();
         }
-        if (logic_uScriptAct_IsInListString_uScriptAct_IsInListString_207.NotInList == true)
+        if (notInList == true)
         {
             Relay_In_210();
         }
@@ -281,11 +282,12 @@ public partial class Pianist : uScriptLogic
         // KeyboardSize is read fresh at each step, not once per walk.
         logic_uScriptCon_CompareInt_B_209 = property_KeyboardSize_Detox_ScriptEditor_Parameter_KeyboardSize_211_Get_Refresh();
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_209.In(logic_uScriptCon_CompareInt_A_209, logic_uScriptCon_CompareInt_B_209);
-        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_209.GreaterThanOrEqualTo == true)
+        bool atEnd = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_209.GreaterThanOrEqualTo, below = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_209.LessThan;
+        if (atEnd == true)
         {
             Relay_In_23();
         }
-        if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_209.LessThan == true)
+        if (below == true)
         {
             Relay_In_212();
         }
@@ -439,11 +441,12 @@ public partial class Pianist : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_230 = Wrap;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_230.In(logic_uScriptCon_CompareBool_Bool_230);
-        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_230.True == true)
+        bool isTrue = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_230.True, isFalse = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_230.False;
+        if (isTrue == true)
         {
             Relay_In_233();
         }
-        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_230.False == true)
+        if (isFalse == true)
         {
             Relay_In_40();
             return;
@@ -510,11 +513,12 @@ public partial class Pianist : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_236 = Wrap;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_236.In(logic_uScriptCon_CompareBool_Bool_236);
-        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_236.True == true)
+        bool isTrue = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_236.True, isFalse = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_236.False;
+        if (isTrue == true)
         {
             Relay_In_238();
         }
-        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_236.False == true)
+        if (isFalse == true)
         {
             Relay_In_194();
             return;
@@ -607,11 +611,12 @@ public partial class Pianist : uScriptLogic
         logic_uScriptCon_BetweenInts_Target_252 = TopNote;
         logic_uScriptCon_BetweenInts_Max_252 = ScaleSize;
         logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_252.In(logic_uScriptCon_BetweenInts_Target_252, logic_uScriptCon_BetweenInts_Min_252, logic_uScriptCon_BetweenInts_Max_252);
-        if (logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_252.True == true)
+        bool isTrue = logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_252.True, isFalse = logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_252.False;
+        if (isTrue == true)
         {
             Relay_In_236();
         }
-        if (logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_252.False == true)
+        if (isFalse == true)
         {
             Relay_In_259();
             return;
@@ -674,11 +679,12 @@ public partial class Pianist : uScriptLogic
         logic_uScriptCon_BetweenInts_Target_263 = Position;
         logic_uScriptCon_BetweenInts_Max_263 = ScaleSize;
         logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_263.In(logic_uScriptCon_BetweenInts_Target_263, logic_uScriptCon_BetweenInts_Min_263, logic_uScriptCon_BetweenInts_Max_263);
-        if (logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_263.True == true)
+        bool isTrue = logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_263.True, isFalse = logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_263.False;
+        if (isTrue == true)
         {
             Relay_In_236();
         }
-        if (logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_263.False == true)
+        if (isFalse == true)
         {
             Relay_In_248();
             return;
@@ -725,11 +731,12 @@ public partial class Pianist : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_268 = Wrap;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_268.In(logic_uScriptCon_CompareBool_Bool_268);
-        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_268.True == true)
+        bool isTrue = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_268.True, isFalse = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_268.False;
+        if (isTrue == true)
         {
             Relay_In_228();
         }
-        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_268.False == true)
+        if (isFalse == true)
         {
             Relay_In_27();
             return;

@@ -1,4 +1,6 @@
 // Stand-in for the Unity engine's AudioClip, AudioSource and AudioListener (the engine is not part of this project).
+using System;
+
 namespace UnityEngine
 {
 	/// <summary>A sound asset: only its length and format, there is no sound output.</summary>
@@ -18,8 +20,15 @@ namespace UnityEngine
 	/// <summary>Plays its clip for the clip's length in game time (no sound output).</summary>
 	public class AudioSource : Behaviour
 	{
+		/// <summary>A clip starts on a source: what a listener would hear begin (true for a one-shot over the source).</summary>
+		public static event Action<AudioSource, AudioClip, bool> Started;
+		/// <summary>A source is stopped before its clip ends.</summary>
+		public static event Action<AudioSource> Stopped;
+		/// <summary>A source's volume changes (the value before the change).</summary>
+		public static event Action<AudioSource, float> VolumeChanged;
+
 		public AudioClip clip;
-		public float volume = 1f;
+		float m_Volume = 1f;
 		public bool loop;
 		public bool playOnAwake = true;
 		bool playing;
@@ -54,13 +63,39 @@ namespace UnityEngine
 			}
 		}
 
-		public void Play() { playing = true; pausedAt = -1f; startTime = Time.time; }
-		public void Stop() { playing = false; pausedAt = -1f; }
+		/// <summary>Between 0 and 1, as the engine keeps it.</summary>
+		public float volume
+		{
+			get { return m_Volume; }
+			set
+			{
+				float old = m_Volume;
+				m_Volume = Mathf.Clamp01(value);
+				if (m_Volume != old && VolumeChanged != null) VolumeChanged(this, old);
+			}
+		}
+
+		public void Play()
+		{
+			playing = true; pausedAt = -1f; startTime = Time.time;
+			if (clip != null && Started != null) Started(this, clip, false);
+		}
+
+		public void Stop()
+		{
+			bool was = isPlaying;
+			playing = false; pausedAt = -1f;
+			if (was && Stopped != null) Stopped(this);
+		}
+
 		public void Pause() { if (playing && pausedAt < 0f) pausedAt = Elapsed; }
 		public void UnPause() { if (pausedAt >= 0f) { startTime = Time.time - pausedAt; pausedAt = -1f; } }
 
 		/// <summary>A one-shot plays over the source without changing its clip or state (no sound output).</summary>
-		public void PlayOneShot(AudioClip clip) { }
+		public void PlayOneShot(AudioClip clip)
+		{
+			if (clip != null && Started != null) Started(this, clip, true);
+		}
 	}
 
 	/// <summary>The listener's master volume, kept.</summary>

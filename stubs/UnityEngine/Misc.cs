@@ -13,10 +13,22 @@ namespace UnityEngine
 		public bool emit = true;
 	}
 
-	/// <summary>No asset files are part of the project: Load finds nothing.</summary>
+	/// <summary>
+	/// No asset files are part of the project: Load finds only the stand-ins that the host puts in the
+	/// game's Resources folders (Add), and nothing else.
+	/// </summary>
 	public static class Resources
 	{
-		public static Object Load(string path) { return null; }
+		static readonly System.Collections.Generic.Dictionary<string, Object> assets = new System.Collections.Generic.Dictionary<string, Object>();
+
+		/// <summary>The host's part: an asset at its path under a Resources folder.</summary>
+		public static void Add(string path, Object asset) { assets[path] = asset; }
+
+		public static Object Load(string path)
+		{
+			Object found;
+			return path != null && assets.TryGetValue(path, out found) ? found : null;
+		}
 		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation { isDone = true }; }
 		/// <summary>Nothing is loaded from disk here, so there is no memory to give back.</summary>
 		public static void UnloadAsset(Object assetToUnload) { }
