@@ -301,5 +301,7 @@ public static class Scenes
 		pianist.RunComboChanceMin = 0.1f;
 		pianist.JumpChanceMin = 0.05f;
 		pianist.JumpChanceMax = 0.2f;
+		// The share of the music volume that is left under a book's reading (DuckMusic).
+		master.GetComponent<AudioMaster_Component>().ReadingVolMult = 0.4f;
 	}
 }

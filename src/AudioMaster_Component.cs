@@ -18,4 +18,28 @@ public class AudioMaster_Component : uScriptCode
     public float VolVoice;
     public float VolVoiceOver;
     public float VolWhisper;
+
+    float musicApplied = -1f;
+
+    /// <summary>
+    /// The music's sources (the Pianist's piano keys) follow the music volume whenever it changes:
+    /// the one read back from the settings once they are loaded, the one set in the options.
+    /// </summary>
+    private void LateUpdate()
+    {
+        Pianist_Component pianist = GetComponent<Pianist_Component>();
+        if (VolMusic == musicApplied || pianist == null || GlobalObjects.ESHelperObj == null || !GlobalObjects.easySaveHelper.initialLoadAttempted)
+        {
+            return;
+        }
+        musicApplied = VolMusic;
+        foreach (GameObject key in pianist.PianoKeys)
+        {
+            AudioSource source = key != null ? key.GetComponent<AudioSource>() : null;
+            if (source != null)
+            {
+                source.volume = VolMusic;
+            }
+        }
+    }
 }

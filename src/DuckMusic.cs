@@ -633,6 +633,112 @@ public partial class DuckMusic : uScriptLogic
       {
          property_VolMusic_Detox_ScriptEditor_Parameter_Instance_99 = uScript_MasterComponent.LatestMaster;
       }
+      // The piano keys, found by name: each fade down (5 to 60) and each fade back up (77 to 87)
+      // moves one key's volume, the first key first.
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_6 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_6 = UnityEngine.GameObject.Find( "PianoKey1" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_21 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_21 = UnityEngine.GameObject.Find( "PianoKey2" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_25 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_25 = UnityEngine.GameObject.Find( "PianoKey3" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_29 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_29 = UnityEngine.GameObject.Find( "PianoKey4" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_33 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_33 = UnityEngine.GameObject.Find( "PianoKey5" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_37 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_37 = UnityEngine.GameObject.Find( "PianoKey6" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_41 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_41 = UnityEngine.GameObject.Find( "PianoKey7" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_45 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_45 = UnityEngine.GameObject.Find( "PianoKey8" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_49 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_49 = UnityEngine.GameObject.Find( "PianoKey9" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_53 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_53 = UnityEngine.GameObject.Find( "PianoKey10" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_57 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_57 = UnityEngine.GameObject.Find( "PianoKey11" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_61 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_61 = UnityEngine.GameObject.Find( "PianoKey12" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_71 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_71 = UnityEngine.GameObject.Find( "PianoKey1" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_69 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_69 = UnityEngine.GameObject.Find( "PianoKey2" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_73 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_73 = UnityEngine.GameObject.Find( "PianoKey3" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_81 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_81 = UnityEngine.GameObject.Find( "PianoKey4" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_68 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_68 = UnityEngine.GameObject.Find( "PianoKey5" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_86 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_86 = UnityEngine.GameObject.Find( "PianoKey6" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_80 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_80 = UnityEngine.GameObject.Find( "PianoKey7" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_84 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_84 = UnityEngine.GameObject.Find( "PianoKey8" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_78 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_78 = UnityEngine.GameObject.Find( "PianoKey9" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_88 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_88 = UnityEngine.GameObject.Find( "PianoKey10" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_76 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_76 = UnityEngine.GameObject.Find( "PianoKey11" );
+      }
+      if ( null == property_volume_Detox_ScriptEditor_Parameter_Instance_66 || m_RegisteredForEvents == false )
+      {
+         property_volume_Detox_ScriptEditor_Parameter_Instance_66 = UnityEngine.GameObject.Find( "PianoKey12" );
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_100 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_100 = uScript_MasterComponent.LatestMaster;
+      }
+      if ( null == property_VolMusic_Detox_ScriptEditor_Parameter_Instance_109 || m_RegisteredForEvents == false )
+      {
+         property_VolMusic_Detox_ScriptEditor_Parameter_Instance_109 = uScript_MasterComponent.LatestMaster;
+      }
       SyncEventListeners();
    }
 
@@ -1633,4 +1739,70 @@ public partial class DuckMusic : uScriptLogic
    uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98 = new uScriptAct_InterpolateFloatLinearSmooth( );
    private int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_98 = (int)-1;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_112 = new uScriptAct_SetBool( );
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_69_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_69 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<UnityEngine.AudioSource>();
+      }
+      return null != component ? component.volume : 0f;
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_69_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_69 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_69;
+      }
+   }
+
+   float property_volume_Detox_ScriptEditor_Parameter_volume_76_Get_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_76 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<UnityEngine.AudioSource>();
+      }
+      return null != component ? component.volume : 0f;
+   }
+
+   void property_volume_Detox_ScriptEditor_Parameter_volume_76_Set_Refresh( )
+   {
+      UnityEngine.AudioSource component = null;
+      if ( null != property_volume_Detox_ScriptEditor_Parameter_Instance_76 )
+      {
+         component = property_volume_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<UnityEngine.AudioSource>();
+      }
+      if ( null != component )
+      {
+         component.volume = property_volume_Detox_ScriptEditor_Parameter_volume_76;
+      }
+   }
+
+   System.Single property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_100_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_100 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_100.GetComponent<AudioMaster_Component>();
+      }
+      return null != component ? component.VolMusic : 0f;
+   }
+
+   System.Single property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_109_Get_Refresh( )
+   {
+      AudioMaster_Component component = null;
+      if ( null != property_VolMusic_Detox_ScriptEditor_Parameter_Instance_109 )
+      {
+         component = property_VolMusic_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<AudioMaster_Component>();
+      }
+      return null != component ? component.VolMusic : 0f;
+   }
 }

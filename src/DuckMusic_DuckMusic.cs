@@ -444,54 +444,169 @@ public partial class DuckMusic : uScriptLogic
 
 
 	// Declared here: relays that this graph's own code uses but no file of the first commit declares.
-	void Relay_Begin_5()
-	{
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_5, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_5, logic_uScriptAct_InterpolateFloatLinearSmooth_time_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_5, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_5, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_5);
-	}
 
-	void Relay_Begin_97()
-	{
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_97, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_97, logic_uScriptAct_InterpolateFloatLinearSmooth_time_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_97, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_97, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_97);
-	}
 
-	void Relay_Begin_98()
-	{
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_98, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_98, logic_uScriptAct_InterpolateFloatLinearSmooth_time_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_98, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_98, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_98);
-	}
 
-	void Relay_False_112()
-	{
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_112.False(out logic_uScriptAct_SetBool_Target_112);
-	}
 
-	void Relay_Stop_5()
-	{
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5.Stop(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_5, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_5, logic_uScriptAct_InterpolateFloatLinearSmooth_time_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_5, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_5, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_5);
-	}
 
-	void Relay_Stop_97()
-	{
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Stop(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_97, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_97, logic_uScriptAct_InterpolateFloatLinearSmooth_time_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_97, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_97, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_97);
-	}
 
-	void Relay_Stop_98()
-	{
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Stop(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_98, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_98, logic_uScriptAct_InterpolateFloatLinearSmooth_time_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_98, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_98, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_98);
-	}
 
 	void Relay_Driven_94()
 	{
-		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_94 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_94.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_94);
+		logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_94 = property_volume_Detox_ScriptEditor_Parameter_volume_88_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_94 = property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_108_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_time_94 = local_DuckTime_System_Single;
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_94 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_94.Driven( out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_94 );
+		if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_94 == true )
+		{
+			property_volume_Detox_ScriptEditor_Parameter_volume_88 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_94;
+			property_volume_Detox_ScriptEditor_Parameter_volume_88_Set_Refresh( );
+		}
 	}
-
+	// The fades that lead the two chains: 5 ducks the first key and starts 20 (down to 60); 97 and
+	// 98 bring back the keys between 77 and 74 and between 94 and 87 (up, to 87).
+	void Relay_Begin_5()
+	{
+		logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_5 = property_volume_Detox_ScriptEditor_Parameter_volume_6_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_5 = local_DuckedVol_System_Single;
+		logic_uScriptAct_InterpolateFloatLinearSmooth_time_5 = local_DuckTime_System_Single;
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5.Begin( logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_5, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_5, logic_uScriptAct_InterpolateFloatLinearSmooth_time_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_5, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_5, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_5 );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_5 = true;
+		property_volume_Detox_ScriptEditor_Parameter_volume_6 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_5;
+		property_volume_Detox_ScriptEditor_Parameter_volume_6_Set_Refresh( );
+		bool started = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5.Started, stopped = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5.Stopped;
+		if ( started == true )
+		{
+			Relay_Begin_20( );
+		}
+		if ( stopped == true )
+		{
+			Relay_Stop_20( );
+		}
+	}
+	void Relay_Stop_5()
+	{
+		logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_5 = property_volume_Detox_ScriptEditor_Parameter_volume_6_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_5 = local_DuckedVol_System_Single;
+		logic_uScriptAct_InterpolateFloatLinearSmooth_time_5 = local_DuckTime_System_Single;
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5.Stop( logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_5, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_5, logic_uScriptAct_InterpolateFloatLinearSmooth_time_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_5, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_5, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_5, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_5 );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_5 = true;
+		property_volume_Detox_ScriptEditor_Parameter_volume_6 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_5;
+		property_volume_Detox_ScriptEditor_Parameter_volume_6_Set_Refresh( );
+		bool started = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5.Started, stopped = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_5.Stopped;
+		if ( started == true )
+		{
+			Relay_Begin_20( );
+		}
+		if ( stopped == true )
+		{
+			Relay_Stop_20( );
+		}
+	}
+	void Relay_Begin_97()
+	{
+		logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_97 = property_volume_Detox_ScriptEditor_Parameter_volume_69_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_97 = property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_100_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_time_97 = local_DuckTime_System_Single;
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Begin( logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_97, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_97, logic_uScriptAct_InterpolateFloatLinearSmooth_time_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_97, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_97, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_97 );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_97 = true;
+		property_volume_Detox_ScriptEditor_Parameter_volume_69 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_97;
+		property_volume_Detox_ScriptEditor_Parameter_volume_69_Set_Refresh( );
+		bool started = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Started, stopped = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Stopped;
+		if ( started == true )
+		{
+			Relay_Begin_74( );
+		}
+		if ( stopped == true )
+		{
+			Relay_Stop_74( );
+		}
+	}
+	void Relay_Stop_97()
+	{
+		logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_97 = property_volume_Detox_ScriptEditor_Parameter_volume_69_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_97 = property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_100_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_time_97 = local_DuckTime_System_Single;
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Stop( logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_97, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_97, logic_uScriptAct_InterpolateFloatLinearSmooth_time_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_97, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_97, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_97, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_97 );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_97 = true;
+		property_volume_Detox_ScriptEditor_Parameter_volume_69 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_97;
+		property_volume_Detox_ScriptEditor_Parameter_volume_69_Set_Refresh( );
+		bool started = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Started, stopped = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Stopped;
+		if ( started == true )
+		{
+			Relay_Begin_74( );
+		}
+		if ( stopped == true )
+		{
+			Relay_Stop_74( );
+		}
+	}
 	void Relay_Driven_97()
 	{
-		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_97 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_97);
+		logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_97 = property_volume_Detox_ScriptEditor_Parameter_volume_69_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_97 = property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_100_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_time_97 = local_DuckTime_System_Single;
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_97 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_97.Driven( out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_97 );
+		if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_97 == true )
+		{
+			property_volume_Detox_ScriptEditor_Parameter_volume_69 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_97;
+			property_volume_Detox_ScriptEditor_Parameter_volume_69_Set_Refresh( );
+		}
 	}
-
+	void Relay_Begin_98()
+	{
+		logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_98 = property_volume_Detox_ScriptEditor_Parameter_volume_76_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_98 = property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_109_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_time_98 = local_DuckTime_System_Single;
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Begin( logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_98, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_98, logic_uScriptAct_InterpolateFloatLinearSmooth_time_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_98, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_98, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_98 );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_98 = true;
+		property_volume_Detox_ScriptEditor_Parameter_volume_76 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_98;
+		property_volume_Detox_ScriptEditor_Parameter_volume_76_Set_Refresh( );
+		bool started = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Started, stopped = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Stopped;
+		if ( started == true )
+		{
+			Relay_Begin_87( );
+		}
+		if ( stopped == true )
+		{
+			Relay_Stop_87( );
+		}
+	}
+	void Relay_Stop_98()
+	{
+		logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_98 = property_volume_Detox_ScriptEditor_Parameter_volume_76_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_98 = property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_109_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_time_98 = local_DuckTime_System_Single;
+		this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Stop( logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_98, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_98, logic_uScriptAct_InterpolateFloatLinearSmooth_time_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_98, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_98, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_98, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_98 );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_98 = true;
+		property_volume_Detox_ScriptEditor_Parameter_volume_76 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_98;
+		property_volume_Detox_ScriptEditor_Parameter_volume_76_Set_Refresh( );
+		bool started = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Started, stopped = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Stopped;
+		if ( started == true )
+		{
+			Relay_Begin_87( );
+		}
+		if ( stopped == true )
+		{
+			Relay_Stop_87( );
+		}
+	}
 	void Relay_Driven_98()
 	{
-		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_98 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_98);
+		logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_98 = property_volume_Detox_ScriptEditor_Parameter_volume_76_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_98 = property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_109_Get_Refresh( );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_time_98 = local_DuckTime_System_Single;
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_98 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_98.Driven( out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_98 );
+		if ( logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_98 == true )
+		{
+			property_volume_Detox_ScriptEditor_Parameter_volume_76 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_98;
+			property_volume_Detox_ScriptEditor_Parameter_volume_76_Set_Refresh( );
+		}
 	}
-
+	// The last key is back up: the music is no longer ducked.
+	void Relay_False_112()
+	{
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_112.False( out logic_uScriptAct_SetBool_Target_112 );
+		local_Ducked_System_Boolean = logic_uScriptAct_SetBool_Target_112;
+	}
 }

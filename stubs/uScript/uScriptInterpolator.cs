@@ -29,6 +29,11 @@ public abstract class uScriptInterpolator<T> : uScriptLogic
 
 	public void Stop(T startValue, T endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out T currentValue)
 	{
+		// A value that was never interpolated stays where it stands: at the start value given.
+		if (!lerper.Begun)
+		{
+			current = startValue;
+		}
 		lerper.Stop();
 		Flags(false, true, false);
 		currentValue = current;
