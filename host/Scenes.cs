@@ -303,8 +303,11 @@ public static class Scenes
 		pianist.RunComboChanceMin = 0.1f;
 		pianist.JumpChanceMin = 0.05f;
 		pianist.JumpChanceMax = 0.2f;
-		// The share of the music volume that is left under a book's reading (DuckMusic).
-		master.GetComponent<AudioMaster_Component>().ReadingVolMult = 0.4f;
+		// The AudioMaster graph's levels: each effect's own (full) and the share of the music volume
+		// that is left under a book's reading (DuckMusic).
+		AudioMaster_Component levels = master.GetComponent<AudioMaster_Component>();
+		levels.VolAbsorb = levels.VolBook = levels.VolPossJump = levels.VolWhisper = levels.VolVoiceOver = 1f;
+		levels.ReadingVolMult = 0.4f;
 	}
 
 	/// <summary>
