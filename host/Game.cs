@@ -85,8 +85,16 @@ public static class Game
 			}
 			volumeMoved.Add(source);
 		};
+		float listenerFrom = -1f;
+		bool listenerMoved = false;
+		Action<float> listener = old =>
+		{
+			listenerFrom = listenerFrom < 0f ? old : listenerFrom;
+			listenerMoved = true;
+		};
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
+		AudioListener.VolumeChanged += listener;
 		AudioSource.Started += started;
 		AudioSource.Stopped += stopped;
 		AudioSource.VolumeChanged += volume;
@@ -121,6 +129,19 @@ public static class Game
 				Fades(alphas, fadeStarts, output);
 				Ended(sounds, output);
 				Volumes(volumeStarts, volumeOrder, volumeMoved, output);
+				if (listenerFrom >= 0f && !listenerMoved)
+				{
+					output.WriteLine("[{0,7:0.00}s] AudioListener volume {1:0.##} -> {2:0.##}", Time.time, listenerFrom, AudioListener.volume);
+					listenerFrom = -1f;
+				}
+				listenerMoved = false;
+			}
+			// What was still changing when the game stopped, as it stands.
+			volumeMoved.Clear();
+			Volumes(volumeStarts, volumeOrder, volumeMoved, output);
+			if (listenerFrom >= 0f && listenerFrom != AudioListener.volume)
+			{
+				output.WriteLine("[{0,7:0.00}s] AudioListener volume {1:0.##} -> {2:0.##}", Time.time, listenerFrom, AudioListener.volume);
 			}
 			return frame;
 		}
@@ -128,6 +149,7 @@ public static class Game
 		{
 			UILabel.TextChanged -= label;
 			GameObject.ActiveChanged -= shown;
+			AudioListener.VolumeChanged -= listener;
 			AudioSource.Started -= started;
 			AudioSource.Stopped -= stopped;
 			AudioSource.VolumeChanged -= volume;

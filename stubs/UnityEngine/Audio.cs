@@ -101,6 +101,20 @@ namespace UnityEngine
 	/// <summary>The listener's master volume, kept.</summary>
 	public class AudioListener : Behaviour
 	{
-		public static float volume = 1f;
+		/// <summary>The master volume changes (the value before the change).</summary>
+		public static event Action<float> VolumeChanged;
+
+		static float m_Volume = 1f;
+
+		public static float volume
+		{
+			get { return m_Volume; }
+			set
+			{
+				float old = m_Volume;
+				m_Volume = value;
+				if (m_Volume != old && VolumeChanged != null) VolumeChanged(old);
+			}
+		}
 	}
 }
