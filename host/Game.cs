@@ -92,6 +92,7 @@ public static class Game
 			listenerFrom = listenerFrom < 0f ? old : listenerFrom;
 			listenerMoved = true;
 		};
+		GameObject possessed = null;
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
 		AudioListener.VolumeChanged += listener;
@@ -127,6 +128,7 @@ public static class Game
 				}
 				Switched(visible, switched, switchedAt, output);
 				Fades(alphas, fadeStarts, output);
+				possessed = Possession(possessed, output);
 				Ended(sounds, output);
 				Volumes(volumeStarts, volumeOrder, volumeMoved, output);
 				if (listenerFrom >= 0f && !listenerMoved)
@@ -285,6 +287,23 @@ public static class Game
 				fadeStarts.Remove(c);
 			}
 		}
+	}
+
+	/// <summary>Prints the player's view going into the object the ghost possesses, and out of it again; returns the object possessed now.</summary>
+	static GameObject Possession(GameObject possessed, TextWriter output)
+	{
+		GameObject master = GameObject.Find("_uScript");
+		PlayerInput_Component input = master != null ? master.GetComponent<PlayerInput_Component>() : null;
+		GameObject now = input != null && input.Possessing ? input.PossCurrent : null;
+		if (now != possessed && possessed != null)
+		{
+			output.WriteLine("[{0,7:0.00}s] left {1}", Time.time, possessed.name);
+		}
+		if (now != possessed && now != null)
+		{
+			output.WriteLine("[{0,7:0.00}s] possessed {1}", Time.time, now.name);
+		}
+		return now;
 	}
 
 	/// <summary>A click (or the mouse coming over or leaving) is what NGUI sends to the object under the mouse; a key goes to the input queue.</summary>
