@@ -1,5 +1,6 @@
 // The house's music, from the start as a player would have it: the options' music volume, saved,
-// is the one a new game's chapter song is played at (the chapter's start sends "StartNewSong").
+// is the one a new game's chapter song is played at (the chapter's start sends "StartNewSong"), and
+// the music ducked under a read-out book (Reading's DuckMusic) comes back up.
 using System;
 using UnityEngine;
 using Xunit;
@@ -41,5 +42,35 @@ public class MusicTests
 		}
 		Assert.NotNull(first);
 		Assert.Equal(0.8f, volume, 3);
+	}
+
+	[Fact]
+	public void DuckedMusicGoesDownOnEveryKeyAndComesBackUpAndDucksAgain()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		DuckMusic duck = new DuckMusic();
+		duck.SetParent(master);
+		duck.Awake();
+		duck.OnEnable();
+		duck.Start();
+		GameObject[] keys = master.GetComponent<Pianist_Component>().PianoKeys;
+		Action run = () =>
+		{
+			for (int i = 0; i < 30; i++)
+			{
+				Engine.Run(1);
+				duck.Update();
+			}
+		};
+
+		duck.Lower_Volume();
+		run();
+		Assert.All(keys, key => Assert.Equal(0.4f, key.GetComponent<AudioSource>().volume, 3));
+		duck.Raise_Volume();
+		run();
+		Assert.All(keys, key => Assert.Equal(1f, key.GetComponent<AudioSource>().volume, 3));
+		duck.Lower_Volume();
+		run();
+		Assert.All(keys, key => Assert.Equal(0.4f, key.GetComponent<AudioSource>().volume, 3));
 	}
 }
