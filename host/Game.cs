@@ -1,7 +1,8 @@
 // The start's driver: builds the first scene, runs the frames with the input steps and prints what a
-// player sees (log lines come from the engine stand-in's Debug; label texts, panels, buttons and
-// widgets shown or hidden, fades of panels and widgets, and the scenes loaded are printed here) and
-// hears (each sound's clip and source when it starts and ends, and a source's volume changes).
+// player sees (log lines come from the engine stand-in's Debug; label texts, panels, buttons,
+// widgets and story objects shown or hidden, fades of panels and widgets, the view's grayscale, and
+// the scenes loaded are printed here) and hears (each sound's clip and source when it starts and
+// ends, and a volume's changes).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -94,6 +95,7 @@ public static class Game
 			listenerMoved = true;
 		};
 		GameObject possessed = null;
+		GameObject[] flickered = null;
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
 		AudioListener.VolumeChanged += listener;
@@ -130,6 +132,7 @@ public static class Game
 				Switched(visible, switched, switchedAt, output);
 				Fades(alphas, fadeStarts, output);
 				possessed = Possession(possessed, output);
+				flickered = Flicker(flickered, output);
 				Family(family, output);
 				Ended(sounds, output);
 				Volumes(volumeStarts, volumeOrder, volumeMoved, output);
@@ -220,10 +223,11 @@ public static class Game
 		}
 	}
 
-	/// <summary>What a player sees appear and go: panels, widgets (labels, sprites) and the buttons the graphs listen to.</summary>
+	/// <summary>What a player sees appear and go: panels, widgets (labels, sprites), the buttons the graphs listen to, and the story's objects and books.</summary>
 	static bool Seen(GameObject g)
 	{
-		return g.GetComponent<UIPanel>() != null || g.GetComponent<UIWidget>() != null || g.GetComponent<NGUIuScript>() != null;
+		return g.GetComponent<UIPanel>() != null || g.GetComponent<UIWidget>() != null || g.GetComponent<NGUIuScript>() != null
+			|| g.CompareTag("StoryObject") || g.CompareTag("Book");
 	}
 
 	/// <summary>
@@ -258,14 +262,15 @@ public static class Game
 		switched.Clear();
 	}
 
-	/// <summary>Prints a panel's or widget's alpha change once it has stopped changing (a fade, or a value set at once).</summary>
+	/// <summary>Prints a panel's or widget's alpha change (or the camera's grayscale, as a memory turns the view gray) once it has stopped changing (a fade, or a value set at once).</summary>
 	static void Fades(Dictionary<Component, float> alphas, Dictionary<Component, float> fadeStarts, TextWriter output)
 	{
 		List<Component> shown = new List<Component>(UnityEngine.Object.FindObjectsOfType<UIPanel>());
 		shown.AddRange(UnityEngine.Object.FindObjectsOfType<UIWidget>());
+		shown.AddRange(UnityEngine.Object.FindObjectsOfType<GrayscaleEffect>());
 		foreach (Component c in shown)
 		{
-			float alpha = c is UIPanel ? ((UIPanel)c).alpha : ((UIWidget)c).alpha;
+			float alpha = c is UIPanel ? ((UIPanel)c).alpha : c is UIWidget ? ((UIWidget)c).alpha : ((GrayscaleEffect)c).effectAmount;
 			float last;
 			if (!alphas.TryGetValue(c, out last))
 			{
@@ -284,11 +289,34 @@ public static class Game
 			{
 				if (fadeStarts[c] != alpha)
 				{
-					output.WriteLine("[{0,7:0.00}s] {1} alpha {2:0.##} -> {3:0.##}", Time.time, c.name, fadeStarts[c], alpha);
+					output.WriteLine("[{0,7:0.00}s] {1} {4} {2:0.##} -> {3:0.##}", Time.time, c.name, fadeStarts[c], alpha, c is GrayscaleEffect ? "grayscale" : "alpha");
 				}
 				fadeStarts.Remove(c);
 			}
 		}
+	}
+
+	/// <summary>Prints each use of the object the ghost is in (its flicker) and the humans who see it; returns the flicker's list of them.</summary>
+	static GameObject[] Flicker(GameObject[] seen, TextWriter output)
+	{
+		GameObject player = GameObject.Find("Player");
+		PlayerFlicker_Component flicker = player != null ? player.GetComponent<PlayerFlicker_Component>() : null;
+		if (flicker == null || !flicker.Flickering)
+		{
+			return seen;
+		}
+		// A human who takes the flicker in takes themselves off the list: that is no new flicker.
+		bool shrunk = seen != null && flicker.FlickerPeeps.Length < seen.Length && Array.TrueForAll(flicker.FlickerPeeps, h => Array.IndexOf(seen, h) >= 0);
+		if (flicker.FlickerPeeps != seen && !shrunk)
+		{
+			List<string> names = new List<string>();
+			foreach (GameObject human in flicker.FlickerPeeps)
+			{
+				names.Add(human.name);
+			}
+			output.WriteLine("[{0,7:0.00}s] flicker at ({1:0.#}, {2:0.#}), seen by {3}", Time.time, flicker.FlickerSpot.x, flicker.FlickerSpot.z, names.Count > 0 ? string.Join(", ", names) : "nobody");
+		}
+		return flicker.FlickerPeeps;
 	}
 
 	/// <summary>Prints the player's view going into the object the ghost possesses, and out of it again; returns the object possessed now.</summary>
