@@ -202,7 +202,7 @@ public partial class DuckMusic : uScriptLogic
    void Relay_Begin_74()
    {
       // Begin for fade 74, which moves volume_73 towards VolMusic_101 and forwards to node 79. It
-      // is the first link of the 74, 79, 67, 63 chain.
+      // follows node 97 and leads the 74, 79, 67, 63 chain.
       logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_74 = this.property_volume_Detox_ScriptEditor_Parameter_volume_73_Get_Refresh();
       logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_74 = this.property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_101_Get_Refresh();
       logic_uScriptAct_InterpolateFloatLinearSmooth_time_74 = this.local_DuckTime_System_Single;
@@ -297,8 +297,8 @@ public partial class DuckMusic : uScriptLogic
    // event begin Relay_Begin_77 sequence 0
    void Relay_Begin_77()
    {
-      // Begin for fade 77, which moves volume_71 towards VolMusic_99 and forwards to node 97. It
-      // has no link to the 74, 79, 67 chain.
+      // Begin for fade 77, which moves volume_71 towards VolMusic_99 and forwards to node 97, which
+      // goes on to the 74, 79, 67 chain.
       logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_77 = this.property_volume_Detox_ScriptEditor_Parameter_volume_71_Get_Refresh();
       logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_77 = this.property_VolMusic_Detox_ScriptEditor_Parameter_VolMusic_99_Get_Refresh();
       logic_uScriptAct_InterpolateFloatLinearSmooth_time_77 = this.local_DuckTime_System_Single;
