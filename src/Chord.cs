@@ -5,8 +5,9 @@ using UnityEngine;
 /// Plays a chord for the Pianist graph. It uses the Pianist_Component on the graph's owner (else
 /// on the uScript master object): the chord is the triad of the current scale built on the
 /// current Position (the scale notes at Position, Position + 2 and Position + 4, wrapping round the
-/// scale), struck together on the first three piano keys (PianoKeys). Out follows once the chord has sounded
-/// for a half note at the current tempo (Half, or two beats of BPM while Half is unset).
+/// scale), struck together on the first three piano keys (PianoKeys, which carry the music volume).
+/// Out follows once the chord has sounded for a half note at the current tempo (Half, or two beats
+/// of BPM while Half is unset).
 /// </summary>
 [NodePath("Graphs")]
 [FriendlyName("Chord", "")]
