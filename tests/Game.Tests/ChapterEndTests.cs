@@ -29,6 +29,8 @@ public class ChapterEndTests
 		Engine.Run(200);
 
 		master = Play.Start(data);
+		// Every saved value has its key (the humans' keys are built at their start).
+		Assert.DoesNotContain("", GlobalObjects.easySaveHelper.loadedDict.Keys);
 		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
 		Assert.Equal(GameObject.Find("Light-Hall"), saveAndLoad.StartingPossObj);
 		Assert.Equal(90f, saveAndLoad.PossPlayerRot.y, 3);
