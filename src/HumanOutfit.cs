@@ -1473,14 +1473,16 @@ if (test_1 == true)
 		
 		if (test_1 == true)
 		{
+			// A fresh draw saves CurOutfit under the same key as a restored one (built as in Relay_In_63).
+			logic_uScriptAct_Concatenate_uScriptAct_Concatenate_63.In(new object[] { property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_60_Get_Refresh() }, logic_uScriptAct_Concatenate_B_63, logic_uScriptAct_Concatenate_Separator_63, out logic_uScriptAct_Concatenate_Result_63);
+			local_CurKey_System_String = (System.String)logic_uScriptAct_Concatenate_Result_63;
 			Relay_In_29();
 		}
 		
 	}
 	
 	/// <summary>
-	/// Stores CurOutfit under the key built in Relay_In_63. The save path does not rebuild that
-	/// key.
+	/// Stores CurOutfit under the key built in Relay_In_63, or on a fresh draw in Relay_In_55.
 	/// </summary>
 	private void Relay_In_57()
 	{
@@ -1515,8 +1517,8 @@ if (test_1 == true)
 	}
 	
 	/// <summary>
-	/// Builds the CurOutfit key from MySaveName. This happens only on the restore path, after the
-	/// list has loaded.
+	/// Builds the CurOutfit key from MySaveName on the restore path, after the list has loaded (a
+	/// fresh draw builds it in Relay_In_55).
 	/// </summary>
 	private void Relay_In_63()
 	{
