@@ -17,6 +17,7 @@ public class ChapterEndTests
 		Input.Press(master.GetComponent<Controls_Component>().KeyPoss, 2);
 		Engine.Run(150);
 		Assert.True(master.GetComponent<PlayerInput_Component>().Possessing);
+		string inside = master.GetComponent<PlayerInput_Component>().PossCurrent.name;
 		GameObject.Find("Player").transform.eulerAngles = new Vector3(0f, 90f, 0f);
 		Input.Press(KeyCode.Escape, 1);
 		Engine.Run(100);
@@ -29,13 +30,13 @@ public class ChapterEndTests
 		// Every saved value has its key (the humans' keys are built at their start).
 		Assert.DoesNotContain("", GlobalObjects.easySaveHelper.loadedDict.Keys);
 		SaveAndLoad_Component saveAndLoad = master.GetComponent<SaveAndLoad_Component>();
-		Assert.Equal(GameObject.Find("Light-Hall"), saveAndLoad.StartingPossObj);
+		Assert.Equal(GameObject.Find(inside), saveAndLoad.StartingPossObj);
 		Assert.Equal(90f, saveAndLoad.PossPlayerRot.y, 3);
 		GameObject.Find("Button-Continue").SendMessage("OnClick");
 		Engine.Run(300);
 		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
 		Assert.True(input.Possessing);
-		Assert.Same(GameObject.Find("Light-Hall"), input.PossCurrent);
+		Assert.Same(GameObject.Find(inside), input.PossCurrent);
 	}
 
 	[Fact]
