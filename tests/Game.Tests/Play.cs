@@ -14,6 +14,8 @@ public static class Play
 	public static string Fresh()
 	{
 		Engine.Reset();
+		// The game draws from the engine's random numbers (smart objects, songs): one seed a run keeps each test's run the same.
+		UnityEngine.Random.InitState(1);
 		string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
 		Engine.DataPath = data;
 		return data;
@@ -23,6 +25,8 @@ public static class Play
 	public static GameObject Start(string data)
 	{
 		Engine.Reset();
+		// The game draws from the engine's random numbers (smart objects, songs): one seed a run keeps each test's run the same.
+		UnityEngine.Random.InitState(1);
 		Engine.DataPath = data;
 		Scenes.Start();
 		Engine.Run(150);
@@ -33,6 +37,8 @@ public static class Play
 	public static string Run(string data, int frames, params string[] input)
 	{
 		Engine.Reset();
+		// The game draws from the engine's random numbers (smart objects, songs): one seed a run keeps each test's run the same.
+		UnityEngine.Random.InitState(1);
 		Engine.DataPath = data;
 		List<Game.Step> steps = new List<Game.Step>();
 		foreach (string step in input)
