@@ -269,13 +269,15 @@ public static class Scenes
 		GameObject.Find("Dan").GetComponent<HumanAI_Component>().Male = true;
 		GameObject.Find("Tommy").GetComponent<HumanAI_Component>().Male = true;
 
-		// The first chapter's writings: books of the chapter (tag "Book" below it), each read on
-		// its label over its background and owned by one of the family, whose clues they are.
-		Book("Chapters/WritersBlock/Book-Letter", new Vector3(-3f, 1f, 2f), "Dan", letterLabel, "A letter left on the desk.");
-		Book("Chapters/WritersBlock/Book-Notepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
-		Book("Chapters/WritersBlock/Book-Journal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
+		// The first chapter's writings: its books (the chapter's graph gathers the objects named "Book"
+		// below it), each read on its label over its background and owned by one of the family, whose
+		// clues they are.
+		Book("Chapters/WritersBlock", "WritersBlockLetter", new Vector3(-3f, 1f, 2f), "Dan", letterLabel, "A letter left on the desk.");
+		Book("Chapters/WritersBlock", "WritersBlockNotepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
+		Book("Chapters/WritersBlock", "WritersBlockDrafts", new Vector3(-6f, 1f, 4f), "Dan", letterLabel, "Drafts of a first page, each one shorter.");
+		Book("Chapters/WritersBlock", "WritersBlockJournal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
 		// Aldenia's menu for the week, written anew from her recipes at each chapter.
-		GameObject menu = Book("Chapters/WritersBlock/Book-Menu", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "");
+		GameObject menu = Book("Chapters/WritersBlock", "WritersBlockMenu", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "");
 		menu.AddComponent<AldeniaMenu_Component>().ExposedVariables.SourceList = new[] { "Soup", "Roast chicken", "Pasta", "Fish", "Stew", "Salad", "Pie", "Curry" };
 
 		// The story objects of the first chapter, each of one of the family.
@@ -294,15 +296,18 @@ public static class Scenes
 		}
 	}
 
-	/// <summary>A book where it lies (with its collider), its owner, the label it is read on (over that label's background) and its text.</summary>
-	static GameObject Book(string path, Vector3 position, string owner, GameObject label, string content)
+	/// <summary>A book of a chapter where it lies (with its collider), saved under its own name: its owner, the label it is read on (over that label's background) and its text.</summary>
+	static GameObject Book(string chapter, string saveName, Vector3 position, string owner, GameObject label, string content)
 	{
-		GameObject item = Make(path, typeof(Collider), typeof(Common_Component));
+		GameObject item = new GameObject("Book");
+		item.transform.parent = GameObject.Find(chapter).transform;
+		item.tag = "Book";
 		item.transform.position = position;
 		item.transform.localScale = new Vector3(0.3f, 0.1f, 0.4f);
-		item.tag = "Book";
-		item.GetComponent<Common_Component>().MySaveName = item.name;
-		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
+		item.AddComponent<Collider>();
+		Common_Component common = item.AddComponent<Common_Component>();
+		common.MySaveName = saveName;
+		common.Owner = GameObject.Find(owner);
 		BookSetup_Component book = item.AddComponent<BookSetup_Component>();
 		book.Label = label;
 		book.Sprite = label.GetComponent<LabelInfo_Component>().ExposedVariables.Background;

@@ -32,11 +32,24 @@ public class StoryTests
 		plain.SendCustomEvent(name, uScriptCustomEvent.SendGroup.All, master);
 	}
 
+	/// <summary>The index-th book (in the scene's order) of one of the family.</summary>
+	static GameObject BookOf(string owner, int index)
+	{
+		foreach (BookSetup_Component book in Object.FindObjectsOfType<BookSetup_Component>())
+		{
+			if (book.GetComponent<Common_Component>().Owner == GameObject.Find(owner) && index-- == 0)
+			{
+				return book.gameObject;
+			}
+		}
+		return null;
+	}
+
 	[Fact]
 	public void ABookShownPutsItsTextOnItsLabelAndEscapeClosesIt()
 	{
 		GameObject master = NewGame();
-		GameObject letter = GameObject.Find("Book-Letter");
+		GameObject letter = BookOf("Dan", 0);
 		UILabel label = GameObject.Find("Label-Letter").GetComponent<UILabel>();
 
 		Send(master, "DisplayBook", letter);
@@ -65,5 +78,37 @@ public class StoryTests
 		Send(master, "ExitMemory");
 		Engine.Run(300);
 		Assert.False(memory.InMemory);
+	}
+
+	[Fact]
+	public void ABookReadCountsAClueOfItsOwnerAndEnoughCluesShowTheObjective()
+	{
+		GameObject master = NewGame();
+		HumanChapterData_Component dan = GameObject.Find("Dan").GetComponent<HumanChapterData_Component>();
+		UILabel update = GameObject.Find("Label-ObjectiveUpdate").GetComponent<UILabel>();
+		Assert.Equal(3, dan.NumClues);
+
+		Send(master, "DisplayBook", BookOf("Dan", 0));
+		Engine.Run(120);
+		Assert.Equal(1, dan.NumCluesFound);
+		Assert.Equal("Dan\n1 of 3\nClues Found", update.text);
+		Input.Press(KeyCode.Escape, 2);
+		Engine.Run(120);
+
+		Send(master, "DisplayBook", BookOf("Dan", 1));
+		Engine.Run(120);
+		Assert.Equal(2, dan.NumCluesFound);
+		Assert.Equal("Read Dan's thoughts\nto see what he wants", update.text);
+	}
+
+	[Fact]
+	public void TheFirstChapterKeepsItsStoryObjectsAndTakesTheNextChaptersOutOfPlay()
+	{
+		GameObject master = NewGame();
+		Engine.Run(300);
+		Assert.True(master.GetComponent<SaveAndLoad_Component>().CurChapterReady);
+		Assert.True(GameObject.Find("DanCouch") != null);
+		GameObject next = GameObject.Find("Vacation-DanStoryObject");
+		Assert.Null(next);
 	}
 }
