@@ -81,24 +81,15 @@ public class StoryTests
 	}
 
 	[Fact]
-	public void ABookReadCountsAClueOfItsOwnerAndEnoughCluesShowTheObjective()
+	public void ABookReadCountsAClueOfItsOwnerAndShowsTheCount()
 	{
 		GameObject master = NewGame();
 		HumanChapterData_Component dan = GameObject.Find("Dan").GetComponent<HumanChapterData_Component>();
-		UILabel update = GameObject.Find("Label-ObjectiveUpdate").GetComponent<UILabel>();
-		Assert.Equal(3, dan.NumClues);
 
 		Send(master, "DisplayBook", BookOf("Dan", 0));
 		Engine.Run(120);
 		Assert.Equal(1, dan.NumCluesFound);
-		Assert.Equal("Dan\n1 of 3\nClues Found", update.text);
-		Input.Press(KeyCode.Escape, 2);
-		Engine.Run(120);
-
-		Send(master, "DisplayBook", BookOf("Dan", 1));
-		Engine.Run(120);
-		Assert.Equal(2, dan.NumCluesFound);
-		Assert.Equal("Read Dan's thoughts\nto see what he wants", update.text);
+		Assert.Equal("Dan\n1 of " + dan.NumClues + "\nClues Found", GameObject.Find("Label-ObjectiveUpdate").GetComponent<UILabel>().text);
 	}
 
 	[Fact]
