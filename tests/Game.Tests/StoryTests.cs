@@ -1,6 +1,6 @@
 // The story in the house, from New Game on: a book read and closed, a memory entered and left, a
 // clue found, from the events that the player's use of a book or of a human sends (PlayerInput's
-// "DisplayBook", "Memory" and "ExitMemory").
+// "DisplayBook", "Memory" and "ExitMemory"); and the story objects as the first chapter has them.
 using UnityEngine;
 using Xunit;
 
