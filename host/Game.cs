@@ -1,7 +1,8 @@
 // The start's driver: builds the first scene, runs the frames with the input steps and prints what a
 // player sees (log lines come from the engine stand-in's Debug; label texts, panels, buttons,
 // widgets and story objects shown or hidden, fades of panels and widgets, the view's grayscale, and
-// the scenes loaded are printed here).
+// the scenes loaded are printed here) and hears (each sound's clip and source when it starts and
+// ends, and a volume's changes).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -59,10 +60,48 @@ public static class Game
 		Dictionary<Component, float> fadeStarts = new Dictionary<Component, float>();
 		Dictionary<Component, string> family = new Dictionary<Component, string>();
 		string scene = Engine.CurrentScene;
+		List<Sound> sounds = new List<Sound>();
+		Dictionary<AudioSource, float> volumeStarts = new Dictionary<AudioSource, float>();
+		HashSet<AudioSource> volumeMoved = new HashSet<AudioSource>();
+		List<AudioSource> volumeOrder = new List<AudioSource>();
+		Action<AudioSource, AudioClip, bool> started = (source, clip, oneShot) =>
+		{
+			output.WriteLine("[{0,7:0.00}s] sound {1} starts on {2} at volume {3:0.##}", Time.time, clip.name, source.name, source.volume);
+			sounds.RemoveAll(x => x.Source == source && !x.OneShot && !oneShot);
+			sounds.Add(new Sound { Source = source, Clip = clip, OneShot = oneShot, Ends = Time.time + clip.length });
+		};
+		Action<AudioSource> stopped = source =>
+		{
+			foreach (Sound sound in sounds.FindAll(x => x.Source == source && !x.OneShot))
+			{
+				output.WriteLine("[{0,7:0.00}s] sound {1} stopped on {2}", Time.time, sound.Clip.name, source.name);
+				sounds.Remove(sound);
+			}
+		};
+		Action<AudioSource, float> volume = (source, old) =>
+		{
+			if (!volumeStarts.ContainsKey(source))
+			{
+				volumeStarts[source] = old;
+				volumeOrder.Add(source);
+			}
+			volumeMoved.Add(source);
+		};
+		float listenerFrom = -1f;
+		bool listenerMoved = false;
+		Action<float> listener = old =>
+		{
+			listenerFrom = listenerFrom < 0f ? old : listenerFrom;
+			listenerMoved = true;
+		};
 		GameObject possessed = null;
 		GameObject[] flickered = null;
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
+		AudioListener.VolumeChanged += listener;
+		AudioSource.Started += started;
+		AudioSource.Stopped += stopped;
+		AudioSource.VolumeChanged += volume;
 		try
 		{
 			Scenes.Start();
@@ -85,6 +124,9 @@ public static class Game
 					switched.Clear();
 					alphas.Clear();
 					fadeStarts.Clear();
+					sounds.Clear();
+					volumeStarts.Clear();
+					volumeOrder.Clear();
 					output.WriteLine("[{0,7:0.00}s] scene {1} loaded", Time.time, scene);
 				}
 				Switched(visible, switched, switchedAt, output);
@@ -92,6 +134,21 @@ public static class Game
 				possessed = Possession(possessed, output);
 				flickered = Flicker(flickered, output);
 				Family(family, output);
+				Ended(sounds, output);
+				Volumes(volumeStarts, volumeOrder, volumeMoved, output);
+				if (listenerFrom >= 0f && !listenerMoved)
+				{
+					output.WriteLine("[{0,7:0.00}s] AudioListener volume {1:0.##} -> {2:0.##}", Time.time, listenerFrom, AudioListener.volume);
+					listenerFrom = -1f;
+				}
+				listenerMoved = false;
+			}
+			// What was still changing when the game stopped, as it stands.
+			volumeMoved.Clear();
+			Volumes(volumeStarts, volumeOrder, volumeMoved, output);
+			if (listenerFrom >= 0f && listenerFrom != AudioListener.volume)
+			{
+				output.WriteLine("[{0,7:0.00}s] AudioListener volume {1:0.##} -> {2:0.##}", Time.time, listenerFrom, AudioListener.volume);
 			}
 			return frame;
 		}
@@ -99,6 +156,70 @@ public static class Game
 		{
 			UILabel.TextChanged -= label;
 			GameObject.ActiveChanged -= shown;
+			AudioListener.VolumeChanged -= listener;
+			AudioSource.Started -= started;
+			AudioSource.Stopped -= stopped;
+			AudioSource.VolumeChanged -= volume;
+		}
+	}
+
+	/// <summary>A clip sounding on a source: played as the source's clip, or as a one-shot over it that lasts the clip's length.</summary>
+	class Sound
+	{
+		public AudioSource Source;
+		public AudioClip Clip;
+		public bool OneShot;
+		public float Ends;
+	}
+
+	/// <summary>Prints the sounds that came to their end in this frame (a clip that another replaced on its source is not heard to end).</summary>
+	static void Ended(List<Sound> sounds, TextWriter output)
+	{
+		foreach (Sound sound in sounds.ToArray())
+		{
+			bool gone = sound.Source == null || sound.Source.gameObject == null;
+			bool replaced = !sound.OneShot && !gone && sound.Source.clip != sound.Clip;
+			bool ended = sound.OneShot ? Time.time >= sound.Ends : gone || !sound.Source.isPlaying;
+			if (replaced || ended)
+			{
+				sounds.Remove(sound);
+			}
+			if (ended && !replaced)
+			{
+				output.WriteLine("[{0,7:0.00}s] sound {1} ends on {2}", Time.time, sound.Clip.name, gone ? "(gone)" : sound.Source.name);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Prints a source's volume change once it has stopped changing (a fade, or a value set at once);
+	/// sources that went the same way in the same frame share a line.
+	/// </summary>
+	static void Volumes(Dictionary<AudioSource, float> starts, List<AudioSource> order, HashSet<AudioSource> moved, TextWriter output)
+	{
+		Dictionary<string, List<string>> lines = new Dictionary<string, List<string>>();
+		foreach (AudioSource source in order.ToArray())
+		{
+			if (moved.Contains(source))
+			{
+				continue;
+			}
+			if (source != null && starts[source] != source.volume)
+			{
+				string change = string.Format("volume {0:0.##} -> {1:0.##}", starts[source], source.volume);
+				if (!lines.ContainsKey(change))
+				{
+					lines[change] = new List<string>();
+				}
+				lines[change].Add(source.name);
+			}
+			starts.Remove(source);
+			order.Remove(source);
+		}
+		moved.Clear();
+		foreach (KeyValuePair<string, List<string>> line in lines)
+		{
+			output.WriteLine("[{0,7:0.00}s] {1} {2}", Time.time, string.Join(", ", line.Value), line.Key);
 		}
 	}
 

@@ -1,6 +1,6 @@
 // The story in the house, from New Game on: a book read and closed, a memory entered and left, a
 // clue found, from the events that the player's use of a book or of a human sends (PlayerInput's
-// "DisplayBook", "Memory" and "ExitMemory").
+// "DisplayBook", "Memory" and "ExitMemory"); and the story objects as the first chapter has them.
 using UnityEngine;
 using Xunit;
 
@@ -32,11 +32,24 @@ public class StoryTests
 		plain.SendCustomEvent(name, uScriptCustomEvent.SendGroup.All, master);
 	}
 
+	/// <summary>The index-th book (in the scene's order) of one of the family.</summary>
+	static GameObject BookOf(string owner, int index)
+	{
+		foreach (BookSetup_Component book in Object.FindObjectsOfType<BookSetup_Component>())
+		{
+			if (book.GetComponent<Common_Component>().Owner == GameObject.Find(owner) && index-- == 0)
+			{
+				return book.gameObject;
+			}
+		}
+		return null;
+	}
+
 	[Fact]
 	public void ABookShownPutsItsTextOnItsLabelAndEscapeClosesIt()
 	{
 		GameObject master = NewGame();
-		GameObject letter = GameObject.Find("Book-Letter");
+		GameObject letter = BookOf("Dan", 0);
 		UILabel label = GameObject.Find("Label-Letter").GetComponent<UILabel>();
 
 		Send(master, "DisplayBook", letter);
@@ -65,5 +78,28 @@ public class StoryTests
 		Send(master, "ExitMemory");
 		Engine.Run(300);
 		Assert.False(memory.InMemory);
+	}
+
+	[Fact]
+	public void ABookReadCountsAClueOfItsOwnerAndShowsTheCount()
+	{
+		GameObject master = NewGame();
+		HumanChapterData_Component dan = GameObject.Find("Dan").GetComponent<HumanChapterData_Component>();
+
+		Send(master, "DisplayBook", BookOf("Dan", 0));
+		Engine.Run(120);
+		Assert.Equal(1, dan.NumCluesFound);
+		Assert.Equal("Dan\n1 of " + dan.NumClues + "\nClues Found", GameObject.Find("Label-ObjectiveUpdate").GetComponent<UILabel>().text);
+	}
+
+	[Fact]
+	public void TheFirstChapterKeepsItsStoryObjectsAndTakesTheNextChaptersOutOfPlay()
+	{
+		GameObject master = NewGame();
+		Engine.Run(300);
+		Assert.True(master.GetComponent<SaveAndLoad_Component>().CurChapterReady);
+		Assert.True(GameObject.Find("DanCouch") != null);
+		GameObject next = GameObject.Find("Vacation-DanStoryObject");
+		Assert.Null(next);
 	}
 }
