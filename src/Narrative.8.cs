@@ -1364,7 +1364,8 @@ public partial class Narrative : uScriptLogic
 
     void Relay_OnOut_194()
     {
-        // No link from this output is known (see /work/tools/GRAPHS.md).
+        // The white fade switched on (194) fades in (306, on the same Sprite-WhiteFade's alpha 192), as 161 does with 305.
+        Relay_Begin_306();
     }
 
     void Relay_OffOut_194()

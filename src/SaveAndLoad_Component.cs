@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
@@ -35,6 +36,7 @@ public class SaveAndLoad_Component : uScriptCode
     bool _gameStarted;
     bool _chapterSent;
     bool possessionRestored;
+    bool newLevelRequested;
 
     void Start()
     {
@@ -50,6 +52,7 @@ public class SaveAndLoad_Component : uScriptCode
             events = gameObject.AddComponent<uScript_CustomEvent>();
         }
         events.OnCustomEvent += OnCustomEvent;
+        events.OnCustomEvent += LoadNewLevel;
         GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += SavePossession;
         // The level's objects are all there once they start; its sounds come with it.
         LevelLoaded = true;
@@ -130,6 +133,28 @@ public class SaveAndLoad_Component : uScriptCode
         {
             PossCamRot = VectorValue(text);
         }
+    }
+
+    /// <summary>
+    /// "LoadNewLevel" (the Narrative's end of a chapter, once its white fade is full): the game is
+    /// saved as the quit saves it, and once the save is written (the frame after) the house is
+    /// loaded anew through the loading scene; its chapter selection then starts from that save.
+    /// </summary>
+    void LoadNewLevel(object sender, uScript_CustomEvent.CustomEventBoolArgs e)
+    {
+        if (e.EventName != "LoadNewLevel" || newLevelRequested)
+        {
+            return;
+        }
+        ESLoc.GetComponent<EasySaveHelper>().SaveTheGame();
+        newLevelRequested = true;
+        StartCoroutine(LoadHouseOnceSaved());
+    }
+
+    IEnumerator LoadHouseOnceSaved()
+    {
+        yield return null;
+        Application.LoadLevel("NewGameScene");
     }
 
     static string VectorText(Vector3 v)

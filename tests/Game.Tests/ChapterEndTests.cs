@@ -1,4 +1,5 @@
 // A chapter's end and what follows it: the next chapter, the save, and Continue resuming from it.
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -90,5 +91,22 @@ public class ChapterEndTests
 		}
 
 		Assert.True(ended);
+	}
+
+	[Fact]
+	public void LoadNewLevelSavesTheGameAndLoadsTheHouseAnewFromThatSave()
+	{
+		string data = Play.Fresh();
+		Play.Run(data, 720, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
+		GameObject master = GameObject.Find("_uScript");
+		// What the Narrative sends once its end-of-chapter white fade (306) is full.
+		new uScriptAct_SendCustomEvent().SendCustomEvent("LoadNewLevel", uScriptCustomEvent.SendGroup.All, master);
+		Engine.Run(400);
+
+		Assert.Equal("House_Gameplay", Engine.CurrentScene);
+		Assert.NotSame(master, GameObject.Find("_uScript"));
+		Dictionary<string, string> save = ES2.LoadDictionary<string, string>("SaveGame?tag=SaveData");
+		Assert.Equal("true", save["WritersBlockCur"]);
+		Assert.NotNull(GameObject.Find("Button-Continue"));
 	}
 }
