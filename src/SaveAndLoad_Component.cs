@@ -136,9 +136,10 @@ public class SaveAndLoad_Component : uScriptCode
     }
 
     /// <summary>
-    /// "LoadNewLevel" (the Narrative's end of a chapter, once its white fade is full): the game is
-    /// saved as the quit saves it, and once the save is written (the frame after) the house is
-    /// loaded anew through the loading scene; its chapter selection then starts from that save.
+    /// "LoadNewLevel" (sent by the Narrative once its white fade is full): the frame after, when the
+    /// event's other listeners have done their part (the humans' fresh outfits), the game is saved as
+    /// the quit saves it, and once the save is written (the frame after that) the house is loaded
+    /// anew through the loading scene; its chapter selection then starts from that save.
     /// </summary>
     void LoadNewLevel(object sender, uScript_CustomEvent.CustomEventBoolArgs e)
     {
@@ -146,13 +147,14 @@ public class SaveAndLoad_Component : uScriptCode
         {
             return;
         }
-        ESLoc.GetComponent<EasySaveHelper>().SaveTheGame();
         newLevelRequested = true;
-        StartCoroutine(LoadHouseOnceSaved());
+        StartCoroutine(SaveAndLoadHouse());
     }
 
-    IEnumerator LoadHouseOnceSaved()
+    IEnumerator SaveAndLoadHouse()
     {
+        yield return null;
+        ESLoc.GetComponent<EasySaveHelper>().SaveTheGame();
         yield return null;
         Application.LoadLevel("NewGameScene");
     }

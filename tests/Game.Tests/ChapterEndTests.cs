@@ -99,14 +99,18 @@ public class ChapterEndTests
 		string data = Play.Fresh();
 		Play.Run(data, 720, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
 		GameObject master = GameObject.Find("_uScript");
-		// What the Narrative sends once its end-of-chapter white fade (306) is full.
+		// What the Narrative sends once its white fade (306) is full.
 		new uScriptAct_SendCustomEvent().SendCustomEvent("LoadNewLevel", uScriptCustomEvent.SendGroup.All, master);
+		// Its other listeners act on it first: a human draws a fresh outfit, which the save then holds.
+		HumanOutfit outfit = GameObject.Find("Aldenia").GetComponent<HumanOutfit_Component>().ExposedVariables;
+		int drawn = outfit.CurOutfit;
 		Engine.Run(400);
 
 		Assert.Equal("House_Gameplay", Engine.CurrentScene);
 		Assert.NotSame(master, GameObject.Find("_uScript"));
 		Dictionary<string, string> save = ES2.LoadDictionary<string, string>("SaveGame?tag=SaveData");
 		Assert.Equal("true", save["WritersBlockCur"]);
+		Assert.Equal(drawn.ToString(), save["AldeniaCurOutfit"]);
 		Assert.NotNull(GameObject.Find("Button-Continue"));
 	}
 }
