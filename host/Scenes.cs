@@ -111,7 +111,6 @@ public static class Scenes
 			master.AddComponent(graph);
 		}
 		BuildPossession(master);
-		BuildTutorial(master);
 		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
 		master.GetComponent<FocusManager_Component>().Focus = true;
 		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
@@ -148,6 +147,7 @@ public static class Scenes
 		BuildMenuLeftovers();
 		BuildChapters(master);
 		BuildStory(master);
+		BuildTutorial(master);
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -342,18 +342,22 @@ public static class Scenes
 		// The trigger volumes (a collider's box: its position and scale): the player starts inside the
 		// movement one, around the lamp, and leaves it by emerging; the office, with its hanging light,
 		// is off the hall.
-		Volume("IntroTriggerMovement", new Vector3(0f, 2.5f, 0f), new Vector3(2f, 2f, 2f));
+		Volume("IntroTriggerMovement", new Vector3(0f, 2.5f, -4f), new Vector3(2f, 2f, 2f));
 		Volume("IntroTriggerOffice", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
 		Fixture("Possessables/Light-Office", new Vector3(-10f, 2.5f, 14f));
-		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, 0f), new Vector3(2f, 2f, 2f));
+		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, -4f), new Vector3(2f, 2f, 2f));
 		Volume("VolumeTriggerMaster", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
 		// The letter the tutorial asks the player to read: a book at eye height by the lamp, with the
 		// spot the view's ray checks.
 		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
 		letter.tag = "Book";
-		letter.transform.position = new Vector3(2f, 1.6f, 3f);
+		letter.transform.position = new Vector3(2f, 1.6f, -1f);
 		letter.GetComponent<Common_Component>().RaySpot = letter.transform.position;
-		letter.AddComponent<BookSetup_Component>();
+		BookSetup_Component book = letter.AddComponent<BookSetup_Component>();
+		// It is read as a letter is, on the letter's label over its background.
+		book.Label = GameObject.Find("Label-Letter");
+		book.Sprite = GameObject.Find("BackgroundLetter");
+		book.Content = "Welcome home.";
 		foreach (string place in new[] { "Intro", "IntroLuggage", "IntroMasterDoor", "IntroCoreLoop",
 			"DenChair", "TommyFloorDen2", "DanStoryNotebook", "SearchSpotFront", "ThoughtTextDan", "1LookTarget", "5DanStartSpot", "2AldeniaStartSpot" })
 		{
@@ -365,7 +369,7 @@ public static class Scenes
 			GameObject.Find(human).AddComponent<HumanBarkMuffling_Component>();
 		}
 		// A new game starts with the ghost in the lamp by the door (a save replaces it with the object it was in).
-		Fixture("Possessables/IntroLamp", new Vector3(0f, 2.5f, 0f));
+		Fixture("Possessables/IntroLamp", new Vector3(0f, 2.5f, -4f));
 		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = GameObject.Find("IntroLamp");
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
 		// their keys as the help says them (fitted to the player's bindings when shown), and possessing

@@ -857,12 +857,23 @@ public partial class Narrative : uScriptLogic
    }
 
    /// <summary>
-   /// Reached when the white fade finishes. No link from its outputs is known.
+   /// Reached when the white fade finishes. Before the intro is done (the tutorial's whisper), the
+   /// fade ends it: IntroDone is set (428 to 430). No link from the True output is known.
    /// </summary>
    void Relay_In_427()
    {
       logic_uScriptCon_CompareBool_Bool_427 = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_426_Get_Refresh();
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_427.In(logic_uScriptCon_CompareBool_Bool_427);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_427.False)
+      {
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_428.True(out logic_uScriptAct_SetBool_Target_428);
+         property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_430 = logic_uScriptAct_SetBool_Target_428;
+         IntroScripting_Component intro = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_430 == null ? null : property_IntroDone_Detox_ScriptEditor_Parameter_Instance_430.GetComponent<IntroScripting_Component>();
+         if (intro != null)
+         {
+            intro.IntroDone = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_430;
+         }
+      }
    }
 
    /// <summary>
