@@ -343,10 +343,10 @@ public static class Scenes
 		// movement one, around the lamp, and leaves it by emerging; the office, with its hanging light,
 		// is off the hall.
 		Volume("IntroTriggerMovement", new Vector3(0f, 2.5f, -4f), new Vector3(2f, 2f, 2f));
-		Volume("IntroTriggerOffice", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
-		Fixture("Possessables/Light-Office", new Vector3(-10f, 2.5f, 14f));
+		Volume("IntroTriggerOffice", new Vector3(-5.5f, 5f, 18f), new Vector3(6f, 6f, 6f));
+		Fixture("Possessables/Light-Office", new Vector3(-5.5f, 5f, 18f));
 		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, -4f), new Vector3(2f, 2f, 2f));
-		Volume("VolumeTriggerMaster", new Vector3(-10f, 2f, 14f), new Vector3(6f, 6f, 6f));
+		Volume("VolumeTriggerMaster", new Vector3(-5.5f, 5f, 18f), new Vector3(6f, 6f, 6f));
 		// The letter the tutorial asks the player to read: a book at eye height by the lamp, with the
 		// spot the view's ray checks.
 		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
@@ -377,6 +377,7 @@ public static class Scenes
 		Training training = master.AddComponent<Training_Component>().ExposedVariables;
 		training.MovementMessage = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
 		training.PossessMessage = training.PossessMessageCasual;
+		training.GetawayMessage = "You have been seen. Get away and hide in a light.";
 		master.AddComponent<IntroCoreLoop_Component>();
 	}
 

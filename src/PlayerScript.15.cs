@@ -651,9 +651,14 @@ public partial class PlayerScript : uScriptLogic
       property_volume_Detox_ScriptEditor_Parameter_volume_316_Set_Refresh();
    }
 
+   /// <summary>
+   /// "StartCoreLoop": the loading screen is looked up, found or not (a game started in the house
+   /// has none), and the chapter's intro is then complete (23), which the prologue waits on.
+   /// </summary>
    private void Relay_In_338()
    {
       logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_338.In(logic_uScriptAct_GetGameObjectByName_Name_338, out logic_uScriptAct_GetGameObjectByName_gameObject_338);
+      Relay_True_23();
    }
 
    /// <summary>
