@@ -25,6 +25,7 @@ public static class Scenes
 	{
 		Engine.RegisterScene(First, BuildHouse);
 		Engine.RegisterScene(Loading, BuildLoading);
+		Engine.RegisterResource("TalkTurd", TalkTurdPrefab);
 		SceneManager.LoadScene(First);
 	}
 
@@ -99,6 +100,7 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Options/" + option + "Descrip-Label", typeof(UILabel));
 		}
 
+		BuildMusic(master);
 		BuildFamily(master, dan, aldenia, tommy);
 
 		// The graphs wake last, when every object they look up is there. The master's graphs sit on
@@ -241,6 +243,88 @@ public static class Scenes
 	}
 
 	/// <summary>
+	/// The house's music and sounds: the piano (the Pianist graph on the master, its keys, each an
+	/// audio source that the graphs find by name, and the scales it draws its songs from), the
+	/// keyboard's notes in the game's Resources and the sound effects that LoadSFX holds. The sound
+	/// files are not part of the project: each is a blank placeholder with its name and length.
+	/// </summary>
+	static void BuildMusic(GameObject master)
+	{
+		// A scale for the Pianist: the keyboard's notes of these names, in every octave.
+		Func<string, string[], GameObject> scale = (name, notes) =>
+		{
+			List<string> paths = new List<string>();
+			for (int octave = 3; octave <= 5; octave++)
+			{
+				foreach (string note in notes)
+				{
+					paths.Add("Piano/" + note + octave);
+				}
+			}
+			GameObject made = Make("Scales/" + name, typeof(Scale_Component));
+			made.GetComponent<Scale_Component>().Notes = paths.ToArray();
+			return made;
+		};
+		// A blank placeholder for a sound file: its name and length (mono, 44.1 kHz).
+		Func<string, float, AudioClip> clip = (name, seconds) => AudioClip.Create(name, (int)(seconds * 44100), 1, 44100, false);
+		string[] names = { "C", "C#", "D", "Eb", "E", "F", "F#", "G", "Ab", "A", "Bb", "B" };
+		List<string> keyboard = new List<string>();
+		for (int octave = 3; octave <= 5; octave++)
+		{
+			foreach (string note in names)
+			{
+				string path = "Piano/" + note + octave;
+				AudioClip made = clip("Piano-" + note + octave, 2.5f);
+				Engine.RegisterResource(path, () => made);
+				keyboard.Add(path);
+			}
+		}
+		LoadSFX_Component sfx = master.GetComponent<LoadSFX_Component>();
+		sfx.NotePaths = keyboard.ToArray();
+		sfx.ScaleList = new[] { scale("Scale-CMajor", new[] { "C", "D", "E", "F", "G", "A", "B" }), scale("Scale-GMajor", new[] { "G", "A", "B", "C", "D", "E", "F#" }),
+			scale("Scale-DMinor", new[] { "D", "E", "F", "G", "A", "Bb", "C" }), scale("Scale-EbMajor", new[] { "Eb", "F", "G", "Ab", "Bb", "C", "D" }) };
+		sfx.Absorb = clip("Absorb", 1.5f);
+		sfx.Book = clip("Book", 0.8f);
+		sfx.DoorOpen = clip("DoorOpen", 1.2f);
+		sfx.DoorClose = clip("DoorClose", 1f);
+		sfx.IntroCar = clip("IntroCar", 8f);
+		sfx.PossJump = clip("PossJump", 0.6f);
+		sfx.Whisper = clip("Whisper", 2f);
+
+		Pianist pianist = master.AddComponent<Pianist_Component>().ExposedVariables;
+		GameObject[] keys = new GameObject[12];
+		for (int i = 0; i < keys.Length; i++)
+		{
+			keys[i] = Make("Piano/PianoKey" + (i + 1), typeof(AudioSource));
+			keys[i].GetComponent<AudioSource>().playOnAwake = false;
+		}
+		pianist.PianoKeys = keys;
+		pianist.WrapScale = scale("Scale-Wrapup", new[] { "C", "D", "E", "G", "A" });
+		pianist.BPMMin = 60f;
+		pianist.BPMMax = 90f;
+		pianist.LengthMin = 3;
+		pianist.LengthMax = 7;
+		pianist.PhraseDelayMin = 0.5f;
+		pianist.PhraseDelayMax = 1.5f;
+		pianist.ChordChanceMin = 0.2f;
+		pianist.ChordChanceMax = 0.5f;
+		pianist.ComboChanceMin = 0.1f;
+		pianist.ComboChanceMax = 0.3f;
+		pianist.BackupNumMin = 1;
+		pianist.BackupNumMax = 2;
+		pianist.BackupChanceMin = 0.1f;
+		pianist.BackupChanceMax = 0.3f;
+		pianist.RunComboChanceMin = 0.1f;
+		pianist.JumpChanceMin = 0.05f;
+		pianist.JumpChanceMax = 0.2f;
+		// The AudioMaster graph's levels: each effect's own (full) and the share of the music volume
+		// that is left under a book's reading (DuckMusic).
+		AudioMaster_Component levels = master.GetComponent<AudioMaster_Component>();
+		levels.VolAbsorb = levels.VolBook = levels.VolPossJump = levels.VolWhisper = levels.VolVoiceOver = 1f;
+		levels.ReadingVolMult = 0.4f;
+	}
+
+	/// <summary>
 	/// The story in the house: the reading screen (the book's labels over their backgrounds), the
 	/// first chapter's books and story objects, and the graphs of reading, memories, clues and
 	/// objectives on the master.
@@ -269,13 +353,15 @@ public static class Scenes
 		GameObject.Find("Dan").GetComponent<HumanAI_Component>().Male = true;
 		GameObject.Find("Tommy").GetComponent<HumanAI_Component>().Male = true;
 
-		// The first chapter's writings: books of the chapter (tag "Book" below it), each read on
-		// its label over its background and owned by one of the family, whose clues they are.
-		Book("Chapters/WritersBlock/Book-Letter", new Vector3(-3f, 1f, 2f), "Dan", letterLabel, "A letter left on the desk.");
-		Book("Chapters/WritersBlock/Book-Notepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
-		Book("Chapters/WritersBlock/Book-Journal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
+		// The first chapter's writings: its books (the chapter's graph gathers the objects named "Book"
+		// below it), each read on its label over its background and owned by one of the family, whose
+		// clues they are.
+		Book("Chapters/WritersBlock", "WritersBlockLetter", new Vector3(-3f, 1f, 2f), "Dan", letterLabel, "A letter left on the desk.");
+		Book("Chapters/WritersBlock", "WritersBlockNotepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
+		Book("Chapters/WritersBlock", "WritersBlockDrafts", new Vector3(-6f, 1f, 4f), "Dan", letterLabel, "Drafts of a first page, each one shorter.");
+		Book("Chapters/WritersBlock", "WritersBlockJournal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
 		// Aldenia's menu for the week, written anew from her recipes at each chapter.
-		GameObject menu = Book("Chapters/WritersBlock/Book-Menu", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "");
+		GameObject menu = Book("Chapters/WritersBlock", "WritersBlockMenu", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "");
 		menu.AddComponent<AldeniaMenu_Component>().ExposedVariables.SourceList = new[] { "Soup", "Roast chicken", "Pasta", "Fish", "Stew", "Salad", "Pie", "Curry" };
 
 		// The story objects of the first chapter, each of one of the family.
@@ -294,15 +380,18 @@ public static class Scenes
 		}
 	}
 
-	/// <summary>A book where it lies (with its collider), its owner, the label it is read on (over that label's background) and its text.</summary>
-	static GameObject Book(string path, Vector3 position, string owner, GameObject label, string content)
+	/// <summary>A book of a chapter where it lies (with its collider), saved under its own name: its owner, the label it is read on (over that label's background) and its text.</summary>
+	static GameObject Book(string chapter, string saveName, Vector3 position, string owner, GameObject label, string content)
 	{
-		GameObject item = Make(path, typeof(Collider), typeof(Common_Component));
+		GameObject item = new GameObject("Book");
+		item.transform.parent = GameObject.Find(chapter).transform;
+		item.tag = "Book";
 		item.transform.position = position;
 		item.transform.localScale = new Vector3(0.3f, 0.1f, 0.4f);
-		item.tag = "Book";
-		item.GetComponent<Common_Component>().MySaveName = item.name;
-		item.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
+		item.AddComponent<Collider>();
+		Common_Component common = item.AddComponent<Common_Component>();
+		common.MySaveName = saveName;
+		common.Owner = GameObject.Find(owner);
 		BookSetup_Component book = item.AddComponent<BookSetup_Component>();
 		book.Label = label;
 		book.Sprite = label.GetComponent<LabelInfo_Component>().ExposedVariables.Background;
@@ -470,9 +559,17 @@ public static class Scenes
 		{
 			Voice(human);
 			Clips(human, 1f, "Walk", "WalkUp", "WalkDown", "Search");
-			human.AddComponent<HumanAI_Component>();
+			// The eyes' place on the body, which HumanAI puts them at (its inspector's EyePos).
+			human.AddComponent<HumanAI_Component>().ExposedVariables.EyePos = new Vector3(0f, 1.6f, 0f);
 			human.AddComponent<HumanOutfit_Component>();
-			Make(human.name + "/TalkProbe");
+			// The body's collider (the talk probes' ray meets it) and the probe, a trigger around the
+			// human out of the view's ray (layer 2, "Ignore Raycast"), that meets the others nearby.
+			human.tag = "Human";
+			human.AddComponent<Collider>();
+			GameObject probe = Make(human.name + "/TalkProbe", typeof(Collider));
+			probe.layer = 2;
+			probe.GetComponent<Collider>().isTrigger = true;
+			probe.transform.localScale = new Vector3(8f, 3f, 8f);
 			human.AddComponent<TalkProbe_Component>();
 		}
 		master.AddComponent<TalkManager_Component>();
@@ -585,5 +682,11 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
 		}
 		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
+	}
+
+	/// <summary>The TalkTurd prefab in the game's resources: the marker TalkProbe spawns under a human for a greeting, with its graph.</summary>
+	static UnityEngine.Object TalkTurdPrefab()
+	{
+		return new GameObject("TalkTurd", typeof(TalkTurd_Component));
 	}
 }
