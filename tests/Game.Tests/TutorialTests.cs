@@ -1,6 +1,7 @@
 // The tutorial, from the start as a player would take it: Yes at the tutorial question shows its hints
 // one after another as the player does what they ask; No skips them.
 using System;
+using UnityEngine;
 using Xunit;
 
 public class TutorialTests
@@ -32,5 +33,61 @@ public class TutorialTests
 		Assert.True(training.Bypass);
 		Assert.True(training.Movement);
 		Assert.True(master.GetComponent<IntroCoreLoop_Component>().CoreLoopDone);
+	}
+
+	[Fact]
+	public void YesThroughTheUpstairsOfficeEndsTheIntroAndStartsThePrologue()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		PlayerInputPoss possess = master.GetComponent<PlayerInputPoss_Component>().ExposedVariables;
+		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
+		KeyCode poss = master.GetComponent<Controls_Component>().KeyPoss;
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonYes").SendMessage("OnClick");
+		Engine.Run(300);
+		Input.Press(KeyCode.W, 20);
+		Engine.Run(200);
+		Input.Press(KeyCode.E, 2);
+		Engine.Run(200);
+		// The letter read: the use of a book is not there yet, so its event is sent as the use would.
+		uScriptAct_SendCustomEventGameObject read = new uScriptAct_SendCustomEventGameObject();
+		read.SetParent(master);
+		read.SendCustomEvent("DisplayBook", GameObject.Find("WelcomeLetter"), uScriptCustomEvent.SendGroup.All, master);
+		Engine.Run(200);
+		Input.Press(KeyCode.Escape, 2);
+		Engine.Run(100);
+		// Out towards the hall's light, into it, past its hint, out of it and aside till the office's is in view.
+		Input.Press(KeyCode.W, 40);
+		Engine.Run(100);
+		Input.Press(poss, 2);
+		Engine.Run(200);
+		Assert.True(input.Possessing);
+		Input.Press(KeyCode.E, 2);
+		Engine.Run(200);
+		Input.Press(poss, 2);
+		Engine.Run(60);
+		Input.Press(KeyCode.A, 70);
+		Engine.Run(80);
+		Assert.Same(GameObject.Find("Light-Office"), possess.PossObj);
+		Assert.False(master.GetComponent<IntroScripting_Component>().IntroDone);
+
+		System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+		Action<UILabel, string> label = (l, text) => seen.Add(l.name + ": " + text);
+		UILabel.TextChanged += label;
+		try
+		{
+			Input.Press(poss, 2);
+			Engine.Run(900);
+		}
+		finally
+		{
+			UILabel.TextChanged -= label;
+		}
+		// The whisper's white fade ends the intro, "Six Days Later", and the prologue starts.
+		Assert.True(master.GetComponent<IntroScripting_Component>().IntroDone);
+		Assert.True(GameObject.Find("Player").GetComponent<PlayerScript_Component>().ChapterIntroComplete);
+		Assert.Contains("Label-CenterTitle: Six Days Later", seen);
+		Assert.Contains("Label-TrainingNonModal: Return to the office\nand look for a clue", seen);
 	}
 }
