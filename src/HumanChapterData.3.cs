@@ -548,7 +548,7 @@ public partial class HumanChapterData : uScriptLogic
     }
     /// <summary>
     /// The entry points and node outputs below are the ones this graph's handlers call. No part of
-    /// the graph shows where they lead (see /work/tools/GRAPHS.md), so they end here.
+    /// the graph shows where they lead, so they end here.
     /// </summary>
     private void Relay_uScriptStart_9() {
     }

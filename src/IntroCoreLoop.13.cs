@@ -859,17 +859,17 @@ public partial class IntroCoreLoop : uScriptLogic
 
    private void Relay_OnOut_222()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_OffOut_222()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_ToggleOut_222()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_TurnOff_222()
@@ -885,12 +885,12 @@ public partial class IntroCoreLoop : uScriptLogic
 
    private void Relay_OffOut_223()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_ToggleOut_223()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_TurnOn_223()
@@ -906,7 +906,7 @@ public partial class IntroCoreLoop : uScriptLogic
 
    private void Relay_Out_227()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_Close_227()
@@ -1006,17 +1006,17 @@ public partial class IntroCoreLoop : uScriptLogic
 
    private void Relay_OnOut_252()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_OffOut_252()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_ToggleOut_252()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_Out_262()
@@ -1057,17 +1057,17 @@ public partial class IntroCoreLoop : uScriptLogic
 
    private void Relay_OnOut_273()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_OffOut_273()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_ToggleOut_273()
    {
-      // No link from this output is known (see /work/tools/GRAPHS.md).
+      // No link from this output is known.
    }
 
    private void Relay_OnReceiveSignal_275()

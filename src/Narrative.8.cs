@@ -1237,12 +1237,12 @@ public partial class Narrative : uScriptLogic
 
     void Relay_OffOut_161()
     {
-        // No link from this output is known (see /work/tools/GRAPHS.md).
+        // No link from this output is known.
     }
 
     void Relay_ToggleOut_161()
     {
-        // No link from this output is known (see /work/tools/GRAPHS.md).
+        // No link from this output is known.
     }
 
     /// <summary>
@@ -1359,7 +1359,7 @@ public partial class Narrative : uScriptLogic
 
     void Relay_Out_191()
     {
-        // No link from this output is known (see /work/tools/GRAPHS.md).
+        // No link from this output is known.
     }
 
     void Relay_OnOut_194()
@@ -1370,12 +1370,12 @@ public partial class Narrative : uScriptLogic
 
     void Relay_OffOut_194()
     {
-        // No link from this output is known (see /work/tools/GRAPHS.md).
+        // No link from this output is known.
     }
 
     void Relay_ToggleOut_194()
     {
-        // No link from this output is known (see /work/tools/GRAPHS.md).
+        // No link from this output is known.
     }
 
     void Relay_TurnOn_194()

@@ -113,7 +113,7 @@ public partial class RelationshipMath : uScriptLogic
     }
 
     /// <summary>
-    /// The SetBool target of this node is not known (see /work/tools/GRAPHS.md).
+    /// The SetBool target of this node is not known.
     /// </summary>
     private void Relay_True_89()
     {
