@@ -542,6 +542,8 @@ public partial class UseLabel : uScriptLogic
         bool test_3 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_80.MissingTags;
         if(test_2 == true)
         {
+            // A book: the use key's switch goes to the use (SetInt 3, then the left button's 63), then its prompt.
+            Relay_In_3();
             Relay_In_132();
         }
         if(test_3 == true)

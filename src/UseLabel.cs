@@ -1777,7 +1777,8 @@ public partial class UseLabel : uScriptLogic
    private int logic_uScriptAct_SetInt_Value_25 = (int)0;
    private int logic_uScriptAct_SetInt_Value_26 = (int)0;
    private int logic_uScriptAct_SetInt_Value_28 = (int)0;
-   private int logic_uScriptAct_SetInt_Value_3 = (int)0;
+   // A book in view: output 1 of PlayerInput's SpaceSwitch, the use of a book or a diorama's journal ("DisplayBook").
+   private int logic_uScriptAct_SetInt_Value_3 = (int)1;
    private int logic_uScriptAct_SetInt_Value_4 = (int)0;
    private int logic_uScriptAct_SetInt_Value_41 = (int)0;
    private int logic_uScriptAct_SetInt_Value_43 = (int)0;
@@ -1795,7 +1796,8 @@ public partial class UseLabel : uScriptLogic
    private int logic_uScriptAct_SetInt_Value_96 = (int)6;
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_38 = new string[] {};
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_58 = new string[] {};
-   private string[] logic_uScriptCon_GameObjectHasTag_Tag_80 = new string[] {};
+   // The books: their prompt is "E: Open" (node 179), and PlayerInput's use shows them with "DisplayBook".
+   private string[] logic_uScriptCon_GameObjectHasTag_Tag_80 = new string[] {"Book"};
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_89 = new string[] {};
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_94 = new string[] {};
    private string property_text_Detox_ScriptEditor_Parameter_text_0 = "";

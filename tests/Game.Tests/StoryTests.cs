@@ -1,6 +1,7 @@
-// The story in the house, from New Game on: a book read and closed, a memory entered and left, a
-// clue found, from the events that the player's use of a book or of a human sends (PlayerInput's
-// "DisplayBook", "Memory" and "ExitMemory"); and the story objects as the first chapter has them.
+// The story in the house, from New Game on: a book opened with the use key and closed; a memory
+// entered and left and a clue found, from the events that the player's use of a human or a book
+// sends (PlayerInput's "Memory", "ExitMemory" and "DisplayBook"); and the story objects as the
+// first chapter has them.
 using UnityEngine;
 using Xunit;
 
@@ -46,16 +47,22 @@ public class StoryTests
 	}
 
 	[Fact]
-	public void ABookShownPutsItsTextOnItsLabelAndEscapeClosesIt()
+	public void TheUseKeyOpensTheBookInViewAndEscapeClosesIt()
 	{
 		GameObject master = NewGame();
-		GameObject letter = BookOf("Dan", 0);
-		UILabel label = GameObject.Find("Label-Letter").GetComponent<UILabel>();
+		// Once the chapter's title page has closed, the ghost walks to the bedroom's journal; the
+		// use prompt names it, and the use key (PlayerInput's SpaceSwitch, Space) opens it.
+		Engine.Run(400);
+		Input.Press(KeyCode.A, 100);
+		Engine.Run(150);
+		GameObject book = master.GetComponent<PlayerInputUse_Component>().UseObj;
+		Assert.Equal("Book", book.tag);
+		UILabel label = book.GetComponent<BookSetup_Component>().Label.GetComponent<UILabel>();
 
-		Send(master, "DisplayBook", letter);
+		Input.Press(KeyCode.Space, 2);
 		Engine.Run(120);
 		Assert.True(master.GetComponent<Reading_Component>().DisplayBook);
-		Assert.Equal(letter.GetComponent<BookSetup_Component>().Content, label.text);
+		Assert.Equal(book.GetComponent<BookSetup_Component>().Content, label.text);
 		Assert.True(label.gameObject.activeInHierarchy);
 
 		// Escape while a book is shown closes it (PlayerInput sends "HideBook").
