@@ -436,11 +436,11 @@ public static class Scenes
 		Fixture("Possessables/Light-Office", new Vector3(-5.5f, 5f, 18f));
 		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, -4f), new Vector3(2f, 2f, 2f));
 		Volume("VolumeTriggerMaster", new Vector3(-5.5f, 5f, 18f), new Vector3(6f, 6f, 6f));
-		// The letter the tutorial asks the player to read: a book at eye height by the lamp, with the
-		// spot the view's ray checks.
+		// The letter the tutorial asks the player to read: a book at the emerged ghost's eye height just
+		// ahead of the lamp, with the spot the view's ray checks.
 		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
 		letter.tag = "Book";
-		letter.transform.position = new Vector3(2f, 1.6f, -1f);
+		letter.transform.position = new Vector3(1f, 4.1f, -0.5f);
 		letter.GetComponent<Common_Component>().RaySpot = letter.transform.position;
 		BookSetup_Component book = letter.AddComponent<BookSetup_Component>();
 		// It is read as a letter is, on the letter's label over its background.

@@ -50,11 +50,10 @@ public class TutorialTests
 		Engine.Run(200);
 		Input.Press(KeyCode.E, 2);
 		Engine.Run(200);
-		// The letter read: the use of a book is not there yet, so its event is sent as the use would.
-		uScriptAct_SendCustomEventGameObject read = new uScriptAct_SendCustomEventGameObject();
-		read.SetParent(master);
-		read.SendCustomEvent("DisplayBook", GameObject.Find("WelcomeLetter"), uScriptCustomEvent.SendGroup.All, master);
+		// The letter, in view once the ghost has emerged, read with the use key.
+		Input.Press(KeyCode.Space, 2);
 		Engine.Run(200);
+		Assert.True(master.GetComponent<Reading_Component>().DisplayBook);
 		Input.Press(KeyCode.Escape, 2);
 		Engine.Run(100);
 		// Out towards the hall's light, into it, past its hint, out of it and aside till the office's is in view.
