@@ -835,7 +835,7 @@ public partial class UseLabel : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_151.In(logic_uScriptCon_CompareBool_Bool_151);
     }
     /// <summary>
-    /// ValidHum branch: writes SpaceSwitch_153. What follows is not linked (see 140).
+    /// ValidHum branch: gives the use key the memory (SpaceSwitch_153 = 4). What follows is not linked (see 140).
     /// </summary>
     private void Relay_In_152()
     {

@@ -1819,7 +1819,8 @@ public partial class UseLabel : uScriptLogic
    private string property_text_Detox_ScriptEditor_Parameter_text_92 = "";
    private string property_text_Detox_ScriptEditor_Parameter_text_99 = "";
    private string property_MyName_Detox_ScriptEditor_Parameter_MyName_60 = "";
-   private int logic_uScriptAct_SetInt_Value_152 = (int)0;
+   // A human in view (ValidHum, as MemoryCloud reads it): output 4 of PlayerInput's SpaceSwitch, which sends "Memory" for a Human and "ExitMemory" in a memory.
+   private int logic_uScriptAct_SetInt_Value_152 = (int)4;
    private string logic_ControlString_Original_String_178 = "E: Use";
    private string logic_ControlString_Original_String_179 = "E: Open";
    private string logic_ControlString_Original_String_180 = "";
