@@ -359,7 +359,12 @@ public static class Scenes
 		Book("Chapters/WritersBlock", "WritersBlockLetter", new Vector3(-3f, 1f, 2f), "Dan", letterLabel, "A letter left on the desk.");
 		Book("Chapters/WritersBlock", "WritersBlockNotepad", new Vector3(-4f, 1f, 6f), "Dan", notepadLabel, "A page of notes, crossed out.");
 		Book("Chapters/WritersBlock", "WritersBlockDrafts", new Vector3(-6f, 1f, 4f), "Dan", letterLabel, "Drafts of a first page, each one shorter.");
-		Book("Chapters/WritersBlock", "WritersBlockJournal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
+		GameObject journal = Book("Chapters/WritersBlock", "WritersBlockJournal", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A journal by the bed.");
+		// Her journal is read out: its voice-over, in the game's Resources (a blank placeholder with its name and length).
+		AudioClip journalVoice = AudioClip.Create("VO-WritersBlockJournal", 6 * 44100, 1, 44100, false);
+		Engine.RegisterResource("VoiceOver/WritersBlockJournal", () => journalVoice);
+		journal.GetComponent<BookSetup_Component>().VoiceOver = true;
+		journal.GetComponent<BookSetup_Component>().VoiceOverPath = "VoiceOver/WritersBlockJournal";
 		// Aldenia's menu for the week, written anew from her recipes at each chapter.
 		GameObject menu = Book("Chapters/WritersBlock", "WritersBlockMenu", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "");
 		menu.AddComponent<AldeniaMenu_Component>().ExposedVariables.SourceList = new[] { "Soup", "Roast chicken", "Pasta", "Fish", "Stew", "Salad", "Pie", "Curry" };

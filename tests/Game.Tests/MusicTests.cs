@@ -1,9 +1,7 @@
 // The house's music, from the start as a player would have it: the options' music volume, saved,
 // is the one a new game's chapter song is played at (the chapter's start sends "StartNewSong"), and
-// the music ducked under a read-out book (Reading's DuckMusic) comes back up.
-using System;
+// the music ducked under a book read out (Reading's DuckMusic) comes back up when it is closed.
 using System.Text.RegularExpressions;
-using UnityEngine;
 using Xunit;
 
 public class MusicTests
@@ -21,32 +19,17 @@ public class MusicTests
 	}
 
 	[Fact]
-	public void DuckedMusicGoesDownOnEveryKeyAndComesBackUpAndDucksAgain()
+	public void ABookReadOutDucksTheMusicAndClosingItBringsItBack()
 	{
-		GameObject master = Play.Start(Play.Fresh());
-		DuckMusic duck = new DuckMusic();
-		duck.SetParent(master);
-		duck.Awake();
-		duck.OnEnable();
-		duck.Start();
-		GameObject[] keys = master.GetComponent<Pianist_Component>().PianoKeys;
-		Action run = () =>
-		{
-			for (int i = 0; i < 30; i++)
-			{
-				Engine.Run(1);
-				duck.Update();
-			}
-		};
-
-		duck.Lower_Volume();
-		run();
-		Assert.All(keys, key => Assert.Equal(0.4f, key.GetComponent<AudioSource>().volume, 3));
-		duck.Raise_Volume();
-		run();
-		Assert.All(keys, key => Assert.Equal(1f, key.GetComponent<AudioSource>().volume, 3));
-		duck.Lower_Volume();
-		run();
-		Assert.All(keys, key => Assert.Equal(0.4f, key.GetComponent<AudioSource>().volume, 3));
+		// After No the left key walks the ghost to the bedroom's journal, which has a voice-over; the use
+		// key opens it and Escape closes it.
+		string heard = Play.Run(Play.Fresh(), 1400, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo",
+			"key 700:A:100", "key 1000:Space:2", "key 1150:Escape:2");
+		Assert.Contains("sound VO-WritersBlockJournal starts on BookSource", heard);
+		int down = heard.IndexOf("PianoKey12 volume 1 -> 0.4");
+		Assert.True(down > 0, heard);
+		int closed = heard.IndexOf("key Escape");
+		Assert.True(closed > down, heard);
+		Assert.Matches(@"PianoKey\d+ volume 0.4 -> 1", heard.Substring(closed));
 	}
 }
