@@ -11,7 +11,7 @@ using UnityEngine;
 /// Controls graph saves the keys with the settings. The panel is off at start.
 /// </summary>
 [AddComponentMenu("uScript/Graphs/MenuControls")]
-public class MenuControls_Component : uScriptCode
+public class MenuControls_Component : MenuPanel
 {
     /// <summary>The slots of UserControls, in its order (the names the Controls graph gives them).</summary>
     public static readonly string[] Slots = { "Forward", "Backward", "Left", "Right", "Object", "TakeHat", "Exit" };
@@ -24,7 +24,6 @@ public class MenuControls_Component : uScriptCode
     UILabel[] labels = new UILabel[Slots.Length];
     // The slot whose row was clicked, waiting for its key; -1 when none.
     int choosing = -1;
-    bool begun;
 
     private void Start()
     {
@@ -43,18 +42,6 @@ public class MenuControls_Component : uScriptCode
             labels[i] = GameObject.Find(Slots[i] + "Current-Label").GetComponent<UILabel>();
         }
         Button("Restore-Button").onClick += (o, e) => Assigned("RestoreDefaults");
-    }
-
-    /// <summary>The button's click event source, added when absent as the graphs do.</summary>
-    static NGUIuScript Button(string name)
-    {
-        GameObject button = GameObject.Find(name);
-        NGUIuScript clicks = button.GetComponent<NGUIuScript>();
-        if (clicks == null)
-        {
-            clicks = button.AddComponent<NGUIuScript>();
-        }
-        return clicks;
     }
 
     /// <summary>Tells the Controls graph that the bindings changed (or are to be restored), then shows them.</summary>
@@ -92,11 +79,8 @@ public class MenuControls_Component : uScriptCode
 
     private void Update()
     {
-        // The panel goes off on the first update, once every graph has found it in its Start.
-        if (!begun)
+        if (SwitchedOffAtFirstUpdate())
         {
-            begun = true;
-            gameObject.SetActive(false);
             return;
         }
         assignment.Update();

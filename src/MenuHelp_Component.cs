@@ -8,14 +8,13 @@ using UnityEngine;
 /// to Panel-MainMenu.
 /// </summary>
 [AddComponentMenu("uScript/Graphs/MenuHelp")]
-public class MenuHelp_Component : uScriptCode
+public class MenuHelp_Component : MenuPanel
 {
     public string HelpDefault = "";
 
     MenuTransition back = new MenuTransition();
     GameObject[] help = new GameObject[1];
     GameObject[] mainMenu = new GameObject[1];
-    bool begun;
 
     private void Start()
     {
@@ -26,11 +25,8 @@ public class MenuHelp_Component : uScriptCode
 
     private void Update()
     {
-        // The panel goes off on the first update, once every graph has found it in its Start.
-        if (!begun)
+        if (SwitchedOffAtFirstUpdate())
         {
-            begun = true;
-            gameObject.SetActive(false);
             return;
         }
         back.Update();

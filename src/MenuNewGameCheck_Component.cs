@@ -7,13 +7,12 @@ using UnityEngine;
 /// Panel-NewGame, with the tutorial question), No goes back to Panel-MainMenu.
 /// </summary>
 [AddComponentMenu("uScript/Graphs/MenuNewGameCheck")]
-public class MenuNewGameCheck_Component : uScriptCode
+public class MenuNewGameCheck_Component : MenuPanel
 {
     MenuTransition transition = new MenuTransition();
     GameObject[] check = new GameObject[1];
     GameObject[] newGame = new GameObject[1];
     GameObject[] mainMenu = new GameObject[1];
-    bool begun;
 
     private void Start()
     {
@@ -25,25 +24,10 @@ public class MenuNewGameCheck_Component : uScriptCode
         Button("NewGameCheck-ButtonNo").onClick += (o, e) => transition.In(check, mainMenu);
     }
 
-    /// <summary>The button's click event source, added when absent as the graphs do.</summary>
-    static NGUIuScript Button(string name)
-    {
-        GameObject button = GameObject.Find(name);
-        NGUIuScript clicks = button.GetComponent<NGUIuScript>();
-        if (clicks == null)
-        {
-            clicks = button.AddComponent<NGUIuScript>();
-        }
-        return clicks;
-    }
-
     private void Update()
     {
-        // The panel goes off on the first update, once every graph has found it in its Start.
-        if (!begun)
+        if (SwitchedOffAtFirstUpdate())
         {
-            begun = true;
-            gameObject.SetActive(false);
             return;
         }
         transition.Update();
