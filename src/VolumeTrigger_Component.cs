@@ -17,17 +17,11 @@ public class VolumeTrigger_Component : uScriptCode
     {
         GameObject player = GameObject.Find("Player");
         Collider volume = GetComponent<Collider>();
-        bool now = player != null && volume != null && volume.enabled && Inside(volume.bounds, player.transform.position);
+        bool now = player != null && volume != null && volume.enabled && volume.bounds.Intersects(new Bounds(player.transform.position, Vector3.zero));
         if (now != inside)
         {
             inside = now;
             PlayerIn = now;
         }
-    }
-
-    static bool Inside(Bounds bounds, Vector3 point)
-    {
-        Vector3 offset = point - bounds.center;
-        return Mathf.Abs(offset.x) <= bounds.size.x * 0.5f && Mathf.Abs(offset.y) <= bounds.size.y * 0.5f && Mathf.Abs(offset.z) <= bounds.size.z * 0.5f;
     }
 }
