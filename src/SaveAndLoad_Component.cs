@@ -33,15 +33,21 @@ public class SaveAndLoad_Component : uScriptCode
     public string ToD = "";
     public bool TrainingReady;
 
-    bool _gameStarted;
-    bool _chapterSent;
+    bool gameStarted;
+    bool chapterSent;
     bool possessionRestored;
     bool newLevelRequested;
+
+    /// <summary>The Easy Save helper at ESLoc, which reads and writes the save; null without one.</summary>
+    EasySaveHelper Helper
+    {
+        get { return ESLoc != null ? ESLoc.GetComponent<EasySaveHelper>() : null; }
+    }
 
     void Start()
     {
         // A house loaded again finds the helper kept over the load: it reads the save anew.
-        EasySaveHelper helper = ESLoc != null ? ESLoc.GetComponent<EasySaveHelper>() : null;
+        EasySaveHelper helper = Helper;
         if (helper != null && helper.initialLoadAttempted)
         {
             helper.LoadSaveFile();
@@ -65,9 +71,9 @@ public class SaveAndLoad_Component : uScriptCode
         int family = narrative != null && narrative.HumanList != null ? narrative.HumanList.Length : 0;
         HumansReady = NumReadyHumans >= family;
         LoadingComplete = LevelLoaded && AudioReady && NarReady && GeneralReady && ControlsReady;
-        if (_gameStarted && !_chapterSent && LoadingComplete)
+        if (gameStarted && !chapterSent && LoadingComplete)
         {
-            _chapterSent = true;
+            chapterSent = true;
             uScriptAct_SendCustomEvent send = new uScriptAct_SendCustomEvent();
             send.SetParent(gameObject);
             send.SendCustomEvent("StartNewChapter", uScriptCustomEvent.SendGroup.All, gameObject);
@@ -93,7 +99,7 @@ public class SaveAndLoad_Component : uScriptCode
         {
             return;
         }
-        EasySaveHelper save = ESLoc.GetComponent<EasySaveHelper>();
+        EasySaveHelper save = Helper;
         save.SaveString(possessed.name, "PossObj");
         // ForcePoss turns "Player" (world angles) and "Main Camera" (local angles); one that is off is not saved.
         GameObject player = GameObject.Find("Player");
@@ -114,11 +120,11 @@ public class SaveAndLoad_Component : uScriptCode
     /// </summary>
     void RestorePossession()
     {
-        EasySaveHelper save = ESLoc.GetComponent<EasySaveHelper>();
-        if (possessionRestored || !save.initialLoadAttempted)
+        if (possessionRestored || !Helper.initialLoadAttempted)
         {
             return;
         }
+        EasySaveHelper save = Helper;
         possessionRestored = true;
         string text;
         if (save.loadedDict.TryGetValue("PossObj", out text) && GameObject.Find(text) != null)
@@ -154,7 +160,7 @@ public class SaveAndLoad_Component : uScriptCode
     IEnumerator SaveAndLoadHouse()
     {
         yield return null;
-        ESLoc.GetComponent<EasySaveHelper>().SaveTheGame();
+        Helper.SaveTheGame();
         yield return null;
         Application.LoadLevel("NewGameScene");
     }
@@ -177,11 +183,11 @@ public class SaveAndLoad_Component : uScriptCode
     /// </summary>
     void OnCustomEvent(object sender, uScript_CustomEvent.CustomEventBoolArgs e)
     {
-        if (e.EventName != "StartGame" || _gameStarted)
+        if (e.EventName != "StartGame" || gameStarted)
         {
             return;
         }
-        EasySaveHelper helper = ESLoc != null ? ESLoc.GetComponent<EasySaveHelper>() : null;
+        EasySaveHelper helper = Helper;
         string started;
         if (e.Sender != null && e.Sender.GetComponent<MenuTutorialCheck_Component>() != null)
         {
@@ -201,6 +207,6 @@ public class SaveAndLoad_Component : uScriptCode
             }
         }
         IntroScripting_Component intro = GetComponent<IntroScripting_Component>();
-        _gameStarted = intro == null || intro.IntroDone;
+        gameStarted = intro == null || intro.IntroDone;
     }
 }
