@@ -138,7 +138,7 @@ public static class Game
 				Volumes(volumeStarts, volumeOrder, volumeMoved, output);
 				if (listenerFrom >= 0f && !listenerMoved)
 				{
-					output.WriteLine("[{0,7:0.00}s] AudioListener volume {1:0.##} -> {2:0.##}", Time.time, listenerFrom, AudioListener.volume);
+					ListenerVolume(listenerFrom, output);
 					listenerFrom = -1f;
 				}
 				listenerMoved = false;
@@ -148,7 +148,7 @@ public static class Game
 			Volumes(volumeStarts, volumeOrder, volumeMoved, output);
 			if (listenerFrom >= 0f && listenerFrom != AudioListener.volume)
 			{
-				output.WriteLine("[{0,7:0.00}s] AudioListener volume {1:0.##} -> {2:0.##}", Time.time, listenerFrom, AudioListener.volume);
+				ListenerVolume(listenerFrom, output);
 			}
 			return frame;
 		}
@@ -161,6 +161,12 @@ public static class Game
 			AudioSource.Stopped -= stopped;
 			AudioSource.VolumeChanged -= volume;
 		}
+	}
+
+	/// <summary>Prints the listener's master volume change from the value it started at.</summary>
+	static void ListenerVolume(float from, TextWriter output)
+	{
+		output.WriteLine("[{0,7:0.00}s] AudioListener volume {1:0.##} -> {2:0.##}", Time.time, from, AudioListener.volume);
 	}
 
 	/// <summary>A clip sounding on a source: played as the source's clip, or as a one-shot over it that lasts the clip's length.</summary>
