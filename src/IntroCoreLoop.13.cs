@@ -918,12 +918,9 @@ public partial class IntroCoreLoop : uScriptLogic
    {
       this.logic_uScriptCon_CompareString_A_229 = this.local_230_System_String;
       this.logic_uScriptCon_CompareString_uScriptCon_CompareString_229.In(this.logic_uScriptCon_CompareString_A_229, this.logic_uScriptCon_CompareString_B_229);
-      // "ClueUpdate" brings up the find-journal hint (event 17).
-      bool test_0 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_229.Same;
-      if ( test_0 == true )
-      {
-         this.Relay_SendCustomEvent_17();
-      }
+      // No link from Same is known. The find-journal hint (17) comes once the chapter's intro is
+      // complete (45): a clue read (the tutorial's letter, the journal itself) must not start the
+      // prologue's waits over again.
    }
 
    private void Relay_OnCustomEvent_231()

@@ -71,7 +71,7 @@ public class SaveAndLoad_Component : uScriptCode
         int family = narrative != null && narrative.HumanList != null ? narrative.HumanList.Length : 0;
         HumansReady = NumReadyHumans >= family;
         LoadingComplete = LevelLoaded && AudioReady && NarReady && GeneralReady && ControlsReady;
-        if (gameStarted && !chapterSent && LoadingComplete)
+        if (gameStarted && !chapterSent && LoadingComplete && IntroDone())
         {
             chapterSent = true;
             uScriptAct_SendCustomEvent send = new uScriptAct_SendCustomEvent();
@@ -165,6 +165,18 @@ public class SaveAndLoad_Component : uScriptCode
         Application.LoadLevel("NewGameScene");
     }
 
+    /// <summary>
+    /// The intro (IntroScripting) and the prologue after it (IntroCoreLoop, its CoreLoopDone), on this
+    /// object, are done or skipped: the prologue leads into the first chapter, whose title page tells
+    /// the player that they now know how to read letters and thoughts, as the prologue has taught.
+    /// </summary>
+    bool IntroDone()
+    {
+        IntroScripting_Component intro = GetComponent<IntroScripting_Component>();
+        IntroCoreLoop_Component prologue = GetComponent<IntroCoreLoop_Component>();
+        return (intro == null || intro.IntroDone) && (prologue == null || prologue.CoreLoopDone);
+    }
+
     static string VectorText(Vector3 v)
     {
         return string.Join(",", v.x.ToString(CultureInfo.InvariantCulture), v.y.ToString(CultureInfo.InvariantCulture), v.z.ToString(CultureInfo.InvariantCulture));
@@ -177,9 +189,10 @@ public class SaveAndLoad_Component : uScriptCode
     }
 
     /// <summary>
-    /// "StartGame" starts the chapter once the intro is done: the menu's Continue, the tutorial
-    /// question's No, or the end of the tutorial its Yes leads to. A game begun at the tutorial
-    /// question is a new one (NewChap); begun over a save of a started game, it purges that save.
+    /// "StartGame" starts the game, and with it the chapter once the intro and the prologue are done
+    /// (IntroDone): at once for the menu's Continue or the tutorial question's No, at the prologue's
+    /// end after Yes. A game begun at the tutorial question is a new one (NewChap); begun over a save
+    /// of a started game, it purges that save.
     /// </summary>
     void OnCustomEvent(object sender, uScript_CustomEvent.CustomEventBoolArgs e)
     {
@@ -206,7 +219,6 @@ public class SaveAndLoad_Component : uScriptCode
                 ES2.Save(new Dictionary<string, string>(), helper.saveFileName + "?tag=SaveData");
             }
         }
-        IntroScripting_Component intro = GetComponent<IntroScripting_Component>();
-        gameStarted = intro == null || intro.IntroDone;
+        gameStarted = true;
     }
 }
