@@ -467,10 +467,11 @@ public static class Scenes
 		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = GameObject.Find("IntroLamp");
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
 		// their keys as the help says them (fitted to the player's bindings when shown), and possessing
-		// as the casual game says it.
+		// and exploring (on the first chapter's title page, after the prologue) as the casual game says them.
 		Training training = master.AddComponent<Training_Component>().ExposedVariables;
 		training.MovementMessage = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
 		training.PossessMessage = training.PossessMessageCasual;
+		training.ExploreMessage = training.ExploreMessageCasual;
 		training.GetawayMessage = "You have been seen. Get away and hide in a light.";
 		// The prologue: its hints as the IntroCoreLoop component's inspector holds the two that its
 		// class leaves empty, and Dan's journal, one of his writings of the first chapter, on the

@@ -902,6 +902,12 @@ public partial class IntroCoreLoop : uScriptLogic
    private void Relay_SendCustomEvent_224()
    {
       this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_224.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_224, this.logic_uScriptAct_SendCustomEvent_sendGroup_224, this.logic_uScriptAct_SendCustomEvent_EventSender_224);
+      // Dan's thoughts read: the memory's hint follows (264, the one ControlString left, its text
+      // TrnMsgEnterMemory), which opens the memory's gate (82 to 68).
+      if (this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_224.Out == true)
+      {
+         this.Relay_In_264();
+      }
    }
 
    private void Relay_Out_227()
@@ -935,6 +941,11 @@ public partial class IntroCoreLoop : uScriptLogic
       this.logic_uScriptAct_SetBool_uScriptAct_SetBool_232.True(out this.logic_uScriptAct_SetBool_Target_232);
       this.property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_233 = this.logic_uScriptAct_SetBool_Target_232;
       this.property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_233_Set_Refresh();
+      // The memory explored: leaving it ("ExitMemory") now brings the family home (gate 85).
+      if (this.logic_uScriptAct_SetBool_uScriptAct_SetBool_232.Out == true)
+      {
+         this.Relay_Open_85();
+      }
    }
 
    private void Relay_In_237()
@@ -971,11 +982,23 @@ public partial class IntroCoreLoop : uScriptLogic
       {
          this.Relay_In_88();
       }
+      // Out of the memory, the door closes behind the family (21), as the other two waits of the
+      // homecoming (190, 192) go on to their step.
+      if (this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_245.False == true)
+      {
+         this.Relay_Play_21();
+      }
    }
 
    private void Relay_SendCustomEvent_247()
    {
       this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_247.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_247, this.logic_uScriptAct_SendCustomEvent_sendGroup_247, this.logic_uScriptAct_SendCustomEvent_EventSender_247);
+      // Dan found: his thoughts' part follows once they are free (213, then the Thoughts delay and
+      // the MemoryCloud and ReadThoughts hints).
+      if (this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_247.Out == true)
+      {
+         this.Relay_In_213();
+      }
    }
 
    private void Relay_True_248()
@@ -1026,6 +1049,11 @@ public partial class IntroCoreLoop : uScriptLogic
    {
       this.logic_ControlString_Original_String_262 = this.TrnMsgReadThoughts;
       this.logic_ControlString_ControlString_262.In(this.logic_ControlString_Original_String_262);
+   }
+
+   private void Relay_In_264()
+   {
+      this.logic_ControlString_ControlString_264.In(this.TrnMsgEnterMemory);
    }
 
    private void Relay_Out_264()

@@ -89,4 +89,38 @@ public class TutorialTests
 		Assert.Contains("Label-CenterTitle: Six Days Later", seen);
 		Assert.Contains("Label-TrainingNonModal: Return to the office\nand look for a clue", seen);
 	}
+
+	[Fact]
+	public void AfterYesTheFirstChapterStartsAtTheProloguesEndNotBefore()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonYes").SendMessage("OnClick");
+		Engine.Run(300);
+		System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+		Action<UILabel, string> label = (l, text) => seen.Add(l.name + ": " + text);
+		UILabel.TextChanged += label;
+		try
+		{
+			// The intro done (as the whisper's white fade ends it), the prologue still under way: no chapter yet.
+			master.GetComponent<IntroScripting_Component>().IntroDone = true;
+			Engine.Run(300);
+			Assert.DoesNotContain("Label-Chapter: Writer's Block", seen);
+			// The prologue's last step (the "Find another book or drawing" hint) marks it done: the first chapter starts.
+			master.GetComponent<IntroCoreLoop_Component>().CoreLoopDone = true;
+			Engine.Run(300);
+			// The title page's hint first (the exit key dismisses it), then the chapter's title.
+			Input.Press(KeyCode.E, 2);
+			Engine.Run(400);
+		}
+		finally
+		{
+			UILabel.TextChanged -= label;
+		}
+		Assert.True(master.GetComponent<SaveAndLoad_Component>().NewChap);
+		int title = seen.IndexOf("Label-Chapter: Writer's Block");
+		int explore = seen.FindIndex(x => x.StartsWith("Label-TrainingModal: Now that you know how to read letters and thoughts", StringComparison.Ordinal));
+		Assert.InRange(explore, 0, title - 1);
+	}
 }
