@@ -474,21 +474,24 @@ public static class Scenes
 		training.ExploreMessage = training.ExploreMessageCasual;
 		training.GetawayMessage = "You have been seen. Get away and hide in a light.";
 		// The prologue: its hints as the IntroCoreLoop component's inspector holds the two that its
-		// class leaves empty, and Dan's journal, one of his writings of the first chapter, on the
-		// office's desk below the hanging light: the clue it sends the player to read.
+		// class leaves empty, and Dan's journal, a writing of his, in the office ahead of the hanging
+		// light (in view of the ghost that leaves it): the clue it sends the player to read.
 		IntroCoreLoop prologue = master.AddComponent<IntroCoreLoop_Component>().ExposedVariables;
 		prologue.TrnMsgReadJournal = "Read Dan's journal";
 		prologue.TrnMsgFindDan = "Find Dan";
 		GameObject journal = Make("DanJournal", typeof(Collider), typeof(Common_Component));
 		journal.tag = "Book";
-		journal.transform.position = new Vector3(-5.5f, 4.1f, 19.5f);
+		journal.transform.position = new Vector3(-5.5f, 5f, 21f);
 		journal.GetComponent<Common_Component>().RaySpot = journal.transform.position;
 		journal.GetComponent<Common_Component>().Owner = GameObject.Find("Dan");
+		journal.GetComponent<Common_Component>().MySaveName = "DanJournal";
 		BookSetup_Component journalBook = journal.AddComponent<BookSetup_Component>();
 		journalBook.Label = GameObject.Find("Label-Notepad");
 		journalBook.Sprite = GameObject.Find("BackgroundNotepad");
 		journalBook.Content = "Dan's journal, open on the desk.";
 		prologue.DanJournal = journal;
+		// The intro's fly-in scenes, played when its fades are not skipped (IntroScripting's SkipFades, on by default).
+		master.AddComponent<PlayIntroScenes_Component>();
 	}
 
 	/// <summary>A trigger volume: its collider's box at position, as large as size, out of the view's ray (layer 2, "Ignore Raycast").</summary>

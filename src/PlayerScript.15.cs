@@ -664,12 +664,14 @@ public partial class PlayerScript : uScriptLogic
 
    /// <summary>
    /// "StartCoreLoop": the loading screen is looked up, found or not (a game started in the house
-   /// has none), and the chapter's intro is then complete (23), which the prologue waits on.
+   /// has none), then the intro without a chapter title as at "StartGame" (78): it gives the keys
+   /// back (the prologue takes them at its start) and completes the chapter's intro (26), which the
+   /// prologue waits on.
    /// </summary>
    private void Relay_In_338()
    {
       logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_338.In(logic_uScriptAct_GetGameObjectByName_Name_338, out logic_uScriptAct_GetGameObjectByName_gameObject_338);
-      Relay_True_23();
+      Relay_In_78();
    }
 
    /// <summary>
