@@ -525,7 +525,8 @@ public static class Scenes
 		{
 			useLabel.AddComponent<UILabel>();
 		}
-		useLabel.AddComponent<UseLabel_Component>();
+		// The absorb prompt's opening, before the human's name (the graph's PromptAbsorb).
+		useLabel.AddComponent<UseLabel_Component>().ExposedVariables.PromptAbsorb = "E: Absorb ";
 		eye.gameObject.AddComponent<CameraEffects_Component>();
 		Fixture("Possessables/Light-Hall", new Vector3(0f, 2.5f, 10f));
 		Fixture("Possessables/Light-Kitchen", new Vector3(6f, 2.5f, 10f));
@@ -570,7 +571,8 @@ public static class Scenes
 			// The body's collider (the talk probes' ray meets it) and the probe, a trigger around the
 			// human out of the view's ray (layer 2, "Ignore Raycast"), that meets the others nearby.
 			human.tag = "Human";
-			human.AddComponent<Collider>();
+			// The body stands up to the eyes (1.6 above the feet), so the use probe's ray to them meets it.
+			human.AddComponent<Collider>().transform.localScale = new Vector3(1f, 3.6f, 1f);
 			GameObject probe = Make(human.name + "/TalkProbe", typeof(Collider));
 			probe.layer = 2;
 			probe.GetComponent<Collider>().isTrigger = true;

@@ -671,8 +671,8 @@ public partial class UseLabel : uScriptLogic
     }
 
     /// <summary>
-    /// A match here leads to the absorb prompt in Relay_In_11. A miss passes on to the next tag
-    /// test in Relay_In_38.
+    /// A human: the absorb prompt in Relay_In_11 names it (its Common_Component's MyName). A miss
+    /// passes on to the next tag test in Relay_In_38.
     /// </summary>
     private void Relay_In_94()
     {
@@ -687,6 +687,8 @@ public partial class UseLabel : uScriptLogic
         bool test_3 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_94.MissingTags;
         if(test_2 == true)
         {
+            // A human (its memory unlocked) before the ghost: the use key's switch goes to the memory (SetInt 24), then its prompt.
+            Relay_In_24();
             Relay_In_11();
         }
         if(test_3 == true)
@@ -835,7 +837,7 @@ public partial class UseLabel : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_151.In(logic_uScriptCon_CompareBool_Bool_151);
     }
     /// <summary>
-    /// ValidHum branch: gives the use key the memory (SpaceSwitch_153 = 4). What follows is not linked (see 140).
+    /// ValidHum branch: gives the use key the reading of the human's thoughts (SpaceSwitch_153 = 5). What follows is not linked (see 140).
     /// </summary>
     private void Relay_In_152()
     {

@@ -1773,7 +1773,8 @@ public partial class UseLabel : uScriptLogic
    private int logic_uScriptAct_SetInt_Value_12 = (int)0;
    private int logic_uScriptAct_SetInt_Value_136 = (int)0;
    private int logic_uScriptAct_SetInt_Value_14 = (int)0;
-   private int logic_uScriptAct_SetInt_Value_24 = (int)0;
+   // A human in view, the use object (its memory unlocked): output 4 of PlayerInput's SpaceSwitch, which sends "Memory" for a Human and "ExitMemory" in a memory.
+   private int logic_uScriptAct_SetInt_Value_24 = (int)4;
    private int logic_uScriptAct_SetInt_Value_25 = (int)0;
    private int logic_uScriptAct_SetInt_Value_26 = (int)0;
    private int logic_uScriptAct_SetInt_Value_28 = (int)0;
@@ -1799,7 +1800,8 @@ public partial class UseLabel : uScriptLogic
    // The books: their prompt is "E: Open" (node 179), and PlayerInput's use shows them with "DisplayBook".
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_80 = new string[] {"Book"};
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_89 = new string[] {};
-   private string[] logic_uScriptCon_GameObjectHasTag_Tag_94 = new string[] {};
+   // The humans: the absorb prompt names them (PromptAbsorb and the human's MyName), and the use enters their memory.
+   private string[] logic_uScriptCon_GameObjectHasTag_Tag_94 = new string[] {"Human"};
    private string property_text_Detox_ScriptEditor_Parameter_text_0 = "";
    private string property_text_Detox_ScriptEditor_Parameter_text_13 = "";
    private string property_text_Detox_ScriptEditor_Parameter_text_135 = "";
@@ -1819,8 +1821,8 @@ public partial class UseLabel : uScriptLogic
    private string property_text_Detox_ScriptEditor_Parameter_text_92 = "";
    private string property_text_Detox_ScriptEditor_Parameter_text_99 = "";
    private string property_MyName_Detox_ScriptEditor_Parameter_MyName_60 = "";
-   // A human in view (ValidHum, as MemoryCloud reads it): output 4 of PlayerInput's SpaceSwitch, which sends "Memory" for a Human and "ExitMemory" in a memory.
-   private int logic_uScriptAct_SetInt_Value_152 = (int)4;
+   // A human before the possessed object (ValidHum, from the possess probe's PossObj): output 5 of PlayerInput's SpaceSwitch, ReadThoughts, which reads PossObj's thoughts.
+   private int logic_uScriptAct_SetInt_Value_152 = (int)5;
    private string logic_ControlString_Original_String_178 = "E: Use";
    private string logic_ControlString_Original_String_179 = "E: Open";
    private string logic_ControlString_Original_String_180 = "";

@@ -81,7 +81,8 @@ namespace UnityEngine
 				Collider c = (Collider)o;
 				float d;
 				if (!c.enabled || (layerMask & (1 << c.gameObject.layer)) == 0) continue;
-				if (c.bounds.IntersectRay(ray, out d) && d <= maxDistance)
+				// As the engine's, a ray meets no collider that it starts inside (the distance is 0 there).
+				if (c.bounds.IntersectRay(ray, out d) && d > 0f && d <= maxDistance)
 					hits.Add(new RaycastHit { collider = c, distance = d, point = ray.origin + ray.direction * d, normal = -ray.direction });
 			}
 			hits.Sort((a, b) => a.distance.CompareTo(b.distance));

@@ -1,7 +1,6 @@
-// The story in the house, from New Game on: a book opened with the use key and closed; a memory
-// entered and left and a clue found, from the events that the player's use of a human or a book
-// sends (PlayerInput's "Memory", "ExitMemory" and "DisplayBook"); and the story objects as the
-// first chapter has them.
+// The story in the house, from New Game on: a book opened with the use key and closed; a human's
+// memory entered and left with the use key; a clue found, from the event that the player's use of a
+// book sends (PlayerInput's "DisplayBook"); and the story objects as the first chapter has them.
 using UnityEngine;
 using Xunit;
 
@@ -73,17 +72,27 @@ public class StoryTests
 	}
 
 	[Fact]
-	public void AMemoryIsEnteredOnMemoryAndLeftOnExitMemory()
+	public void TheUseKeyEntersTheMemoryOfTheHumanInViewAndLeavesIt()
 	{
 		GameObject master = NewGame();
 		Memory_Component memory = master.GetComponent<Memory_Component>();
+		// Once the chapter's title page has closed, the ghost walks right and up behind Dan at his
+		// desk; the use prompt offers to absorb him, and the use key (PlayerInput's SpaceSwitch)
+		// enters his memory ("Memory"), then leaves it ("ExitMemory").
+		Engine.Run(400);
+		Input.Press(KeyCode.D, 339);
+		Engine.Run(339);
+		Input.Press(KeyCode.W, 133);
+		Engine.Run(160);
+		Assert.Equal("Dan", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
+		Assert.EndsWith("Absorb Dan", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
 
-		Send(master, "Memory", GameObject.Find("Dan"));
-		Engine.Run(300);
+		Input.Press(KeyCode.Space, 2);
+		Engine.Run(120);
 		Assert.True(memory.InMemory);
 
-		Send(master, "ExitMemory");
-		Engine.Run(300);
+		Input.Press(KeyCode.Space, 2);
+		Engine.Run(120);
 		Assert.False(memory.InMemory);
 	}
 
