@@ -475,6 +475,19 @@ public partial class Chapter : uScriptLogic
           // Books is replaced even when no child matched, so it can become empty or hold the
           // node's empty result.
           Books = logic_uScriptAct_GetChildrenByTag_Children_2;
+          // Each pass (the house's start, then "StartNewChapter") rebuilds the owners' clues from
+          // the books just gathered: they start empty, as the Narrative's ResetHumans leaves them
+          // after its chapter choice (not reached before this pass), or each pass adds them again.
+          foreach (GameObject book in Books)
+          {
+              Common_Component common = book.GetComponent<Common_Component>();
+              HumanChapterData_Component data = common != null && common.Owner != null ? common.Owner.GetComponent<HumanChapterData_Component>() : null;
+              if (data != null)
+              {
+                  data.Clues = new GameObject[0];
+                  data.NumClues = data.NumMemClues = 0;
+              }
+          }
           bool test_0 =  logic_uScriptAct_GetChildrenByTag_uScriptAct_GetChildrenByTag_2.ChildrenFound;
           // The flow only continues to node 135 when at least one tagged child was found. With no
           // match the chain stops here.

@@ -96,7 +96,8 @@ public class StoryTests
 		Send(master, "DisplayBook", BookOf("Dan", 0));
 		Engine.Run(120);
 		Assert.Equal(1, dan.NumCluesFound);
-		Assert.Equal("Dan\n1 of " + dan.NumClues + "\nClues Found", GameObject.Find("Label-ObjectiveUpdate").GetComponent<UILabel>().text);
+		// Counted once for the chapter though it set itself up at the house's start and again at "StartNewChapter".
+		Assert.Equal("Dan\n1 of 3\nClues Found", GameObject.Find("Label-ObjectiveUpdate").GetComponent<UILabel>().text);
 	}
 
 	[Fact]
