@@ -286,7 +286,8 @@ public partial class ChapterSelection : uScriptLogic
    private int[] logic_uScriptAct_IsInListInt_Target_51 = new int[] {};
    private UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_GameObjectList_27 = new UnityEngine.GameObject[] {};
    private UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_Target_27 = new UnityEngine.GameObject[] {};
-   private string logic_uScriptAct_SendCustomEvent_EventName_67 = "";
+   // The end game rolls the credits, as Narrative's Endgame (323-325) and MainMenu's (212-213) do.
+   private string logic_uScriptAct_SendCustomEvent_EventName_67 = "RollCredits";
    private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_67 = uScriptCustomEvent.SendGroup.All;
    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_26 = new UnityEngine.GameObject[] {};
    private bool logic_uScriptCon_CompareGameObjects_ReportNull_70 = (bool)false;
