@@ -1,5 +1,6 @@
 // The endings: once every chapter is done, the chapter selection's end game rolls the credits, and
-// the credits' end takes the player back to the menu.
+// the credits' end takes the player back to the menu. Recap: the chapters played, saved with the
+// game, are told on the menu at the next start.
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
@@ -25,5 +26,31 @@ public class EndingTests
 		Assert.False(master.GetComponent<Credits_Component>().Endgame);
 		Assert.True(GameObject.Find("Panel-MainMenu").activeInHierarchy);
 		Assert.Equal(1f, GameObject.Find("Panel-MainMenu").GetComponent<UIPanel>().alpha);
+	}
+
+	[Fact]
+	public void APlayedChapterSavedWithTheGameIsToldByRecapAtTheNextStart()
+	{
+		string data = Play.Fresh();
+		GameObject master = Play.Start(data);
+		Assert.Null(GameObject.Find("Button-Recap"));
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
+		Engine.Run(420);
+		// The chapter played joins the Narrative's list of chapters (no node of the first commit adds
+		// it: the chapter's end would), which the quit saves with the game under "ChapList".
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		narrative.Chaps = new[] { narrative.CurrentChapter.GetComponent<Common_Component>().MySaveName };
+		Input.Press(KeyCode.Escape, 1);
+		Engine.Run(100);
+		GameObject.Find("Button-Quit").SendMessage("OnClick");
+		Engine.Run(120);
+		GameObject.Find("Quit-ButtonYes").SendMessage("OnClick");
+		Engine.Run(200);
+
+		string seen = Play.Run(data, 400, "click 250:Button-Recap");
+		Assert.Contains("shown Panel-Recap", seen);
+		Assert.StartsWith("I: ", GameObject.Find("Label-Recap").GetComponent<UILabel>().text);
 	}
 }
