@@ -1137,6 +1137,13 @@ public partial class Credits : uScriptLogic
          bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_306.Out;
          if (true == test_0)
          {
+            // The helper saves the settings, which now hold the finished game's Prior lists (as
+            // MenuQuit's SaveSettings 29 does through its ESLoc); the game's own keys stay deleted.
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if (null != component)
+            {
+               component.SaveSettings();
+            }
             Relay_In_86();
          }
       }

@@ -1,4 +1,5 @@
-// The game's Delete All Preference Keys node: forgets everything EasySaveHelper loaded and the save it is collecting.
+// The game's Delete All Preference Keys node: forgets everything EasySaveHelper loaded and the save it is collecting,
+// and deletes the preference keys kept in the Easy Save file (its save table; the settings stay).
 public class uScriptAct_DeleteAllPreferenceKeys : uScriptLogic
 {
 	public bool Out
@@ -10,5 +11,6 @@ public class uScriptAct_DeleteAllPreferenceKeys : uScriptLogic
 	{
 		GlobalObjects.easySaveHelper.loadedDict.Clear();
 		GlobalObjects.easySaveHelper.saveDict.Clear();
+		ES2.Save(new System.Collections.Generic.Dictionary<string, string>(), GlobalObjects.easySaveHelper.saveFileName + "?tag=SaveData");
 	}
 }

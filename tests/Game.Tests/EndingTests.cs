@@ -8,24 +8,27 @@ using Xunit;
 public class EndingTests
 {
 	[Fact]
-	public void WithTheFinalChapterCompletedTheCreditsRollAndTheMenuComesBack()
+	public void WithTheFinalChapterCompletedTheCreditsRollAndTheMenuComesBackForANewGame()
 	{
 		string data = Play.Fresh();
-		// What the final chapter's end writes (its completion is the chapter end's part): every chapter
-		// of the story and the final one completed.
-		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "ChapterFinalCom", "true" }, { "NarDoneOnce", "true" } }, "SaveGame?tag=SaveData");
-		string seen = Play.Run(data, 720, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
+		// What the final chapter's end saves (its completion is the chapter end's part): every chapter
+		// of the story and the final one completed, and the chapters played.
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "ChapterFinalCom", "true" }, { "NarDoneOnce", "true" },
+			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock,Vacation" } }, "SaveGame?tag=SaveData");
+		string seen = Play.Run(data, 420, "click 150:Button-Continue");
 		GameObject master = GameObject.Find("_uScript");
 		Assert.True(master.GetComponent<Credits_Component>().Endgame);
 		Assert.Contains("shown Panel-Credits", seen);
 		Assert.Null(master.GetComponent<Narrative_Component>().CurrentChapter);
 
-		// The roll ends: the house is loaded anew through the loading scene, with its menu.
+		// The roll ends: the finished game is deleted (the chapters played kept with the settings) and
+		// the house is loaded anew through the loading scene, with its menu and no game to continue.
 		Engine.Run(1500);
-		master = GameObject.Find("_uScript");
-		Assert.False(master.GetComponent<Credits_Component>().Endgame);
-		Assert.True(GameObject.Find("Panel-MainMenu").activeInHierarchy);
+		Assert.False(GameObject.Find("_uScript").GetComponent<Credits_Component>().Endgame);
 		Assert.Equal(1f, GameObject.Find("Panel-MainMenu").GetComponent<UIPanel>().alpha);
+		Assert.Null(GameObject.Find("Button-Continue"));
+		Assert.False(GlobalObjects.easySaveHelper.loadedSave.ContainsKey("ChapterFinalCom"));
+		Assert.Equal("WritersBlock,Vacation", GlobalObjects.easySaveHelper.loadedSettings["PriorChaps"]);
 	}
 
 	[Fact]
