@@ -924,9 +924,10 @@ public partial class IntroCoreLoop : uScriptLogic
    {
       this.logic_uScriptCon_CompareString_A_229 = this.local_230_System_String;
       this.logic_uScriptCon_CompareString_uScriptCon_CompareString_229.In(this.logic_uScriptCon_CompareString_A_229, this.logic_uScriptCon_CompareString_B_229);
-      // No link from Same is known. The find-journal hint (17) comes once the chapter's intro is
-      // complete (45): a clue read (the tutorial's letter, the journal itself) must not start the
-      // prologue's waits over again.
+      // Same leads nowhere: B_229's note ties "ClueUpdate" to the find-journal hint, but that hint
+      // (17) starts the prologue's waits (the office, the journal) and comes from 45 once the
+      // chapter's intro is complete; from here each clue read (the tutorial's letter, the journal
+      // itself) would start them over.
    }
 
    private void Relay_OnCustomEvent_231()
