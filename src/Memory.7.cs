@@ -371,13 +371,17 @@ public partial class Memory : uScriptLogic
       }
       this.logic_uScriptCon_CompareGameObjects_B_101 = (GameObject)this.Char;
       this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_101.In(this.logic_uScriptCon_CompareGameObjects_A_101, this.logic_uScriptCon_CompareGameObjects_B_101, this.logic_uScriptCon_CompareGameObjects_CompareByTag_101, this.logic_uScriptCon_CompareGameObjects_CompareByName_101, this.logic_uScriptCon_CompareGameObjects_ReportNull_101);
-      if ( this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_101.Same )
+      // Both outputs are read before either branch runs: the walk comes back into this node before
+      // the first branch returns, and would leave the node's outputs those of a later diorama.
+      bool same = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_101.Same;
+      bool different = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_101.Different;
+      if ( same )
       {
          Relay_In_141();
       }
       
       // A mismatch advances to the next diorama through the passthrough in Relay_In_104.
-      if ( this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_101.Different )
+      if ( different )
       {
          Relay_In_104();
       }

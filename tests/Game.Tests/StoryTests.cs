@@ -76,16 +76,16 @@ public class StoryTests
 	{
 		GameObject master = NewGame();
 		Memory_Component memory = master.GetComponent<Memory_Component>();
-		// Once the chapter's title page has closed, the ghost walks right and up behind Dan at his
-		// desk; the use prompt offers to absorb him, and the use key (PlayerInput's SpaceSwitch)
+		// Once the chapter's title page has closed, the ghost walks left and up behind Tommy at his
+		// toys; the use prompt offers to absorb him, and the use key (PlayerInput's SpaceSwitch)
 		// enters his memory ("Memory"), then leaves it ("ExitMemory").
 		Engine.Run(400);
-		Input.Press(KeyCode.D, 339);
-		Engine.Run(339);
+		Input.Press(KeyCode.A, 250);
+		Engine.Run(250);
 		Input.Press(KeyCode.W, 133);
 		Engine.Run(160);
-		Assert.Equal("Dan", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
-		Assert.EndsWith("Absorb Dan", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+		Assert.Equal("Tommy", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
+		Assert.EndsWith("Absorb Tommy", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
 
 		Input.Press(KeyCode.Space, 2);
 		Engine.Run(120);
