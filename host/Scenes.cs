@@ -150,6 +150,7 @@ public static class Scenes
 		BuildChapters(master);
 		BuildStory(master);
 		BuildTutorial(master);
+		BuildStoryObjectPlaces();
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -710,5 +711,28 @@ public static class Scenes
 	static UnityEngine.Object TalkTurdPrefab()
 	{
 		return new GameObject("TalkTurd", typeof(TalkTurd_Component));
+	}
+
+	/// <summary>
+	/// Where the first chapter's story objects stand, with the body the use probe meets and the spot
+	/// the view's ray checks (the Common_Component's RaySpot): Dan's couch, Aldenia's phone in the
+	/// kitchen and the phone in the bedroom.
+	/// </summary>
+	static void BuildStoryObjectPlaces()
+	{
+		foreach (KeyValuePair<string, Vector3> place in new[] {
+			new KeyValuePair<string, Vector3>("DanCouch", new Vector3(7f, 1f, 2.5f)),
+			new KeyValuePair<string, Vector3>("AldeniaStoryPhone", new Vector3(12f, 1f, -1f)),
+			new KeyValuePair<string, Vector3>("BedroomPhone", new Vector3(-9f, 1f, 1f)) })
+		{
+			GameObject item = GameObject.Find(place.Key);
+			item.transform.position = place.Value;
+			item.transform.localScale = new Vector3(1f, 0.5f, 0.5f);
+			item.AddComponent<Collider>();
+			item.GetComponent<Common_Component>().RaySpot = place.Value;
+		}
+		// Each chapter's story objects, in its graph's list (the inspector's StoryObjs), which it makes usable as it starts.
+		GameObject.Find("Chapters/WritersBlock").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
+		GameObject.Find("Chapters/Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 	}
 }

@@ -647,7 +647,8 @@ public partial class UseLabel : uScriptLogic
     }
 
     /// <summary>
-    /// Last tag test. A match goes to node 1, and a miss ends at the break node.
+    /// Last tag test: a story object, whose prompt node 1 picks by DarkEnding. A miss ends at the
+    /// break node.
     /// </summary>
     private void Relay_In_89()
     {
@@ -662,6 +663,8 @@ public partial class UseLabel : uScriptLogic
         bool test_3 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_89.MissingTags;
         if(test_2 == true)
         {
+            // A story object: the use key's switch goes to the whisper (SetInt 26, then the left button's 14), then its prompt.
+            Relay_In_26();
             Relay_In_1();
         }
         if(test_3 == true)

@@ -1776,7 +1776,8 @@ public partial class UseLabel : uScriptLogic
    // A human in view, the use object (its memory unlocked): output 4 of PlayerInput's SpaceSwitch, which sends "Memory" for a Human and "ExitMemory" in a memory.
    private int logic_uScriptAct_SetInt_Value_24 = (int)4;
    private int logic_uScriptAct_SetInt_Value_25 = (int)0;
-   private int logic_uScriptAct_SetInt_Value_26 = (int)0;
+   // A story object in view: output 2 of PlayerInput's SpaceSwitch, the whisper that the story object's use sends ("Whisper").
+   private int logic_uScriptAct_SetInt_Value_26 = (int)2;
    private int logic_uScriptAct_SetInt_Value_28 = (int)0;
    // A book in view: output 1 of PlayerInput's SpaceSwitch, the use of a book or a diorama's journal ("DisplayBook").
    private int logic_uScriptAct_SetInt_Value_3 = (int)1;
@@ -1799,7 +1800,8 @@ public partial class UseLabel : uScriptLogic
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_58 = new string[] {};
    // The books: their prompt is "E: Open" (node 179), and PlayerInput's use shows them with "DisplayBook".
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_80 = new string[] {"Book"};
-   private string[] logic_uScriptCon_GameObjectHasTag_Tag_89 = new string[] {};
+   // The story objects: their prompt is node 1's ("LMB: Select", "LMB: Return" in the dark ending), and their use is the whisper.
+   private string[] logic_uScriptCon_GameObjectHasTag_Tag_89 = new string[] {"StoryObject"};
    // The humans: the absorb prompt names them (PromptAbsorb and the human's MyName), and the use enters their memory.
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_94 = new string[] {"Human"};
    private string property_text_Detox_ScriptEditor_Parameter_text_0 = "";
