@@ -1,6 +1,7 @@
 // The story in the house, from New Game on: a book opened with the use key and closed; a human's
-// memory entered and left with the use key; a clue found, from the event that the player's use of a
-// book sends (PlayerInput's "DisplayBook"); and the story objects as the first chapter has them.
+// memory entered and left with the use key; a story object chosen with it; a clue found, from the
+// event that the player's use of a book sends (PlayerInput's "DisplayBook"); and the story objects
+// as the first chapter has them.
 using UnityEngine;
 using Xunit;
 
@@ -94,6 +95,23 @@ public class StoryTests
 		Input.Press(KeyCode.Space, 2);
 		Engine.Run(120);
 		Assert.False(memory.InMemory);
+	}
+
+	[Fact]
+	public void TheUseKeyOnAStoryObjectInViewAsksToConfirmTheChoice()
+	{
+		GameObject master = NewGame();
+		// The ghost walks right to Dan's couch, a story object of the first chapter: the use prompt
+		// selects it, and the use key (PlayerInput's SpaceSwitch, the whisper) first asks to confirm.
+		Engine.Run(400);
+		Input.Press(KeyCode.D, 230);
+		Engine.Run(250);
+		Assert.Equal("DanCouch", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
+		Assert.Equal("LMB: Select", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+
+		Input.Press(KeyCode.Space, 2);
+		Engine.Run(60);
+		Assert.StartsWith("Choosing this object takes its owner's side", GameObject.Find("Label-TrainingModal").GetComponent<UILabel>().text);
 	}
 
 	[Fact]
