@@ -149,6 +149,7 @@ public static class Scenes
 		BuildMenuLeftovers();
 		BuildChapters(master);
 		BuildStory(master);
+		BuildStoryProps(master);
 		BuildTutorial(master);
 	}
 
@@ -687,6 +688,78 @@ public static class Scenes
 			Make("UI Root/Camera/Panel-Controls/" + slot + "Current-Label", typeof(UILabel));
 		}
 		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
+	}
+
+	/// <summary>
+	/// The story's props by chapter: each human's thought text (where a read thought shows), the first
+	/// chapter's story objects in its list with each one's story clue (the thought that tells what the
+	/// owner wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
+	/// trashcan, the firewood of the chapter "Vacation", the lamps the chapters switch), the history
+	/// images' geometry, and the diorama's outfit and owner.
+	/// </summary>
+	static void BuildStoryProps(GameObject master)
+	{
+		foreach (string human in new[] { "Dan", "Aldenia", "Tommy" })
+		{
+			// The thought over the human's head, a label that follows the human's eyes, with the HUD
+			// text a read thought is added to (its child label shows it).
+			GameObject thought = Make("ThoughtText" + human, typeof(UILabel), typeof(UIFollowTarget), typeof(HUDText));
+			Make("ThoughtText" + human + "/Line", typeof(UILabel));
+			thought.GetComponent<UIFollowTarget>().target = GameObject.Find(human + "/Eyes").transform;
+			thought.AddComponent<ThoughtText_Component>().ExposedVariables.ThoughtSpot = GameObject.Find(human + "/Eyes");
+			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;
+		}
+		Chapter writersBlock = GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().ExposedVariables;
+		writersBlock.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
+		writersBlock.Objective = "Find out what each of them wants";
+		writersBlock.StatusThoughtsDan = new[] { "Another blank page." };
+		writersBlock.StatusThoughtsAldenia = new[] { "He has not written a line in weeks." };
+		writersBlock.StatusThoughtsTommy = new[] { "Nobody plays with me." };
+		writersBlock.ClueDan = "I think better lying on the couch.";
+		writersBlock.ClueAldenia = "I should call my sister.";
+		writersBlock.ClueTommy = "Grandma always answers the phone upstairs.";
+		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
+		// The payoffs of the first chapter (tag "Payoff"): what its end leaves in the house, shown by
+		// the story prop on the desk once that chapter has been played.
+		GameObject payoff = Make("Payoffs/Payoff-DanManuscript", typeof(Common_Component));
+		payoff.tag = "Payoff";
+		payoff.GetComponent<Common_Component>().MySaveName = "Payoff-DanManuscript";
+		payoff.AddComponent<Payoff_Component>();
+		writersBlock.PayoffDan = payoff;
+		StoryProp prop = Make("StoryProps/StoryProp-Manuscript", typeof(Common_Component), typeof(StoryProp_Component)).GetComponent<StoryProp_Component>().ExposedVariables;
+		prop.Chapter = GameObject.Find("WritersBlock");
+		prop.Payoffs = new[] { payoff };
+		// Dan's trashcan, with the crumpled pages that fill it as his novel goes (none lie on the floor).
+		Make("DanTrashcan", typeof(DanTrashcan_Component)).GetComponent<DanTrashcan_Component>().ExposedVariables.ListCan = new[] { Make("DanTrashcan/Paper-Can1"), Make("DanTrashcan/Paper-Can2") };
+		// The firewood by the fireplace, seen while "Vacation" is played.
+		Make("Firewood", typeof(MeshRenderer), typeof(Firewood_Component));
+		// The house's lamps that the chapters switch on and off, with the possessable one they belong to.
+		GameObject lamp = Make("Possessables/Lamp-Den", typeof(Possessable_Component));
+		lamp.tag = "Possessable";
+		ToggleLamps lamps = Make("ToggleLamps", typeof(ToggleLamps_Component)).GetComponent<ToggleLamps_Component>().ExposedVariables;
+		lamps.TogglableLights = new[] { lamp };
+		lamps.NumToggleableLights = 1f;
+		lamps.ChapterPercentages = new[] { 0f, 0.5f, 1f };
+		// The history images' geometry (tag "HistImgGeo"), which the image's graph places and hides.
+		foreach (string owner in new[] { "Dan", "Aldenia", "Tommy" })
+		{
+			GameObject image = GameObject.Find("HistoryImage-" + owner);
+			GameObject geo = Make("HistoryImages/HistoryImage-" + owner + "/Geo", typeof(Collider));
+			geo.tag = "HistImgGeo";
+			image.AddComponent<VisibilityCheck_Component>();
+			image.AddComponent<HistoryImage_Component>().ExposedVariables.Geo = geo;
+		}
+		// The first chapter's diorama: the outfit of its owner and the owner's figure.
+		GameObject diorama = GameObject.Find("Chapters/WritersBlock/Diorama");
+		Make("Chapters/WritersBlock/Diorama/DioramaOutfit", typeof(MeshRenderer), typeof(DioramaOutfit_Component)).GetComponent<DioramaOutfit_Component>().ExposedVariables.OutfitOwner = GameObject.Find("Dan");
+		// The chairs the diorama's owner graph turns and hides (each with its animation) and the desks by them.
+		foreach (string chair in new[] { "H_Office_Rigged_Chair", "H_MB_Rigged_Chair" })
+		{
+			Make(chair, typeof(Animation)).GetComponent<Animation>().AddClip(new AnimationClip { name = "Turn", length = 1f }, "Turn");
+		}
+		Make("Dan's Desk");
+		Make("BedroomDesk");
+		diorama.AddComponent<DioramaOwner_Component>();
 	}
 
 	/// <summary>The TalkTurd prefab in the game's resources: the marker TalkProbe spawns under a human for a greeting, with its graph.</summary>

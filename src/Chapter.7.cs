@@ -150,8 +150,8 @@ public partial class Chapter : uScriptLogic
     }
 
     /// <summary>
-    /// Compares the current human from loop 13 with the chapter's Owner. A match stores the current
-    /// story object. A mismatch moves the human loop on through Relay_In_14.
+    /// Compares the current human from loop 13 with the Owner of the current story object (loop 17).
+    /// A match stores that story object. A mismatch moves the human loop on through Relay_In_14.
     /// </summary>
     private void Relay_In_19()
     {
@@ -166,6 +166,7 @@ public partial class Chapter : uScriptLogic
         logic_uScriptCon_CompareGameObjects_A_19 = local_Hum_UnityEngine_GameObject;
         // Owner is fetched here to update the change marker. B below calls the getter again
         // instead of reusing this value.
+        property_Owner_Detox_ScriptEditor_Parameter_Instance_102 = local_18_UnityEngine_GameObject;
         property_Owner_Detox_ScriptEditor_Parameter_Owner_102 = property_Owner_Detox_ScriptEditor_Parameter_Owner_102_Get_Refresh();
         if (((property_Owner_Detox_ScriptEditor_Parameter_Owner_102_previous != property_Owner_Detox_ScriptEditor_Parameter_Owner_102) 
                     || (this.m_RegisteredForEvents == false)))
@@ -195,7 +196,7 @@ public partial class Chapter : uScriptLogic
     }
 
     /// <summary>
-    /// Publishes the current story object from loop 17 as this chapter's StoryObject parameter.
+    /// Publishes the current story object from loop 17 as the matched human's StoryObject.
     /// </summary>
     private void Relay_In_20()
     {
@@ -210,6 +211,7 @@ public partial class Chapter : uScriptLogic
         this.logic_uScriptAct_SetGameObject_Value_20 = this.local_18_UnityEngine_GameObject;
         this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_20.In(this.logic_uScriptAct_SetGameObject_Value_20, out this.logic_uScriptAct_SetGameObject_TargetGameObject_20);
         property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_21 = logic_uScriptAct_SetGameObject_TargetGameObject_20;
+        property_StoryObject_Detox_ScriptEditor_Parameter_Instance_21 = local_Hum_UnityEngine_GameObject;
         // The Set refresh pushes the value out, and the Get refresh reads it back. The marker
         // below therefore compares against the stored parameter, not the local copy.
         property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_21_Set_Refresh();

@@ -341,12 +341,13 @@ public partial class DioramaOwner : uScriptLogic
       private UnityEngine.Object method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_assetToUnload_395 = default(UnityEngine.Object);
 
     // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
-    private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_110 = new UnityEngine.GameObject[] { };
-    private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_122 = new UnityEngine.GameObject[] { };
-    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_103 = new UnityEngine.GameObject[] {};
-    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_112 = new UnityEngine.GameObject[] {};
-    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_117 = new UnityEngine.GameObject[] {};
-    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_121 = new UnityEngine.GameObject[] {};
+    // One slot each: the hooks (SyncUnityHooks) bind element 0 to its chair.
+    private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_110 = new UnityEngine.GameObject[1];
+    private UnityEngine.GameObject[] logic_uScriptAct_PlayAnimation_Target_122 = new UnityEngine.GameObject[1];
+    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_103 = new UnityEngine.GameObject[1];
+    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_112 = new UnityEngine.GameObject[1];
+    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_117 = new UnityEngine.GameObject[1];
+    private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_121 = new UnityEngine.GameObject[1];
 
     // Declared here: event handlers that this graph's own code uses but no file of the first commit declares.
     void Instance_OnCustomEvent_11(object o, uScript_CustomEvent.CustomEventBoolArgs e)
