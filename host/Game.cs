@@ -1,8 +1,8 @@
 // The start's driver: builds the first scene, runs the frames with the input steps and prints what a
 // player sees (log lines come from the engine stand-in's Debug; label texts, panels, buttons,
-// widgets and story objects shown or hidden, fades of panels and widgets, the view's grayscale, and
-// the scenes loaded are printed here) and hears (each sound's clip and source when it starts and
-// ends, and a volume's changes).
+// widgets and story objects shown or hidden, story objects becoming usable, fades of panels and
+// widgets, the view's grayscale, and the scenes loaded are printed here) and hears (each sound's
+// clip and source when it starts and ends, and a volume's changes).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -96,6 +96,7 @@ public static class Game
 		};
 		GameObject possessed = null;
 		GameObject[] flickered = null;
+		HashSet<StoryObject_Component> usable = new HashSet<StoryObject_Component>();
 		UILabel.TextChanged += label;
 		GameObject.ActiveChanged += shown;
 		AudioListener.VolumeChanged += listener;
@@ -134,6 +135,7 @@ public static class Game
 				possessed = Possession(possessed, output);
 				flickered = Flicker(flickered, output);
 				Family(family, output);
+				Usable(usable, output);
 				Ended(sounds, output);
 				Volumes(volumeStarts, volumeOrder, volumeMoved, output);
 				if (listenerFrom >= 0f && !listenerMoved)
@@ -340,6 +342,26 @@ public static class Game
 			output.WriteLine("[{0,7:0.00}s] possessed {1}", Time.time, now.name);
 		}
 		return now;
+	}
+
+	/// <summary>Prints a story object becoming usable (its Interactive, once its owner's story clue is seen) or no longer so.</summary>
+	static void Usable(HashSet<StoryObject_Component> usable, TextWriter output)
+	{
+		foreach (StoryObject_Component item in UnityEngine.Object.FindObjectsOfType<StoryObject_Component>())
+		{
+			if (item.Interactive != usable.Contains(item))
+			{
+				if (item.Interactive)
+				{
+					usable.Add(item);
+				}
+				else
+				{
+					usable.Remove(item);
+				}
+				output.WriteLine("[{0,7:0.00}s] story object {1} {2}", Time.time, item.name, item.Interactive ? "usable" : "no longer usable");
+			}
+		}
 	}
 
 	/// <summary>

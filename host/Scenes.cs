@@ -736,6 +736,9 @@ public static class Scenes
 		writersBlock.ClueAldenia = "I should call my sister.";
 		writersBlock.ClueTommy = "Grandma always answers the phone upstairs.";
 		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
+		// The story objects become usable once their owner's story clue is seen, not at once (the
+		// narrative's cheat for that is off in the house).
+		master.GetComponent<Narrative_Component>().StoryObjCheat = false;
 		// The payoffs of the first chapter (tag "Payoff"): what its end leaves in the house, shown by
 		// the story prop on the desk once that chapter has been played.
 		GameObject payoff = Make("Payoffs/Payoff-DanManuscript", typeof(Common_Component));
