@@ -660,13 +660,23 @@ public static class Scenes
 			diorama.AddComponent<Diorama_Component>();
 			Make(path + "DioramaJournal");
 		}
+		// The act breaks fall after the story's chapters: the Narrative's wrap-up reads the chapters
+		// completed before the one that ends (the chapter selection after it counts that one).
 		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
-		actBreak.BreakPoint1 = narrative.ChapterList.Length;
-		actBreak.BreakPoint2 = narrative.ChapterList.Length + 1;
+		actBreak.BreakPoint1 = narrative.ChapterList.Length - 1;
+		actBreak.BreakPoint2 = narrative.ChapterList.Length;
+		actBreak.BreakPoint3 = narrative.ChapterList.Length + 1;
+		// The family's standing as a story starts, between the cut-offs of the wrap-ups' and the act
+		// breaks' bands (under FamilyCutoff one of them is cut off from the others).
+		narrative.StatusAldenia = narrative.StatusTommy = narrative.StatusNovel = 5;
+		narrative.FamilyCutoff = 2;
+		narrative.MiddleCutoff = 4;
+		narrative.JointCutoff = 6;
 		if (master.GetComponent<SmartObjectManager_Component>() == null)
 		{
 			master.AddComponent<SmartObjectManager_Component>();
 		}
+		BuildChapterEnd();
 	}
 
 	/// <summary>
@@ -693,5 +703,28 @@ public static class Scenes
 	static UnityEngine.Object TalkTurdPrefab()
 	{
 		return new GameObject("TalkTurd", typeof(TalkTurd_Component));
+	}
+
+	/// <summary>
+	/// What a chapter's end reads in the house: the bedroom of the act break's night. BedSetup finds
+	/// the sheets and blankets by name, and the family asleep, each pose a history image of the house
+	/// (with the spots its graph looks for) whose readiness BedSetup waits on.
+	/// </summary>
+	static void BuildChapterEnd()
+	{
+		foreach (string name in new[] { "Bed_Sheet_Normal", "Bed_Sheet_Sleeping_1_A", "Bed_Sheet_Sleeping_1_B", "Bed_Sheet_Sleeping_1_C",
+			"Bed_Sheet_Sleeping_2_A", "Bed_Sheet_Sleeping_2_B", "Bed_Sheet_Sleeping_2_C", "H_Kids_Bed_Untight_Blanket", "Kid_Bed_Sheet_Normal", "Kid_Bed_Sheet_Sleeping" })
+		{
+			Make("Bedroom/" + name);
+		}
+		foreach (string name in new[] { "DanSleeping1", "DanSleeping2", "DanSleeping3", "AldeniaSleeping1", "AldeniaSleeping2", "AldeniaSleeping3", "TommySleeping" })
+		{
+			string image = "Bedroom/" + name;
+			Make(image, typeof(Common_Component));
+			Make(image + "/Geo").tag = "HistImgGeo";
+			Make(image + "/Geo/ThoughtSpot");
+			Make(image + "/RaySpot");
+			Make(image, typeof(HistoryImage_Component));
+		}
 	}
 }

@@ -1,8 +1,9 @@
 using UnityEngine;
 
 /// <summary>
-/// Component of the ActBreak graph, which is not part of the project. It keeps just the values
-/// that other scripts read and write on it.
+/// Component of the ActBreak graph, which is not part of the project. It keeps the values that
+/// other scripts read and write on it; its BreakPoints (the counts of completed chapters that the
+/// Narrative's wrap-up ends in an act break at) are its BreakPoint1, 2 and 3.
 /// </summary>
 [AddComponentMenu("uScript/Graphs/ActBreak")]
 public class ActBreak_Component : uScriptCode
@@ -40,4 +41,9 @@ public class ActBreak_Component : uScriptCode
     public string Outro = "";
     public string WrapNeg = "";
     public string WrapPos = "";
+
+    void Start()
+    {
+        BreakPoints = new[] { BreakPoint1, BreakPoint2, BreakPoint3 };
+    }
 }

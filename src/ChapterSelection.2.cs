@@ -387,10 +387,11 @@ public partial class ChapterSelection : uScriptLogic
     {
         this.logic_uScriptAct_AddInt_v2_A_50 = this.property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_48_Get_Refresh();
         this.logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_50.In( this.logic_uScriptAct_AddInt_v2_A_50, this.logic_uScriptAct_AddInt_v2_B_50, out logic_uScriptAct_AddInt_v2_IntResult_50, out logic_uScriptAct_AddInt_v2_FloatResult_50 );
-        // The sum goes to MajorInt, not back into ChapsCompleted, so this method never stores the
-        // completed count. Example: with ChapsCompleted 4 and B set to 1, MajorInt becomes 5. That
-        // number is the value Relay_TestIfInList_51 looks up.
+        // The sum is the new count of completed chapters (the one just ended counted) and MajorInt,
+        // the number Relay_TestIfInList_51 looks up. Example: ChapsCompleted 4 becomes 5.
         this.local_MajorInt_System_Int32 = this.logic_uScriptAct_AddInt_v2_IntResult_50;
+        this.property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_48 = this.logic_uScriptAct_AddInt_v2_IntResult_50;
+        this.property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_48_Set_Refresh();
         if (this.logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_50.Out)
         {
             this.Relay_EmptyList_9();
@@ -1132,7 +1133,7 @@ public partial class ChapterSelection : uScriptLogic
         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_8.False;
         if (test_0)
         {
-            Relay_In_13();
+            Relay_In_6();
         }
         if (test_1)
         {
@@ -1144,38 +1145,18 @@ public partial class ChapterSelection : uScriptLogic
     }
 
     /// <summary>
-    /// Once a chapter has been played (Narrative's DoneOnce) the next one is drawn (Relay_In_6); the
-    /// story's first one is its FirstChapter.
-    /// </summary>
-    void Relay_In_13()
-    {
-        Narrative_Component narrative = property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43 != null ? property_ChapterList_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<Narrative_Component>() : null;
-        logic_uScriptCon_CompareBool_Bool_13 = narrative == null || narrative.DoneOnce;
-        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.In(logic_uScriptCon_CompareBool_Bool_13);
-        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.True;
-        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.False;
-        if (test_0)
-        {
-            Relay_In_6();
-        }
-        if (test_1)
-        {
-            logic_ShuffledGameObjectList_Shuffled_List_6 = new UnityEngine.GameObject[] { narrative.FirstChapter };
-            Relay_Out_6();
-        }
-    }
-
-    /// <summary>
-    /// The chapter just made current is not ready yet (CurChapterReady false until it says so).
-    /// The graph's Out (Relay_Connection_47) would follow; it is left off: Narrative's part after it
-    /// forces the ghost into StartingPossObj (ForcePoss), which empties the possess list, and what
-    /// stays inside the PossProbe is not offered again.
+    /// The chapter just made current is not ready yet (CurChapterReady false until it sets itself up
+    /// in the house loaded for it); the graph's Out follows (Relay_Connection_47).
     /// </summary>
     void Relay_False_0()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_0.False(out logic_uScriptAct_SetBool_Target_0);
         property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_29 = logic_uScriptAct_SetBool_Target_0;
         property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_29_Set_Refresh();
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_0.Out)
+        {
+            Relay_Connection_47();
+        }
     }
 
     void Relay_In_23()
@@ -1217,9 +1198,24 @@ public partial class ChapterSelection : uScriptLogic
         }
     }
 
+    /// <summary>
+    /// The chapter found current (Relay_In_33) has ended: it is marked completed, then the count
+    /// follows (Relay_In_50).
+    /// </summary>
     void Relay_True_10()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_10.True(out logic_uScriptAct_SetBool_Target_10);
+        property_Completed_Detox_ScriptEditor_Parameter_Instance_100 = local_35_UnityEngine_GameObject;
+        property_Completed_Detox_ScriptEditor_Parameter_Completed_100 = logic_uScriptAct_SetBool_Target_10;
+        Chapter_Component chapter = local_35_UnityEngine_GameObject != null ? local_35_UnityEngine_GameObject.GetComponent<Chapter_Component>() : null;
+        if (chapter != null)
+        {
+            chapter.Completed = property_Completed_Detox_ScriptEditor_Parameter_Completed_100;
+        }
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_10.Out)
+        {
+            Relay_In_50();
+        }
     }
 
     void Relay_DrivenDelay_23()

@@ -280,7 +280,7 @@ public partial class ChapterSelection : uScriptLogic
    uScriptCon_IntSignCheck logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_90 = new uScriptCon_IntSignCheck( );
 
    // Declared here: fields and node instances that this graph's own code uses but no file of the first commit declares.
-   private int logic_uScriptAct_AddInt_v2_B_50 = (int)0;
+   private int logic_uScriptAct_AddInt_v2_B_50 = (int)1;
    private bool logic_uScriptAct_Delay_SingleFrame_97 = (bool)false;
    private int[] logic_uScriptAct_IsInListInt_List_51 = new int[] {};
    private int[] logic_uScriptAct_IsInListInt_Target_51 = new int[] {};
@@ -531,6 +531,15 @@ public partial class ChapterSelection : uScriptLogic
       else
       {
          return 0;
+      }
+   }
+
+   void property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_48_Set_Refresh( )
+   {
+      Narrative_Component component = null != property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_48 ? property_ChapsCompleted_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<Narrative_Component>() : null;
+      if ( null != component )
+      {
+         component.ChapsCompleted = property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_48;
       }
    }
 
@@ -933,11 +942,11 @@ public partial class ChapterSelection : uScriptLogic
       }
    }
 
-   // The graph's input ("StartNewChapter" in Narrative): node 50 counts the chapter about to start
-   // (ChapsCompleted + 1 into MajorInt, read by TestIfInList_51) and goes on through EmptyList_9.
+   // The graph's input (Narrative, once a chapter's wrap-ups are over): the current chapter is found
+   // (33) and marked completed (10), node 50 counts it and the walk over the chapters follows.
    [FriendlyName("In", "")]
    public void In()
    {
-      Relay_In_50();
+      Relay_In_33();
    }
 }

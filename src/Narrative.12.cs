@@ -858,12 +858,17 @@ public partial class Narrative : uScriptLogic
 
    /// <summary>
    /// Reached when the white fade finishes. Before the intro is done (the tutorial's whisper), the
-   /// fade ends it: IntroDone is set (428 to 430). No link from the True output is known.
+   /// fade ends it: IntroDone is set (428 to 430). After it, the whisper ends a chapter: the chapter
+   /// becomes the previous one and the family pauses (381, "SmartPause"), then the wrap-ups.
    /// </summary>
    void Relay_In_427()
    {
       logic_uScriptCon_CompareBool_Bool_427 = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_426_Get_Refresh();
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_427.In(logic_uScriptCon_CompareBool_Bool_427);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_427.True)
+      {
+         Relay_In_381();
+      }
       if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_427.False)
       {
          logic_uScriptAct_SetBool_uScriptAct_SetBool_428.True(out logic_uScriptAct_SetBool_Target_428);

@@ -801,13 +801,18 @@ public partial class Narrative : uScriptLogic
     }
 
     /// <summary>
-    /// Sets the LabelType alpha to the node value (1). No link from its Out is known.
+    /// Sets the LabelType alpha to the node value (1): the wrap-ups (and the act break) are over, and
+    /// the next chapter is chosen (Relay_In_380).
     /// </summary>
     void Relay_In_65()
     {
         logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.In(logic_uScriptAct_SetFloat_Value_65, out logic_uScriptAct_SetFloat_Target_65);
         property_alpha_Detox_ScriptEditor_Parameter_alpha_66 = logic_uScriptAct_SetFloat_Target_65;
         property_alpha_Detox_ScriptEditor_Parameter_alpha_66_Set_Refresh();
+        if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_65.Out)
+        {
+            Relay_In_380();
+        }
     }
 
     /// <summary>
@@ -836,17 +841,14 @@ public partial class Narrative : uScriptLogic
     }
 
     /// <summary>
-    /// "StartNewChapter" starts the chapter selection (Relay_In_380).
+    /// "StartNewChapter". No link from here is known: the chapter that starts is the one the house
+    /// loaded current (the first one on a new story, Chapter's FirstChapter check; later the one the
+    /// selection chose at the previous chapter's end, Relay_In_65 to Relay_In_380).
     /// </summary>
     void Relay_In_72()
     {
         logic_uScriptCon_CompareString_A_72 = local_71_System_String;
         logic_uScriptCon_CompareString_uScriptCon_CompareString_72.In(logic_uScriptCon_CompareString_A_72, logic_uScriptCon_CompareString_B_72);
-        bool same = logic_uScriptCon_CompareString_uScriptCon_CompareString_72.Same;
-        if (same == true)
-        {
-            Relay_In_380();
-        }
     }
 
     /// <summary>
@@ -1314,9 +1316,17 @@ public partial class Narrative : uScriptLogic
         }
     }
 
+    /// <summary>
+    /// "SmartPause" holds the family while the chapter ends; the relationships are weighed next
+    /// (RelationshipMath, Relay_In_225), which leads to the wrap-ups.
+    /// </summary>
     void Relay_SendCustomEvent_186()
     {
         logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_186.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_186, logic_uScriptAct_SendCustomEvent_sendGroup_186, logic_uScriptAct_SendCustomEvent_EventSender_186);
+        if (logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_186.Out)
+        {
+            Relay_In_225();
+        }
     }
 
     /// <summary>

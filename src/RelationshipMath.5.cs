@@ -71,10 +71,16 @@ public partial class RelationshipMath : uScriptLogic
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_12.In(logic_uScriptCon_CompareGameObjects_A_12, logic_uScriptCon_CompareGameObjects_B_12, logic_uScriptCon_CompareGameObjects_CompareByTag_12, logic_uScriptCon_CompareGameObjects_CompareByName_12, logic_uScriptCon_CompareGameObjects_ReportNull_12);
     }
 
+    /// <summary>
+    /// The chosen character's check ahead of its scoring. The links from its outputs into the
+    /// scoring are not in the first commit: the statuses as they stand go to the family's sign
+    /// checks (Relay_In_108), which end in the normal or the dark outcome.
+    /// </summary>
     private void Relay_In_16()
     {
         logic_uScriptCon_CompareGameObjects_A_16 = property_Char_Detox_ScriptEditor_Parameter_Char_60_Get_Refresh();
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_16.In(logic_uScriptCon_CompareGameObjects_A_16, logic_uScriptCon_CompareGameObjects_B_16, logic_uScriptCon_CompareGameObjects_CompareByTag_16, logic_uScriptCon_CompareGameObjects_CompareByName_16, logic_uScriptCon_CompareGameObjects_ReportNull_16);
+        Relay_In_108();
     }
 
     private void Relay_In_17()
@@ -103,6 +109,11 @@ public partial class RelationshipMath : uScriptLogic
         if (((UnityEngine.Object)local_PrevChap_UnityEngine_GameObject_previous != (UnityEngine.Object)local_PrevChap_UnityEngine_GameObject) || (!m_RegisteredForEvents))
         {
             local_PrevChap_UnityEngine_GameObject_previous = local_PrevChap_UnityEngine_GameObject;
+        }
+        // With the chapter just ended in PrevChap, the final-choice chapter check follows.
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_39.Out)
+        {
+            Relay_In_145();
         }
     }
 

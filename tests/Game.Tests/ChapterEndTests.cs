@@ -44,6 +44,8 @@ public class ChapterEndTests
 	public void TheActBreakGivesTommyHisActSceneAndEnds()
 	{
 		GameObject master = Play.Start(Play.Fresh());
+		// The first act break, as the wrap-up reaches it: the chapters completed are its break point.
+		master.GetComponent<Narrative_Component>().ChapsCompleted = master.GetComponent<ActBreak_Component>().BreakPoint1;
 		GameObject neg = new GameObject("ActSceneTommyNeg");
 		GameObject pos = new GameObject("ActSceneTommyPos");
 		ActBreakScenes scenes = new ActBreakScenes();
