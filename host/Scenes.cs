@@ -472,7 +472,22 @@ public static class Scenes
 		training.MovementMessage = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
 		training.PossessMessage = training.PossessMessageCasual;
 		training.GetawayMessage = "You have been seen. Get away and hide in a light.";
-		master.AddComponent<IntroCoreLoop_Component>();
+		// The prologue: its hints as the IntroCoreLoop component's inspector holds the two that its
+		// class leaves empty, and Dan's journal, one of his writings of the first chapter, on the
+		// office's desk below the hanging light: the clue it sends the player to read.
+		IntroCoreLoop prologue = master.AddComponent<IntroCoreLoop_Component>().ExposedVariables;
+		prologue.TrnMsgReadJournal = "Read Dan's journal";
+		prologue.TrnMsgFindDan = "Find Dan";
+		GameObject journal = Make("DanJournal", typeof(Collider), typeof(Common_Component));
+		journal.tag = "Book";
+		journal.transform.position = new Vector3(-5.5f, 4.1f, 19.5f);
+		journal.GetComponent<Common_Component>().RaySpot = journal.transform.position;
+		journal.GetComponent<Common_Component>().Owner = GameObject.Find("Dan");
+		BookSetup_Component journalBook = journal.AddComponent<BookSetup_Component>();
+		journalBook.Label = GameObject.Find("Label-Notepad");
+		journalBook.Sprite = GameObject.Find("BackgroundNotepad");
+		journalBook.Content = "Dan's journal, open on the desk.";
+		prologue.DanJournal = journal;
 	}
 
 	/// <summary>A trigger volume: its collider's box at position, as large as size, out of the view's ray (layer 2, "Ignore Raycast").</summary>
@@ -525,7 +540,8 @@ public static class Scenes
 		{
 			useLabel.AddComponent<UILabel>();
 		}
-		useLabel.AddComponent<UseLabel_Component>();
+		// The absorb prompt's opening, before the human's name (the graph's PromptAbsorb).
+		useLabel.AddComponent<UseLabel_Component>().ExposedVariables.PromptAbsorb = "E: Absorb ";
 		eye.gameObject.AddComponent<CameraEffects_Component>();
 		Fixture("Possessables/Light-Hall", new Vector3(0f, 2.5f, 10f));
 		Fixture("Possessables/Light-Kitchen", new Vector3(6f, 2.5f, 10f));
@@ -570,7 +586,8 @@ public static class Scenes
 			// The body's collider (the talk probes' ray meets it) and the probe, a trigger around the
 			// human out of the view's ray (layer 2, "Ignore Raycast"), that meets the others nearby.
 			human.tag = "Human";
-			human.AddComponent<Collider>();
+			// The body stands up to the eyes (1.6 above the feet), so the use probe's ray to them meets it.
+			human.AddComponent<Collider>().transform.localScale = new Vector3(1f, 3.6f, 1f);
 			GameObject probe = Make(human.name + "/TalkProbe", typeof(Collider));
 			probe.layer = 2;
 			probe.GetComponent<Collider>().isTrigger = true;
