@@ -841,14 +841,20 @@ public partial class Narrative : uScriptLogic
     }
 
     /// <summary>
-    /// "StartNewChapter". No link from here is known: the chapter that starts is the one the house
-    /// loaded current (the first one on a new story, Chapter's FirstChapter check; later the one the
-    /// selection chose at the previous chapter's end, Relay_In_65 to Relay_In_380).
+    /// "StartNewChapter": the chapter that starts is the one the house loaded current (the first one
+    /// on a new story, Chapter's FirstChapter check; later the one the selection chose at the previous
+    /// chapter's end, Relay_In_65 to Relay_In_380). With none current (every chapter completed) the
+    /// selection decides what comes.
     /// </summary>
     void Relay_In_72()
     {
         logic_uScriptCon_CompareString_A_72 = local_71_System_String;
         logic_uScriptCon_CompareString_uScriptCon_CompareString_72.In(logic_uScriptCon_CompareString_A_72, logic_uScriptCon_CompareString_B_72);
+        bool same = logic_uScriptCon_CompareString_uScriptCon_CompareString_72.Same;
+        if (same == true && CurrentChapter == null)
+        {
+            Relay_In_380();
+        }
     }
 
     /// <summary>
