@@ -116,8 +116,9 @@ public static class Scenes
 		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
 		master.GetComponent<FocusManager_Component>().Focus = true;
 		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
-		GameObject finalChapter = Make("Chapters/Chapter-Final", typeof(Common_Component));
-		finalChapter.GetComponent<Common_Component>().MySaveName = "ChapterFinal";
+		// Its name is the one the Narrative, PlayerInput and Recap look the final chapter up by.
+		GameObject finalChapter = Make("Chapters/TheRoadAhead", typeof(Common_Component));
+		finalChapter.GetComponent<Common_Component>().MySaveName = "TheRoadAhead";
 		finalChapter.AddComponent<Chapter_Component>();
 		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
 		narrative.FinalChapter = finalChapter;
@@ -647,7 +648,7 @@ public static class Scenes
 			narrative.ChapterList[i].GetComponent<Chapter_Component>().ChapterName = titles[i];
 		}
 		narrative.HistoryList[0].GetComponent<Chapter_Component>().ChapterName = "The House";
-		narrative.FinalChapter.GetComponent<Chapter_Component>().ChapterName = "The End";
+		narrative.FinalChapter.GetComponent<Chapter_Component>().ChapterName = "The Road Ahead";
 		foreach (GameObject chapter in new[] { narrative.ChapterList[0], narrative.ChapterList[1], narrative.HistoryList[0], narrative.FinalChapter })
 		{
 			string path = "Chapters/" + chapter.name + "/";

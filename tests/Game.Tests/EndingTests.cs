@@ -13,7 +13,7 @@ public class EndingTests
 		string data = Play.Fresh();
 		// What the final chapter's end saves (its completion is the chapter end's part): every chapter
 		// of the story and the final one completed, and the chapters played.
-		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "ChapterFinalCom", "true" }, { "NarDoneOnce", "true" },
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "TheRoadAheadCom", "true" }, { "NarDoneOnce", "true" },
 			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock,Vacation" } }, "SaveGame?tag=SaveData");
 		string seen = Play.Run(data, 420, "click 150:Button-Continue");
 		GameObject master = GameObject.Find("_uScript");
@@ -27,7 +27,7 @@ public class EndingTests
 		Assert.False(GameObject.Find("_uScript").GetComponent<Credits_Component>().Endgame);
 		Assert.Equal(1f, GameObject.Find("Panel-MainMenu").GetComponent<UIPanel>().alpha);
 		Assert.Null(GameObject.Find("Button-Continue"));
-		Assert.False(GlobalObjects.easySaveHelper.loadedSave.ContainsKey("ChapterFinalCom"));
+		Assert.False(GlobalObjects.easySaveHelper.loadedSave.ContainsKey("TheRoadAheadCom"));
 		Assert.Equal("WritersBlock,Vacation", GlobalObjects.easySaveHelper.loadedSettings["PriorChaps"]);
 	}
 
