@@ -1,5 +1,5 @@
-// The endings: once every chapter is done, the chapter selection's end game rolls the credits, and
-// the credits' end takes the player back to the menu. Recap: the chapters played, saved with the
+// The endings: at the final chapter's end the chapter selection finds every chapter done and its end
+// game rolls the credits; the credits' end takes the player back to the menu. Recap: the chapters played, saved with the
 // game, are told on the menu at the next start.
 using System.Collections.Generic;
 using UnityEngine;
@@ -8,26 +8,31 @@ using Xunit;
 public class EndingTests
 {
 	[Fact]
-	public void WithTheFinalChapterCompletedTheCreditsRollAndTheMenuComesBackForANewGame()
+	public void TheFinalChaptersEndRollsTheCreditsAndTheMenuComesBackForANewGame()
 	{
 		string data = Play.Fresh();
-		// What the final chapter's end saves (its completion is the chapter end's part): every chapter
-		// of the story and the final one completed, and the chapters played.
-		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "TheRoadAheadCom", "true" }, { "NarDoneOnce", "true" },
+		// What the end of the chapter before it saves: the story's chapters completed, the final one current.
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "TheRoadAheadCur", "true" }, { "NarDoneOnce", "true" },
 			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock,Vacation" } }, "SaveGame?tag=SaveData");
-		string seen = Play.Run(data, 420, "click 150:Button-Continue");
-		GameObject master = GameObject.Find("_uScript");
+		GameObject master = Play.Start(data);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(600);
+		Assert.Equal("TheRoadAhead", master.GetComponent<Narrative_Component>().CurrentChapter.name);
+
+		// The chapter's story object used (PlayerInput's "Whisper"): its wrap-ups, then the chapter
+		// selection finds every chapter done and sends the end game.
+		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
+		Engine.Run(1600);
 		Assert.True(master.GetComponent<Credits_Component>().Endgame);
-		Assert.Contains("shown Panel-Credits", seen);
-		Assert.Null(master.GetComponent<Narrative_Component>().CurrentChapter);
+		Assert.NotNull(GameObject.Find("Panel-Credits"));
 
 		// The roll ends: the finished game is deleted (the chapters played kept with the settings) and
 		// the house is loaded anew through the loading scene, with its menu and no game to continue.
 		Engine.Run(1500);
-		Assert.False(GameObject.Find("_uScript").GetComponent<Credits_Component>().Endgame);
+		Assert.NotSame(master, GameObject.Find("_uScript"));
 		Assert.Equal(1f, GameObject.Find("Panel-MainMenu").GetComponent<UIPanel>().alpha);
 		Assert.Null(GameObject.Find("Button-Continue"));
-		Assert.False(GlobalObjects.easySaveHelper.loadedSave.ContainsKey("TheRoadAheadCom"));
+		Assert.False(GlobalObjects.easySaveHelper.loadedSave.ContainsKey("TheRoadAheadCur"));
 		Assert.Equal("WritersBlock,Vacation", GlobalObjects.easySaveHelper.loadedSettings["PriorChaps"]);
 	}
 
