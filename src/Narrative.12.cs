@@ -341,6 +341,9 @@ public partial class Narrative : uScriptLogic
 		{
 			PreviousChap_previous = PreviousChap;
 		}
+		// The chapter that ends joins the chapters played, in order (Chaps, saved as "ChapList"): Recap
+		// tells them, StoryProp hides their props, the end game moves them to the menu's PriorChaps.
+		Chaps = new System.Collections.Generic.List<string>(Chaps) { PreviousChap.GetComponent<Common_Component>().MySaveName }.ToArray();
       bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_381.Out;
 		if ( test_0 == true )
 		{

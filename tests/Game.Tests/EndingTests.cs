@@ -1,6 +1,6 @@
 // The endings: at the final chapter's end the chapter selection finds every chapter done and its end
-// game rolls the credits; the credits' end takes the player back to the menu. Recap: the chapters played, saved with the
-// game, are told on the menu at the next start.
+// game rolls the credits; the credits' end takes the player back to the menu. Recap: the chapters played,
+// saved with the game, are told on the menu at the next start.
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
@@ -33,11 +33,11 @@ public class EndingTests
 		Assert.Equal(1f, GameObject.Find("Panel-MainMenu").GetComponent<UIPanel>().alpha);
 		Assert.Null(GameObject.Find("Button-Continue"));
 		Assert.False(GlobalObjects.easySaveHelper.loadedSave.ContainsKey("TheRoadAheadCur"));
-		Assert.Equal("WritersBlock,Vacation", GlobalObjects.easySaveHelper.loadedSettings["PriorChaps"]);
+		Assert.Equal("WritersBlock,Vacation,TheRoadAhead", GlobalObjects.easySaveHelper.loadedSettings["PriorChaps"]);
 	}
 
 	[Fact]
-	public void APlayedChapterSavedWithTheGameIsToldByRecapAtTheNextStart()
+	public void AChapterPlayedToItsEndIsToldByRecapAtTheNextStart()
 	{
 		string data = Play.Fresh();
 		GameObject master = Play.Start(data);
@@ -45,20 +45,18 @@ public class EndingTests
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(420);
-		// The chapter played joins the Narrative's list of chapters (no node of the first commit adds
-		// it: the chapter's end would), which the quit saves with the game under "ChapList".
-		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
-		narrative.Chaps = new[] { narrative.CurrentChapter.GetComponent<Common_Component>().MySaveName };
-		Input.Press(KeyCode.Escape, 1);
-		Engine.Run(100);
-		GameObject.Find("Button-Quit").SendMessage("OnClick");
-		Engine.Run(120);
-		GameObject.Find("Quit-ButtonYes").SendMessage("OnClick");
-		Engine.Run(200);
+		Engine.Run(600);
+		// The first chapter's story object used (PlayerInput's "Whisper"): the chapter ends, joins the
+		// chapters played and the game is saved for the next one.
+		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
+		Engine.Run(2000);
+		Assert.Equal("WritersBlock", GlobalObjects.easySaveHelper.loadedSave["ChapList"]);
 
 		string seen = Play.Run(data, 400, "click 250:Button-Recap");
 		Assert.Contains("shown Panel-Recap", seen);
-		Assert.StartsWith("I: ", GameObject.Find("Label-Recap").GetComponent<UILabel>().text);
+		string told = GameObject.Find("Label-Recap").GetComponent<UILabel>().text;
+		Assert.StartsWith("I: ", told);
+		// The chapter under way, the next one, follows.
+		Assert.Contains("II: ", told);
 	}
 }
