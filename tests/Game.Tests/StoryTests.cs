@@ -103,6 +103,8 @@ public class StoryTests
 		GameObject master = NewGame();
 		// The ghost walks right to Dan's couch, a story object of the first chapter: the use prompt
 		// selects it, and the use key (PlayerInput's SpaceSwitch, the whisper) first asks to confirm.
+		// It is usable once Dan's story clue is read (ClueTests walks there).
+		GameObject.Find("DanCouch").GetComponent<StoryObject_Component>().Interactive = true;
 		Engine.Run(400);
 		Input.Press(KeyCode.D, 230);
 		Engine.Run(250);
