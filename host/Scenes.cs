@@ -445,9 +445,9 @@ public static class Scenes
 		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, -4f), new Vector3(2f, 2f, 2f));
 		// Where the prologue has the ghost find Dan: his study (his smart zone, about (8,0,6)), under its
 		// light; the way down from the office is the stairs' light, lower than the office's.
-		Volume("VolumeTriggerMaster", new Vector3(9.5f, 3f, 4.5f), new Vector3(6f, 4f, 6f));
-		Fixture("Possessables/Light-Stairs", new Vector3(9.5f, 3.75f, 12.5f));
-		Fixture("Possessables/Light-Study", new Vector3(9.5f, 3f, 4.5f));
+		Volume("VolumeTriggerMaster", new Vector3(11f, 2.9f, 2f), new Vector3(6f, 4f, 6f));
+		Fixture("Possessables/Light-Stairs", new Vector3(11f, 3.75f, -6f));
+		Fixture("Possessables/Light-Study", new Vector3(11f, 2.9f, 2f));
 		// The letter the tutorial asks the player to read: a book at the emerged ghost's eye height just
 		// ahead of the lamp, with the spot the view's ray checks.
 		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
