@@ -150,7 +150,7 @@ public static class Scenes
 		BuildChapters(master);
 		BuildStory(master);
 		BuildTutorial(master);
-		BuildStoryObjectPlaces();
+		BuildUse();
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -714,12 +714,20 @@ public static class Scenes
 	}
 
 	/// <summary>
-	/// Where the first chapter's story objects stand, with the body the use probe meets and the spot
-	/// the view's ray checks (the Common_Component's RaySpot): Dan's couch, Aldenia's phone in the
-	/// kitchen and the phone in the bedroom.
+	/// What the ghost uses besides the books: each human's thought, over the head, on which their
+	/// thoughts are read (HumanChapterData's Thought, with its HUDText); and where the first chapter's
+	/// story objects stand, with the body the use probe meets and the spot the view's ray checks (the
+	/// Common_Component's RaySpot): Dan's couch, Aldenia's phone in the kitchen and the phone in the
+	/// bedroom.
 	/// </summary>
-	static void BuildStoryObjectPlaces()
+	static void BuildUse()
 	{
+		foreach (string human in new[] { "Dan", "Aldenia", "Tommy" })
+		{
+			GameObject thought = Make(human + "/Thought", typeof(HUDText));
+			thought.transform.localPosition = new Vector3(0f, 2.2f, 0f);
+			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;
+		}
 		foreach (KeyValuePair<string, Vector3> place in new[] {
 			new KeyValuePair<string, Vector3>("DanCouch", new Vector3(7f, 1f, 2.5f)),
 			new KeyValuePair<string, Vector3>("AldeniaStoryPhone", new Vector3(12f, 1f, -1f)),

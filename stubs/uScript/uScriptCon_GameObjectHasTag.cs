@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Checks GameObject's tag against the listed tags: HasTag when it matches any of them, HasAllTags
-/// when it matches every one, MissingTags when at least one is not matched (or there is no object).
+/// when it matches every one, MissingTags when it matches none of them (or there is no object).
 /// </summary>
 public class uScriptCon_GameObjectHasTag : uScriptLogic
 {
@@ -12,7 +12,7 @@ public class uScriptCon_GameObjectHasTag : uScriptLogic
 
 	public bool HasTag { get { return m_HasTag; } }
 	public bool HasAllTags { get { return m_HasAllTags; } }
-	public bool MissingTags { get { return !m_HasAllTags; } }
+	public bool MissingTags { get { return !m_HasTag; } }
 
 	public void In(GameObject GameObject, string[] Tag)
 	{
