@@ -1,6 +1,6 @@
-// The endings: once every chapter is done, the chapter selection's end game rolls the credits, and
-// the credits' end takes the player back to the menu. Recap: the chapters played, saved with the
-// game, are told on the menu at the next start.
+// The endings: at the final chapter's end the chapter selection finds every chapter done and its end
+// game rolls the credits; the credits' end takes the player back to the menu. Recap: the chapters played,
+// saved with the game, are told on the menu at the next start.
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
@@ -8,31 +8,36 @@ using Xunit;
 public class EndingTests
 {
 	[Fact]
-	public void WithTheFinalChapterCompletedTheCreditsRollAndTheMenuComesBackForANewGame()
+	public void TheFinalChaptersEndRollsTheCreditsAndTheMenuComesBackForANewGame()
 	{
 		string data = Play.Fresh();
-		// What the final chapter's end saves (its completion is the chapter end's part): every chapter
-		// of the story and the final one completed, and the chapters played.
-		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "ChapterFinalCom", "true" }, { "NarDoneOnce", "true" },
+		// What the end of the chapter before it saves: the story's chapters completed, the final one current.
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "TheRoadAheadCur", "true" }, { "NarDoneOnce", "true" },
 			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock,Vacation" } }, "SaveGame?tag=SaveData");
-		string seen = Play.Run(data, 420, "click 150:Button-Continue");
-		GameObject master = GameObject.Find("_uScript");
+		GameObject master = Play.Start(data);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(600);
+		Assert.Equal("TheRoadAhead", master.GetComponent<Narrative_Component>().CurrentChapter.name);
+
+		// The chapter's story object used (PlayerInput's "Whisper"): its wrap-ups, then the chapter
+		// selection finds every chapter done and sends the end game.
+		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
+		Engine.Run(1600);
 		Assert.True(master.GetComponent<Credits_Component>().Endgame);
-		Assert.Contains("shown Panel-Credits", seen);
-		Assert.Null(master.GetComponent<Narrative_Component>().CurrentChapter);
+		Assert.NotNull(GameObject.Find("Panel-Credits"));
 
 		// The roll ends: the finished game is deleted (the chapters played kept with the settings) and
 		// the house is loaded anew through the loading scene, with its menu and no game to continue.
 		Engine.Run(1500);
-		Assert.False(GameObject.Find("_uScript").GetComponent<Credits_Component>().Endgame);
+		Assert.NotSame(master, GameObject.Find("_uScript"));
 		Assert.Equal(1f, GameObject.Find("Panel-MainMenu").GetComponent<UIPanel>().alpha);
 		Assert.Null(GameObject.Find("Button-Continue"));
-		Assert.False(GlobalObjects.easySaveHelper.loadedSave.ContainsKey("ChapterFinalCom"));
-		Assert.Equal("WritersBlock,Vacation", GlobalObjects.easySaveHelper.loadedSettings["PriorChaps"]);
+		Assert.False(GlobalObjects.easySaveHelper.loadedSave.ContainsKey("TheRoadAheadCur"));
+		Assert.Equal("WritersBlock,Vacation,TheRoadAhead", GlobalObjects.easySaveHelper.loadedSettings["PriorChaps"]);
 	}
 
 	[Fact]
-	public void APlayedChapterSavedWithTheGameIsToldByRecapAtTheNextStart()
+	public void AChapterPlayedToItsEndIsToldByRecapAtTheNextStart()
 	{
 		string data = Play.Fresh();
 		GameObject master = Play.Start(data);
@@ -40,20 +45,18 @@ public class EndingTests
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(420);
-		// The chapter played joins the Narrative's list of chapters (no node of the first commit adds
-		// it: the chapter's end would), which the quit saves with the game under "ChapList".
-		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
-		narrative.Chaps = new[] { narrative.CurrentChapter.GetComponent<Common_Component>().MySaveName };
-		Input.Press(KeyCode.Escape, 1);
-		Engine.Run(100);
-		GameObject.Find("Button-Quit").SendMessage("OnClick");
-		Engine.Run(120);
-		GameObject.Find("Quit-ButtonYes").SendMessage("OnClick");
-		Engine.Run(200);
+		Engine.Run(600);
+		// The first chapter's story object used (PlayerInput's "Whisper"): the chapter ends, joins the
+		// chapters played and the game is saved for the next one.
+		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
+		Engine.Run(2000);
+		Assert.Equal("WritersBlock", GlobalObjects.easySaveHelper.loadedSave["ChapList"]);
 
 		string seen = Play.Run(data, 400, "click 250:Button-Recap");
 		Assert.Contains("shown Panel-Recap", seen);
-		Assert.StartsWith("I: ", GameObject.Find("Label-Recap").GetComponent<UILabel>().text);
+		string told = GameObject.Find("Label-Recap").GetComponent<UILabel>().text;
+		Assert.StartsWith("I: ", told);
+		// The chapter under way, the next one, follows.
+		Assert.Contains("II: ", told);
 	}
 }
