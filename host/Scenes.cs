@@ -805,20 +805,13 @@ public static class Scenes
 	}
 
 	/// <summary>
-	/// What the ghost uses besides the books: each human's thought, over the head, on which their
-	/// thoughts are read (HumanChapterData's Thought, with its HUDText); and where the first chapter's
-	/// story objects stand, with the body the use probe meets and the spot the view's ray checks (the
+	/// What the ghost uses besides the books and the humans: where the first chapter's story objects
+	/// stand, with the body the use probe meets and the spot the view's ray checks (the
 	/// Common_Component's RaySpot): Dan's couch, Aldenia's phone in the kitchen and the phone in the
 	/// bedroom.
 	/// </summary>
 	static void BuildUse()
 	{
-		foreach (string human in new[] { "Dan", "Aldenia", "Tommy" })
-		{
-			GameObject thought = Make(human + "/Thought", typeof(HUDText));
-			thought.transform.localPosition = new Vector3(0f, 2.2f, 0f);
-			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;
-		}
 		foreach (KeyValuePair<string, Vector3> place in new[] {
 			new KeyValuePair<string, Vector3>("DanCouch", new Vector3(7f, 1f, 2.5f)),
 			new KeyValuePair<string, Vector3>("AldeniaStoryPhone", new Vector3(12f, 1f, -1f)),
@@ -830,9 +823,6 @@ public static class Scenes
 			item.AddComponent<Collider>();
 			item.GetComponent<Common_Component>().RaySpot = place.Value;
 		}
-		// Each chapter's story objects, in its graph's list (the inspector's StoryObjs), which it makes usable as it starts.
-		GameObject.Find("Chapters/WritersBlock").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
-		GameObject.Find("Chapters/Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 	}
 
 	/// <summary>

@@ -1,7 +1,7 @@
 // The story in the house, from New Game on: a book opened with the use key and closed; a human's
-// memory entered and left with the use key; a story object chosen with it; a clue found, from the
-// event that the player's use of a book sends (PlayerInput's "DisplayBook"); and the story objects
-// as the first chapter has them.
+// memory entered and left with the use key; a usable story object chosen with it; a clue found,
+// from the event that the player's use of a book sends (PlayerInput's "DisplayBook"); and the story
+// objects as the first chapter has them.
 using UnityEngine;
 using Xunit;
 
@@ -98,17 +98,33 @@ public class StoryTests
 	}
 
 	[Fact]
-	public void TheUseKeyOnAStoryObjectInViewAsksToConfirmTheChoice()
+	public void TheUseKeyOnAUsableStoryObjectInViewAsksToConfirmTheChoice()
 	{
 		GameObject master = NewGame();
-		// The ghost walks right to Dan's couch, a story object of the first chapter: the use prompt
-		// selects it, and the use key (PlayerInput's SpaceSwitch, the whisper) first asks to confirm.
-		Engine.Run(400);
+		Engine.Run(300);
+		// Dan's story object is usable once his story clue is seen: two of his books read, then his
+		// thoughts (ReadThoughts, for the human the possess probe is set on).
+		for (int i = 0; i < 2; i++)
+		{
+			Send(master, "DisplayBook", BookOf("Dan", i));
+			Engine.Run(120);
+			Send(master, "HideBook");
+			Engine.Run(400);
+		}
+		master.GetComponent<PlayerInputPoss_Component>().PossObj = GameObject.Find("Dan");
+		ReadThoughts read = new ReadThoughts();
+		read.SetParent(master);
+		read.Start();
+		read.In();
+		Engine.Run(300);
+		Assert.True(GameObject.Find("DanCouch").GetComponent<StoryObject_Component>().Interactive);
+
+		// The ghost walks right to the couch: the use prompt selects it, and the use key
+		// (PlayerInput's SpaceSwitch, the whisper) first asks to confirm the choice.
 		Input.Press(KeyCode.D, 230);
 		Engine.Run(250);
 		Assert.Equal("DanCouch", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
 		Assert.Equal("LMB: Select", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
-
 		Input.Press(KeyCode.Space, 2);
 		Engine.Run(60);
 		Assert.StartsWith("Choosing this object takes its owner's side", GameObject.Find("Label-TrainingModal").GetComponent<UILabel>().text);
