@@ -677,12 +677,11 @@ public static class Scenes
 			diorama.AddComponent<Diorama_Component>();
 			Make(path + "DioramaJournal");
 		}
-		// The act breaks fall after the story's chapters: the Narrative's wrap-up reads the chapters
-		// completed before the one that ends (the chapter selection after it counts that one).
+		// The act breaks fall after the story's chapters (counts of chapters completed).
 		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
-		actBreak.BreakPoint1 = narrative.ChapterList.Length - 1;
-		actBreak.BreakPoint2 = narrative.ChapterList.Length;
-		actBreak.BreakPoint3 = narrative.ChapterList.Length + 1;
+		actBreak.BreakPoint1 = narrative.ChapterList.Length;
+		actBreak.BreakPoint2 = narrative.ChapterList.Length + 1;
+		actBreak.BreakPoint3 = narrative.ChapterList.Length + 2;
 		// The family's standing as a story starts, between the cut-offs of the wrap-ups' and the act
 		// breaks' bands (under FamilyCutoff one of them is cut off from the others).
 		narrative.StatusAldenia = narrative.StatusTommy = narrative.StatusNovel = 5;
@@ -693,7 +692,7 @@ public static class Scenes
 		{
 			master.AddComponent<SmartObjectManager_Component>();
 		}
-		BuildChapterEnd();
+		BuildChapterEnd(master);
 	}
 
 	/// <summary>
@@ -727,8 +726,32 @@ public static class Scenes
 	/// the sheets and blankets by name, and the family asleep, each pose a history image of the house
 	/// (with the spots its graph looks for) whose readiness BedSetup waits on.
 	/// </summary>
-	static void BuildChapterEnd()
+	static void BuildChapterEnd(GameObject master)
 	{
+		// The wrap-ups' text, over the wrap-up's backdrop, and each story chapter's wrap-up scenes,
+		// one a family member and way it went (the chapter's WrapupAssignment hands them to the family).
+		Make("UI Root/Camera/Panel-BookText/LabelWrapup", typeof(UILabel));
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		foreach (GameObject chapter in narrative.ChapterList)
+		{
+			Chapter story = chapter.GetComponent<Chapter_Component>().ExposedVariables;
+			string title = chapter.GetComponent<Chapter_Component>().ChapterName;
+			GameObject[] scenes = new GameObject[9];
+			string[] who = { "Dan", "Aldenia", "Tommy" };
+			string[] way = { "Pos", "Neg", "Opt" };
+			for (int i = 0; i < 9; i++)
+			{
+				string path = "Chapters/" + chapter.name + "/Wrapups/Wrapup-" + who[i / 3] + way[i % 3];
+				WrapupScene_Component scene = Make(path, typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>();
+				scene.Cam = Make(path + "/Cam", typeof(Camera));
+				scene.WrapPos = who[i / 3] + " after " + title + ": for the better.";
+				scene.WrapNeg = who[i / 3] + " after " + title + ": for the worse.";
+				scenes[i] = scene.gameObject;
+			}
+			story.WrapSceneDanPos = scenes[0]; story.WrapSceneDanNeg = scenes[1]; story.WrapSceneDanOpt = scenes[2];
+			story.WrapSceneAldeniaPos = scenes[3]; story.WrapSceneAldeniaNeg = scenes[4]; story.WrapSceneAldeniaOpt = scenes[5];
+			story.WrapSceneTommyPos = scenes[6]; story.WrapSceneTommyNeg = scenes[7]; story.WrapSceneTommyOpt = scenes[8];
+		}
 		foreach (string name in new[] { "Bed_Sheet_Normal", "Bed_Sheet_Sleeping_1_A", "Bed_Sheet_Sleeping_1_B", "Bed_Sheet_Sleeping_1_C",
 			"Bed_Sheet_Sleeping_2_A", "Bed_Sheet_Sleeping_2_B", "Bed_Sheet_Sleeping_2_C", "H_Kids_Bed_Untight_Blanket", "Kid_Bed_Sheet_Normal", "Kid_Bed_Sheet_Sleeping" })
 		{

@@ -115,4 +115,63 @@ public class ChapterEndTests
 		Assert.Equal(drawn.ToString(), save["AldeniaCurOutfit"]);
 		Assert.NotNull(GameObject.Find("Button-Continue"));
 	}
+
+	/// <summary>
+	/// New Game, No, and the first chapter's end: the "Whisper" that PlayerInput sends when the
+	/// chapter's story object is used (that use is the clue flow's part), then the frames up to the
+	/// house loaded anew. Returns the wrap-ups' texts as typed.
+	/// </summary>
+	static List<string> PlayTheFirstChapterToItsEnd(string data)
+	{
+		Play.Run(data, 720, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
+		List<string> typed = new List<string>();
+		System.Action<UILabel, string> label = (l, text) => { if (l.name == "LabelWrapup") typed.Add(text); };
+		UILabel.TextChanged += label;
+		try
+		{
+			new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, GameObject.Find("_uScript"));
+			Engine.Run(1900);
+		}
+		finally
+		{
+			UILabel.TextChanged -= label;
+		}
+		return typed;
+	}
+
+	[Fact]
+	public void AChaptersEndPlaysTheWrapUpsCompletesTheChapterAndTheNextOneStartsInTheHouseLoadedAnew()
+	{
+		string data = Play.Fresh();
+		List<string> typed = PlayTheFirstChapterToItsEnd(data);
+
+		Assert.Contains(typed, text => text.StartsWith("Dan after Writer's Block: for the"));
+		// The house is loaded anew from the save the chapter's end wrote: the chapter completed and
+		// counted, the next one current.
+		Dictionary<string, string> save = ES2.LoadDictionary<string, string>("SaveGame?tag=SaveData");
+		Assert.Equal("true", save["WritersBlockCom"]);
+		Assert.Equal("true", save["VacationCur"]);
+		Assert.Equal("false", save["WritersBlockCur"]);
+		Assert.Equal("1", save["ChapsCom"]);
+		GameObject master = GameObject.Find("_uScript");
+		Assert.Equal(1, master.GetComponent<Narrative_Component>().ChapsCompleted);
+		Assert.Equal("Vacation", master.GetComponent<Narrative_Component>().CurrentChapter.name);
+
+		// Continue starts it: its title page comes up.
+		List<string> title = new List<string>();
+		System.Action<UILabel, string> label = (l, text) => { if (l.name == "Label-Chapter") title.Add(text); };
+		UILabel.TextChanged += label;
+		try
+		{
+			GameObject.Find("Button-Continue").SendMessage("OnClick");
+			Engine.Run(300);
+		}
+		finally
+		{
+			UILabel.TextChanged -= label;
+		}
+		Assert.True(master.GetComponent<SaveAndLoad_Component>().CurChapterReady);
+		Assert.Equal("Vacation", master.GetComponent<Narrative_Component>().CurrentChapter.name);
+		Assert.Contains("Vacation", title);
+	}
 }
