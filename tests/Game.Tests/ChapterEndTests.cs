@@ -174,4 +174,35 @@ public class ChapterEndTests
 		Assert.Equal("Vacation", master.GetComponent<Narrative_Component>().CurrentChapter.name);
 		Assert.Contains("Vacation", title);
 	}
+
+	[Fact]
+	public void ContinueResumesTheNextChapterInTheObjectThePlayerWasIn()
+	{
+		string data = Play.Fresh();
+		PlayTheFirstChapterToItsEnd(data);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(420);
+		GameObject master = GameObject.Find("_uScript");
+		Input.Press(master.GetComponent<Controls_Component>().KeyPoss, 2);
+		Engine.Run(150);
+		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
+		Assert.True(input.Possessing);
+		string inside = input.PossCurrent.name;
+		Input.Press(KeyCode.Escape, 1);
+		Engine.Run(100);
+		GameObject.Find("Button-Quit").SendMessage("OnClick");
+		Engine.Run(120);
+		GameObject.Find("Quit-ButtonYes").SendMessage("OnClick");
+		Engine.Run(200);
+
+		master = Play.Start(data);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(300);
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		Assert.Equal("Vacation", narrative.CurrentChapter.name);
+		Assert.True(narrative.ChapterList[0].GetComponent<Chapter_Component>().Completed);
+		input = master.GetComponent<PlayerInput_Component>();
+		Assert.True(input.Possessing);
+		Assert.Same(GameObject.Find(inside), input.PossCurrent);
+	}
 }
