@@ -116,8 +116,9 @@ public static class Scenes
 		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
 		master.GetComponent<FocusManager_Component>().Focus = true;
 		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
-		GameObject finalChapter = Make("Chapters/Chapter-Final", typeof(Common_Component));
-		finalChapter.GetComponent<Common_Component>().MySaveName = "ChapterFinal";
+		// Its name is the one the Narrative, PlayerInput and Recap look the final chapter up by.
+		GameObject finalChapter = Make("Chapters/TheRoadAhead", typeof(Common_Component));
+		finalChapter.GetComponent<Common_Component>().MySaveName = "TheRoadAhead";
 		finalChapter.AddComponent<Chapter_Component>();
 		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
 		narrative.FinalChapter = finalChapter;
@@ -149,7 +150,9 @@ public static class Scenes
 		BuildMenuLeftovers();
 		BuildChapters(master);
 		BuildStory(master);
+		BuildStoryProps(master);
 		BuildTutorial(master);
+		BuildStoryObjectPlaces();
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -467,27 +470,31 @@ public static class Scenes
 		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = GameObject.Find("IntroLamp");
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
 		// their keys as the help says them (fitted to the player's bindings when shown), and possessing
-		// as the casual game says it.
+		// and exploring (on the first chapter's title page, after the prologue) as the casual game says them.
 		Training training = master.AddComponent<Training_Component>().ExposedVariables;
 		training.MovementMessage = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
 		training.PossessMessage = training.PossessMessageCasual;
+		training.ExploreMessage = training.ExploreMessageCasual;
 		training.GetawayMessage = "You have been seen. Get away and hide in a light.";
 		// The prologue: its hints as the IntroCoreLoop component's inspector holds the two that its
-		// class leaves empty, and Dan's journal, one of his writings of the first chapter, on the
-		// office's desk below the hanging light: the clue it sends the player to read.
+		// class leaves empty, and Dan's journal, a writing of his, in the office ahead of the hanging
+		// light (in view of the ghost that leaves it): the clue it sends the player to read.
 		IntroCoreLoop prologue = master.AddComponent<IntroCoreLoop_Component>().ExposedVariables;
 		prologue.TrnMsgReadJournal = "Read Dan's journal";
 		prologue.TrnMsgFindDan = "Find Dan";
 		GameObject journal = Make("DanJournal", typeof(Collider), typeof(Common_Component));
 		journal.tag = "Book";
-		journal.transform.position = new Vector3(-5.5f, 4.1f, 19.5f);
+		journal.transform.position = new Vector3(-5.5f, 5f, 21f);
 		journal.GetComponent<Common_Component>().RaySpot = journal.transform.position;
 		journal.GetComponent<Common_Component>().Owner = GameObject.Find("Dan");
+		journal.GetComponent<Common_Component>().MySaveName = "DanJournal";
 		BookSetup_Component journalBook = journal.AddComponent<BookSetup_Component>();
 		journalBook.Label = GameObject.Find("Label-Notepad");
 		journalBook.Sprite = GameObject.Find("BackgroundNotepad");
 		journalBook.Content = "Dan's journal, open on the desk.";
 		prologue.DanJournal = journal;
+		// The intro's fly-in scenes, played when its fades are not skipped (IntroScripting's SkipFades, on by default).
+		master.AddComponent<PlayIntroScenes_Component>();
 	}
 
 	/// <summary>A trigger volume: its collider's box at position, as large as size, out of the view's ray (layer 2, "Ignore Raycast").</summary>
@@ -664,7 +671,7 @@ public static class Scenes
 			narrative.ChapterList[i].GetComponent<Chapter_Component>().ChapterName = titles[i];
 		}
 		narrative.HistoryList[0].GetComponent<Chapter_Component>().ChapterName = "The House";
-		narrative.FinalChapter.GetComponent<Chapter_Component>().ChapterName = "The End";
+		narrative.FinalChapter.GetComponent<Chapter_Component>().ChapterName = "The Road Ahead";
 		foreach (GameObject chapter in new[] { narrative.ChapterList[0], narrative.ChapterList[1], narrative.HistoryList[0], narrative.FinalChapter })
 		{
 			string path = "Chapters/" + chapter.name + "/";
@@ -715,10 +722,108 @@ public static class Scenes
 		GameObject.Find("Panel-Controls").AddComponent<MenuControls_Component>();
 	}
 
+	/// <summary>
+	/// The story's props by chapter: each human's thought text (where a read thought shows), the first
+	/// chapter's story objects in its list with each one's story clue (the thought that tells what the
+	/// owner wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
+	/// trashcan, the firewood of the chapter "Vacation", the lamps the chapters switch), the history
+	/// images' geometry, and the diorama's outfit and owner.
+	/// </summary>
+	static void BuildStoryProps(GameObject master)
+	{
+		foreach (string human in new[] { "Dan", "Aldenia", "Tommy" })
+		{
+			// The thought over the human's head, a label that follows the human's eyes, with the HUD
+			// text a read thought is added to (its child label shows it).
+			GameObject thought = Make("ThoughtText" + human, typeof(UILabel), typeof(UIFollowTarget), typeof(HUDText));
+			Make("ThoughtText" + human + "/Line", typeof(UILabel));
+			thought.GetComponent<UIFollowTarget>().target = GameObject.Find(human + "/Eyes").transform;
+			thought.AddComponent<ThoughtText_Component>().ExposedVariables.ThoughtSpot = GameObject.Find(human + "/Eyes");
+			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;
+		}
+		Chapter writersBlock = GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().ExposedVariables;
+		writersBlock.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
+		writersBlock.Objective = "Find out what each of them wants";
+		writersBlock.StatusThoughtsDan = new[] { "Another blank page." };
+		writersBlock.StatusThoughtsAldenia = new[] { "He has not written a line in weeks." };
+		writersBlock.StatusThoughtsTommy = new[] { "Nobody plays with me." };
+		writersBlock.ClueDan = "I think better lying on the couch.";
+		writersBlock.ClueAldenia = "I should call my sister.";
+		writersBlock.ClueTommy = "Grandma always answers the phone upstairs.";
+		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
+		// The story objects become usable once their owner's story clue is seen, not at once (the
+		// narrative's cheat for that is off in the house).
+		master.GetComponent<Narrative_Component>().StoryObjCheat = false;
+		// The payoffs of the first chapter (tag "Payoff"): what its end leaves in the house, shown by
+		// the story prop on the desk once that chapter has been played.
+		GameObject payoff = Make("Payoffs/Payoff-DanManuscript", typeof(Common_Component));
+		payoff.tag = "Payoff";
+		payoff.GetComponent<Common_Component>().MySaveName = "Payoff-DanManuscript";
+		payoff.AddComponent<Payoff_Component>();
+		writersBlock.PayoffDan = payoff;
+		StoryProp prop = Make("StoryProps/StoryProp-Manuscript", typeof(Common_Component), typeof(StoryProp_Component)).GetComponent<StoryProp_Component>().ExposedVariables;
+		prop.Chapter = GameObject.Find("WritersBlock");
+		prop.Payoffs = new[] { payoff };
+		// Dan's trashcan, with the crumpled pages that fill it as his novel goes (none lie on the floor).
+		Make("DanTrashcan", typeof(DanTrashcan_Component)).GetComponent<DanTrashcan_Component>().ExposedVariables.ListCan = new[] { Make("DanTrashcan/Paper-Can1"), Make("DanTrashcan/Paper-Can2") };
+		// The firewood by the fireplace, seen while "Vacation" is played.
+		Make("Firewood", typeof(MeshRenderer), typeof(Firewood_Component));
+		// The house's lamps that the chapters switch on and off, with the possessable one they belong to.
+		GameObject lamp = Make("Possessables/Lamp-Den", typeof(Possessable_Component));
+		lamp.tag = "Possessable";
+		ToggleLamps lamps = Make("ToggleLamps", typeof(ToggleLamps_Component)).GetComponent<ToggleLamps_Component>().ExposedVariables;
+		lamps.TogglableLights = new[] { lamp };
+		lamps.NumToggleableLights = 1f;
+		lamps.ChapterPercentages = new[] { 0f, 0.5f, 1f };
+		// The history images' geometry (tag "HistImgGeo"), which the image's graph places and hides.
+		foreach (string owner in new[] { "Dan", "Aldenia", "Tommy" })
+		{
+			GameObject image = GameObject.Find("HistoryImage-" + owner);
+			GameObject geo = Make("HistoryImages/HistoryImage-" + owner + "/Geo", typeof(Collider));
+			geo.tag = "HistImgGeo";
+			image.AddComponent<VisibilityCheck_Component>();
+			image.AddComponent<HistoryImage_Component>().ExposedVariables.Geo = geo;
+		}
+		// The first chapter's diorama: the outfit of its owner and the owner's figure.
+		GameObject diorama = GameObject.Find("Chapters/WritersBlock/Diorama");
+		Make("Chapters/WritersBlock/Diorama/DioramaOutfit", typeof(MeshRenderer), typeof(DioramaOutfit_Component)).GetComponent<DioramaOutfit_Component>().ExposedVariables.OutfitOwner = GameObject.Find("Dan");
+		// The chairs the diorama's owner graph turns and hides (each with its animation) and the desks by them.
+		foreach (string chair in new[] { "H_Office_Rigged_Chair", "H_MB_Rigged_Chair" })
+		{
+			Make(chair, typeof(Animation)).GetComponent<Animation>().AddClip(new AnimationClip { name = "Turn", length = 1f }, "Turn");
+		}
+		Make("Dan's Desk");
+		Make("BedroomDesk");
+		diorama.AddComponent<DioramaOwner_Component>();
+	}
+
 	/// <summary>The TalkTurd prefab in the game's resources: the marker TalkProbe spawns under a human for a greeting, with its graph.</summary>
 	static UnityEngine.Object TalkTurdPrefab()
 	{
 		return new GameObject("TalkTurd", typeof(TalkTurd_Component));
+	}
+
+	/// <summary>
+	/// Where the first chapter's story objects stand, with the body the use probe meets and the spot
+	/// the view's ray checks (the Common_Component's RaySpot): Dan's couch, Aldenia's phone in the
+	/// kitchen and the phone in the bedroom.
+	/// </summary>
+	static void BuildStoryObjectPlaces()
+	{
+		foreach (KeyValuePair<string, Vector3> place in new[] {
+			new KeyValuePair<string, Vector3>("DanCouch", new Vector3(7f, 1f, 2.5f)),
+			new KeyValuePair<string, Vector3>("AldeniaStoryPhone", new Vector3(12f, 1f, -1f)),
+			new KeyValuePair<string, Vector3>("BedroomPhone", new Vector3(-9f, 1f, 1f)) })
+		{
+			GameObject item = GameObject.Find(place.Key);
+			item.transform.position = place.Value;
+			item.transform.localScale = new Vector3(1f, 0.5f, 0.5f);
+			item.AddComponent<Collider>();
+			item.GetComponent<Common_Component>().RaySpot = place.Value;
+		}
+		// Each chapter's story objects, in its graph's list (the inspector's StoryObjs), which it makes usable as it starts.
+		GameObject.Find("Chapters/WritersBlock").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
+		GameObject.Find("Chapters/Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 	}
 
 	/// <summary>

@@ -1,6 +1,7 @@
 // The story in the house, from New Game on: a book opened with the use key and closed; a human's
-// memory entered and left with the use key; a clue found, from the event that the player's use of a
-// book sends (PlayerInput's "DisplayBook"); and the story objects as the first chapter has them.
+// memory entered and left with the use key; a story object chosen with it; a clue found, from the
+// event that the player's use of a book sends (PlayerInput's "DisplayBook"); and the story objects
+// as the first chapter has them.
 using UnityEngine;
 using Xunit;
 
@@ -76,16 +77,16 @@ public class StoryTests
 	{
 		GameObject master = NewGame();
 		Memory_Component memory = master.GetComponent<Memory_Component>();
-		// Once the chapter's title page has closed, the ghost walks right and up behind Dan at his
-		// desk; the use prompt offers to absorb him, and the use key (PlayerInput's SpaceSwitch)
+		// Once the chapter's title page has closed, the ghost walks left and up behind Tommy at his
+		// toys; the use prompt offers to absorb him, and the use key (PlayerInput's SpaceSwitch)
 		// enters his memory ("Memory"), then leaves it ("ExitMemory").
 		Engine.Run(400);
-		Input.Press(KeyCode.D, 339);
-		Engine.Run(339);
+		Input.Press(KeyCode.A, 250);
+		Engine.Run(250);
 		Input.Press(KeyCode.W, 133);
 		Engine.Run(160);
-		Assert.Equal("Dan", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
-		Assert.EndsWith("Absorb Dan", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+		Assert.Equal("Tommy", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
+		Assert.EndsWith("Absorb Tommy", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
 
 		Input.Press(KeyCode.Space, 2);
 		Engine.Run(120);
@@ -94,6 +95,23 @@ public class StoryTests
 		Input.Press(KeyCode.Space, 2);
 		Engine.Run(120);
 		Assert.False(memory.InMemory);
+	}
+
+	[Fact]
+	public void TheUseKeyOnAStoryObjectInViewAsksToConfirmTheChoice()
+	{
+		GameObject master = NewGame();
+		// The ghost walks right to Dan's couch, a story object of the first chapter: the use prompt
+		// selects it, and the use key (PlayerInput's SpaceSwitch, the whisper) first asks to confirm.
+		Engine.Run(400);
+		Input.Press(KeyCode.D, 230);
+		Engine.Run(250);
+		Assert.Equal("DanCouch", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
+		Assert.Equal("LMB: Select", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+
+		Input.Press(KeyCode.Space, 2);
+		Engine.Run(60);
+		Assert.StartsWith("Choosing this object takes its owner's side", GameObject.Find("Label-TrainingModal").GetComponent<UILabel>().text);
 	}
 
 	[Fact]
