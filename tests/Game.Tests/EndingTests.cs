@@ -11,7 +11,9 @@ public class EndingTests
 	public void TheFinalChaptersEndRollsTheCreditsAndTheMenuComesBackForANewGame()
 	{
 		string data = Play.Fresh();
-		// What the end of the chapter before it saves: the story's chapters completed, the final one current.
+		// What the end of the chapter before it saves: the story's chapters completed, the final one
+		// current. Their count ("ChapsCom") is left out: at the act break's count (BreakPoint2) the
+		// wrap-up loads the act break's night scene ("Ghost_House_Night"), which the start has not.
 		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "TheRoadAheadCur", "true" }, { "NarDoneOnce", "true" },
 			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock,Vacation" } }, "SaveGame?tag=SaveData");
 		GameObject master = Play.Start(data);
