@@ -116,8 +116,9 @@ public static class Scenes
 		// The game's window has the focus (the FocusManager graph that follows it is not part of the project).
 		master.GetComponent<FocusManager_Component>().Focus = true;
 		// The story: the final chapter (the chapters of the story proper are the house's gameplay).
-		GameObject finalChapter = Make("Chapters/Chapter-Final", typeof(Common_Component));
-		finalChapter.GetComponent<Common_Component>().MySaveName = "ChapterFinal";
+		// Its name is the one the Narrative, PlayerInput and Recap look the final chapter up by.
+		GameObject finalChapter = Make("Chapters/TheRoadAhead", typeof(Common_Component));
+		finalChapter.GetComponent<Common_Component>().MySaveName = "TheRoadAhead";
 		finalChapter.AddComponent<Chapter_Component>();
 		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
 		narrative.FinalChapter = finalChapter;
@@ -151,6 +152,7 @@ public static class Scenes
 		BuildStory(master);
 		BuildStoryProps(master);
 		BuildTutorial(master);
+		BuildStoryObjectPlaces();
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -468,27 +470,31 @@ public static class Scenes
 		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = GameObject.Find("IntroLamp");
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
 		// their keys as the help says them (fitted to the player's bindings when shown), and possessing
-		// as the casual game says it.
+		// and exploring (on the first chapter's title page, after the prologue) as the casual game says them.
 		Training training = master.AddComponent<Training_Component>().ExposedVariables;
 		training.MovementMessage = "W: Move forward\nS: Move back\nA: Move left\nD: Move right";
 		training.PossessMessage = training.PossessMessageCasual;
+		training.ExploreMessage = training.ExploreMessageCasual;
 		training.GetawayMessage = "You have been seen. Get away and hide in a light.";
 		// The prologue: its hints as the IntroCoreLoop component's inspector holds the two that its
-		// class leaves empty, and Dan's journal, one of his writings of the first chapter, on the
-		// office's desk below the hanging light: the clue it sends the player to read.
+		// class leaves empty, and Dan's journal, a writing of his, in the office ahead of the hanging
+		// light (in view of the ghost that leaves it): the clue it sends the player to read.
 		IntroCoreLoop prologue = master.AddComponent<IntroCoreLoop_Component>().ExposedVariables;
 		prologue.TrnMsgReadJournal = "Read Dan's journal";
 		prologue.TrnMsgFindDan = "Find Dan";
 		GameObject journal = Make("DanJournal", typeof(Collider), typeof(Common_Component));
 		journal.tag = "Book";
-		journal.transform.position = new Vector3(-5.5f, 4.1f, 19.5f);
+		journal.transform.position = new Vector3(-5.5f, 5f, 21f);
 		journal.GetComponent<Common_Component>().RaySpot = journal.transform.position;
 		journal.GetComponent<Common_Component>().Owner = GameObject.Find("Dan");
+		journal.GetComponent<Common_Component>().MySaveName = "DanJournal";
 		BookSetup_Component journalBook = journal.AddComponent<BookSetup_Component>();
 		journalBook.Label = GameObject.Find("Label-Notepad");
 		journalBook.Sprite = GameObject.Find("BackgroundNotepad");
 		journalBook.Content = "Dan's journal, open on the desk.";
 		prologue.DanJournal = journal;
+		// The intro's fly-in scenes, played when its fades are not skipped (IntroScripting's SkipFades, on by default).
+		master.AddComponent<PlayIntroScenes_Component>();
 	}
 
 	/// <summary>A trigger volume: its collider's box at position, as large as size, out of the view's ray (layer 2, "Ignore Raycast").</summary>
@@ -665,7 +671,7 @@ public static class Scenes
 			narrative.ChapterList[i].GetComponent<Chapter_Component>().ChapterName = titles[i];
 		}
 		narrative.HistoryList[0].GetComponent<Chapter_Component>().ChapterName = "The House";
-		narrative.FinalChapter.GetComponent<Chapter_Component>().ChapterName = "The End";
+		narrative.FinalChapter.GetComponent<Chapter_Component>().ChapterName = "The Road Ahead";
 		foreach (GameObject chapter in new[] { narrative.ChapterList[0], narrative.ChapterList[1], narrative.HistoryList[0], narrative.FinalChapter })
 		{
 			string path = "Chapters/" + chapter.name + "/";
@@ -678,13 +684,23 @@ public static class Scenes
 			diorama.AddComponent<Diorama_Component>();
 			Make(path + "DioramaJournal");
 		}
+		// The act breaks fall after the story's chapters: the Narrative's wrap-up reads the chapters
+		// completed before the one that ends (the chapter selection after it counts that one).
 		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
-		actBreak.BreakPoint1 = narrative.ChapterList.Length;
-		actBreak.BreakPoint2 = narrative.ChapterList.Length + 1;
+		actBreak.BreakPoint1 = narrative.ChapterList.Length - 1;
+		actBreak.BreakPoint2 = narrative.ChapterList.Length;
+		actBreak.BreakPoint3 = narrative.ChapterList.Length + 1;
+		// The family's standing as a story starts, between the cut-offs of the wrap-ups' and the act
+		// breaks' bands (under FamilyCutoff one of them is cut off from the others).
+		narrative.StatusAldenia = narrative.StatusTommy = narrative.StatusNovel = 5;
+		narrative.FamilyCutoff = 2;
+		narrative.MiddleCutoff = 4;
+		narrative.JointCutoff = 6;
 		if (master.GetComponent<SmartObjectManager_Component>() == null)
 		{
 			master.AddComponent<SmartObjectManager_Component>();
 		}
+		BuildChapterEnd();
 	}
 
 	/// <summary>
@@ -709,8 +725,8 @@ public static class Scenes
 
 	/// <summary>
 	/// The story's props by chapter: each human's thought text (where a read thought shows), the first
-	/// chapter's story objects in its list with each one's story clue (the thought that tells what the
-	/// owner wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
+	/// chapter's objective, status thoughts and story clues (the thought that tells what each of the
+	/// family wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
 	/// trashcan, the firewood of the chapter "Vacation", the lamps the chapters switch), the history
 	/// images' geometry, and the diorama's outfit and owner.
 	/// </summary>
@@ -727,7 +743,6 @@ public static class Scenes
 			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;
 		}
 		Chapter writersBlock = GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().ExposedVariables;
-		writersBlock.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
 		writersBlock.Objective = "Find out what each of them wants";
 		writersBlock.StatusThoughtsDan = new[] { "Another blank page." };
 		writersBlock.StatusThoughtsAldenia = new[] { "He has not written a line in weeks." };
@@ -735,7 +750,6 @@ public static class Scenes
 		writersBlock.ClueDan = "I think better lying on the couch.";
 		writersBlock.ClueAldenia = "I should call my sister.";
 		writersBlock.ClueTommy = "Grandma always answers the phone upstairs.";
-		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 		// The story objects become usable once their owner's story clue is seen, not at once (the
 		// narrative's cheat for that is off in the house).
 		master.GetComponent<Narrative_Component>().StoryObjCheat = false;
@@ -786,5 +800,51 @@ public static class Scenes
 	static UnityEngine.Object TalkTurdPrefab()
 	{
 		return new GameObject("TalkTurd", typeof(TalkTurd_Component));
+	}
+
+	/// <summary>
+	/// Where the first chapter's story objects stand, with the body the use probe meets and the spot
+	/// the view's ray checks (the Common_Component's RaySpot): Dan's couch, Aldenia's phone in the
+	/// kitchen and the phone in the bedroom.
+	/// </summary>
+	static void BuildStoryObjectPlaces()
+	{
+		foreach (KeyValuePair<string, Vector3> place in new[] {
+			new KeyValuePair<string, Vector3>("DanCouch", new Vector3(7f, 1f, 2.5f)),
+			new KeyValuePair<string, Vector3>("AldeniaStoryPhone", new Vector3(12f, 1f, -1f)),
+			new KeyValuePair<string, Vector3>("BedroomPhone", new Vector3(-9f, 1f, 1f)) })
+		{
+			GameObject item = GameObject.Find(place.Key);
+			item.transform.position = place.Value;
+			item.transform.localScale = new Vector3(1f, 0.5f, 0.5f);
+			item.AddComponent<Collider>();
+			item.GetComponent<Common_Component>().RaySpot = place.Value;
+		}
+		// Each chapter's story objects, in its graph's list (the inspector's StoryObjs), which it makes usable as it starts.
+		GameObject.Find("Chapters/WritersBlock").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
+		GameObject.Find("Chapters/Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
+	}
+
+	/// <summary>
+	/// What a chapter's end reads in the house: the bedroom of the act break's night. BedSetup finds
+	/// the sheets and blankets by name, and the family asleep, each pose a history image of the house
+	/// (with the spots its graph looks for) whose readiness BedSetup waits on.
+	/// </summary>
+	static void BuildChapterEnd()
+	{
+		foreach (string name in new[] { "Bed_Sheet_Normal", "Bed_Sheet_Sleeping_1_A", "Bed_Sheet_Sleeping_1_B", "Bed_Sheet_Sleeping_1_C",
+			"Bed_Sheet_Sleeping_2_A", "Bed_Sheet_Sleeping_2_B", "Bed_Sheet_Sleeping_2_C", "H_Kids_Bed_Untight_Blanket", "Kid_Bed_Sheet_Normal", "Kid_Bed_Sheet_Sleeping" })
+		{
+			Make("Bedroom/" + name);
+		}
+		foreach (string name in new[] { "DanSleeping1", "DanSleeping2", "DanSleeping3", "AldeniaSleeping1", "AldeniaSleeping2", "AldeniaSleeping3", "TommySleeping" })
+		{
+			string image = "Bedroom/" + name;
+			Make(image, typeof(Common_Component));
+			Make(image + "/Geo").tag = "HistImgGeo";
+			Make(image + "/Geo/ThoughtSpot");
+			Make(image + "/RaySpot");
+			Make(image, typeof(HistoryImage_Component));
+		}
 	}
 }
