@@ -780,6 +780,9 @@ public static class Scenes
 			GameObject image = GameObject.Find("HistoryImage-" + owner);
 			GameObject geo = Make("HistoryImages/HistoryImage-" + owner + "/Geo", typeof(Collider));
 			geo.tag = "HistImgGeo";
+			// The spots it finds by name: where its thought shows and where the view's ray checks it.
+			Make("HistoryImages/HistoryImage-" + owner + "/Geo/ThoughtSpot");
+			Make("HistoryImages/HistoryImage-" + owner + "/Geo/RaySpot");
 			image.AddComponent<VisibilityCheck_Component>();
 			image.AddComponent<HistoryImage_Component>().ExposedVariables.Geo = geo;
 		}
