@@ -152,7 +152,7 @@ public static class Scenes
 		BuildStory(master);
 		BuildStoryProps(master);
 		BuildTutorial(master);
-		BuildStoryObjectPlaces();
+		BuildUse();
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -743,6 +743,9 @@ public static class Scenes
 			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;
 		}
 		Chapter writersBlock = GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().ExposedVariables;
+		// Each chapter's story objects, in its graph's list (the story-object loop gives each one to its owner).
+		writersBlock.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
+		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 		writersBlock.Objective = "Find out what each of them wants";
 		writersBlock.StatusThoughtsDan = new[] { "Another blank page." };
 		writersBlock.StatusThoughtsAldenia = new[] { "He has not written a line in weeks." };
@@ -806,11 +809,12 @@ public static class Scenes
 	}
 
 	/// <summary>
-	/// Where the first chapter's story objects stand, with the body the use probe meets and the spot
-	/// the view's ray checks (the Common_Component's RaySpot): Dan's couch, Aldenia's phone in the
-	/// kitchen and the phone in the bedroom.
+	/// What the ghost uses besides the books and the humans: where the first chapter's story objects
+	/// stand, with the body the use probe meets and the spot the view's ray checks (the
+	/// Common_Component's RaySpot): Dan's couch, Aldenia's phone in the kitchen and the phone in the
+	/// bedroom.
 	/// </summary>
-	static void BuildStoryObjectPlaces()
+	static void BuildUse()
 	{
 		foreach (KeyValuePair<string, Vector3> place in new[] {
 			new KeyValuePair<string, Vector3>("DanCouch", new Vector3(7f, 1f, 2.5f)),
@@ -823,9 +827,6 @@ public static class Scenes
 			item.AddComponent<Collider>();
 			item.GetComponent<Common_Component>().RaySpot = place.Value;
 		}
-		// Each chapter's story objects, in its graph's list (the inspector's StoryObjs), which it makes usable as it starts.
-		GameObject.Find("Chapters/WritersBlock").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
-		GameObject.Find("Chapters/Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 	}
 
 	/// <summary>
