@@ -476,8 +476,8 @@ public partial class Chapter : uScriptLogic
           // node's empty result.
           Books = logic_uScriptAct_GetChildrenByTag_Children_2;
           // Each pass (the house's start, then "StartNewChapter") rebuilds the owners' clues from
-          // the books just gathered: they start empty, as the Narrative's ResetHumans leaves them
-          // after its chapter choice (not reached before this pass), or each pass adds them again.
+          // the books just gathered: they start empty, as the Narrative's ResetHumans leaves them at
+          // a chapter's end (it does not run between these two passes), or each pass adds them again.
           foreach (GameObject book in Books)
           {
               Common_Component common = book.GetComponent<Common_Component>();
