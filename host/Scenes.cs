@@ -724,8 +724,8 @@ public static class Scenes
 
 	/// <summary>
 	/// The story's props by chapter: each human's thought text (where a read thought shows), the first
-	/// chapter's story objects in its list with each one's story clue (the thought that tells what the
-	/// owner wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
+	/// chapter's objective, status thoughts and story clues (the thought that tells what each of the
+	/// family wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
 	/// trashcan, the firewood of the chapter "Vacation", the lamps the chapters switch), the history
 	/// images' geometry, and the diorama's outfit and owner.
 	/// </summary>
@@ -742,7 +742,9 @@ public static class Scenes
 			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;
 		}
 		Chapter writersBlock = GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().ExposedVariables;
+		// Each chapter's story objects, in its graph's list (the story-object loop gives each one to its owner).
 		writersBlock.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
+		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 		writersBlock.Objective = "Find out what each of them wants";
 		writersBlock.StatusThoughtsDan = new[] { "Another blank page." };
 		writersBlock.StatusThoughtsAldenia = new[] { "He has not written a line in weeks." };
@@ -750,7 +752,6 @@ public static class Scenes
 		writersBlock.ClueDan = "I think better lying on the couch.";
 		writersBlock.ClueAldenia = "I should call my sister.";
 		writersBlock.ClueTommy = "Grandma always answers the phone upstairs.";
-		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 		// The story objects become usable once their owner's story clue is seen, not at once (the
 		// narrative's cheat for that is off in the house).
 		master.GetComponent<Narrative_Component>().StoryObjCheat = false;
@@ -781,6 +782,9 @@ public static class Scenes
 			GameObject image = GameObject.Find("HistoryImage-" + owner);
 			GameObject geo = Make("HistoryImages/HistoryImage-" + owner + "/Geo", typeof(Collider));
 			geo.tag = "HistImgGeo";
+			// The spots it finds by name: where its thought shows and where the view's ray checks it.
+			Make("HistoryImages/HistoryImage-" + owner + "/Geo/ThoughtSpot");
+			Make("HistoryImages/HistoryImage-" + owner + "/Geo/RaySpot");
 			image.AddComponent<VisibilityCheck_Component>();
 			image.AddComponent<HistoryImage_Component>().ExposedVariables.Geo = geo;
 		}
