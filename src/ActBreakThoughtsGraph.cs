@@ -837,9 +837,17 @@ public partial class ActBreakThoughts : uScriptLogic
     }
 
     // Declared here: relays that this graph's own code uses but no file of the first commit declares.
+    // Dan's list, emptied (24), takes the act 2 thoughts, then the refresh paths meet at node 38.
     void Relay_AddToList_22()
     {
+        logic_uScriptAct_ModifyListString_Target_22 = property_Act2DanThoughts_Detox_ScriptEditor_Parameter_Act2DanThoughts_108_Get_Refresh();
+        logic_uScriptAct_ModifyListString_StringList_22 = local_DanList_System_StringArray;
         logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_22.AddToList(logic_uScriptAct_ModifyListString_Target_22, ref logic_uScriptAct_ModifyListString_StringList_22, out logic_uScriptAct_ModifyListString_ListCount_22);
+        local_DanList_System_StringArray = logic_uScriptAct_ModifyListString_StringList_22;
+        if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_22.Out)
+        {
+            Relay_In_38();
+        }
     }
 
     // Entry: the chapters completed so far against the first act break (node 8). Equal: the act 2
@@ -876,9 +884,11 @@ public partial class ActBreakThoughts : uScriptLogic
         }
     }
 
+    // The act 2 thoughts: Dan's list is refilled from them (EmptyList_24, then AddToList_22).
     void Relay_In_136()
     {
         logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_136.In(logic_uScriptAct_GetListSizeGameObject_List_136, out logic_uScriptAct_GetListSizeGameObject_ListSize_136);
+        Relay_EmptyList_24();
     }
 
 }
