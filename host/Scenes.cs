@@ -684,11 +684,12 @@ public static class Scenes
 			diorama.AddComponent<Diorama_Component>();
 			Make(path + "DioramaJournal");
 		}
-		// The act breaks fall after the story's chapters (counts of chapters completed).
+		// The act breaks (counts of chapters completed) fall after the final chapter, where the end
+		// game comes first: an act break's wrap-up loads its night level, which is not in the project.
 		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
-		actBreak.BreakPoint1 = narrative.ChapterList.Length;
-		actBreak.BreakPoint2 = narrative.ChapterList.Length + 1;
-		actBreak.BreakPoint3 = narrative.ChapterList.Length + 2;
+		actBreak.BreakPoint1 = narrative.ChapterList.Length + 1;
+		actBreak.BreakPoint2 = narrative.ChapterList.Length + 2;
+		actBreak.BreakPoint3 = narrative.ChapterList.Length + 3;
 		// The family's standing as a story starts, between the cut-offs of the wrap-ups' and the act
 		// breaks' bands (under FamilyCutoff one of them is cut off from the others).
 		narrative.StatusAldenia = narrative.StatusTommy = narrative.StatusNovel = 5;
