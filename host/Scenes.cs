@@ -152,7 +152,7 @@ public static class Scenes
 		BuildStory(master);
 		BuildStoryProps(master);
 		BuildTutorial(master);
-		BuildStoryObjectPlaces();
+		BuildUse();
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -688,12 +688,12 @@ public static class Scenes
 			diorama.AddComponent<Diorama_Component>();
 			Make(path + "DioramaJournal");
 		}
-		// The act breaks fall after the story's chapters: the Narrative's wrap-up reads the chapters
-		// completed before the one that ends (the chapter selection after it counts that one).
+		// The act breaks (counts of chapters completed) fall after the final chapter, where the end
+		// game comes first: an act break's wrap-up loads its night level, which is not in the project.
 		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
-		actBreak.BreakPoint1 = narrative.ChapterList.Length - 1;
-		actBreak.BreakPoint2 = narrative.ChapterList.Length;
-		actBreak.BreakPoint3 = narrative.ChapterList.Length + 1;
+		actBreak.BreakPoint1 = narrative.ChapterList.Length + 1;
+		actBreak.BreakPoint2 = narrative.ChapterList.Length + 2;
+		actBreak.BreakPoint3 = narrative.ChapterList.Length + 3;
 		// The family's standing as a story starts, between the cut-offs of the wrap-ups' and the act
 		// breaks' bands (under FamilyCutoff one of them is cut off from the others).
 		narrative.StatusAldenia = narrative.StatusTommy = narrative.StatusNovel = 5;
@@ -704,7 +704,7 @@ public static class Scenes
 		{
 			master.AddComponent<SmartObjectManager_Component>();
 		}
-		BuildChapterEnd();
+		BuildChapterEnd(master);
 	}
 
 	/// <summary>
@@ -729,8 +729,8 @@ public static class Scenes
 
 	/// <summary>
 	/// The story's props by chapter: each human's thought text (where a read thought shows), the first
-	/// chapter's story objects in its list with each one's story clue (the thought that tells what the
-	/// owner wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
+	/// chapter's objective, status thoughts and story clues (the thought that tells what each of the
+	/// family wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
 	/// trashcan, the firewood of the chapter "Vacation", the lamps the chapters switch), the history
 	/// images' geometry, and the diorama's outfit and owner.
 	/// </summary>
@@ -747,7 +747,9 @@ public static class Scenes
 			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;
 		}
 		Chapter writersBlock = GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().ExposedVariables;
+		// Each chapter's story objects, in its graph's list (the story-object loop gives each one to its owner).
 		writersBlock.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
+		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 		writersBlock.Objective = "Find out what each of them wants";
 		writersBlock.StatusThoughtsDan = new[] { "Another blank page." };
 		writersBlock.StatusThoughtsAldenia = new[] { "He has not written a line in weeks." };
@@ -755,7 +757,6 @@ public static class Scenes
 		writersBlock.ClueDan = "I think better lying on the couch.";
 		writersBlock.ClueAldenia = "I should call my sister.";
 		writersBlock.ClueTommy = "Grandma always answers the phone upstairs.";
-		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 		// The story objects become usable once their owner's story clue is seen, not at once (the
 		// narrative's cheat for that is off in the house).
 		master.GetComponent<Narrative_Component>().StoryObjCheat = false;
@@ -786,6 +787,9 @@ public static class Scenes
 			GameObject image = GameObject.Find("HistoryImage-" + owner);
 			GameObject geo = Make("HistoryImages/HistoryImage-" + owner + "/Geo", typeof(Collider));
 			geo.tag = "HistImgGeo";
+			// The spots it finds by name: where its thought shows and where the view's ray checks it.
+			Make("HistoryImages/HistoryImage-" + owner + "/Geo/ThoughtSpot");
+			Make("HistoryImages/HistoryImage-" + owner + "/Geo/RaySpot");
 			image.AddComponent<VisibilityCheck_Component>();
 			image.AddComponent<HistoryImage_Component>().ExposedVariables.Geo = geo;
 		}
@@ -809,11 +813,12 @@ public static class Scenes
 	}
 
 	/// <summary>
-	/// Where the first chapter's story objects stand, with the body the use probe meets and the spot
-	/// the view's ray checks (the Common_Component's RaySpot): Dan's couch, Aldenia's phone in the
-	/// kitchen and the phone in the bedroom.
+	/// What the ghost uses besides the books and the humans: where the first chapter's story objects
+	/// stand, with the body the use probe meets and the spot the view's ray checks (the
+	/// Common_Component's RaySpot): Dan's couch, Aldenia's phone in the kitchen and the phone in the
+	/// bedroom.
 	/// </summary>
-	static void BuildStoryObjectPlaces()
+	static void BuildUse()
 	{
 		foreach (KeyValuePair<string, Vector3> place in new[] {
 			new KeyValuePair<string, Vector3>("DanCouch", new Vector3(7f, 1f, 2.5f)),
@@ -826,9 +831,6 @@ public static class Scenes
 			item.AddComponent<Collider>();
 			item.GetComponent<Common_Component>().RaySpot = place.Value;
 		}
-		// Each chapter's story objects, in its graph's list (the inspector's StoryObjs), which it makes usable as it starts.
-		GameObject.Find("Chapters/WritersBlock").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
-		GameObject.Find("Chapters/Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 	}
 
 	/// <summary>
@@ -836,8 +838,32 @@ public static class Scenes
 	/// the sheets and blankets by name, and the family asleep, each pose a history image of the house
 	/// (with the spots its graph looks for) whose readiness BedSetup waits on.
 	/// </summary>
-	static void BuildChapterEnd()
+	static void BuildChapterEnd(GameObject master)
 	{
+		// The wrap-ups' text, over the wrap-up's backdrop, and each story chapter's wrap-up scenes,
+		// one a family member and way it went (the chapter's WrapupAssignment hands them to the family).
+		Make("UI Root/Camera/Panel-BookText/LabelWrapup", typeof(UILabel));
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		foreach (GameObject chapter in narrative.ChapterList)
+		{
+			Chapter story = chapter.GetComponent<Chapter_Component>().ExposedVariables;
+			string title = chapter.GetComponent<Chapter_Component>().ChapterName;
+			GameObject[] scenes = new GameObject[9];
+			string[] who = { "Dan", "Aldenia", "Tommy" };
+			string[] way = { "Pos", "Neg", "Opt" };
+			for (int i = 0; i < 9; i++)
+			{
+				string path = "Chapters/" + chapter.name + "/Wrapups/Wrapup-" + who[i / 3] + way[i % 3];
+				WrapupScene_Component scene = Make(path, typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>();
+				scene.Cam = Make(path + "/Cam", typeof(Camera));
+				scene.WrapPos = who[i / 3] + " after " + title + ": for the better.";
+				scene.WrapNeg = who[i / 3] + " after " + title + ": for the worse.";
+				scenes[i] = scene.gameObject;
+			}
+			story.WrapSceneDanPos = scenes[0]; story.WrapSceneDanNeg = scenes[1]; story.WrapSceneDanOpt = scenes[2];
+			story.WrapSceneAldeniaPos = scenes[3]; story.WrapSceneAldeniaNeg = scenes[4]; story.WrapSceneAldeniaOpt = scenes[5];
+			story.WrapSceneTommyPos = scenes[6]; story.WrapSceneTommyNeg = scenes[7]; story.WrapSceneTommyOpt = scenes[8];
+		}
 		foreach (string name in new[] { "Bed_Sheet_Normal", "Bed_Sheet_Sleeping_1_A", "Bed_Sheet_Sleeping_1_B", "Bed_Sheet_Sleeping_1_C",
 			"Bed_Sheet_Sleeping_2_A", "Bed_Sheet_Sleeping_2_B", "Bed_Sheet_Sleeping_2_C", "H_Kids_Bed_Untight_Blanket", "Kid_Bed_Sheet_Normal", "Kid_Bed_Sheet_Sleeping" })
 		{
