@@ -443,11 +443,18 @@ public static class Scenes
 		Volume("IntroTriggerOffice", new Vector3(-5.5f, 5f, 18f), new Vector3(6f, 6f, 6f));
 		Fixture("Possessables/Light-Office", new Vector3(-5.5f, 5f, 18f));
 		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, -4f), new Vector3(2f, 2f, 2f));
-		// Where the prologue has the ghost find Dan: his study (his smart zone, about (8,0,6)), under its
-		// light; the way down from the office is the stairs' light, lower than the office's.
-		Volume("VolumeTriggerMaster", new Vector3(11f, 2.9f, 2f), new Vector3(6f, 4f, 6f));
-		Fixture("Possessables/Light-Stairs", new Vector3(11f, 3.75f, -6f));
-		Fixture("Possessables/Light-Study", new Vector3(11f, 2.9f, 2f));
+		// Where the prologue has the ghost find Dan: his study (his smart zone, about (8,0,6)), under the
+		// study's light. The way down from the office: the stairs' light, lower than the office's, off
+		// the upstairs landing; the two lights turn the view (AlignView) down the stairs and to the desk.
+		Volume("VolumeTriggerMaster", new Vector3(12f, 2.9f, 12f), new Vector3(6f, 4f, 6f));
+		Fixture("Possessables/Light-Stairs", new Vector3(11f, 3.75f, 21.5f));
+		Possessable_Component stairs = GameObject.Find("Light-Stairs").GetComponent<Possessable_Component>();
+		stairs.AlignView = true;
+		stairs.AlignPos = new Vector3(11f, 3.75f, 0f);
+		Fixture("Possessables/Light-Study", new Vector3(12f, 2.9f, 12f));
+		Possessable_Component study = GameObject.Find("Light-Study").GetComponent<Possessable_Component>();
+		study.AlignView = true;
+		study.AlignPos = new Vector3(12f, 1.6f, 6f);
 		// The letter the tutorial asks the player to read: a book at the emerged ghost's eye height just
 		// ahead of the lamp, with the spot the view's ray checks.
 		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
