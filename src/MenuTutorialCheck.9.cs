@@ -834,6 +834,11 @@ public partial class MenuTutorialCheck : uScriptLogic
       return;
    }
    
+   /// <summary>
+   /// The end of the "StartGameBypass" path after a reload (81, 82): the settings are saved, then
+   /// the game starts as at the direct start of node 28 (44: MainMenuUp false, "StartGame", the
+   /// panel off); nothing else sends "StartGame" there.
+   /// </summary>
    private void Relay_SaveSettings_119()
    {
       EasySaveHelper component_0 = null;
@@ -845,6 +850,7 @@ public partial class MenuTutorialCheck : uScriptLogic
       {
          component_0.SaveSettings();
       }
+      Relay_False_44();
       return;
    }
    

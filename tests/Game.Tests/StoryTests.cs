@@ -153,4 +153,17 @@ public class StoryTests
 		GameObject next = GameObject.Find("Vacation-DanStoryObject");
 		Assert.Null(next);
 	}
+
+	[Fact]
+	public void ANewGameOverAStartedTutorialLoadsTheHouseAnewAndStartsTheGameAgain()
+	{
+		// The tutorial is begun, Escape goes back to the menu, and a new game with the tutorial
+		// again: the house is loaded anew (the intro had started), and once the menu's graph has
+		// skipped its menu ("StartGameBypass") the tutorial question's graph starts the game.
+		string seen = Play.Run(Play.Fresh(), 1600, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonYes", "key 600:Escape:2",
+			"click 750:Button-NewGame", "click 900:NewGameCheck-ButtonYes", "click 1050:TutorialCheck-ButtonYes");
+		int reload = seen.IndexOf("scene NewGameScene loaded", System.StringComparison.Ordinal);
+		Assert.True(reload > 0);
+		Assert.Contains("label Label-TrainingNonModal: W: Emerge", seen.Substring(reload));
+	}
 }
