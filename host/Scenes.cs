@@ -684,11 +684,12 @@ public static class Scenes
 			diorama.AddComponent<Diorama_Component>();
 			Make(path + "DioramaJournal");
 		}
-		// The act breaks fall after the story's chapters (counts of chapters completed).
+		// The act breaks (counts of chapters completed) fall after the final chapter, where the end
+		// game comes first: an act break's wrap-up loads its night level, which is not in the project.
 		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
-		actBreak.BreakPoint1 = narrative.ChapterList.Length;
-		actBreak.BreakPoint2 = narrative.ChapterList.Length + 1;
-		actBreak.BreakPoint3 = narrative.ChapterList.Length + 2;
+		actBreak.BreakPoint1 = narrative.ChapterList.Length + 1;
+		actBreak.BreakPoint2 = narrative.ChapterList.Length + 2;
+		actBreak.BreakPoint3 = narrative.ChapterList.Length + 3;
 		// The family's standing as a story starts, between the cut-offs of the wrap-ups' and the act
 		// breaks' bands (under FamilyCutoff one of them is cut off from the others).
 		narrative.StatusAldenia = narrative.StatusTommy = narrative.StatusNovel = 5;
@@ -724,8 +725,8 @@ public static class Scenes
 
 	/// <summary>
 	/// The story's props by chapter: each human's thought text (where a read thought shows), the first
-	/// chapter's story objects in its list with each one's story clue (the thought that tells what the
-	/// owner wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
+	/// chapter's objective, status thoughts and story clues (the thought that tells what each of the
+	/// family wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
 	/// trashcan, the firewood of the chapter "Vacation", the lamps the chapters switch), the history
 	/// images' geometry, and the diorama's outfit and owner.
 	/// </summary>
@@ -742,7 +743,9 @@ public static class Scenes
 			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;
 		}
 		Chapter writersBlock = GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().ExposedVariables;
+		// Each chapter's story objects, in its graph's list (the story-object loop gives each one to its owner).
 		writersBlock.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
+		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 		writersBlock.Objective = "Find out what each of them wants";
 		writersBlock.StatusThoughtsDan = new[] { "Another blank page." };
 		writersBlock.StatusThoughtsAldenia = new[] { "He has not written a line in weeks." };
@@ -750,7 +753,6 @@ public static class Scenes
 		writersBlock.ClueDan = "I think better lying on the couch.";
 		writersBlock.ClueAldenia = "I should call my sister.";
 		writersBlock.ClueTommy = "Grandma always answers the phone upstairs.";
-		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
 		// The story objects become usable once their owner's story clue is seen, not at once (the
 		// narrative's cheat for that is off in the house).
 		master.GetComponent<Narrative_Component>().StoryObjCheat = false;
@@ -781,6 +783,9 @@ public static class Scenes
 			GameObject image = GameObject.Find("HistoryImage-" + owner);
 			GameObject geo = Make("HistoryImages/HistoryImage-" + owner + "/Geo", typeof(Collider));
 			geo.tag = "HistImgGeo";
+			// The spots it finds by name: where its thought shows and where the view's ray checks it.
+			Make("HistoryImages/HistoryImage-" + owner + "/Geo/ThoughtSpot");
+			Make("HistoryImages/HistoryImage-" + owner + "/Geo/RaySpot");
 			image.AddComponent<VisibilityCheck_Component>();
 			image.AddComponent<HistoryImage_Component>().ExposedVariables.Geo = geo;
 		}
