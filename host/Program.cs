@@ -7,7 +7,7 @@ using UnityEngine;
 
 public static class Program
 {
-	const string Usage = "usage: Host [--frames N] [--data DIR] [--click FRAME:Object] [--hover FRAME:Object[:off]] [--key FRAME:KeyCode[:HOLD]] ...";
+	const string Usage = "usage: Host [--frames N] [--data DIR] [--seed N] [--click FRAME:Object] [--hover FRAME:Object[:off]] [--key FRAME:KeyCode[:HOLD]] ...";
 
 	public static int Main(string[] args)
 	{
@@ -21,6 +21,8 @@ public static class Program
 			{
 				case "--frames": frames = int.Parse(value); i++; break;
 				case "--data": data = value; i++; break;
+				// The engine's random numbers (the family's moves) from a given seed, so that a run can be repeated.
+				case "--seed": UnityEngine.Random.InitState(int.Parse(value)); i++; break;
 				case "--click": steps.Add(Game.Step.Parse(value, "click")); i++; break;
 				case "--hover": steps.Add(Game.Step.Parse(value, "hover")); i++; break;
 				case "--key": steps.Add(Game.Step.Parse(value, "key")); i++; break;
