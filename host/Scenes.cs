@@ -551,7 +551,12 @@ public static class Scenes
 		useLabel.AddComponent<UseLabel_Component>().ExposedVariables.PromptAbsorb = "E: Absorb ";
 		eye.gameObject.AddComponent<CameraEffects_Component>();
 		Fixture("Possessables/Light-Hall", new Vector3(0f, 2.5f, 10f));
-		Fixture("Possessables/Light-Kitchen", new Vector3(6f, 2.5f, 10f));
+		// The kitchen's lamp stands low, on the counter; it turns the view of the ghost in it to Dan's
+		// study (its AlignView and AlignPos), and the ghost that leaves it is at the couch's height.
+		Fixture("Possessables/Light-Kitchen", new Vector3(6f, 0.5f, 10f));
+		Possessable_Component kitchen = GameObject.Find("Light-Kitchen").GetComponent<Possessable_Component>();
+		kitchen.AlignView = true;
+		kitchen.AlignPos = new Vector3(9.5f, 1.6f, 6f);
 	}
 
 	/// <summary>A light fixture the ghost can possess, with its collider and highlighting.</summary>

@@ -377,12 +377,15 @@ public partial class PlayerInputPoss : uScriptLogic
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_1.In(logic_uScriptCon_CompareGameObjects_A_1, logic_uScriptCon_CompareGameObjects_B_1, logic_uScriptCon_CompareGameObjects_CompareByTag_1, logic_uScriptCon_CompareGameObjects_CompareByName_1, logic_uScriptCon_CompareGameObjects_ReportNull_1);
 
         // Same and Different are checked separately. Two ifs rather than if/else, so only the
-        // node's outputs decide which branch runs.
-        if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_1.Same == true )
+        // node's outputs decide which branch runs. Both are read before either branch runs: the
+        // Same branch walks on through Possables (node 33), which tests this node again.
+        bool test_0 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_1.Same;
+        bool test_1 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_1.Different;
+        if ( test_0 == true )
         {
             Relay_WorldToScreenPoint_43();
         }
-        if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_1.Different == true )
+        if ( test_1 == true )
         {
             Relay_In_0();
         }
@@ -474,7 +477,8 @@ public partial class PlayerInputPoss : uScriptLogic
     }
 
     /// <summary>
-    /// Same check as Relay_In_1, with the same two exits, reached from a different branch.
+    /// Same check as Relay_In_1, with the same two exits (read before either runs), reached from
+    /// a different branch.
     /// </summary>
     private void Relay_In_8()
     {
@@ -490,11 +494,13 @@ public partial class PlayerInputPoss : uScriptLogic
         logic_uScriptCon_CompareGameObjects_B_8 = local_CurPoss_UnityEngine_GameObject;
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_8.In(logic_uScriptCon_CompareGameObjects_A_8, logic_uScriptCon_CompareGameObjects_B_8, logic_uScriptCon_CompareGameObjects_CompareByTag_8, logic_uScriptCon_CompareGameObjects_CompareByName_8, logic_uScriptCon_CompareGameObjects_ReportNull_8);
 
-        if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_8.Same == true )
+        bool test_0 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_8.Same;
+        bool test_1 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_8.Different;
+        if ( test_0 == true )
         {
             Relay_WorldToScreenPoint_43();
         }
-        if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_8.Different == true )
+        if ( test_1 == true )
         {
             Relay_In_0();
         }
