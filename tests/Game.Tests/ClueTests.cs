@@ -66,4 +66,41 @@ public class ClueTests
 		Assert.True(dan.StoryClueSeen);
 		Assert.True(couch.Interactive);
 	}
+
+	/// <summary>Presses a key for hold frames, then runs the frames after it.</summary>
+	static void Key(KeyCode key, int hold, int after)
+	{
+		Input.Press(key, hold);
+		Engine.Run(after);
+	}
+
+	[Fact]
+	public void DansBooksAndHisThoughtsReadByKeysMakeHisStoryObjectUsable()
+	{
+		GameObject master = Play.Start(Play.Fresh());
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
+		Engine.Run(300);
+
+		// The ghost walks to the places the chapter dealt its books over (this run's deal: Dan's
+		// by the hall, in the far corner and by the den) and reads each with the use key.
+		Key(KeyCode.D, 100, 120); Key(KeyCode.Space, 2, 140); Key(KeyCode.Escape, 2, 100);
+		Key(KeyCode.A, 200, 220); Key(KeyCode.Space, 2, 140); Key(KeyCode.Escape, 2, 100);
+		Key(KeyCode.A, 100, 110); Key(KeyCode.W, 67, 90); Key(KeyCode.Space, 2, 140); Key(KeyCode.Escape, 2, 100);
+		Key(KeyCode.D, 67, 80); Key(KeyCode.W, 67, 90); Key(KeyCode.Space, 2, 140);
+		Assert.Equal("Read Dan's thoughts\nto see what he wants", GameObject.Find("Label-ObjectiveUpdate").GetComponent<UILabel>().text);
+		Key(KeyCode.Escape, 2, 100);
+
+		// Back and right till the kitchen's lamp is in view: the use key possesses it, and the lamp
+		// turns its view to Dan's study, where Dan is the human before it (ValidHum).
+		Key(KeyCode.S, 133, 150); Key(KeyCode.D, 333, 360); Key(KeyCode.Space, 2, 120);
+		Assert.True(master.GetComponent<PlayerInput_Component>().ValidHum);
+		Assert.Equal("Dan", master.GetComponent<PlayerInputPoss_Component>().PossObj.name);
+
+		// The use key reads his thoughts (ReadThoughts): his story clue, and his couch becomes usable.
+		Key(KeyCode.Space, 2, 30);
+		Assert.Equal("I think better lying on the couch.", GameObject.Find("ThoughtTextDan").transform.Find("HUDText entry").GetComponent<UILabel>().text);
+		Assert.True(GameObject.Find("DanCouch").GetComponent<StoryObject_Component>().Interactive);
+	}
 }
