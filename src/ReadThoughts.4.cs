@@ -4,7 +4,7 @@ public partial class ReadThoughts : uScriptLogic
 {
     /// <summary>
     /// Shows the chosen thought: the text goes to the HUDText of the Thought object with the
-    /// thought colour and duration, then Relay_In_62 looks up the label that Add created.
+    /// thought colour and duration, then Relay_True_12 marks the thought in use and Relay_In_62 looks up its label.
     /// </summary>
     private void Relay_Add_0()
     {
@@ -20,7 +20,7 @@ public partial class ReadThoughts : uScriptLogic
         {
             component.Add(this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_obj_0, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_c_0, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_stayDuration_0);
         }
-        Relay_In_62();
+        Relay_True_12();
     }
     /// <summary>
     /// The possessed object becomes Human, and its tag decides between thoughts and a diorama
@@ -68,7 +68,7 @@ public partial class ReadThoughts : uScriptLogic
     }
     /// <summary>
     /// The Human's Thought object becomes local_Thought, the HUDText owner of Relay_Add_0, and the
-    /// thought pool is chosen in Relay_In_22.
+    /// thought pool is chosen in Relay_In_22 once Relay_In_10 finds the thought free.
     /// </summary>
     private void Relay_In_8()
     {
@@ -82,8 +82,30 @@ public partial class ReadThoughts : uScriptLogic
         bool test_0 = this.logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_8.Out;
         if (test_0 == true)
         {
+            Relay_In_10();
+        }
+    }
+    /// <summary>
+    /// A thought still in use (shown, not yet faded: ThoughtText clears InUse) is not read over;
+    /// a free one goes on to the pool in Relay_In_22.
+    /// </summary>
+    private void Relay_In_10()
+    {
+        this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_10.In(this.property_InUse_Detox_ScriptEditor_Parameter_InUse_11_Get_Refresh());
+        if (this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_10.False)
+        {
             Relay_In_22();
         }
+    }
+    /// <summary>
+    /// Marks the thought in use once its text is added, for ThoughtText's fade check and whoever
+    /// waits on the thought being read; the label is then looked up in Relay_In_62.
+    /// </summary>
+    private void Relay_True_12()
+    {
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True(out this.property_InUse_Detox_ScriptEditor_Parameter_InUse_11);
+        this.property_InUse_Detox_ScriptEditor_Parameter_InUse_11_Set_Refresh();
+        Relay_In_62();
     }
     /// <summary>
     /// Runs Relay_True_21 only when the clue parameter and the current thought text compare the
