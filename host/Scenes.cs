@@ -753,7 +753,6 @@ public static class Scenes
 			// The thought over the human's head, a label that follows the human's eyes, with the HUD
 			// text a read thought is added to (its child label shows it).
 			GameObject thought = Make("ThoughtText" + human, typeof(UILabel), typeof(UIFollowTarget), typeof(HUDText));
-			Make("ThoughtText" + human + "/Line", typeof(UILabel));
 			thought.GetComponent<UIFollowTarget>().target = GameObject.Find(human + "/Eyes").transform;
 			thought.AddComponent<ThoughtText_Component>().ExposedVariables.ThoughtSpot = GameObject.Find(human + "/Eyes");
 			GameObject.Find(human).GetComponent<HumanChapterData_Component>().Thought = thought;

@@ -1,5 +1,6 @@
-// Stand-in for HUD Text's HUDText (HUD Text is not part of this project): Add shows an entry as a new
-// child label of this object, the last child, which is removed once its stay duration has passed.
+// Stand-in for HUD Text's HUDText (HUD Text is not part of this project): Add shows an entry as a child
+// label of this object; once its stay duration has passed the entry fades out (alpha 0) and stays as
+// an unused child, which the next Add shows again (a new child only when none is unused).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -10,11 +11,14 @@ public class HUDText : MonoBehaviour{
 	}
 
 	List<Entry> mEntries = new List<Entry>();
+	List<GameObject> mUnused = new List<GameObject>();
 
 	public void Add(object obj, Color c, float stayDuration){
-		GameObject go = new GameObject("HUDText entry");
+		mUnused.RemoveAll(unused => unused == null);
+		GameObject go = mUnused.Count > 0 ? mUnused[0] : new GameObject("HUDText entry");
+		mUnused.Remove(go);
 		go.transform.parent = transform;
-		UILabel label = go.AddComponent<UILabel>();
+		UILabel label = go.GetComponent<UILabel>() ?? go.AddComponent<UILabel>();
 		label.color = c;
 		label.text = obj == null ? "" : obj.ToString();
 		Entry entry = new Entry();
@@ -28,7 +32,8 @@ public class HUDText : MonoBehaviour{
 			if(mEntries[i].go == null){
 				mEntries.RemoveAt(i);
 			}else if(Time.time > mEntries[i].endTime){
-				Destroy(mEntries[i].go);
+				mEntries[i].go.GetComponent<UILabel>().alpha = 0f;
+				mUnused.Add(mEntries[i].go);
 				mEntries.RemoveAt(i);
 			}
 		}
