@@ -3,9 +3,9 @@ using UnityEngine;
 
 /// <summary>
 /// Sight test of the HumanAI graph: can the character that owns the graph see the player (the
-/// object named "Player") right now? The character's HumanAI settings decide: with CanSee off it
-/// sees nothing; it looks from its Eyes object (itself when Eyes is not set) along that object's
-/// forward direction. The player is seen when within ViewDistance, inside the ViewAngle cone and
+/// object named "Player") right now? Not while the player is not Seeable (PlayerScript). The
+/// character's HumanAI settings decide: with CanSee off it sees nothing; it looks from its Eyes
+/// object (itself when Eyes is not set) along that object's forward direction. The player is seen when within ViewDistance, inside the ViewAngle cone and
 /// not hidden: the nearest collider on a ray from the eyes to the player, apart from the
 /// character's own, must belong to the player (or there is none). That nearest object (the player
 /// when none) is kept in the character's VisHitObj. Reports Visible or Not_Visible at once.
@@ -55,6 +55,12 @@ public class HumanVision : uScriptLogic
 		}
 		GameObject player = GameObject.Find("Player");
 		if (player == null)
+		{
+			return false;
+		}
+		// The player's Seeable (PlayerScript; Seeability sets it) decides whether the humans can see it at all.
+		PlayerScript_Component script = player.GetComponent<PlayerScript_Component>();
+		if (script != null && !script.Seeable)
 		{
 			return false;
 		}
