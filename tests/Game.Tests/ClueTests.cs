@@ -6,20 +6,6 @@ using Xunit;
 
 public class ClueTests
 {
-	static void Send(GameObject master, string name, GameObject value = null)
-	{
-		if (value != null)
-		{
-			uScriptAct_SendCustomEventGameObject send = new uScriptAct_SendCustomEventGameObject();
-			send.SetParent(master);
-			send.SendCustomEvent(name, value, uScriptCustomEvent.SendGroup.All, master);
-			return;
-		}
-		uScriptAct_SendCustomEvent plain = new uScriptAct_SendCustomEvent();
-		plain.SetParent(master);
-		plain.SendCustomEvent(name, uScriptCustomEvent.SendGroup.All, master);
-	}
-
 	/// <summary>Reads the index-th of Dan's books (in the scene's order) and closes it; returns the objective update shown while it is open.</summary>
 	static string ReadDansBook(GameObject master, int index)
 	{
@@ -27,12 +13,12 @@ public class ClueTests
 		{
 			if (book.GetComponent<Common_Component>().Owner == GameObject.Find("Dan") && index-- == 0)
 			{
-				Send(master, "DisplayBook", book.gameObject);
+				Play.Send(master, "DisplayBook", book.gameObject);
 			}
 		}
 		Engine.Run(120);
 		string shown = GameObject.Find("Label-ObjectiveUpdate").GetComponent<UILabel>().text;
-		Send(master, "HideBook");
+		Play.Send(master, "HideBook");
 		Engine.Run(400);
 		return shown;
 	}
@@ -40,11 +26,8 @@ public class ClueTests
 	[Fact]
 	public void TheRequiredCluesBringTheObjectiveAndTheStoryClueMakesTheStoryObjectUsable()
 	{
-		GameObject master = Play.Start(Play.Fresh());
-		GameObject.Find("Button-NewGame").SendMessage("OnClick");
-		Engine.Run(150);
-		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(600);
+		GameObject master = Play.NewGame(Play.Fresh());
+		Engine.Run(300);
 		HumanChapterData_Component dan = GameObject.Find("Dan").GetComponent<HumanChapterData_Component>();
 		StoryObject_Component couch = GameObject.Find("DanCouch").GetComponent<StoryObject_Component>();
 
@@ -77,11 +60,7 @@ public class ClueTests
 	[Fact]
 	public void DansBooksAndHisThoughtsReadByKeysMakeHisStoryObjectUsable()
 	{
-		GameObject master = Play.Start(Play.Fresh());
-		GameObject.Find("Button-NewGame").SendMessage("OnClick");
-		Engine.Run(150);
-		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(300);
+		GameObject master = Play.NewGame(Play.Fresh());
 
 		// The ghost walks to the places the chapter dealt its books over (this run's deal: Dan's
 		// by the hall, in the far corner and by the den) and reads each with the use key.

@@ -59,4 +59,30 @@ public static class Play
 		}
 		return output.ToString();
 	}
+
+	/// <summary>Starts the game in the data folder, then New Game and the tutorial question's No, and lets play run 300 frames; returns the master object.</summary>
+	public static GameObject NewGame(string data)
+	{
+		GameObject master = Start(data);
+		GameObject.Find("Button-NewGame").SendMessage("OnClick");
+		Engine.Run(150);
+		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
+		Engine.Run(300);
+		return master;
+	}
+
+	/// <summary>Sends a custom event from the master to every listener, with an object when given one.</summary>
+	public static void Send(GameObject master, string name, GameObject value = null)
+	{
+		if (value != null)
+		{
+			uScriptAct_SendCustomEventGameObject send = new uScriptAct_SendCustomEventGameObject();
+			send.SetParent(master);
+			send.SendCustomEvent(name, value, uScriptCustomEvent.SendGroup.All, master);
+			return;
+		}
+		uScriptAct_SendCustomEvent plain = new uScriptAct_SendCustomEvent();
+		plain.SetParent(master);
+		plain.SendCustomEvent(name, uScriptCustomEvent.SendGroup.All, master);
+	}
 }

@@ -7,32 +7,6 @@ using Xunit;
 
 public class StoryTests
 {
-	/// <summary>Starts a new game without the tutorial; returns the master object.</summary>
-	static GameObject NewGame()
-	{
-		GameObject master = Play.Start(Play.Fresh());
-		GameObject.Find("Button-NewGame").SendMessage("OnClick");
-		Engine.Run(150);
-		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(300);
-		return master;
-	}
-
-	/// <summary>Sends a custom event from the master to every listener, with an object when given one.</summary>
-	static void Send(GameObject master, string name, GameObject value = null)
-	{
-		if (value != null)
-		{
-			uScriptAct_SendCustomEventGameObject send = new uScriptAct_SendCustomEventGameObject();
-			send.SetParent(master);
-			send.SendCustomEvent(name, value, uScriptCustomEvent.SendGroup.All, master);
-			return;
-		}
-		uScriptAct_SendCustomEvent plain = new uScriptAct_SendCustomEvent();
-		plain.SetParent(master);
-		plain.SendCustomEvent(name, uScriptCustomEvent.SendGroup.All, master);
-	}
-
 	/// <summary>The index-th book (in the scene's order) of one of the family.</summary>
 	static GameObject BookOf(string owner, int index)
 	{
@@ -49,7 +23,7 @@ public class StoryTests
 	[Fact]
 	public void TheUseKeyOpensTheBookInViewAndEscapeClosesIt()
 	{
-		GameObject master = NewGame();
+		GameObject master = Play.NewGame(Play.Fresh());
 		// Once the chapter's title page has closed, the ghost walks to the bedroom's journal; the
 		// use prompt names it, and the use key (PlayerInput's SpaceSwitch, Space) opens it.
 		Engine.Run(400);
@@ -75,7 +49,7 @@ public class StoryTests
 	[Fact]
 	public void TheUseKeyEntersTheMemoryOfTheHumanInViewAndLeavesIt()
 	{
-		GameObject master = NewGame();
+		GameObject master = Play.NewGame(Play.Fresh());
 		Memory_Component memory = master.GetComponent<Memory_Component>();
 		// Once the chapter's title page has closed, the ghost walks left and up behind Tommy at his
 		// toys; the use prompt offers to absorb him, and the use key (PlayerInput's SpaceSwitch)
@@ -100,15 +74,15 @@ public class StoryTests
 	[Fact]
 	public void TheUseKeyOnAUsableStoryObjectInViewAsksToConfirmTheChoice()
 	{
-		GameObject master = NewGame();
+		GameObject master = Play.NewGame(Play.Fresh());
 		Engine.Run(300);
 		// Dan's story object is usable once his story clue is seen: two of his books read, then his
 		// thoughts (ReadThoughts, for the human the possess probe is set on).
 		for (int i = 0; i < 2; i++)
 		{
-			Send(master, "DisplayBook", BookOf("Dan", i));
+			Play.Send(master, "DisplayBook", BookOf("Dan", i));
 			Engine.Run(120);
-			Send(master, "HideBook");
+			Play.Send(master, "HideBook");
 			Engine.Run(400);
 		}
 		master.GetComponent<PlayerInputPoss_Component>().PossObj = GameObject.Find("Dan");
@@ -133,10 +107,10 @@ public class StoryTests
 	[Fact]
 	public void ABookReadCountsAClueOfItsOwnerAndShowsTheCount()
 	{
-		GameObject master = NewGame();
+		GameObject master = Play.NewGame(Play.Fresh());
 		HumanChapterData_Component dan = GameObject.Find("Dan").GetComponent<HumanChapterData_Component>();
 
-		Send(master, "DisplayBook", BookOf("Dan", 0));
+		Play.Send(master, "DisplayBook", BookOf("Dan", 0));
 		Engine.Run(120);
 		Assert.Equal(1, dan.NumCluesFound);
 		// Counted once for the chapter though it set itself up at the house's start and again at "StartNewChapter".
@@ -146,7 +120,7 @@ public class StoryTests
 	[Fact]
 	public void TheFirstChapterKeepsItsStoryObjectsAndTakesTheNextChaptersOutOfPlay()
 	{
-		GameObject master = NewGame();
+		GameObject master = Play.NewGame(Play.Fresh());
 		Engine.Run(300);
 		Assert.True(master.GetComponent<SaveAndLoad_Component>().CurChapterReady);
 		Assert.True(GameObject.Find("DanCouch") != null);

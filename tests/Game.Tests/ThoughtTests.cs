@@ -8,11 +8,7 @@ public class ThoughtTests
 	[Fact]
 	public void ReadingAThoughtMarksItInUseTillThoughtTextFreesIt()
 	{
-		GameObject master = Play.Start(Play.Fresh());
-		GameObject.Find("Button-NewGame").SendMessage("OnClick");
-		Engine.Run(150);
-		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(300);
+		GameObject master = Play.NewGame(Play.Fresh());
 		ThoughtText_Component thought = GameObject.Find("ThoughtTextDan").GetComponent<ThoughtText_Component>();
 		master.GetComponent<PlayerInputPoss_Component>().PossObj = GameObject.Find("Dan");
 		ReadThoughts read = new ReadThoughts();
