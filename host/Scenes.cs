@@ -447,12 +447,10 @@ public static class Scenes
 		// study's light. The way down from the office: the stairs' light, lower than the office's, off
 		// the upstairs landing; the two lights turn the view (AlignView) down the stairs and to the desk.
 		Volume("VolumeTriggerMaster", new Vector3(12f, 2.9f, 12f), new Vector3(6f, 4f, 6f));
-		Fixture("Possessables/Light-Stairs", new Vector3(11f, 3.75f, 21.5f));
-		Possessable_Component stairs = GameObject.Find("Light-Stairs").GetComponent<Possessable_Component>();
+		Possessable_Component stairs = Fixture("Possessables/Light-Stairs", new Vector3(11f, 3.75f, 21.5f));
 		stairs.AlignView = true;
 		stairs.AlignPos = new Vector3(11f, 3.75f, 0f);
-		Fixture("Possessables/Light-Study", new Vector3(12f, 2.9f, 12f));
-		Possessable_Component study = GameObject.Find("Light-Study").GetComponent<Possessable_Component>();
+		Possessable_Component study = Fixture("Possessables/Light-Study", new Vector3(12f, 2.9f, 12f));
 		study.AlignView = true;
 		study.AlignPos = new Vector3(12f, 1.6f, 6f);
 		// The letter the tutorial asks the player to read: a book at the emerged ghost's eye height just
@@ -564,14 +562,13 @@ public static class Scenes
 		Fixture("Possessables/Light-Hall", new Vector3(0f, 2.5f, 10f));
 		// The kitchen's lamp stands low, on the counter; it turns the view of the ghost in it to Dan's
 		// study (its AlignView and AlignPos), and the ghost that leaves it is at the couch's height.
-		Fixture("Possessables/Light-Kitchen", new Vector3(6f, 0.5f, 10f));
-		Possessable_Component kitchen = GameObject.Find("Light-Kitchen").GetComponent<Possessable_Component>();
+		Possessable_Component kitchen = Fixture("Possessables/Light-Kitchen", new Vector3(6f, 0.5f, 10f));
 		kitchen.AlignView = true;
 		kitchen.AlignPos = new Vector3(9.5f, 1.6f, 6f);
 	}
 
-	/// <summary>A light fixture the ghost can possess, with its collider and highlighting.</summary>
-	static void Fixture(string path, Vector3 position)
+	/// <summary>A light fixture the ghost can possess, with its collider and highlighting; returns its Possessable component.</summary>
+	static Possessable_Component Fixture(string path, Vector3 position)
 	{
 		GameObject light = Make(path);
 		light.tag = "Possessable";
@@ -580,7 +577,9 @@ public static class Scenes
 		light.AddComponent<Collider>();
 		light.AddComponent<HighlightableObject>();
 		light.AddComponent<Common_Component>().RaySpot = position;
-		light.AddComponent<Possessable_Component>().On = true;
+		Possessable_Component possessable = light.AddComponent<Possessable_Component>();
+		possessable.On = true;
+		return possessable;
 	}
 
 	/// <summary>
