@@ -153,6 +153,7 @@ public static class Scenes
 		BuildStoryProps(master);
 		BuildTutorial(master);
 		BuildUse();
+		BuildFloors();
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -439,10 +440,10 @@ public static class Scenes
 		// The trigger volumes (a collider's box: its position and scale): the player starts inside the
 		// movement one, around the lamp, and leaves it by emerging; the office, with its hanging light,
 		// is off the hall.
-		Volume("IntroTriggerMovement", new Vector3(0f, 2.5f, -4f), new Vector3(2f, 2f, 2f));
+		Volume("IntroTriggerMovement", new Vector3(-2f, 2.5f, -6f), new Vector3(2f, 2f, 2f));
 		Volume("IntroTriggerOffice", new Vector3(-5.5f, 5f, 18f), new Vector3(6f, 6f, 6f));
 		Fixture("Possessables/Light-Office", new Vector3(-5.5f, 5f, 18f));
-		Volume("PrologueTriggerMaster", new Vector3(0f, 2.5f, -4f), new Vector3(2f, 2f, 2f));
+		Volume("PrologueTriggerMaster", new Vector3(-2f, 2.5f, -6f), new Vector3(2f, 2f, 2f));
 		// Where the prologue has the ghost find Dan: his study (his smart zone, about (8,0,6)), under the
 		// study's light. The way down from the office: the stairs' light, lower than the office's, off
 		// the upstairs landing; the two lights turn the view (AlignView) down the stairs and to the desk.
@@ -457,7 +458,8 @@ public static class Scenes
 		// ahead of the lamp, with the spot the view's ray checks.
 		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
 		letter.tag = "Book";
-		letter.transform.position = new Vector3(1f, 4.1f, -0.5f);
+		letter.transform.position = new Vector3(-1.7f, 1.6f, -3.9f);
+		letter.transform.localScale = new Vector3(0.3f, 0.1f, 0.4f);
 		letter.GetComponent<Common_Component>().RaySpot = letter.transform.position;
 		BookSetup_Component book = letter.AddComponent<BookSetup_Component>();
 		// It is read as a letter is, on the letter's label over its background.
@@ -475,7 +477,7 @@ public static class Scenes
 			GameObject.Find(human).AddComponent<HumanBarkMuffling_Component>();
 		}
 		// A new game starts with the ghost in the lamp by the door (a save replaces it with the object it was in).
-		Fixture("Possessables/IntroLamp", new Vector3(0f, 2.5f, -4f));
+		Fixture("Possessables/IntroLamp", new Vector3(-2f, 2.5f, -6f));
 		master.GetComponent<SaveAndLoad_Component>().StartingPossObj = GameObject.Find("IntroLamp");
 		// The tutorial's modal hints, as the Training component's inspector holds them: the moves by
 		// their keys as the help says them (fitted to the player's bindings when shown), and possessing
@@ -493,7 +495,7 @@ public static class Scenes
 		prologue.TrnMsgFindDan = "Find Dan";
 		GameObject journal = Make("DanJournal", typeof(Collider), typeof(Common_Component));
 		journal.tag = "Book";
-		journal.transform.position = new Vector3(-5.5f, 5f, 21f);
+		journal.transform.position = new Vector3(-5.5f, 4f, 21f);
 		journal.GetComponent<Common_Component>().RaySpot = journal.transform.position;
 		journal.GetComponent<Common_Component>().Owner = GameObject.Find("Dan");
 		journal.GetComponent<Common_Component>().MySaveName = "DanJournal";
@@ -549,7 +551,7 @@ public static class Scenes
 			made.layer = 2;
 			made.GetComponent<Collider>().isTrigger = true;
 			made.transform.localPosition = probe == "PossProbe" ? new Vector3(0f, 1.6f, 6f) : new Vector3(0f, 1.6f, 1.5f);
-			made.transform.localScale = probe == "PossProbe" ? new Vector3(8f, 6f, 12f) : new Vector3(2f, 3f, 3f);
+			made.transform.localScale = probe == "PossProbe" ? new Vector3(8f, 8f, 12f) : new Vector3(2f, 3f, 3f);
 		}
 		GameObject useLabel = Make("UI Root/Camera/Label-Use");
 		if (useLabel.GetComponent<UILabel>() == null)
@@ -558,7 +560,8 @@ public static class Scenes
 		}
 		// The absorb prompt's opening, before the human's name (the graph's PromptAbsorb).
 		useLabel.AddComponent<UseLabel_Component>().ExposedVariables.PromptAbsorb = "E: Absorb ";
-		eye.gameObject.AddComponent<CameraEffects_Component>();
+		// The eye's bob while walking: a few centimetres up and down (the camera graph's BobAmplitude).
+		eye.gameObject.AddComponent<CameraEffects_Component>().ExposedVariables.BobAmplitude = 0.05f;
 		Fixture("Possessables/Light-Hall", new Vector3(0f, 2.5f, 10f));
 		// The kitchen's lamp stands low, on the counter; it turns the view of the ghost in it to Dan's
 		// study (its AlignView and AlignPos), and the ghost that leaves it is at the couch's height.
@@ -614,6 +617,8 @@ public static class Scenes
 			probe.layer = 2;
 			probe.GetComponent<Collider>().isTrigger = true;
 			probe.transform.localScale = new Vector3(8f, 3f, 8f);
+			// Around the body above the floor, which it does not meet.
+			probe.transform.localPosition = new Vector3(0f, 1.6f, 0f);
 			human.AddComponent<TalkProbe_Component>();
 		}
 		master.AddComponent<TalkManager_Component>();
@@ -888,5 +893,26 @@ public static class Scenes
 			Make(image + "/RaySpot");
 			Make(image, typeof(HistoryImage_Component));
 		}
+	}
+
+	/// <summary>
+	/// The house's floors, which the player's body (its character controller, moved by the input
+	/// graph's gravity) stands on: the ground floor under the whole house, its top at the family's
+	/// feet, and the upstairs floor under the office and the landing, below the office's hanging
+	/// light and the stairs' light.
+	/// </summary>
+	static void BuildFloors()
+	{
+		// The player's body, on a layer of its own (8, "Player"), which the General graph's masks of
+		// the possess, use and greeting rays (the default layer alone) leave out.
+		GameObject player = GameObject.Find("Player");
+		player.AddComponent<CharacterController>();
+		player.layer = 8;
+		GameObject ground = Make("Floors/Floor-Ground", typeof(Collider));
+		ground.transform.position = new Vector3(0f, -0.5f, 7.5f);
+		ground.transform.localScale = new Vector3(40f, 1f, 45f);
+		GameObject upstairs = Make("Floors/Floor-Upstairs", typeof(Collider));
+		upstairs.transform.position = new Vector3(2.5f, 2.75f, 20f);
+		upstairs.transform.localScale = new Vector3(23f, 0.5f, 10f);
 	}
 }

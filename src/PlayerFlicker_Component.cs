@@ -43,8 +43,13 @@ public class PlayerFlicker_Component : uScriptCode
         {
             Transform eyes = human.transform.Find("Eyes");
             Vector3 from = eyes != null ? eyes.position : human.transform.position;
-            RaycastHit hit;
-            if (!Physics.Raycast(from, FlickerSpot - from, out hit, Vector3.Distance(from, FlickerSpot), Physics.DefaultRaycastLayers))
+            // The ghost's own body, at the spot, stands in no one's way.
+            bool seen = true;
+            foreach (RaycastHit hit in Physics.RaycastAll(from, FlickerSpot - from, Vector3.Distance(from, FlickerSpot), Physics.DefaultRaycastLayers))
+            {
+                seen &= hit.transform.IsChildOf(transform);
+            }
+            if (seen)
             {
                 peeps.Add(human.gameObject);
             }

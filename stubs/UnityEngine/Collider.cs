@@ -13,8 +13,10 @@ namespace UnityEngine
 		public Bounds bounds { get { return new Bounds(transform.position, transform.localScale); } }
 	}
 
-	/// <summary>Moves its transform by the motion given: there is no physics engine, so nothing blocks it
-	/// and a move that does not rise ends standing on the ground.</summary>
+	/// <summary>Moves its transform (the character's feet) by the motion given. There is no physics
+	/// engine: a move down stops on top of the highest non-trigger collider below the feet (not one of
+	/// the character's own object tree), and only such a landing or standing counts as grounded
+	/// (Below); with no collider below the character keeps falling. Sideways and upward moves are not blocked.</summary>
 	public class CharacterController : Collider
 	{
 		CollisionFlags flags;
@@ -23,8 +25,25 @@ namespace UnityEngine
 
 		public CollisionFlags Move(Vector3 motion)
 		{
-			transform.position += motion;
-			flags = motion.y <= 0f ? CollisionFlags.Below : CollisionFlags.None;
+			Vector3 from = transform.position;
+			Vector3 to = from + motion;
+			flags = CollisionFlags.None;
+			if (motion.y <= 0f)
+			{
+				foreach (Object o in Object.FindObjectsOfType(typeof(Collider)))
+				{
+					Collider c = (Collider)o;
+					if (!c.enabled || c.isTrigger || c.transform.root == transform.root) continue;
+					Bounds b = c.bounds;
+					float top = b.center.y + b.size.y * 0.5f;
+					if (top <= from.y && top >= to.y && Mathf.Abs(to.x - b.center.x) <= b.size.x * 0.5f && Mathf.Abs(to.z - b.center.z) <= b.size.z * 0.5f)
+					{
+						to.y = top;
+						flags = CollisionFlags.Below;
+					}
+				}
+			}
+			transform.position = to;
 			return flags;
 		}
 	}

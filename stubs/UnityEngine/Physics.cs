@@ -111,6 +111,8 @@ namespace UnityEngine
 			List<Collider> colliders = new List<Collider>();
 			foreach (Object o in Object.FindObjectsOfType(typeof(Collider)))
 				if (((Collider)o).enabled) colliders.Add((Collider)o);
+			// The order of a step's reports is the engine's own: a character controller's come last.
+			colliders = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(colliders, c => c is CharacterController));
 			HashSet<KeyValuePair<Collider, Collider>> now = new HashSet<KeyValuePair<Collider, Collider>>();
 			foreach (Collider t in colliders)
 			{

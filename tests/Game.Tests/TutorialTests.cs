@@ -57,7 +57,7 @@ public class TutorialTests
 		Input.Press(KeyCode.Escape, 2);
 		Engine.Run(100);
 		// Out towards the hall's light, into it, past its hint, out of it and aside till the office's is in view.
-		Input.Press(KeyCode.W, 40);
+		Input.Press(KeyCode.W, 90);
 		Engine.Run(100);
 		Input.Press(poss, 2);
 		Engine.Run(200);
@@ -66,8 +66,8 @@ public class TutorialTests
 		Engine.Run(200);
 		Input.Press(poss, 2);
 		Engine.Run(60);
-		Input.Press(KeyCode.A, 70);
-		Engine.Run(80);
+		Input.Press(KeyCode.A, 150);
+		Engine.Run(160);
 		Assert.Same(GameObject.Find("Light-Office"), possess.PossObj);
 		Assert.False(master.GetComponent<IntroScripting_Component>().IntroDone);
 
