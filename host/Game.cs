@@ -373,7 +373,7 @@ public static class Game
 	{
 		foreach (NavMeshAgent agent in UnityEngine.Object.FindObjectsOfType<NavMeshAgent>())
 		{
-			Report(seen, agent, agent.enabled && agent.hasPath && !agent.isStopped ? "walks to " + Place(agent.destination) : "stands at " + Place(agent.transform.position), output);
+			Report(seen, agent.name, agent, agent.enabled && agent.hasPath && !agent.isStopped ? "walks to " + Place(agent.destination) : "stands at " + Place(agent.transform.position), output);
 			Animation body = agent.GetComponentInChildren<Animation>();
 			if (body != null)
 			{
@@ -385,23 +385,23 @@ public static class Game
 						clips.Add(state.name);
 					}
 				}
-				Report(seen, body, clips.Count > 0 ? "plays " + string.Join(", ", clips) : null, output);
+				Report(seen, agent.name, body, clips.Count > 0 ? "plays " + string.Join(", ", clips) : null, output);
 			}
 			AudioSource voice = agent.GetComponent<AudioSource>();
 			if (voice != null)
 			{
-				Report(seen, voice, voice.isPlaying && voice.clip != null ? "says \"" + voice.clip.name + "\"" : null, output);
+				Report(seen, agent.name, voice, voice.isPlaying && voice.clip != null ? "says \"" + voice.clip.name + "\"" : null, output);
 			}
 		}
 	}
 
-	static void Report(Dictionary<Component, string> seen, Component c, string now, TextWriter output)
+	static void Report(Dictionary<Component, string> seen, string who, Component c, string now, TextWriter output)
 	{
 		string last;
 		seen.TryGetValue(c, out last);
 		if (now != last && now != null)
 		{
-			output.WriteLine("[{0,7:0.00}s] {1} {2}", Time.time, c.transform.root.name, now);
+			output.WriteLine("[{0,7:0.00}s] {1} {2}", Time.time, who, now);
 		}
 		seen[c] = now;
 	}

@@ -18,6 +18,9 @@ public static class Scenes
 	/// <summary>The option rows of Panel-Options: each has X-ButtonLeft/-ButtonRight, XCurrent-Label and XDescrip-Label.</summary>
 	static readonly Dictionary<string, GameObject> roots = new Dictionary<string, GameObject>();
 
+	/// <summary>The root the house's objects are made under while the house is built (null: each object made is a root of its own).</summary>
+	static GameObject house;
+
 	static readonly string[] Options = { "Resolution", "Fullscreen", "VSync", "AA", "MouseSens", "MouseSmooth", "Invert", "Music", "SFX", "Voice", "ReadVO", "DioSub", "ObjUpdates", "ChoiceCheck", "CrossAlpha", "AlignView", "Difficulty" };
 
 	/// <summary>Registers the scenes and asks the engine to load the first one at the end of the next frame.</summary>
@@ -25,6 +28,12 @@ public static class Scenes
 	{
 		Engine.RegisterScene(First, BuildHouse);
 		Engine.RegisterScene(Loading, BuildLoading);
+		// The house by time of day, loaded by the wrap-ups (PlayWrapups) over the house kept under
+		// "Persistent": they hold only the house's art, none of which is part of the project.
+		foreach (string timeOfDay in new[] { "Ghost_House_Night", "Ghost_House_Afternoon", "Ghost_House_Morning" })
+		{
+			Engine.RegisterScene(timeOfDay, delegate { });
+		}
 		Engine.RegisterResource("TalkTurd", TalkTurdPrefab);
 		SceneManager.LoadScene(First);
 	}
@@ -32,6 +41,9 @@ public static class Scenes
 	static void BuildHouse()
 	{
 		roots.Clear();
+		// The house's objects sit under one root, "Persistent", that an act break keeps over the
+		// time-of-day scenes it loads (PlayWrapups' DontDestroyOnLoad of "Persistent").
+		house = new GameObject("Persistent");
 		// The master object comes first: the scene's objects start in the order they were made.
 		GameObject master = Make("_uScript", typeof(uScript_MasterComponent), typeof(uScript_ReceiveSignal),
 			typeof(SaveAndLoad_Component), typeof(AudioMaster_Component), typeof(LoadSFX_Component), typeof(ActBreak_Component));
@@ -40,10 +52,11 @@ public static class Scenes
 		// (the music, effects and voice volumes it reads back from the settings).
 		AudioMaster_Component audio = master.GetComponent<AudioMaster_Component>();
 		audio.VolType = audio.VolDanType = 1f;
-		// The Easy Save helper keeps itself over scene loads (DontDestroyOnLoad): a reload finds it there.
+		// The Easy Save helper keeps itself over scene loads (DontDestroyOnLoad), a root of its own
+		// outside "Persistent": a reload finds it there.
 		if (GameObject.Find("EasySaveHelper") == null)
 		{
-			Make("EasySaveHelper", typeof(EasySaveHelper)).GetComponent<EasySaveHelper>().saveFileName = "SaveGame";
+			new GameObject("EasySaveHelper", typeof(EasySaveHelper)).GetComponent<EasySaveHelper>().saveFileName = "SaveGame";
 		}
 		saveAndLoad.ESLoc = GameObject.Find("EasySaveHelper");
 
@@ -159,6 +172,7 @@ public static class Scenes
 	static void BuildLoading()
 	{
 		roots.Clear();
+		house = null;
 		// The loading screen sits whole under PersistentLoading: the house is loaded on top of it
 		// (LoadingScene adds it), reads the screen size from it and removes it once shown.
 		GameObject persistent = Make("PersistentLoading", typeof(PersistentLoadingHelper));
@@ -227,6 +241,7 @@ public static class Scenes
 			}
 			else if (found == null)
 			{
+				made.transform.parent = house != null ? house.transform : null;
 				roots[names[i]] = made;
 			}
 			parent = made.transform;

@@ -104,7 +104,7 @@ namespace UnityEngine
 		/// The trigger step the engine runs after each fixed update: a trigger collider whose bounds
 		/// come to overlap another collider's gets OnTriggerEnter, OnTriggerStay while they overlap and
 		/// OnTriggerExit when they part (or either goes), each sent to both objects with the other collider.
-		/// The colliders of one object tree move as one body, and do not meet each other.
+		/// The colliders of one body (Body) move as one, and do not meet each other.
 		/// </summary>
 		internal static void Triggers()
 		{
@@ -116,13 +116,21 @@ namespace UnityEngine
 			{
 				if (!t.isTrigger) continue;
 				foreach (Collider c in colliders)
-					if (c.transform.root != t.transform.root && !(c.isTrigger && now.Contains(new KeyValuePair<Collider, Collider>(c, t))) && t.bounds.Intersects(c.bounds))
+					if (Body(c.transform) != Body(t.transform) && !(c.isTrigger && now.Contains(new KeyValuePair<Collider, Collider>(c, t))) && t.bounds.Intersects(c.bounds))
 						now.Add(new KeyValuePair<Collider, Collider>(t, c));
 			}
 			foreach (KeyValuePair<Collider, Collider> pair in new List<KeyValuePair<Collider, Collider>>(touching))
 				if (!now.Contains(pair)) { touching.Remove(pair); Send(pair, "OnTriggerExit"); }
 			foreach (KeyValuePair<Collider, Collider> pair in now)
 				Send(pair, touching.Add(pair) ? "OnTriggerEnter" : "OnTriggerStay");
+		}
+
+		/// <summary>The body a collider moves with: the topmost object above it that holds more than its Transform (an empty object, as a scene's root, only groups others).</summary>
+		static Transform Body(Transform t)
+		{
+			Transform body = t;
+			for (; t != null; t = t.parentTr) if (t.go.components.Count > 1) body = t;
+			return body;
 		}
 
 		static void Send(KeyValuePair<Collider, Collider> pair, string message)
