@@ -714,12 +714,14 @@ public static class Scenes
 			diorama.AddComponent<Diorama_Component>();
 			Make(path + "DioramaJournal");
 		}
-		// The act breaks (counts of chapters completed) fall after the final chapter, where the end
-		// game comes first: an act break's wrap-up loads its night level, which is not in the project.
+		// The act breaks, as counts of the chapters completed before the one whose wrap-up ends the
+		// act (the Narrative tests them before the chapter selection counts that chapter): each
+		// chapter of the story ends an act; the third falls after the final chapter, whose end game
+		// comes first.
 		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
-		actBreak.BreakPoint1 = narrative.ChapterList.Length + 1;
-		actBreak.BreakPoint2 = narrative.ChapterList.Length + 2;
-		actBreak.BreakPoint3 = narrative.ChapterList.Length + 3;
+		actBreak.BreakPoint1 = 0;
+		actBreak.BreakPoint2 = 1;
+		actBreak.BreakPoint3 = narrative.ChapterList.Length + 1;
 		// The family's standing as a story starts, between the cut-offs of the wrap-ups' and the act
 		// breaks' bands (under FamilyCutoff one of them is cut off from the others).
 		narrative.StatusAldenia = narrative.StatusTommy = narrative.StatusNovel = 5;
@@ -888,6 +890,12 @@ public static class Scenes
 			story.WrapSceneDanPos = scenes[0]; story.WrapSceneDanNeg = scenes[1]; story.WrapSceneDanOpt = scenes[2];
 			story.WrapSceneAldeniaPos = scenes[3]; story.WrapSceneAldeniaNeg = scenes[4]; story.WrapSceneAldeniaOpt = scenes[5];
 			story.WrapSceneTommyPos = scenes[6]; story.WrapSceneTommyNeg = scenes[7]; story.WrapSceneTommyOpt = scenes[8];
+		}
+		// The act break's scenes, one a family member and way the act went, which ActBreakScenes
+		// hands to the family for the act break's wrap-up (their texts come from the act's texts).
+		foreach (string name in new[] { "ActSceneDanPos", "ActSceneDanNeg", "ActSceneAldeniaPos", "ActSceneAldeniaNeg", "ActSceneTommyPos", "ActSceneTommyNeg" })
+		{
+			Make("ActScenes/" + name, typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>().Cam = Make("ActScenes/" + name + "/Cam", typeof(Camera));
 		}
 		foreach (string name in new[] { "Bed_Sheet_Normal", "Bed_Sheet_Sleeping_1_A", "Bed_Sheet_Sleeping_1_B", "Bed_Sheet_Sleeping_1_C",
 			"Bed_Sheet_Sleeping_2_A", "Bed_Sheet_Sleeping_2_B", "Bed_Sheet_Sleeping_2_C", "H_Kids_Bed_Untight_Blanket", "Kid_Bed_Sheet_Normal", "Kid_Bed_Sheet_Sleeping" })

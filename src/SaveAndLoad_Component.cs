@@ -145,7 +145,8 @@ public class SaveAndLoad_Component : uScriptCode
     /// "LoadNewLevel" (sent by the Narrative once its white fade is full): the frame after, when the
     /// event's other listeners have done their part (the humans' fresh outfits), the game is saved as
     /// the quit saves it, and once the save is written (the frame after that) the house is loaded
-    /// anew through the loading scene; its chapter selection then starts from that save.
+    /// anew through the loading scene; its chapter selection then starts from that save. The house
+    /// left (its root, "Persistent", which an act break keeps over its loads) goes with it.
     /// </summary>
     void LoadNewLevel(object sender, uScript_CustomEvent.CustomEventBoolArgs e)
     {
@@ -162,6 +163,7 @@ public class SaveAndLoad_Component : uScriptCode
         yield return null;
         Helper.SaveTheGame();
         yield return null;
+        Destroy(transform.root.gameObject);
         Application.LoadLevel("NewGameScene");
     }
 

@@ -46,8 +46,8 @@ public class ChapterEndTests
 		GameObject master = Play.Start(Play.Fresh());
 		// The first act break, as the wrap-up reaches it: the chapters completed are its break point.
 		master.GetComponent<Narrative_Component>().ChapsCompleted = master.GetComponent<ActBreak_Component>().BreakPoint1;
-		GameObject neg = new GameObject("ActSceneTommyNeg");
-		GameObject pos = new GameObject("ActSceneTommyPos");
+		GameObject neg = GameObject.Find("ActSceneTommyNeg");
+		GameObject pos = GameObject.Find("ActSceneTommyPos");
 		ActBreakScenes scenes = new ActBreakScenes();
 		bool ended = false;
 		scenes.Act_Break_Out += (o, e) => ended = true;
@@ -119,9 +119,10 @@ public class ChapterEndTests
 	/// <summary>
 	/// New Game, No, and the first chapter's end: the "Whisper" that PlayerInput sends when the
 	/// chapter's story object is used (that use is the clue flow's part), then the frames up to the
-	/// house loaded anew. Returns the wrap-ups' texts as typed.
+	/// house loaded anew after the act break. Returns the wrap-ups' texts as typed; scenes gets the
+	/// scenes loaded on the way.
 	/// </summary>
-	static List<string> PlayTheFirstChapterToItsEnd(string data)
+	static List<string> PlayTheFirstChapterToItsEnd(string data, List<string> scenes = null)
 	{
 		Play.Run(data, 720, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo");
 		List<string> typed = new List<string>();
@@ -130,7 +131,15 @@ public class ChapterEndTests
 		try
 		{
 			new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, GameObject.Find("_uScript"));
-			Engine.Run(1900);
+			string scene = Engine.CurrentScene;
+			for (int frame = 0; frame < 3500; frame++)
+			{
+				Engine.Frame();
+				if (scenes != null && Engine.CurrentScene != scene)
+				{
+					scenes.Add(scene = Engine.CurrentScene);
+				}
+			}
 		}
 		finally
 		{
@@ -140,12 +149,20 @@ public class ChapterEndTests
 	}
 
 	[Fact]
-	public void AChaptersEndPlaysTheWrapUpsCompletesTheChapterAndTheNextOneStartsInTheHouseLoadedAnew()
+	public void AChaptersEndPlaysTheWrapUpsAndTheActBreakCompletesTheChapterAndTheNextOneStartsInTheHouseLoadedAnew()
 	{
 		string data = Play.Fresh();
-		List<string> typed = PlayTheFirstChapterToItsEnd(data);
+		List<string> scenes = new List<string>();
+		List<string> typed = PlayTheFirstChapterToItsEnd(data, scenes);
 
 		Assert.Contains(typed, text => text.StartsWith("Dan after Writer's Block: for the"));
+		// The first chapter ends the first act: its act break loads the night house over the house
+		// kept under "Persistent"; the reload after it leaves one house, not the kept one beside it.
+		Assert.Equal(new[] { "Ghost_House_Night", "NewGameScene", "House_Gameplay" }, scenes);
+		foreach (string name in new[] { "Persistent", "_uScript", "Player" })
+		{
+			Assert.Single(System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == name));
+		}
 		// The house is loaded anew from the save the chapter's end wrote: the chapter completed and
 		// counted, the next one current.
 		Dictionary<string, string> save = ES2.LoadDictionary<string, string>("SaveGame?tag=SaveData");

@@ -11,10 +11,9 @@ public class EndingTests
 	public void TheFinalChaptersEndRollsTheCreditsAndTheMenuComesBackForANewGame()
 	{
 		string data = Play.Fresh();
-		// What the end of the chapter before it saves: the story's chapters completed, the final one
-		// current. Their count ("ChapsCom") is left out: at the act break's count (BreakPoint2) the
-		// wrap-up loads the act break's night scene ("Ghost_House_Night"), which the start has not.
-		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "TheRoadAheadCur", "true" }, { "NarDoneOnce", "true" },
+		// What the end of the chapter before it saves: the story's chapters completed and counted,
+		// the final one current.
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "ChapsCom", "2" }, { "TheRoadAheadCur", "true" }, { "NarDoneOnce", "true" },
 			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock,Vacation" } }, "SaveGame?tag=SaveData");
 		GameObject master = Play.Start(data);
 		GameObject.Find("Button-Continue").SendMessage("OnClick");
@@ -51,7 +50,7 @@ public class EndingTests
 		// The first chapter's story object used (PlayerInput's "Whisper"): the chapter ends, joins the
 		// chapters played and the game is saved for the next one.
 		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
-		Engine.Run(2000);
+		Engine.Run(3600);
 		Assert.Equal("WritersBlock", GlobalObjects.easySaveHelper.loadedSave["ChapList"]);
 
 		string seen = Play.Run(data, 400, "click 250:Button-Recap");
