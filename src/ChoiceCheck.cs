@@ -3,10 +3,12 @@ using UnityEngine;
 
 /// <summary>
 /// Builds the training text shown when the player selects a story object and the choice has to
-/// be confirmed first (the "ChoiceCheck" training concept). The text names the key now bound to
-/// using objects and, while the ChoiceCheck option of the main menu is on (read from the
-/// MainMenu_Component on the uScript master object), says that this confirmation can be switched
-/// off in the options. Out carries it as Training_Text.
+/// be confirmed first (the "ChoiceCheck" training concept). The text names the exit key, which
+/// confirms (the Training graph goes on to the choice when the hint is dismissed with it; its
+/// ChoiceEscKey cancels), by its default name as the graph's other texts do (its Control String
+/// node fits it to the key now bound) and, while the ChoiceCheck option of the main menu is on (read
+/// from the MainMenu_Component on the uScript master object), says that this confirmation can be
+/// switched off in the options. Out carries it as Training_Text.
 /// </summary>
 [NodePath("Graphs")]
 [FriendlyName("Choice Check", "")]
@@ -29,8 +31,7 @@ public class ChoiceCheck : uScriptLogic
 		GameObject master = uScript_MasterComponent.LatestMaster;
 		MainMenu_Component menu = master != null ? master.GetComponent<MainMenu_Component>() : null;
 		bool optionOn = menu == null || menu.ChoiceCheck;
-		string useKey = ControlString.KeyName(ControlString.Bindings()[4]);
-		string text = "Choosing this object takes its owner's side and ends the chapter.\n\nPress [" + useKey + "] again to confirm your choice.";
+		string text = "Choosing this object takes its owner's side and ends the chapter.\n\nPress [Esc] to confirm your choice.";
 		if (optionOn)
 		{
 			text += "\nThis confirmation can be turned off in the options.";

@@ -868,6 +868,9 @@ public partial class Training : uScriptLogic
 		
 		if ( logic_uScriptAct_Passthrough_Out_472 == true )
 		{
+			// The choice's hint is up (ChoiceUp: no postfix at 460, the exit key confirms at 449, the
+			// choice's Escape cancels at 453); its 571 lets nothing through before the reveal (568).
+			Relay_True_455();
 			Relay_In_95();
 		}
 	}

@@ -1,0 +1,50 @@
+// The choice of a story object with the options' ChoiceCheck on (the default): the use key asks to
+// confirm it (the Training graph's ChoiceCheck hint), and the choice waits for the key the hint names.
+using UnityEngine;
+using Xunit;
+
+public class ChoiceTests
+{
+	[Fact]
+	public void TheChoiceWaitsForTheConfirmationAndGoesOnAfterTheKeyTheHintNames()
+	{
+		GameObject master = Play.NewGame(Play.Fresh());
+		Engine.Run(300);
+		// Dan's couch becomes usable: two of his books read, then his thoughts.
+		int read = 0;
+		foreach (BookSetup_Component book in Object.FindObjectsOfType<BookSetup_Component>())
+		{
+			if (read < 2 && book.GetComponent<Common_Component>().Owner == GameObject.Find("Dan"))
+			{
+				Play.Send(master, "DisplayBook", book.gameObject);
+				Engine.Run(120);
+				Play.Send(master, "HideBook");
+				Engine.Run(400);
+				read++;
+			}
+		}
+		master.GetComponent<PlayerInputPoss_Component>().PossObj = GameObject.Find("Dan");
+		ReadThoughts thoughts = new ReadThoughts();
+		thoughts.SetParent(master);
+		thoughts.Start();
+		thoughts.In();
+		Engine.Run(300);
+		Input.Press(KeyCode.D, 230);
+		Engine.Run(250);
+		Assert.Equal("DanCouch", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
+
+		// The use key asks; the hint names the exit key (E), and nothing goes on while it is up.
+		Input.Press(KeyCode.Space, 2);
+		Engine.Run(300);
+		UILabel hint = GameObject.Find("Label-TrainingModal").GetComponent<UILabel>();
+		Assert.Contains("Press [E] to confirm your choice.", hint.text);
+		Assert.Null(GameObject.Find("Sprite-WhiteFade"));
+
+		// The key confirms: the hint goes, the owner is the chapter's choice and the whisper's fade begins.
+		Input.Press(master.GetComponent<Controls_Component>().KeyExit, 2);
+		Engine.Run(90);
+		Assert.Null(GameObject.Find("Label-TrainingModal"));
+		Assert.Same(GameObject.Find("Dan"), master.GetComponent<Narrative_Component>().Char);
+		Assert.NotNull(GameObject.Find("Sprite-WhiteFade"));
+	}
+}
