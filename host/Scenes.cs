@@ -153,6 +153,7 @@ public static class Scenes
 		BuildStoryProps(master);
 		BuildTutorial(master);
 		BuildUse();
+		BuildRecapAndCredits(master);
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -887,6 +888,25 @@ public static class Scenes
 			Make(image + "/Geo/ThoughtSpot");
 			Make(image + "/RaySpot");
 			Make(image, typeof(HistoryImage_Component));
+		}
+	}
+
+	/// <summary>
+	/// What Recap tells of each chapter (the Chapter graph's Recap lines, as its inspector holds them):
+	/// the chapter's setup, then for Dan, Aldenia and Tommy in turn the line of the choice of their
+	/// side and the line of a compromise with them (Recap reads them by the chapter's chosen and
+	/// compromise characters; the chapter under way shows its setup alone).
+	/// </summary>
+	static void BuildRecapAndCredits(GameObject master)
+	{
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		foreach (GameObject chapter in new[] { narrative.ChapterList[0], narrative.ChapterList[1], narrative.HistoryList[0], narrative.FinalChapter })
+		{
+			Chapter_Component story = chapter.GetComponent<Chapter_Component>();
+			story.Recap = new[] { "In " + story.ChapterName + ", ",
+				"you took Dan's side", "with a compromise for Dan.",
+				"you took Aldenia's side", "with a compromise for Aldenia.",
+				"you took Tommy's side", "with a compromise for Tommy." };
 		}
 	}
 }

@@ -57,7 +57,7 @@ public class EndingTests
 		string seen = Play.Run(data, 400, "click 250:Button-Recap");
 		Assert.Contains("shown Panel-Recap", seen);
 		string told = GameObject.Find("Label-Recap").GetComponent<UILabel>().text;
-		Assert.StartsWith("I: ", told);
+		Assert.StartsWith("I: In Writer's Block, you took ", told);
 		// The chapter under way, the next one, follows.
 		Assert.Contains("II: ", told);
 	}
