@@ -716,6 +716,7 @@ public static class Scenes
 			master.AddComponent<SmartObjectManager_Component>();
 		}
 		BuildChapterEnd(master);
+		BuildDarkEnding(master);
 	}
 
 	/// <summary>
@@ -888,5 +889,15 @@ public static class Scenes
 			Make(image + "/RaySpot");
 			Make(image, typeof(HistoryImage_Component));
 		}
+	}
+
+	/// <summary>
+	/// The dark ending: the chapter named "DarkEnding" that the chapter selection makes current once
+	/// the family has fallen apart.
+	/// </summary>
+	static void BuildDarkEnding(GameObject master)
+	{
+		GameObject dark = Chapter("Chapters/DarkEnding");
+		dark.GetComponent<Chapter_Component>().ChapterName = "The End";
 	}
 }

@@ -1013,7 +1013,7 @@ public partial class ChapterSelection : uScriptLogic
 
     /// <summary>
     /// One step of the walk over Narrative's ChapterList: each chapter in turn (Relay_In_15), and
-    /// when all are seen the choice among those that may come next (Relay_In_8).
+    /// when all are seen the family's checks (Relay_In_90) ahead of the choice of the next one.
     /// </summary>
     void Relay_In_22()
     {
@@ -1028,7 +1028,7 @@ public partial class ChapterSelection : uScriptLogic
         bool test_1 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_22.Iteration;
         if (test_0)
         {
-            Relay_In_8();
+            Relay_In_90();
         }
         if (test_1)
         {
@@ -1164,9 +1164,24 @@ public partial class ChapterSelection : uScriptLogic
         logic_uScriptAct_Delay_uScriptAct_Delay_23.In(logic_uScriptAct_Delay_Duration_23, logic_uScriptAct_Delay_SingleFrame_23);
     }
 
+    /// <summary>
+    /// After the family's checks: with the family fallen apart (DarkEnding) the chapter named
+    /// "DarkEnding" becomes current (Relay_True_30), else the choice among the chapters that may come
+    /// next follows (Relay_In_8).
+    /// </summary>
     void Relay_In_4()
     {
+        logic_uScriptCon_CompareBool_Bool_4 = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_37_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.In(logic_uScriptCon_CompareBool_Bool_4);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.True)
+        {
+            property_Current_Detox_ScriptEditor_Parameter_Instance_1 = GameObject.Find("DarkEnding");
+            Relay_True_30();
+        }
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.False)
+        {
+            Relay_In_8();
+        }
     }
 
     /// <summary>
@@ -1226,6 +1241,10 @@ public partial class ChapterSelection : uScriptLogic
     void Relay_DrivenDelay_97()
     {
         logic_uScriptAct_Delay_DrivenDelay_97 = logic_uScriptAct_Delay_uScriptAct_Delay_97.DrivenDelay();
+        if (logic_uScriptAct_Delay_DrivenDelay_97 && logic_uScriptAct_Delay_uScriptAct_Delay_97.AfterDelay)
+        {
+            Relay_In_4();
+        }
     }
 
 }

@@ -426,6 +426,10 @@ public partial class ChapterSelection : uScriptLogic
       {
          property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_84 = uScript_MasterComponent.LatestMaster;
       }
+      if ( null == property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_37 || m_RegisteredForEvents == false )
+      {
+         property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_37 = uScript_MasterComponent.LatestMaster;
+      }
       if ( null == property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_78 || m_RegisteredForEvents == false )
       {
          property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_78 = uScript_MasterComponent.LatestMaster;
@@ -649,6 +653,12 @@ public partial class ChapterSelection : uScriptLogic
       {
          component.CutoffTommy = property_CutoffTommy_Detox_ScriptEditor_Parameter_CutoffTommy_84;
       }
+   }
+
+   bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_37_Get_Refresh( )
+   {
+      Narrative_Component component = null != property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_37 ? property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<Narrative_Component>() : null;
+      return null != component ? component.DarkEnding : false;
    }
 
    void property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_78_Set_Refresh( )

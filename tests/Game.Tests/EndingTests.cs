@@ -61,4 +61,25 @@ public class EndingTests
 		// The chapter under way, the next one, follows.
 		Assert.Contains("II: ", told);
 	}
+
+	[Fact]
+	public void AFamilyFallenApartMakesTheDarkEndingTheNextChapter()
+	{
+		string data = Play.Fresh();
+		// The story's chapters completed, none current, and the family fallen apart: Tommy's standing
+		// down to nothing (gone), Aldenia's under the cut-off.
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "NarDoneOnce", "true" },
+			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock,Vacation" }, { "StatTom", "0" }, { "StatLin", "1" } }, "SaveGame?tag=SaveData");
+		GameObject master = Play.Start(data);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		// With no chapter current the chapter selection decides: its family checks find Tommy gone, so
+		// the chapter "DarkEnding" comes next, not the final one; the game is saved and the house loaded anew.
+		Engine.Run(600);
+		Assert.NotSame(master, GameObject.Find("_uScript"));
+		Dictionary<string, string> save = GlobalObjects.easySaveHelper.loadedSave;
+		Assert.Equal("true", save["DarkEndingCur"]);
+		Assert.Equal("true", save["Dark"]);
+		Assert.Equal("true", save["TomGone"]);
+		Assert.False(save.ContainsKey("TheRoadAheadCur"));
+	}
 }
