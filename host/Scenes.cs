@@ -153,6 +153,7 @@ public static class Scenes
 		BuildStoryProps(master);
 		BuildTutorial(master);
 		BuildUse();
+		BuildDarkEnding(master);
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
@@ -716,7 +717,6 @@ public static class Scenes
 			master.AddComponent<SmartObjectManager_Component>();
 		}
 		BuildChapterEnd(master);
-		BuildDarkEnding(master);
 	}
 
 	/// <summary>
@@ -893,11 +893,42 @@ public static class Scenes
 
 	/// <summary>
 	/// The dark ending: the chapter named "DarkEnding" that the chapter selection makes current once
-	/// the family has fallen apart.
+	/// the family has fallen apart, with its book; what its setup (DarkEndingSetup) finds by name:
+	/// Dan on the couch and the family, each with the story object of a last choice (his career or
+	/// his family, the Narrative's dark story objects, placed under the chapter), Tommy's room with
+	/// its animation, and the thoughts it gives them; the dark wrap-ups' scenes and texts, one a way
+	/// the family fell apart.
 	/// </summary>
 	static void BuildDarkEnding(GameObject master)
 	{
 		GameObject dark = Chapter("Chapters/DarkEnding");
 		dark.GetComponent<Chapter_Component>().ChapterName = "The End";
+		Book("Chapters/DarkEnding", "DarkEndingNotepad", new Vector3(-4f, 1f, 6f), "Dan", GameObject.Find("Label-Notepad"), "A page of notes, torn out.");
+		GameObject.Find("DanCouch").AddComponent<HumanChapterData_Component>();
+		Make("Family", typeof(HumanChapterData_Component));
+		Make("TommyRoom", typeof(HumanChapterData_Component), typeof(Animation)).GetComponent<Animation>().AddClip(new AnimationClip { name = "Sulk", length = 2f }, "Sulk");
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		narrative.DarkCareerStoryObj = StoryObject("DarkEnding-CareerStoryObject", "Chapters/DarkEnding", "Dan");
+		narrative.DarkFamilyStoryObj = StoryObject("DarkEnding-FamilyStoryObject", "Chapters/DarkEnding", "Dan");
+		narrative.DarkEndDanThoughtsBoth = new[] { "They are both gone." };
+		narrative.DarkEndDanThoughtsAldenia = new[] { "She is gone." };
+		narrative.DarkEndTommyThoughts = new[] { "Nobody comes up here any more." };
+		narrative.DarkWrapAldeniaGoneTommyCutoff = "Aldenia left, and Tommy stopped talking to his father.";
+		narrative.DarkWrapAldeniaGoneTommyHappy = "Aldenia left; Tommy stayed with his father.";
+		narrative.DarkWrapTommyGoneAldeniaCutoff = "Tommy ran away, and Aldenia stopped talking to Dan.";
+		narrative.DarkWrapTommyGoneAldeniaHappy = "Tommy ran away; Aldenia stayed with Dan.";
+		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
+		GameObject[] scenes = new GameObject[4];
+		string[] ways = { "AldeniaGoneTommyCutoff", "AldeniaGoneTommyHappy", "TommyGoneAldeniaCutoff", "TommyGoneAldeniaHappy" };
+		for (int i = 0; i < 4; i++)
+		{
+			WrapupScene_Component scene = Make("Chapters/DarkEnding/Wrapups/DarkScene-" + ways[i], typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>();
+			scene.Cam = Make("Chapters/DarkEnding/Wrapups/DarkScene-" + ways[i] + "/Cam", typeof(Camera));
+			scenes[i] = scene.gameObject;
+		}
+		actBreak.DarkSceneAldeniaGoneTommyCutoff = scenes[0];
+		actBreak.DarkSceneAldeniaGoneTommyHappy = scenes[1];
+		actBreak.DarkSceneTommyGoneAldeniaCutoff = scenes[2];
+		actBreak.DarkSceneTommyGoneAldeniaHappy = scenes[3];
 	}
 }

@@ -1165,9 +1165,8 @@ public partial class ChapterSelection : uScriptLogic
     }
 
     /// <summary>
-    /// After the family's checks: with the family fallen apart (DarkEnding) the chapter named
-    /// "DarkEnding" becomes current (Relay_True_30), else the choice among the chapters that may come
-    /// next follows (Relay_In_8).
+    /// After the family's checks: with the family fallen apart (DarkEnding) the dark ending's chapter
+    /// comes (Relay_In_21), else the choice among the chapters that may come next (Relay_In_8).
     /// </summary>
     void Relay_In_4()
     {
@@ -1175,12 +1174,27 @@ public partial class ChapterSelection : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.In(logic_uScriptCon_CompareBool_Bool_4);
         if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.True)
         {
-            property_Current_Detox_ScriptEditor_Parameter_Instance_1 = GameObject.Find("DarkEnding");
-            Relay_True_30();
+            Relay_In_21();
         }
         if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.False)
         {
             Relay_In_8();
+        }
+    }
+
+    /// <summary>
+    /// The dark ending's chapter is the one that starts: it is turned on (the chapters not current
+    /// are off) and becomes current (Relay_True_30).
+    /// </summary>
+    void Relay_In_21()
+    {
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.In(logic_uScriptAct_SetGameObject_Value_21, out logic_uScriptAct_SetGameObject_TargetGameObject_21);
+        local_CurChap_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_21;
+        property_Current_Detox_ScriptEditor_Parameter_Instance_1 = local_CurChap_UnityEngine_GameObject;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_26.TurnOn(new UnityEngine.GameObject[] { local_CurChap_UnityEngine_GameObject }, logic_uScriptAct_Toggle_IgnoreChildren_26);
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.Out)
+        {
+            Relay_True_30();
         }
     }
 

@@ -348,6 +348,7 @@ public partial class ChapterSelection : uScriptLogic
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_22.SetParent(g);
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_15.SetParent(g);
       logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18.SetParent(g);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.SetParent(g);
       logic_uScriptAct_SetBool_uScriptAct_SetBool_5.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_8.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.SetParent(g);
@@ -425,6 +426,12 @@ public partial class ChapterSelection : uScriptLogic
       if ( null == property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_84 || m_RegisteredForEvents == false )
       {
          property_CutoffTommy_Detox_ScriptEditor_Parameter_Instance_84 = uScript_MasterComponent.LatestMaster;
+      }
+      // The dark ending's chapter, found by name at the start (while every chapter is still on), as
+      // the Narrative and DarkEndingSetup find it.
+      if ( null == logic_uScriptAct_SetGameObject_Value_21 || m_RegisteredForEvents == false )
+      {
+         logic_uScriptAct_SetGameObject_Value_21 = UnityEngine.GameObject.Find("DarkEnding");
       }
       if ( null == property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_37 || m_RegisteredForEvents == false )
       {
@@ -914,6 +921,7 @@ public partial class ChapterSelection : uScriptLogic
    private UnityEngine.GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_22 = new UnityEngine.GameObject[] {};
    uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_15 = new uScriptAct_SetGameObject( );
    uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18 = new uScriptAct_SetGameObject( );
+   uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21 = new uScriptAct_SetGameObject( );
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_5 = new uScriptAct_SetBool( );
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_8 = new uScriptCon_CompareBool( );
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12 = new uScriptCon_CompareBool( );

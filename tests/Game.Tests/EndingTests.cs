@@ -63,7 +63,7 @@ public class EndingTests
 	}
 
 	[Fact]
-	public void AFamilyFallenApartMakesTheDarkEndingTheNextChapter()
+	public void AFamilyFallenApartMakesTheDarkEndingTheNextChapterAndItsSetupRuns()
 	{
 		string data = Play.Fresh();
 		// The story's chapters completed, none current, and the family fallen apart: Tommy's standing
@@ -81,5 +81,16 @@ public class EndingTests
 		Assert.Equal("true", save["Dark"]);
 		Assert.Equal("true", save["TomGone"]);
 		Assert.False(save.ContainsKey("TheRoadAheadCur"));
+
+		// Continued, the dark ending's setup (DarkEndingSetup) sets the house: the dark story objects of
+		// the last choice stand under the chapter, the family holds its own, Tommy's room is off.
+		master = GameObject.Find("_uScript");
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(300);
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		Assert.Equal("DarkEnding", narrative.CurrentChapter.name);
+		Assert.Same(narrative.CurrentChapter.transform, narrative.DarkCareerStoryObj.transform.parent);
+		Assert.Same(narrative.DarkFamilyStoryObj, GameObject.Find("Family").GetComponent<HumanChapterData_Component>().StoryObject);
+		Assert.Null(GameObject.Find("TommyRoom"));
 	}
 }
