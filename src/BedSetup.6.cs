@@ -748,7 +748,8 @@ public partial class BedSetup : uScriptLogic
     /// The previous chapter is compared with the DarkEnding chapter. Any other chapter sets up the
     /// sleeping family: the kid's sleeping sheet is switched on (toggle 11), whose on output goes on
     /// to the adult sheets and Aldenia's band. What follows a DarkEnding previous chapter is not in
-    /// the graph as it survives, so Same ends here.
+    /// the graph as it survives: its act break (before the end game) takes the same setup, so that
+    /// the wrap-up goes on.
     /// </summary>
     private void Relay_In_126()
     {
@@ -759,6 +760,10 @@ public partial class BedSetup : uScriptLogic
         logic_uScriptCon_CompareGameObjects_A_126 = local_PrevChap_UnityEngine_GameObject;
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_126.In(logic_uScriptCon_CompareGameObjects_A_126, logic_uScriptCon_CompareGameObjects_B_126, logic_uScriptCon_CompareGameObjects_CompareByTag_126, logic_uScriptCon_CompareGameObjects_CompareByName_126, logic_uScriptCon_CompareGameObjects_ReportNull_126);
         if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_126.Different)
+        {
+            Relay_TurnOn_11();
+        }
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_126.Same)
         {
             Relay_TurnOn_11();
         }

@@ -878,13 +878,19 @@ public partial class RelationshipMath : uScriptLogic
     }
 
     /// <summary>
-    /// Dark ending on the career choice: with neither Tommy (333) nor Aldenia (334) gone, the warning
-    /// of node 353 is logged.
+    /// Dark ending on the career choice: with Tommy (333) or Aldenia (334) gone its costs follow (126
+    /// to 141: the novel up, Tommy and Aldenia down, then Endgame_Out; the first commit lost the True
+    /// links and the relays of the cutoff-dependent cost nodes 336 to 363, so the one chain it kept
+    /// stands for them); with neither gone, the warning of node 353 is logged.
     /// </summary>
     private void Relay_In_333()
     {
         logic_uScriptCon_CompareBool_Bool_333 = property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_331_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_333.In(logic_uScriptCon_CompareBool_Bool_333);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_333.True)
+        {
+            Relay_In_126();
+        }
         if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_333.False)
         {
             Relay_In_334();
@@ -895,6 +901,10 @@ public partial class RelationshipMath : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_334 = property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_332_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_334.In(logic_uScriptCon_CompareBool_Bool_334);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_334.True)
+        {
+            Relay_In_126();
+        }
         if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_334.False)
         {
             Relay_In_353();
@@ -915,6 +925,10 @@ public partial class RelationshipMath : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_371 = property_AldeniaGone_Detox_ScriptEditor_Parameter_AldeniaGone_372_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371.In(logic_uScriptCon_CompareBool_Bool_371);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371.True)
+        {
+            Relay_Connection_382();
+        }
         if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_371.False)
         {
             Relay_In_375();
@@ -922,12 +936,18 @@ public partial class RelationshipMath : uScriptLogic
     }
 
     /// <summary>
-    /// Same check on the family choice: neither Tommy (373) nor Aldenia (371) gone logs node 375.
+    /// Same check on the family choice: with Tommy (373) or Aldenia (371) gone the game ends
+    /// (Endgame_Out; its cost nodes 368 to 400 lost their relays in the first commit); neither gone
+    /// logs node 375.
     /// </summary>
     private void Relay_In_373()
     {
         logic_uScriptCon_CompareBool_Bool_373 = property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_367_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_373.In(logic_uScriptCon_CompareBool_Bool_373);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_373.True)
+        {
+            Relay_Connection_382();
+        }
         if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_373.False)
         {
             Relay_In_371();

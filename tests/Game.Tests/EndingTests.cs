@@ -92,4 +92,23 @@ public class EndingTests
 		Assert.Same(narrative.DarkFamilyStoryObj, GameObject.Find("Family").GetComponent<HumanChapterData_Component>().StoryObject);
 		Assert.Null(GameObject.Find("TommyRoom"));
 	}
+
+	[Fact]
+	public void TheDarkEndingsEndRollsTheCredits()
+	{
+		string data = Play.Fresh();
+		// What the chapter selection saves for it: the dark ending current, Tommy gone.
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "DarkEndingCur", "true" }, { "Dark", "true" },
+			{ "TomGone", "true" }, { "ChapsCom", "2" }, { "NarDoneOnce", "true" }, { "GameStarted", "true" }, { "IntroDone", "true" },
+			{ "ChapList", "WritersBlock,Vacation" }, { "StatTom", "0" }, { "StatLin", "1" } }, "SaveGame?tag=SaveData");
+		GameObject master = Play.Start(data);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(300);
+		// The last choice made (PlayerInput's "Whisper"): RelationshipMath weighs it and ends the game,
+		// the wrap-ups and the act break play, then the Narrative's end game rolls the credits.
+		Play.Send(master, "Whisper");
+		Engine.Run(3300);
+		Assert.True(master.GetComponent<Credits_Component>().Endgame);
+		Assert.NotNull(GameObject.Find("Panel-Credits"));
+	}
 }
