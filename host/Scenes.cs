@@ -895,10 +895,12 @@ public static class Scenes
 	/// What Recap tells of each chapter (the Chapter graph's Recap lines, as its inspector holds them):
 	/// the chapter's setup, then for Dan, Aldenia and Tommy in turn the line of the choice of their
 	/// side and the line of a compromise with them (Recap reads them by the chapter's chosen and
-	/// compromise characters; the chapter under way shows its setup alone).
+	/// compromise characters; the chapter under way shows its setup alone). The credits' song: the
+	/// clip of CreditSongSource (a blank placeholder), which the end game's roll plays.
 	/// </summary>
 	static void BuildRecapAndCredits(GameObject master)
 	{
+		GameObject.Find("CreditSongSource").GetComponent<AudioSource>().clip = AudioClip.Create("CreditSong", 120 * 44100, 1, 44100, false);
 		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
 		foreach (GameObject chapter in new[] { narrative.ChapterList[0], narrative.ChapterList[1], narrative.HistoryList[0], narrative.FinalChapter })
 		{

@@ -277,6 +277,8 @@ public partial class Credits : uScriptLogic
       logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_87 = true;
       property_alpha_Detox_ScriptEditor_Parameter_alpha_88 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_87;
       property_alpha_Detox_ScriptEditor_Parameter_alpha_88_Set_Refresh();
+      property_volume_Detox_ScriptEditor_Parameter_volume_67 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_87;
+      property_volume_Detox_ScriptEditor_Parameter_volume_67_Set_Refresh();
       {
          // A fade whose time is zero or already elapsed can finish in Begin. It then loads the
          // level at once.
@@ -344,6 +346,8 @@ public partial class Credits : uScriptLogic
       {
          property_alpha_Detox_ScriptEditor_Parameter_alpha_88 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_87;
          property_alpha_Detox_ScriptEditor_Parameter_alpha_88_Set_Refresh();
+         property_volume_Detox_ScriptEditor_Parameter_volume_67 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_87;
+         property_volume_Detox_ScriptEditor_Parameter_volume_67_Set_Refresh();
         if(logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_87.Finished)
         {
            // The level loads when the fade ends. The same load is also reached from Relay_In_94
@@ -810,9 +814,18 @@ public partial class Credits : uScriptLogic
          bool test_0 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_56.Out;
          if (true == test_0)
          {
-            Relay_In_95();
+            Relay_Play_138();
          }
       }
+   }
+   
+   void
+   Relay_Play_138()
+   {
+      // The end game's song starts with the roll, on CreditSongSource (its end fades it out, 87).
+      UnityEngine.AudioSource component = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_138.GetComponent<UnityEngine.AudioSource>();
+      if (null != component) { component.Play(); }
+      Relay_In_95();
    }
    
    void
