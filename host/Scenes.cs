@@ -18,6 +18,9 @@ public static class Scenes
 	/// <summary>The option rows of Panel-Options: each has X-ButtonLeft/-ButtonRight, XCurrent-Label and XDescrip-Label.</summary>
 	static readonly Dictionary<string, GameObject> roots = new Dictionary<string, GameObject>();
 
+	/// <summary>The root the house's objects are made under while the house is built (null: each object made is a root of its own).</summary>
+	static GameObject house;
+
 	static readonly string[] Options = { "Resolution", "Fullscreen", "VSync", "AA", "MouseSens", "MouseSmooth", "Invert", "Music", "SFX", "Voice", "ReadVO", "DioSub", "ObjUpdates", "ChoiceCheck", "CrossAlpha", "AlignView", "Difficulty" };
 
 	/// <summary>Registers the scenes and asks the engine to load the first one at the end of the next frame.</summary>
@@ -25,6 +28,12 @@ public static class Scenes
 	{
 		Engine.RegisterScene(First, BuildHouse);
 		Engine.RegisterScene(Loading, BuildLoading);
+		// The house by time of day, loaded by the wrap-ups (PlayWrapups) over the house kept under
+		// "Persistent": they hold only the house's art, none of which is part of the project.
+		foreach (string timeOfDay in new[] { "Ghost_House_Night", "Ghost_House_Afternoon", "Ghost_House_Morning" })
+		{
+			Engine.RegisterScene(timeOfDay, delegate { });
+		}
 		Engine.RegisterResource("TalkTurd", TalkTurdPrefab);
 		SceneManager.LoadScene(First);
 	}
@@ -32,6 +41,9 @@ public static class Scenes
 	static void BuildHouse()
 	{
 		roots.Clear();
+		// The house's objects sit under one root, "Persistent", that an act break keeps over the
+		// time-of-day scenes it loads (PlayWrapups' DontDestroyOnLoad of "Persistent").
+		house = new GameObject("Persistent");
 		// The master object comes first: the scene's objects start in the order they were made.
 		GameObject master = Make("_uScript", typeof(uScript_MasterComponent), typeof(uScript_ReceiveSignal),
 			typeof(SaveAndLoad_Component), typeof(AudioMaster_Component), typeof(LoadSFX_Component), typeof(ActBreak_Component));
@@ -40,10 +52,11 @@ public static class Scenes
 		// (the music, effects and voice volumes it reads back from the settings).
 		AudioMaster_Component audio = master.GetComponent<AudioMaster_Component>();
 		audio.VolType = audio.VolDanType = 1f;
-		// The Easy Save helper keeps itself over scene loads (DontDestroyOnLoad): a reload finds it there.
+		// The Easy Save helper keeps itself over scene loads (DontDestroyOnLoad), a root of its own
+		// outside "Persistent": a reload finds it there.
 		if (GameObject.Find("EasySaveHelper") == null)
 		{
-			Make("EasySaveHelper", typeof(EasySaveHelper)).GetComponent<EasySaveHelper>().saveFileName = "SaveGame";
+			new GameObject("EasySaveHelper", typeof(EasySaveHelper)).GetComponent<EasySaveHelper>().saveFileName = "SaveGame";
 		}
 		saveAndLoad.ESLoc = GameObject.Find("EasySaveHelper");
 
@@ -154,12 +167,14 @@ public static class Scenes
 		BuildTutorial(master);
 		BuildUse();
 		BuildRecapAndCredits(master);
+		BuildDarkEnding(master);
 	}
 
 	/// <summary>The loading screen: the resolution is set from the settings, then the house is loaded.</summary>
 	static void BuildLoading()
 	{
 		roots.Clear();
+		house = null;
 		// The loading screen sits whole under PersistentLoading: the house is loaded on top of it
 		// (LoadingScene adds it), reads the screen size from it and removes it once shown.
 		GameObject persistent = Make("PersistentLoading", typeof(PersistentLoadingHelper));
@@ -228,6 +243,7 @@ public static class Scenes
 			}
 			else if (found == null)
 			{
+				made.transform.parent = house != null ? house.transform : null;
 				roots[names[i]] = made;
 			}
 			parent = made.transform;
@@ -700,12 +716,14 @@ public static class Scenes
 			diorama.AddComponent<Diorama_Component>();
 			Make(path + "DioramaJournal");
 		}
-		// The act breaks (counts of chapters completed) fall after the final chapter, where the end
-		// game comes first: an act break's wrap-up loads its night level, which is not in the project.
+		// The act breaks, as counts of the chapters completed before the one whose wrap-up ends the
+		// act (the Narrative tests them before the chapter selection counts that chapter): each
+		// chapter of the story ends an act; the third falls after the final chapter, whose end game
+		// comes first.
 		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
-		actBreak.BreakPoint1 = narrative.ChapterList.Length + 1;
-		actBreak.BreakPoint2 = narrative.ChapterList.Length + 2;
-		actBreak.BreakPoint3 = narrative.ChapterList.Length + 3;
+		actBreak.BreakPoint1 = 0;
+		actBreak.BreakPoint2 = 1;
+		actBreak.BreakPoint3 = narrative.ChapterList.Length + 1;
 		// The family's standing as a story starts, between the cut-offs of the wrap-ups' and the act
 		// breaks' bands (under FamilyCutoff one of them is cut off from the others).
 		narrative.StatusAldenia = narrative.StatusTommy = narrative.StatusNovel = 5;
@@ -875,6 +893,12 @@ public static class Scenes
 			story.WrapSceneAldeniaPos = scenes[3]; story.WrapSceneAldeniaNeg = scenes[4]; story.WrapSceneAldeniaOpt = scenes[5];
 			story.WrapSceneTommyPos = scenes[6]; story.WrapSceneTommyNeg = scenes[7]; story.WrapSceneTommyOpt = scenes[8];
 		}
+		// The act break's scenes, one a family member and way the act went, which ActBreakScenes
+		// hands to the family for the act break's wrap-up (their texts come from the act's texts).
+		foreach (string name in new[] { "ActSceneDanPos", "ActSceneDanNeg", "ActSceneAldeniaPos", "ActSceneAldeniaNeg", "ActSceneTommyPos", "ActSceneTommyNeg" })
+		{
+			Make("ActScenes/" + name, typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>().Cam = Make("ActScenes/" + name + "/Cam", typeof(Camera));
+		}
 		foreach (string name in new[] { "Bed_Sheet_Normal", "Bed_Sheet_Sleeping_1_A", "Bed_Sheet_Sleeping_1_B", "Bed_Sheet_Sleeping_1_C",
 			"Bed_Sheet_Sleeping_2_A", "Bed_Sheet_Sleeping_2_B", "Bed_Sheet_Sleeping_2_C", "H_Kids_Bed_Untight_Blanket", "Kid_Bed_Sheet_Normal", "Kid_Bed_Sheet_Sleeping" })
 		{
@@ -910,5 +934,46 @@ public static class Scenes
 				"you took Aldenia's side", "with a compromise for Aldenia.",
 				"you took Tommy's side", "with a compromise for Tommy." };
 		}
+	}
+
+	/// <summary>
+	/// The dark ending: the chapter named "DarkEnding" that the chapter selection makes current once
+	/// the family has fallen apart, with its book; what its setup (DarkEndingSetup) finds by name:
+	/// Dan on the couch and the family, each with the story object of a last choice (his career or
+	/// his family, the Narrative's dark story objects, placed under the chapter), Tommy's room with
+	/// its animation, and the thoughts it gives them; the dark wrap-ups' scenes and texts, one a way
+	/// the family fell apart.
+	/// </summary>
+	static void BuildDarkEnding(GameObject master)
+	{
+		GameObject dark = Chapter("Chapters/DarkEnding");
+		dark.GetComponent<Chapter_Component>().ChapterName = "The End";
+		Book("Chapters/DarkEnding", "DarkEndingNotepad", new Vector3(-4f, 1f, 6f), "Dan", GameObject.Find("Label-Notepad"), "A page of notes, torn out.");
+		GameObject.Find("DanCouch").AddComponent<HumanChapterData_Component>();
+		Make("Family", typeof(HumanChapterData_Component));
+		Make("TommyRoom", typeof(HumanChapterData_Component), typeof(Animation)).GetComponent<Animation>().AddClip(new AnimationClip { name = "Sulk", length = 2f }, "Sulk");
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		narrative.DarkCareerStoryObj = StoryObject("DarkEnding-CareerStoryObject", "Chapters/DarkEnding", "Dan");
+		narrative.DarkFamilyStoryObj = StoryObject("DarkEnding-FamilyStoryObject", "Chapters/DarkEnding", "Dan");
+		narrative.DarkEndDanThoughtsBoth = new[] { "They are both gone." };
+		narrative.DarkEndDanThoughtsAldenia = new[] { "She is gone." };
+		narrative.DarkEndTommyThoughts = new[] { "Nobody comes up here any more." };
+		narrative.DarkWrapAldeniaGoneTommyCutoff = "Aldenia left, and Tommy stopped talking to his father.";
+		narrative.DarkWrapAldeniaGoneTommyHappy = "Aldenia left; Tommy stayed with his father.";
+		narrative.DarkWrapTommyGoneAldeniaCutoff = "Tommy ran away, and Aldenia stopped talking to Dan.";
+		narrative.DarkWrapTommyGoneAldeniaHappy = "Tommy ran away; Aldenia stayed with Dan.";
+		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
+		GameObject[] scenes = new GameObject[4];
+		string[] ways = { "AldeniaGoneTommyCutoff", "AldeniaGoneTommyHappy", "TommyGoneAldeniaCutoff", "TommyGoneAldeniaHappy" };
+		for (int i = 0; i < 4; i++)
+		{
+			WrapupScene_Component scene = Make("Chapters/DarkEnding/Wrapups/DarkScene-" + ways[i], typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>();
+			scene.Cam = Make("Chapters/DarkEnding/Wrapups/DarkScene-" + ways[i] + "/Cam", typeof(Camera));
+			scenes[i] = scene.gameObject;
+		}
+		actBreak.DarkSceneAldeniaGoneTommyCutoff = scenes[0];
+		actBreak.DarkSceneAldeniaGoneTommyHappy = scenes[1];
+		actBreak.DarkSceneTommyGoneAldeniaCutoff = scenes[2];
+		actBreak.DarkSceneTommyGoneAldeniaHappy = scenes[3];
 	}
 }

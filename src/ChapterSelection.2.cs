@@ -1013,7 +1013,7 @@ public partial class ChapterSelection : uScriptLogic
 
     /// <summary>
     /// One step of the walk over Narrative's ChapterList: each chapter in turn (Relay_In_15), and
-    /// when all are seen the choice among those that may come next (Relay_In_8).
+    /// when all are seen the family's checks (Relay_In_90) ahead of the choice of the next one.
     /// </summary>
     void Relay_In_22()
     {
@@ -1028,7 +1028,7 @@ public partial class ChapterSelection : uScriptLogic
         bool test_1 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_22.Iteration;
         if (test_0)
         {
-            Relay_In_8();
+            Relay_In_90();
         }
         if (test_1)
         {
@@ -1164,9 +1164,38 @@ public partial class ChapterSelection : uScriptLogic
         logic_uScriptAct_Delay_uScriptAct_Delay_23.In(logic_uScriptAct_Delay_Duration_23, logic_uScriptAct_Delay_SingleFrame_23);
     }
 
+    /// <summary>
+    /// After the family's checks: with the family fallen apart (DarkEnding) the dark ending's chapter
+    /// comes (Relay_In_21), else the choice among the chapters that may come next (Relay_In_8).
+    /// </summary>
     void Relay_In_4()
     {
+        logic_uScriptCon_CompareBool_Bool_4 = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_37_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.In(logic_uScriptCon_CompareBool_Bool_4);
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.True)
+        {
+            Relay_In_21();
+        }
+        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.False)
+        {
+            Relay_In_8();
+        }
+    }
+
+    /// <summary>
+    /// The dark ending's chapter is the one that starts: it is turned on (the chapters not current
+    /// are off) and becomes current (Relay_True_30).
+    /// </summary>
+    void Relay_In_21()
+    {
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.In(logic_uScriptAct_SetGameObject_Value_21, out logic_uScriptAct_SetGameObject_TargetGameObject_21);
+        local_CurChap_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_21;
+        property_Current_Detox_ScriptEditor_Parameter_Instance_1 = local_CurChap_UnityEngine_GameObject;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_26.TurnOn(new UnityEngine.GameObject[] { local_CurChap_UnityEngine_GameObject }, logic_uScriptAct_Toggle_IgnoreChildren_26);
+        if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.Out)
+        {
+            Relay_True_30();
+        }
     }
 
     /// <summary>
@@ -1226,6 +1255,10 @@ public partial class ChapterSelection : uScriptLogic
     void Relay_DrivenDelay_97()
     {
         logic_uScriptAct_Delay_DrivenDelay_97 = logic_uScriptAct_Delay_uScriptAct_Delay_97.DrivenDelay();
+        if (logic_uScriptAct_Delay_DrivenDelay_97 && logic_uScriptAct_Delay_uScriptAct_Delay_97.AfterDelay)
+        {
+            Relay_In_4();
+        }
     }
 
 }

@@ -11,10 +11,9 @@ public class EndingTests
 	public void TheFinalChaptersEndRollsTheCreditsAndTheMenuComesBackForANewGame()
 	{
 		string data = Play.Fresh();
-		// What the end of the chapter before it saves: the story's chapters completed, the final one
-		// current. Their count ("ChapsCom") is left out: at the act break's count (BreakPoint2) the
-		// wrap-up loads the act break's night scene ("Ghost_House_Night"), which the start has not.
-		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "TheRoadAheadCur", "true" }, { "NarDoneOnce", "true" },
+		// What the end of the chapter before it saves: the story's chapters completed and counted,
+		// the final one current.
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "ChapsCom", "2" }, { "TheRoadAheadCur", "true" }, { "NarDoneOnce", "true" },
 			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock,Vacation" } }, "SaveGame?tag=SaveData");
 		GameObject master = Play.Start(data);
 		GameObject.Find("Button-Continue").SendMessage("OnClick");
@@ -51,7 +50,7 @@ public class EndingTests
 		// The first chapter's story object used (PlayerInput's "Whisper"): the chapter ends, joins the
 		// chapters played and the game is saved for the next one.
 		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
-		Engine.Run(2000);
+		Engine.Run(3600);
 		Assert.Equal("WritersBlock", GlobalObjects.easySaveHelper.loadedSave["ChapList"]);
 
 		string seen = Play.Run(data, 400, "click 250:Button-Recap");
@@ -60,5 +59,37 @@ public class EndingTests
 		Assert.StartsWith("I: In Writer's Block, you took ", told);
 		// The chapter under way, the next one, follows.
 		Assert.Contains("II: ", told);
+	}
+
+	[Fact]
+	public void AFamilyFallenApartMakesTheDarkEndingTheNextChapterAndItsSetupRuns()
+	{
+		string data = Play.Fresh();
+		// The story's chapters completed, none current, and the family fallen apart: Tommy's standing
+		// down to nothing (gone), Aldenia's under the cut-off.
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "NarDoneOnce", "true" },
+			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock,Vacation" }, { "StatTom", "0" }, { "StatLin", "1" } }, "SaveGame?tag=SaveData");
+		GameObject master = Play.Start(data);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		// With no chapter current the chapter selection decides: its family checks find Tommy gone, so
+		// the chapter "DarkEnding" comes next, not the final one; the game is saved and the house loaded anew.
+		Engine.Run(600);
+		Assert.NotSame(master, GameObject.Find("_uScript"));
+		Dictionary<string, string> save = GlobalObjects.easySaveHelper.loadedSave;
+		Assert.Equal("true", save["DarkEndingCur"]);
+		Assert.Equal("true", save["Dark"]);
+		Assert.Equal("true", save["TomGone"]);
+		Assert.False(save.ContainsKey("TheRoadAheadCur"));
+
+		// Continued, the dark ending's setup (DarkEndingSetup) sets the house: the dark story objects of
+		// the last choice stand under the chapter, the family holds its own, Tommy's room is off.
+		master = GameObject.Find("_uScript");
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(300);
+		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
+		Assert.Equal("DarkEnding", narrative.CurrentChapter.name);
+		Assert.Same(narrative.CurrentChapter.transform, narrative.DarkCareerStoryObj.transform.parent);
+		Assert.Same(narrative.DarkFamilyStoryObj, GameObject.Find("Family").GetComponent<HumanChapterData_Component>().StoryObject);
+		Assert.Null(GameObject.Find("TommyRoom"));
 	}
 }
