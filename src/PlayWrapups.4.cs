@@ -981,10 +981,13 @@ public partial class PlayWrapups : uScriptLogic
 
     string property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_70_Get_Refresh( )
     {
+        // The text of the scene the character's pass shows, which becomes the Scene only after the
+        // text is read (Relay_In_15, Relay_In_123): the Scene still holds the pass before.
+        GameObject scene = property_NegWrapScene_Detox_ScriptEditor_Parameter_NegWrapScene_124_Get_Refresh();
         WrapupScene_Component component = null;
-        if ( null != local_Scene_UnityEngine_GameObject )
+        if ( null != scene )
         {
-            component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+            component = scene.GetComponent<WrapupScene_Component>();
         }
         if ( null != component )
         {
@@ -998,10 +1001,13 @@ public partial class PlayWrapups : uScriptLogic
 
     string property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_63_Get_Refresh( )
     {
+        // The text of the scene the character's pass shows, which becomes the Scene only after the
+        // text is read (Relay_In_15, Relay_In_123): the Scene still holds the pass before.
+        GameObject scene = property_PosWrapScene_Detox_ScriptEditor_Parameter_PosWrapScene_122_Get_Refresh();
         WrapupScene_Component component = null;
-        if ( null != local_Scene_UnityEngine_GameObject )
+        if ( null != scene )
         {
-            component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+            component = scene.GetComponent<WrapupScene_Component>();
         }
         if ( null != component )
         {
