@@ -67,6 +67,13 @@ public class SaveAndLoad_Component : uScriptCode
 
     void Update()
     {
+        // The house that an act break kept over its loads (its root, "Persistent") goes once the loading
+        // scene is up, whoever loaded it (the chapter's end, the credits): the house is loaded anew from there.
+        if (Application.loadedLevelName == "NewGameScene")
+        {
+            Destroy(transform.root.gameObject);
+            return;
+        }
         Narrative_Component narrative = GetComponent<Narrative_Component>();
         int family = narrative != null && narrative.HumanList != null ? narrative.HumanList.Length : 0;
         HumansReady = NumReadyHumans >= family;
@@ -145,8 +152,7 @@ public class SaveAndLoad_Component : uScriptCode
     /// "LoadNewLevel" (sent by the Narrative once its white fade is full): the frame after, when the
     /// event's other listeners have done their part (the humans' fresh outfits), the game is saved as
     /// the quit saves it, and once the save is written (the frame after that) the house is loaded
-    /// anew through the loading scene; its chapter selection then starts from that save. The house
-    /// left (its root, "Persistent", which an act break keeps over its loads) goes with it.
+    /// anew through the loading scene; its chapter selection then starts from that save.
     /// </summary>
     void LoadNewLevel(object sender, uScript_CustomEvent.CustomEventBoolArgs e)
     {
@@ -163,7 +169,6 @@ public class SaveAndLoad_Component : uScriptCode
         yield return null;
         Helper.SaveTheGame();
         yield return null;
-        Destroy(transform.root.gameObject);
         Application.LoadLevel("NewGameScene");
     }
 

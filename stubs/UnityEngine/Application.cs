@@ -32,6 +32,8 @@ namespace UnityEngine
 			}
 		}
 
+		public static string loadedLevelName { get { return Engine.CurrentScene; } }
+
 		public static string persistentDataPath { get { return Engine.DataPath; } }
 
 		public static void Quit() { Engine.QuitRequested = true; }

@@ -110,5 +110,9 @@ public class EndingTests
 		Engine.Run(3300);
 		Assert.True(master.GetComponent<Credits_Component>().Endgame);
 		Assert.NotNull(GameObject.Find("Panel-Credits"));
+		// The credits load the house anew; the house the act break kept goes, so one house is left.
+		Engine.Run(1300);
+		Assert.Equal("House_Gameplay", Engine.CurrentScene);
+		Assert.Single(System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "Persistent"));
 	}
 }
