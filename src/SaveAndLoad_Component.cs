@@ -67,6 +67,13 @@ public class SaveAndLoad_Component : uScriptCode
 
     void Update()
     {
+        // The house that an act break kept over its loads (its root, "Persistent") goes once the loading
+        // scene is up, whoever loaded it (the chapter's end, the credits): the house is loaded anew from there.
+        if (Application.loadedLevelName == "NewGameScene")
+        {
+            Destroy(transform.root.gameObject);
+            return;
+        }
         Narrative_Component narrative = GetComponent<Narrative_Component>();
         int family = narrative != null && narrative.HumanList != null ? narrative.HumanList.Length : 0;
         HumansReady = NumReadyHumans >= family;

@@ -33,7 +33,7 @@ namespace UnityEngine
 				foreach (Object o in Object.FindObjectsOfType(typeof(Collider)))
 				{
 					Collider c = (Collider)o;
-					if (!c.enabled || c.isTrigger || c.transform.root == transform.root) continue;
+					if (!c.enabled || c.isTrigger || c.transform.IsChildOf(transform)) continue;
 					Bounds b = c.bounds;
 					float top = b.center.y + b.size.y * 0.5f;
 					if (top <= from.y && top >= to.y && Mathf.Abs(to.x - b.center.x) <= b.size.x * 0.5f && Mathf.Abs(to.z - b.center.z) <= b.size.z * 0.5f)
