@@ -347,6 +347,8 @@ public partial class Narrative : uScriptLogic
       bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_381.Out;
 		if ( test_0 == true )
 		{
+			// With it, the side taken (Char) and the compromise (CharOpt) join ChapChars and ChapCharOpts (251).
+			Relay_In_251();
 			Relay_SendCustomEvent_186();
 		}
    }

@@ -681,8 +681,8 @@ public partial class Narrative : uScriptLogic
     }
     
     /// <summary>
-    /// A match with CurrentChapter goes to Relay_True_293. Any other chapter is added through
-    /// Relay_AddToList_183.
+    /// A match with CurrentChapter goes to Relay_True_293. Any other chapter adds CharOpt through
+    /// Relay_AddToList_183 and Char through Relay_AddToList_178.
     /// </summary>
     private void Relay_In_251()
     {
@@ -699,6 +699,7 @@ public partial class Narrative : uScriptLogic
         }
         if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_251.Different) {
             Relay_AddToList_183();
+            Relay_AddToList_178();
         }
     }
     

@@ -47,8 +47,9 @@ public class EndingTests
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
 		Engine.Run(600);
-		// The first chapter's story object used (PlayerInput's "Whisper"): the chapter ends, joins the
-		// chapters played and the game is saved for the next one.
+		// Dan's couch chosen (Training's confirm sets Char, its owner) and used (PlayerInput's "Whisper"):
+		// the chapter ends, joins the chapters played and the game is saved for the next one.
+		master.GetComponent<Narrative_Component>().Char = GameObject.Find("Dan");
 		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
 		Engine.Run(3600);
 		Assert.Equal("WritersBlock", GlobalObjects.easySaveHelper.loadedSave["ChapList"]);
@@ -56,7 +57,7 @@ public class EndingTests
 		string seen = Play.Run(data, 400, "click 250:Button-Recap");
 		Assert.Contains("shown Panel-Recap", seen);
 		string told = GameObject.Find("Label-Recap").GetComponent<UILabel>().text;
-		Assert.StartsWith("I: In Writer's Block, you took ", told);
+		Assert.StartsWith("I: In Writer's Block, you took Dan's side", told);
 		// The chapter under way, the next one, follows.
 		Assert.Contains("II: ", told);
 	}
