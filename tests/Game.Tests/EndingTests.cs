@@ -106,9 +106,9 @@ public class EndingTests
 		GameObject.Find("Button-Continue").SendMessage("OnClick");
 		Engine.Run(300);
 		// The last choice made (PlayerInput's "Whisper"): RelationshipMath weighs it and ends the game,
-		// the wrap-ups and the act break play, then the Narrative's end game rolls the credits.
+		// the dark choice's wrap-up (DarkChoiceWrap, 251) and the act break play, then the Narrative's end game rolls the credits.
 		Play.Send(master, "Whisper");
-		Engine.Run(3300);
+		Engine.Run(2300);
 		Assert.True(master.GetComponent<Credits_Component>().Endgame);
 		Assert.NotNull(GameObject.Find("Panel-Credits"));
 		// The credits load the house anew; the house the act break kept goes, so one house is left.
