@@ -47,8 +47,9 @@ public class EndingTests
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
 		Engine.Run(600);
-		// The first chapter's story object used (PlayerInput's "Whisper"): the chapter ends, joins the
-		// chapters played and the game is saved for the next one.
+		// Dan's couch chosen (Training's confirm sets Char, its owner) and used (PlayerInput's "Whisper"):
+		// the chapter ends, joins the chapters played and the game is saved for the next one.
+		master.GetComponent<Narrative_Component>().Char = GameObject.Find("Dan");
 		new uScriptAct_SendCustomEvent().SendCustomEvent("Whisper", uScriptCustomEvent.SendGroup.All, master);
 		Engine.Run(3600);
 		Assert.Equal("WritersBlock", GlobalObjects.easySaveHelper.loadedSave["ChapList"]);
@@ -56,7 +57,7 @@ public class EndingTests
 		string seen = Play.Run(data, 400, "click 250:Button-Recap");
 		Assert.Contains("shown Panel-Recap", seen);
 		string told = GameObject.Find("Label-Recap").GetComponent<UILabel>().text;
-		Assert.StartsWith("I: In Writer's Block, you took ", told);
+		Assert.StartsWith("I: In Writer's Block, you took Dan's side", told);
 		// The chapter under way, the next one, follows.
 		Assert.Contains("II: ", told);
 	}
@@ -105,9 +106,9 @@ public class EndingTests
 		GameObject.Find("Button-Continue").SendMessage("OnClick");
 		Engine.Run(300);
 		// The last choice made (PlayerInput's "Whisper"): RelationshipMath weighs it and ends the game,
-		// the wrap-ups and the act break play, then the Narrative's end game rolls the credits.
+		// the dark choice's wrap-up (DarkChoiceWrap, 251) and the act break play, then the Narrative's end game rolls the credits.
 		Play.Send(master, "Whisper");
-		Engine.Run(3300);
+		Engine.Run(2300);
 		Assert.True(master.GetComponent<Credits_Component>().Endgame);
 		Assert.NotNull(GameObject.Find("Panel-Credits"));
 		// The credits load the house anew; the house the act break kept goes, so one house is left.
