@@ -464,13 +464,13 @@ public static class Scenes
 		// Where the prologue has the ghost find Dan: his study (his smart zone, about (8,0,6)), under the
 		// study's light. The way down from the office: the stairs' light, lower than the office's, off
 		// the upstairs landing; the two lights turn the view (AlignView) down the stairs and to the desk.
-		Volume("VolumeTriggerMaster", new Vector3(12f, 2.9f, 12f), new Vector3(6f, 4f, 6f));
+		Volume("VolumeTriggerMaster", new Vector3(15f, 2.9f, 14f), new Vector3(6f, 4f, 6f));
 		Possessable_Component stairs = Fixture("Possessables/Light-Stairs", new Vector3(11f, 3.75f, 21.5f));
 		stairs.AlignView = true;
 		stairs.AlignPos = new Vector3(11f, 3.75f, 0f);
-		Possessable_Component study = Fixture("Possessables/Light-Study", new Vector3(12f, 2.9f, 12f));
+		Possessable_Component study = Fixture("Possessables/Light-Study", new Vector3(15f, 2.9f, 14f));
 		study.AlignView = true;
-		study.AlignPos = new Vector3(12f, 1.6f, 6f);
+		study.AlignPos = new Vector3(8f, 1.6f, 6f);
 		// The letter the tutorial asks the player to read: a book at the emerged ghost's eye height just
 		// ahead of the lamp, with the spot the view's ray checks.
 		GameObject letter = Make("WelcomeLetter", typeof(Collider), typeof(Common_Component));
