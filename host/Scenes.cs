@@ -504,6 +504,8 @@ public static class Scenes
 		training.PossessMessage = training.PossessMessageCasual;
 		training.ExploreMessage = training.ExploreMessageCasual;
 		training.GetawayMessage = "You have been seen. Get away and hide in a light.";
+		// Exploring a memory, which the prologue's "MemoryExplore" hint shows in Dan's memory.
+		training.MemoryExploreMessage = "You are inside a memory. Follow the sound to discover what happened here.\n\nPress Space to leave the memory.";
 		// Reading thoughts, which the prologue's "ReadThoughts" hint shows when Dan is found.
 		training.ReadThoughtsMessage = "From a light fixture you can read the thoughts of the person in front of you.\n\nLook at them and press Space to read what they are thinking.";
 		// The prologue: its hints as the IntroCoreLoop component's inspector holds the two that its
