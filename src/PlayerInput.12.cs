@@ -785,6 +785,9 @@ public partial class PlayerInput : uScriptLogic
         logic_uScriptAct_SetGameObject_Value_301 = ChoiceObject;
         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_301.In(logic_uScriptAct_SetGameObject_Value_301, out logic_uScriptAct_SetGameObject_TargetGameObject_301);
         local_276_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_301;
+        // Its owner is the side taken (Narrative's Char), as the choice's confirm sets it (Training, 437).
+        property_Char_Detox_ScriptEditor_Parameter_Char_178 = property_Owner_Detox_ScriptEditor_Parameter_Owner_137_Get_Refresh();
+        property_Char_Detox_ScriptEditor_Parameter_Char_178_Set_Refresh();
         {
             bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_301.Out;
             if ( test == true )

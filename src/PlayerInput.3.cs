@@ -1058,6 +1058,36 @@ public partial class PlayerInput : uScriptLogic
         return null;
     }
 
+    private void property_Char_Detox_ScriptEditor_Parameter_Char_178_Set_Refresh()
+    {
+        Narrative_Component component = null;
+        if (((UnityEngine.Object) this.property_Char_Detox_ScriptEditor_Parameter_Instance_178 != (UnityEngine.Object) null))
+        {
+            component = this.property_Char_Detox_ScriptEditor_Parameter_Instance_178.GetComponent<Narrative_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            component.Char = this.property_Char_Detox_ScriptEditor_Parameter_Char_178;
+        }
+    }
+
+    /// <summary>
+    /// Owner comes from the Common_Component on local_276, the chosen story object (301).
+    /// </summary>
+    private UnityEngine.GameObject property_Owner_Detox_ScriptEditor_Parameter_Owner_137_Get_Refresh()
+    {
+        Common_Component component = null;
+        if (((UnityEngine.Object) this.local_276_UnityEngine_GameObject != (UnityEngine.Object) null))
+        {
+            component = this.local_276_UnityEngine_GameObject.GetComponent<Common_Component>();
+        }
+        if (((UnityEngine.Object) null != (UnityEngine.Object) component))
+        {
+            return component.Owner;
+        }
+        return null;
+    }
+
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_191_Get_Refresh()
     {
         UnityEngine.Transform component = null;

@@ -1,12 +1,13 @@
 // The choice of a story object with the options' ChoiceCheck on (the default): the use key asks to
-// confirm it (the Training graph's ChoiceCheck hint), and the choice waits for the key the hint names.
+// confirm it (the Training graph's ChoiceCheck hint), and the choice waits for the key the hint names;
+// with it off the use key whispers at once.
 using UnityEngine;
 using Xunit;
 
 public class ChoiceTests
 {
-	[Fact]
-	public void TheChoiceWaitsForTheConfirmationAndGoesOnAfterTheKeyTheHintNames()
+	// New Game, No; Dan's couch made usable and in view.
+	static GameObject ToDansCouch()
 	{
 		GameObject master = Play.NewGame(Play.Fresh());
 		Engine.Run(300);
@@ -32,6 +33,13 @@ public class ChoiceTests
 		Input.Press(KeyCode.D, 230);
 		Engine.Run(250);
 		Assert.Equal("DanCouch", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
+		return master;
+	}
+
+	[Fact]
+	public void TheChoiceWaitsForTheConfirmationAndGoesOnAfterTheKeyTheHintNames()
+	{
+		GameObject master = ToDansCouch();
 
 		// The use key asks; the hint names the exit key (E), and nothing goes on while it is up.
 		Input.Press(KeyCode.Space, 2);
@@ -43,6 +51,19 @@ public class ChoiceTests
 		// The key confirms: the hint goes, the owner is the chapter's choice and the whisper's fade begins.
 		Input.Press(master.GetComponent<Controls_Component>().KeyExit, 2);
 		Engine.Run(90);
+		Assert.Null(GameObject.Find("Label-TrainingModal"));
+		Assert.Same(GameObject.Find("Dan"), master.GetComponent<Narrative_Component>().Char);
+		Assert.NotNull(GameObject.Find("Sprite-WhiteFade"));
+	}
+
+	// With ChoiceCheck off the use key whispers at once, and the story object's owner is the side taken.
+	[Fact]
+	public void WithChoiceCheckOffTheUseKeyTakesTheOwnersSideAtOnce()
+	{
+		GameObject master = ToDansCouch();
+		master.GetComponent<MainMenu_Component>().ChoiceCheck = false;
+		Input.Press(KeyCode.Space, 2);
+		Engine.Run(300);
 		Assert.Null(GameObject.Find("Label-TrainingModal"));
 		Assert.Same(GameObject.Find("Dan"), master.GetComponent<Narrative_Component>().Char);
 		Assert.NotNull(GameObject.Find("Sprite-WhiteFade"));
