@@ -872,6 +872,8 @@ public partial class Narrative : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_427.In(logic_uScriptCon_CompareBool_Bool_427);
       if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_427.True)
       {
+         // The object used is let go (248 to 202): at the chapter DarkEnding it is the last choice (DarkChoice, 250).
+         Relay_In_248();
          Relay_In_381();
       }
       if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_427.False)
