@@ -891,9 +891,7 @@ public static class Scenes
 			string[] way = { "Pos", "Neg", "Opt" };
 			for (int i = 0; i < 9; i++)
 			{
-				string path = "Chapters/" + chapter.name + "/Wrapups/Wrapup-" + who[i / 3] + way[i % 3];
-				WrapupScene_Component scene = Make(path, typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>();
-				scene.Cam = Make(path + "/Cam", typeof(Camera));
+				WrapupScene_Component scene = WrapupScene("Chapters/" + chapter.name + "/Wrapups/Wrapup-" + who[i / 3] + way[i % 3]);
 				scene.WrapPos = who[i / 3] + " after " + title + ": for the better.";
 				scene.WrapNeg = who[i / 3] + " after " + title + ": for the worse.";
 				scenes[i] = scene.gameObject;
@@ -906,7 +904,7 @@ public static class Scenes
 		// hands to the family for the act break's wrap-up (their texts come from the act's texts).
 		foreach (string name in new[] { "ActSceneDanPos", "ActSceneDanNeg", "ActSceneAldeniaPos", "ActSceneAldeniaNeg", "ActSceneTommyPos", "ActSceneTommyNeg" })
 		{
-			Make("ActScenes/" + name, typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>().Cam = Make("ActScenes/" + name + "/Cam", typeof(Camera));
+			WrapupScene("ActScenes/" + name);
 		}
 		foreach (string name in new[] { "Bed_Sheet_Normal", "Bed_Sheet_Sleeping_1_A", "Bed_Sheet_Sleeping_1_B", "Bed_Sheet_Sleeping_1_C",
 			"Bed_Sheet_Sleeping_2_A", "Bed_Sheet_Sleeping_2_B", "Bed_Sheet_Sleeping_2_C", "H_Kids_Bed_Untight_Blanket", "Kid_Bed_Sheet_Normal", "Kid_Bed_Sheet_Sleeping" })
@@ -922,6 +920,14 @@ public static class Scenes
 			Make(image + "/RaySpot");
 			Make(image, typeof(HistoryImage_Component));
 		}
+	}
+
+	/// <summary>A wrap-up scene at path, with the camera it is seen from.</summary>
+	static WrapupScene_Component WrapupScene(string path)
+	{
+		WrapupScene_Component scene = Make(path, typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>();
+		scene.Cam = Make(path + "/Cam", typeof(Camera));
+		return scene;
 	}
 
 	/// <summary>
@@ -997,9 +1003,7 @@ public static class Scenes
 		string[] ways = { "AldeniaGoneTommyCutoff", "AldeniaGoneTommyHappy", "TommyGoneAldeniaCutoff", "TommyGoneAldeniaHappy" };
 		for (int i = 0; i < 4; i++)
 		{
-			WrapupScene_Component scene = Make("Chapters/DarkEnding/Wrapups/DarkScene-" + ways[i], typeof(WrapupScene_Component)).GetComponent<WrapupScene_Component>();
-			scene.Cam = Make("Chapters/DarkEnding/Wrapups/DarkScene-" + ways[i] + "/Cam", typeof(Camera));
-			scenes[i] = scene.gameObject;
+			scenes[i] = WrapupScene("Chapters/DarkEnding/Wrapups/DarkScene-" + ways[i]).gameObject;
 		}
 		actBreak.DarkSceneAldeniaGoneTommyCutoff = scenes[0];
 		actBreak.DarkSceneAldeniaGoneTommyHappy = scenes[1];
