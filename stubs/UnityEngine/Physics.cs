@@ -113,12 +113,14 @@ namespace UnityEngine
 				if (((Collider)o).enabled) colliders.Add((Collider)o);
 			// The order of a step's reports is the engine's own: a character controller's come last.
 			colliders = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(colliders, c => c is CharacterController));
+			Dictionary<Collider, Transform> bodies = new Dictionary<Collider, Transform>();
+			foreach (Collider c in colliders) bodies[c] = Body(c.transform);
 			HashSet<KeyValuePair<Collider, Collider>> now = new HashSet<KeyValuePair<Collider, Collider>>();
 			foreach (Collider t in colliders)
 			{
 				if (!t.isTrigger) continue;
 				foreach (Collider c in colliders)
-					if (Body(c.transform) != Body(t.transform) && !(c.isTrigger && now.Contains(new KeyValuePair<Collider, Collider>(c, t))) && t.bounds.Intersects(c.bounds))
+					if (bodies[c] != bodies[t] && !(c.isTrigger && now.Contains(new KeyValuePair<Collider, Collider>(c, t))) && t.bounds.Intersects(c.bounds))
 						now.Add(new KeyValuePair<Collider, Collider>(t, c));
 			}
 			foreach (KeyValuePair<Collider, Collider> pair in new List<KeyValuePair<Collider, Collider>>(touching))
