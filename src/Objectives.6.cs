@@ -882,8 +882,9 @@ public partial class Objectives : uScriptLogic
    }
 
    /// <summary>
-   /// A key press counts only while the player's vision works and the tutorial has made the
-   /// objectives available (node 127); then PauseAllowed decides (node 83).
+   /// A key press counts only while the player is not being spotted (VisWorking false, as
+   /// MainMenu's node 313 reads it) and the tutorial has made the objectives available (node
+   /// 127); then PauseAllowed decides (node 83).
    /// </summary>
    private void Relay_In_125()
    {
@@ -891,7 +892,7 @@ public partial class Objectives : uScriptLogic
          logic_uScriptCon_CompareBool_Bool_125 = property_VisWorking_Detox_ScriptEditor_Parameter_VisWorking_126_Get_Refresh();
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_125.In(logic_uScriptCon_CompareBool_Bool_125);
          {
-            bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_125.True;
+            bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_125.False;
             if ( test == true )
             {
                Relay_In_127();

@@ -1,7 +1,7 @@
-// The story in the house, from New Game on: a book opened with the use key and closed; a human's
-// memory entered and left with the use key; a usable story object chosen with it; a clue found,
-// from the event that the player's use of a book sends (PlayerInput's "DisplayBook"); and the story
-// objects as the first chapter has them.
+// The story in the house, from New Game on: the objectives screen opened with its key and closed; a
+// book opened with the use key and closed; a human's memory entered and left with the use key; a
+// usable story object chosen with it; a clue found, from the event that the player's use of a book
+// sends (PlayerInput's "DisplayBook"); and the story objects as the first chapter has them.
 using UnityEngine;
 using Xunit;
 
@@ -44,6 +44,23 @@ public class StoryTests
 		Engine.Run(120);
 		Assert.False(master.GetComponent<Reading_Component>().DisplayBook);
 		Assert.Equal("", label.text);
+	}
+
+	[Fact]
+	public void TheObjectivesKeyOpensTheObjectivesScreenAndClosesIt()
+	{
+		GameObject master = Play.NewGame(Play.Fresh());
+		// Controls' KeyObj (Tab) opens the screen with the chapter's objective, and again closes it.
+		KeyCode key = master.GetComponent<Controls_Component>().KeyObj;
+		GameObject label = GameObject.Find("Label-Objectives");
+		Input.Press(key, 2);
+		Engine.Run(30);
+		Assert.Equal("Find out what each of them wants", label.GetComponent<UILabel>().text);
+		Assert.True(label.activeInHierarchy);
+
+		Input.Press(key, 2);
+		Engine.Run(30);
+		Assert.False(label.activeInHierarchy);
 	}
 
 	[Fact]
