@@ -171,6 +171,30 @@ public class Narrative_Component : uScriptCode
         }
     }
 
+    public int CostNeg
+    {
+        get
+        {
+            return this.ExposedVariables.CostNeg;
+        }
+        set
+        {
+            this.ExposedVariables.CostNeg = value;
+        }
+    }
+
+    public int CostPos
+    {
+        get
+        {
+            return this.ExposedVariables.CostPos;
+        }
+        set
+        {
+            this.ExposedVariables.CostPos = value;
+        }
+    }
+
     public GameObject CurrentChapter
     {
         get

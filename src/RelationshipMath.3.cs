@@ -355,6 +355,88 @@ public partial class RelationshipMath : uScriptLogic {
       return default(UnityEngine.GameObject);
    }
 
+   private int property_CostNeg_Detox_ScriptEditor_Parameter_CostNeg_42_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostNeg_Detox_ScriptEditor_Parameter_Instance_42)
+      {
+         cachedComponent = property_CostNeg_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostNeg;
+      }
+      return default(int);
+   }
+
+   private int property_CostPos_Detox_ScriptEditor_Parameter_CostPos_43_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostPos_Detox_ScriptEditor_Parameter_Instance_43)
+      {
+         cachedComponent = property_CostPos_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostPos;
+      }
+      return default(int);
+   }
+
+   private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_44_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_44)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusNovel;
+      }
+      return default(int);
+   }
+
+   private void property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_44_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_44)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusNovel = property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_44;
+      }
+   }
+
+   private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_45_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_45)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusNovel;
+      }
+      return default(int);
+   }
+
+   private void property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_45_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_45)
+      {
+         cachedComponent = property_StatusNovel_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusNovel = property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_45;
+      }
+   }
+
    private int property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_46_Get_Refresh()
    {
       Narrative_Component cachedComponent = null;
@@ -410,6 +492,115 @@ public partial class RelationshipMath : uScriptLogic {
       return default(UnityEngine.GameObject);
    }
 
+   private int property_CostNeg_Detox_ScriptEditor_Parameter_CostNeg_55_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostNeg_Detox_ScriptEditor_Parameter_Instance_55)
+      {
+         cachedComponent = property_CostNeg_Detox_ScriptEditor_Parameter_Instance_55.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostNeg;
+      }
+      return default(int);
+   }
+
+   private int property_CostPos_Detox_ScriptEditor_Parameter_CostPos_56_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostPos_Detox_ScriptEditor_Parameter_Instance_56)
+      {
+         cachedComponent = property_CostPos_Detox_ScriptEditor_Parameter_Instance_56.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostPos;
+      }
+      return default(int);
+   }
+
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_57_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_57)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusAldenia;
+      }
+      return default(int);
+   }
+
+   private void property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_57_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_57)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusAldenia = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_57;
+      }
+   }
+
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_58_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_58)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusAldenia;
+      }
+      return default(int);
+   }
+
+   private void property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_58_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_58)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusAldenia = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_58;
+      }
+   }
+
+   private int property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_59_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_59)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusAldenia;
+      }
+      return default(int);
+   }
+
+   private void property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_59_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_59)
+      {
+         cachedComponent = property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusAldenia = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_59;
+      }
+   }
+
    private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_60_Get_Refresh()
    {
       Narrative_Component cachedComponent = null;
@@ -436,6 +627,115 @@ public partial class RelationshipMath : uScriptLogic {
          return cachedComponent.Char;
       }
       return default(UnityEngine.GameObject);
+   }
+
+   private int property_CostNeg_Detox_ScriptEditor_Parameter_CostNeg_70_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostNeg_Detox_ScriptEditor_Parameter_Instance_70)
+      {
+         cachedComponent = property_CostNeg_Detox_ScriptEditor_Parameter_Instance_70.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostNeg;
+      }
+      return default(int);
+   }
+
+   private int property_CostPos_Detox_ScriptEditor_Parameter_CostPos_71_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_CostPos_Detox_ScriptEditor_Parameter_Instance_71)
+      {
+         cachedComponent = property_CostPos_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.CostPos;
+      }
+      return default(int);
+   }
+
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_72_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_72)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusTommy;
+      }
+      return default(int);
+   }
+
+   private void property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_72_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_72)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusTommy = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_72;
+      }
+   }
+
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_73_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_73)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusTommy;
+      }
+      return default(int);
+   }
+
+   private void property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_73_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_73)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusTommy = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_73;
+      }
+   }
+
+   private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_82_Get_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_82)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         return cachedComponent.StatusTommy;
+      }
+      return default(int);
+   }
+
+   private void property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_82_Set_Refresh()
+   {
+      Narrative_Component cachedComponent = null;
+      if (null != property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_82)
+      {
+         cachedComponent = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Narrative_Component>();
+      }
+      if (null != cachedComponent)
+      {
+         cachedComponent.StatusTommy = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_82;
+      }
    }
 
    private UnityEngine.GameObject property_Char_Detox_ScriptEditor_Parameter_Char_85_Get_Refresh()

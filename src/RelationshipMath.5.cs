@@ -26,6 +26,10 @@ public partial class RelationshipMath : uScriptLogic
     private void Relay_In_15()
     {
         logic_uScriptAct_SetString_uScriptAct_SetString_15.In(logic_uScriptAct_SetString_Value_15, logic_uScriptAct_SetString_ToUpperCase_15, logic_uScriptAct_SetString_ToLowerCase_15, logic_uScriptAct_SetString_TrimWhitespace_15, out logic_uScriptAct_SetString_Target_15);
+        if (logic_uScriptAct_SetString_uScriptAct_SetString_15.Out)
+        {
+            Relay_In_80();
+        }
     }
 
     private void Relay_In_18()
@@ -36,6 +40,10 @@ public partial class RelationshipMath : uScriptLogic
     private void Relay_In_20()
     {
         logic_uScriptAct_SetString_uScriptAct_SetString_20.In(logic_uScriptAct_SetString_Value_20, logic_uScriptAct_SetString_ToUpperCase_20, logic_uScriptAct_SetString_ToLowerCase_20, logic_uScriptAct_SetString_TrimWhitespace_20, out logic_uScriptAct_SetString_Target_20);
+        if (logic_uScriptAct_SetString_uScriptAct_SetString_20.Out)
+        {
+            Relay_In_7();
+        }
     }
 
     private void Relay_In_24()
@@ -46,41 +54,83 @@ public partial class RelationshipMath : uScriptLogic
     private void Relay_In_27()
     {
         logic_uScriptAct_SetString_uScriptAct_SetString_27.In(logic_uScriptAct_SetString_Value_27, logic_uScriptAct_SetString_ToUpperCase_27, logic_uScriptAct_SetString_ToLowerCase_27, logic_uScriptAct_SetString_TrimWhitespace_27, out logic_uScriptAct_SetString_Target_27);
+        if (logic_uScriptAct_SetString_uScriptAct_SetString_27.Out)
+        {
+            Relay_In_81();
+        }
     }
 
     private void Relay_In_5()
     {
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_5.In();
+        if (logic_uScriptAct_Passthrough_uScriptAct_Passthrough_5.Out)
+        {
+            Relay_In_81();
+        }
     }
 
     private void Relay_In_6()
     {
         logic_uScriptCon_CompareGameObjects_A_6 = property_Char_Detox_ScriptEditor_Parameter_Char_38_Get_Refresh();
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_6.In(logic_uScriptCon_CompareGameObjects_A_6, logic_uScriptCon_CompareGameObjects_B_6, logic_uScriptCon_CompareGameObjects_CompareByTag_6, logic_uScriptCon_CompareGameObjects_CompareByName_6, logic_uScriptCon_CompareGameObjects_ReportNull_6);
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_6.Same)
+        {
+            Relay_In_32();
+        }
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_6.Different)
+        {
+            Relay_In_32();
+        }
     }
 
     private void Relay_In_10()
     {
         logic_uScriptCon_CompareGameObjects_A_10 = property_Char_Detox_ScriptEditor_Parameter_Char_47_Get_Refresh();
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_10.In(logic_uScriptCon_CompareGameObjects_A_10, logic_uScriptCon_CompareGameObjects_B_10, logic_uScriptCon_CompareGameObjects_CompareByTag_10, logic_uScriptCon_CompareGameObjects_CompareByName_10, logic_uScriptCon_CompareGameObjects_ReportNull_10);
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_10.Same)
+        {
+            Relay_In_14();
+        }
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_10.Different)
+        {
+            Relay_In_201();
+        }
     }
 
     private void Relay_In_12()
     {
         logic_uScriptCon_CompareGameObjects_A_12 = property_Char_Detox_ScriptEditor_Parameter_Char_48_Get_Refresh();
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_12.In(logic_uScriptCon_CompareGameObjects_A_12, logic_uScriptCon_CompareGameObjects_B_12, logic_uScriptCon_CompareGameObjects_CompareByTag_12, logic_uScriptCon_CompareGameObjects_CompareByName_12, logic_uScriptCon_CompareGameObjects_ReportNull_12);
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_12.Same)
+        {
+            Relay_In_30();
+        }
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_12.Different)
+        {
+            Relay_In_30();
+        }
     }
 
     /// <summary>
-    /// The chosen character's check ahead of its scoring. The links from its outputs into the
-    /// scoring are not in the first commit: the statuses as they stand go to the family's sign
-    /// checks (Relay_In_108), which end in the normal or the dark outcome.
+    /// The per-character scoring, Dan first (16, Char "Dan"), then Aldenia (10) and Tommy (26), each
+    /// at its own nodes: the side taken adds CostPos (Add 9, 14, 31), no side and no compromise
+    /// subtracts CostNeg (Subtract 7, 30, 32), a compromise (CharOpt, 193, 201, 220) leaves the
+    /// standing; each ends at its person's clamp (143, 80, 81), the last one at the sign checks (108).
+    /// The who-was-chosen checks 12 and 6 lead both ways to the subtract (the thoughts between them
+    /// and the costs lost their links).
     /// </summary>
     private void Relay_In_16()
     {
         logic_uScriptCon_CompareGameObjects_A_16 = property_Char_Detox_ScriptEditor_Parameter_Char_60_Get_Refresh();
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_16.In(logic_uScriptCon_CompareGameObjects_A_16, logic_uScriptCon_CompareGameObjects_B_16, logic_uScriptCon_CompareGameObjects_CompareByTag_16, logic_uScriptCon_CompareGameObjects_CompareByName_16, logic_uScriptCon_CompareGameObjects_ReportNull_16);
-        Relay_In_108();
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_16.Same)
+        {
+            Relay_In_9();
+        }
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_16.Different)
+        {
+            Relay_In_193();
+        }
     }
 
     private void Relay_In_17()
@@ -96,6 +146,128 @@ public partial class RelationshipMath : uScriptLogic
     private void Relay_In_23()
     {
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_23.In();
+        if (logic_uScriptAct_Passthrough_uScriptAct_Passthrough_23.Out)
+        {
+            Relay_In_80();
+        }
+    }
+
+    private void Relay_In_7()
+    {
+        logic_uScriptAct_SubtractInt_A_7 = property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_44_Get_Refresh();
+        logic_uScriptAct_SubtractInt_B_7 = property_CostNeg_Detox_ScriptEditor_Parameter_CostNeg_42_Get_Refresh();
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_7.In(logic_uScriptAct_SubtractInt_A_7, logic_uScriptAct_SubtractInt_B_7, out logic_uScriptAct_SubtractInt_IntResult_7, out logic_uScriptAct_SubtractInt_FloatResult_7);
+        property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_44 = logic_uScriptAct_SubtractInt_IntResult_7;
+        property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_44_Set_Refresh();
+        if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_7.Out)
+        {
+            Relay_In_143();
+        }
+    }
+
+    private void Relay_In_9()
+    {
+        logic_uScriptAct_AddInt_v2_A_9 = property_CostPos_Detox_ScriptEditor_Parameter_CostPos_43_Get_Refresh();
+        logic_uScriptAct_AddInt_v2_B_9 = property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_45_Get_Refresh();
+        logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_9.In(logic_uScriptAct_AddInt_v2_A_9, logic_uScriptAct_AddInt_v2_B_9, out logic_uScriptAct_AddInt_v2_IntResult_9, out logic_uScriptAct_AddInt_v2_FloatResult_9);
+        property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_45 = logic_uScriptAct_AddInt_v2_IntResult_9;
+        property_StatusNovel_Detox_ScriptEditor_Parameter_StatusNovel_45_Set_Refresh();
+        if (logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_9.Out)
+        {
+            Relay_In_143();
+        }
+    }
+
+    private void Relay_In_14()
+    {
+        logic_uScriptAct_AddInt_v2_A_14 = property_CostPos_Detox_ScriptEditor_Parameter_CostPos_56_Get_Refresh();
+        logic_uScriptAct_AddInt_v2_B_14 = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_58_Get_Refresh();
+        logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_14.In(logic_uScriptAct_AddInt_v2_A_14, logic_uScriptAct_AddInt_v2_B_14, out logic_uScriptAct_AddInt_v2_IntResult_14, out logic_uScriptAct_AddInt_v2_FloatResult_14);
+        property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_58 = logic_uScriptAct_AddInt_v2_IntResult_14;
+        property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_58_Set_Refresh();
+        if (logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_14.Out)
+        {
+            Relay_In_80();
+        }
+    }
+
+    private void Relay_In_26()
+    {
+        logic_uScriptCon_CompareGameObjects_A_26 = property_Char_Detox_ScriptEditor_Parameter_Char_64_Get_Refresh();
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_26.In(logic_uScriptCon_CompareGameObjects_A_26, logic_uScriptCon_CompareGameObjects_B_26, logic_uScriptCon_CompareGameObjects_CompareByTag_26, logic_uScriptCon_CompareGameObjects_CompareByName_26, logic_uScriptCon_CompareGameObjects_ReportNull_26);
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_26.Same)
+        {
+            Relay_In_31();
+        }
+        if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_26.Different)
+        {
+            Relay_In_220();
+        }
+    }
+
+    private void Relay_In_30()
+    {
+        logic_uScriptAct_SubtractInt_A_30 = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_57_Get_Refresh();
+        logic_uScriptAct_SubtractInt_B_30 = property_CostNeg_Detox_ScriptEditor_Parameter_CostNeg_55_Get_Refresh();
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_30.In(logic_uScriptAct_SubtractInt_A_30, logic_uScriptAct_SubtractInt_B_30, out logic_uScriptAct_SubtractInt_IntResult_30, out logic_uScriptAct_SubtractInt_FloatResult_30);
+        property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_57 = logic_uScriptAct_SubtractInt_IntResult_30;
+        property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_57_Set_Refresh();
+        if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_30.Out)
+        {
+            Relay_In_80();
+        }
+    }
+
+    private void Relay_In_31()
+    {
+        logic_uScriptAct_AddInt_v2_A_31 = property_CostPos_Detox_ScriptEditor_Parameter_CostPos_71_Get_Refresh();
+        logic_uScriptAct_AddInt_v2_B_31 = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_73_Get_Refresh();
+        logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_31.In(logic_uScriptAct_AddInt_v2_A_31, logic_uScriptAct_AddInt_v2_B_31, out logic_uScriptAct_AddInt_v2_IntResult_31, out logic_uScriptAct_AddInt_v2_FloatResult_31);
+        property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_73 = logic_uScriptAct_AddInt_v2_IntResult_31;
+        property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_73_Set_Refresh();
+        if (logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_31.Out)
+        {
+            Relay_In_81();
+        }
+    }
+
+    private void Relay_In_32()
+    {
+        logic_uScriptAct_SubtractInt_A_32 = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_72_Get_Refresh();
+        logic_uScriptAct_SubtractInt_B_32 = property_CostNeg_Detox_ScriptEditor_Parameter_CostNeg_70_Get_Refresh();
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_32.In(logic_uScriptAct_SubtractInt_A_32, logic_uScriptAct_SubtractInt_B_32, out logic_uScriptAct_SubtractInt_IntResult_32, out logic_uScriptAct_SubtractInt_FloatResult_32);
+        property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_72 = logic_uScriptAct_SubtractInt_IntResult_32;
+        property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_72_Set_Refresh();
+        if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_32.Out)
+        {
+            Relay_In_81();
+        }
+    }
+
+    private void Relay_In_80()
+    {
+        logic_uScriptAct_ClampInt_Target_80 = property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_59_Get_Refresh();
+        logic_uScriptAct_ClampInt_Max_80 = local_Clamp_System_Int32;
+        logic_uScriptAct_ClampInt_uScriptAct_ClampInt_80.In(logic_uScriptAct_ClampInt_Target_80, logic_uScriptAct_ClampInt_Min_80, logic_uScriptAct_ClampInt_Max_80, out logic_uScriptAct_ClampInt_IntResult_80, out logic_uScriptAct_ClampInt_FloatResult_80);
+        property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_59 = logic_uScriptAct_ClampInt_IntResult_80;
+        property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_59_Set_Refresh();
+        if (logic_uScriptAct_ClampInt_uScriptAct_ClampInt_80.Out)
+        {
+            Relay_In_26();
+        }
+    }
+
+    private void Relay_In_81()
+    {
+        logic_uScriptAct_ClampInt_Target_81 = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_82_Get_Refresh();
+        logic_uScriptAct_ClampInt_Max_81 = local_Clamp_System_Int32;
+        logic_uScriptAct_ClampInt_uScriptAct_ClampInt_81.In(logic_uScriptAct_ClampInt_Target_81, logic_uScriptAct_ClampInt_Min_81, logic_uScriptAct_ClampInt_Max_81, out logic_uScriptAct_ClampInt_IntResult_81, out logic_uScriptAct_ClampInt_FloatResult_81);
+        property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_82 = logic_uScriptAct_ClampInt_IntResult_81;
+        property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_82_Set_Refresh();
+        if (logic_uScriptAct_ClampInt_uScriptAct_ClampInt_81.Out)
+        {
+            Relay_In_108();
+        }
     }
 
     /// <summary>
