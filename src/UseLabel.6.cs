@@ -230,7 +230,7 @@ public partial class UseLabel : uScriptLogic
     }
 
     /// <summary>
-    /// Third tag test in the cascade. A match goes to 181, a miss goes on to Relay_In_58.
+    /// Third tag test in the cascade: a diorama's journal, prompt 181. A miss goes on to Relay_In_58.
     /// </summary>
     private void Relay_In_38()
     {
@@ -245,6 +245,8 @@ public partial class UseLabel : uScriptLogic
         bool test_3 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_38.MissingTags;
         if(test_2 == true)
         {
+            // A diorama's journal: the use key's switch goes to the book's use (SetInt 3, then the left button's 63), then its prompt.
+            Relay_In_3();
             Relay_In_181();
         }
         if(test_3 == true)
@@ -329,7 +331,8 @@ public partial class UseLabel : uScriptLogic
     }
 
     /// <summary>
-    /// Fourth tag test. A match goes to 182, a miss goes on to the last test in Relay_In_89.
+    /// Fourth tag test: a history image's geometry, prompt 182. A miss goes on to the last test in
+    /// Relay_In_89.
     /// </summary>
     private void Relay_In_58()
     {
@@ -344,6 +347,8 @@ public partial class UseLabel : uScriptLogic
         bool test_3 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_58.MissingTags;
         if(test_2 == true)
         {
+            // A history image: the use key's switch goes to the whisper (SetInt 26, then the left button's 14), then its prompt.
+            Relay_In_26();
             Relay_In_182();
         }
         if(test_3 == true)

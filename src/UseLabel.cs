@@ -1796,8 +1796,8 @@ public partial class UseLabel : uScriptLogic
    private int logic_uScriptAct_SetInt_Value_95 = (int)0;
    // A possessable object in view: output 6 of PlayerInput's SpaceSwitch, the one that possesses.
    private int logic_uScriptAct_SetInt_Value_96 = (int)6;
-   private string[] logic_uScriptCon_GameObjectHasTag_Tag_38 = new string[] {};
-   private string[] logic_uScriptCon_GameObjectHasTag_Tag_58 = new string[] {};
+   private string[] logic_uScriptCon_GameObjectHasTag_Tag_38 = new string[] {"DioramaJournal"};
+   private string[] logic_uScriptCon_GameObjectHasTag_Tag_58 = new string[] {"HistImgGeo"};
    // The books: their prompt is "E: Open" (node 179), and PlayerInput's use shows them with "DisplayBook".
    private string[] logic_uScriptCon_GameObjectHasTag_Tag_80 = new string[] {"Book"};
    // The story objects: their prompt is node 1's ("LMB: Select", "LMB: Return" in the dark ending), and their use is the whisper.
