@@ -390,6 +390,16 @@ public static class Scenes
 		GameObject menu = Book("Chapters/WritersBlock", "WritersBlockMenu", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "");
 		menu.AddComponent<AldeniaMenu_Component>().ExposedVariables.SourceList = new[] { "Soup", "Roast chicken", "Pasta", "Fish", "Stew", "Salad", "Pie", "Curry" };
 
+		// Each chapter's diorama journal (tag "DioramaJournal"), which the chapter's graph gathers with
+		// its diorama and keeps off until a memory of its owner shows it: Tommy's, left of his toys (a
+		// step left of where the ghost comes up behind him); a book of his, read on the notepad's label.
+		foreach (string chapter in new[] { "WritersBlock", "Vacation", "HouseHistory", "TheRoadAhead" })
+		{
+			GameObject diary = Book("Chapters/" + chapter, chapter + "DioramaJournal", new Vector3(-9.5f, 1f, 5f), "Tommy", notepadLabel, "Tommy's diary: a rocket drawn on every page.");
+			diary.name = "DioramaJournal";
+			diary.tag = "DioramaJournal";
+		}
+
 		// The story objects of the first chapter, each of one of the family.
 		StoryObject("DanCouch", "Chapters/WritersBlock", "Dan");
 		StoryObject("AldeniaStoryPhone", "Chapters/WritersBlock", "Aldenia");
@@ -698,8 +708,9 @@ public static class Scenes
 	/// <summary>
 	/// The chapters of the story as the narrative holds them: the first one a new game starts with,
 	/// the house's history chapter, each chapter's title and the objects its graph finds below it (its
-	/// book, its diorama with the diorama's voice-over and ray spots, its diorama journal); the act
-	/// breaks fall after the chapters of the story; the smart objects' manager answers a chapter's start.
+	/// book, its diorama with the diorama's voice-over and ray spots; its diorama journal is made with
+	/// the books, in BuildStory); the act breaks fall after the chapters of the story; the smart
+	/// objects' manager answers a chapter's start.
 	/// </summary>
 	static void BuildChapters(GameObject master)
 	{
@@ -712,6 +723,8 @@ public static class Scenes
 			narrative.ChapterList[i].GetComponent<Chapter_Component>().ChapterName = titles[i];
 		}
 		narrative.HistoryList[0].GetComponent<Chapter_Component>().ChapterName = "The House";
+		// The history chapter is one by its own graph's History flag (which makes the Narrative's History its own).
+		narrative.HistoryList[0].GetComponent<Chapter_Component>().ExposedVariables.History = true;
 		narrative.FinalChapter.GetComponent<Chapter_Component>().ChapterName = "The Road Ahead";
 		foreach (GameObject chapter in new[] { narrative.ChapterList[0], narrative.ChapterList[1], narrative.HistoryList[0], narrative.FinalChapter })
 		{
@@ -723,7 +736,6 @@ public static class Scenes
 			Make(path + "Diorama/DioVO");
 			Make(path + "Diorama/RaySpot");
 			diorama.AddComponent<Diorama_Component>();
-			Make(path + "DioramaJournal");
 		}
 		// The act breaks, as counts of the chapters completed before the one whose wrap-up ends the
 		// act (the Narrative tests them before the chapter selection counts that chapter): each
@@ -911,14 +923,22 @@ public static class Scenes
 		{
 			Make("Bedroom/" + name);
 		}
+		// Each pose lies where BedSetup places it (its PosPlaced, where it starts) and hides below the
+		// ground floor (PosHidden); its geometry is the sleeper the ghost uses in the history chapter,
+		// with the owner PlayerInput reads from it and the RaySpot its graph copies to it.
 		foreach (string name in new[] { "DanSleeping1", "DanSleeping2", "DanSleeping3", "AldeniaSleeping1", "AldeniaSleeping2", "AldeniaSleeping3", "TommySleeping" })
 		{
 			string image = "Bedroom/" + name;
-			Make(image, typeof(Common_Component));
-			Make(image + "/Geo").tag = "HistImgGeo";
+			string owner = name.Substring(0, name.IndexOf("Sleeping"));
+			GameObject pose = Make(image, typeof(Common_Component));
+			GameObject geo = Make(image + "/Geo", typeof(Collider), typeof(Common_Component));
+			geo.tag = "HistImgGeo";
+			geo.transform.localScale = new Vector3(0.8f, 0.5f, 1.8f);
+			geo.GetComponent<Common_Component>().Owner = GameObject.Find(owner);
 			Make(image + "/Geo/ThoughtSpot");
 			Make(image + "/RaySpot");
-			Make(image, typeof(HistoryImage_Component));
+			pose.AddComponent<HistoryImage_Component>().ExposedVariables.PosHidden = new Vector3(0f, -10f, 0f);
+			pose.transform.position = owner == "Dan" ? new Vector3(-4f, 0.5f, -2f) : owner == "Aldenia" ? new Vector3(-2f, 0.5f, -2f) : new Vector3(1.5f, 0.5f, -2f);
 		}
 	}
 

@@ -486,7 +486,9 @@ public partial class Memory : uScriptLogic
     private string logic_uScriptCon_CompareString_B_0 = "Memory";
     private string logic_uScriptCon_CompareString_B_119 = "ExitMemory";
     private string logic_uScriptCon_CompareString_B_24 = "ExitMemory";
-    private string[] logic_uScriptCon_GameObjectHasTag_Tag_141 = new string[] {};
+    // Of the chapter's dioramas and diorama journals (its Dioramas list) the memory turns on the journals
+    // of the human it is of: the dioramas the chapter only counts as that human's memory clues (276-278).
+    private string[] logic_uScriptCon_GameObjectHasTag_Tag_141 = new string[] {"DioramaJournal"};
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_85 = default(UnityEngine.Vector3);
     private UnityEngine.Vector3 property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_87 = default(UnityEngine.Vector3);
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_63 = default(UnityEngine.Vector3);

@@ -1,5 +1,5 @@
 // The story in the house, from New Game on: a book opened with the use key and closed; a human's
-// memory entered and left with the use key; a usable story object chosen with it; a clue found,
+// memory entered and left with the use key, and the diorama journal read in it; a usable story object chosen with it; a clue found,
 // from the event that the player's use of a book sends (PlayerInput's "DisplayBook"); and the story
 // objects as the first chapter has them.
 using UnityEngine;
@@ -69,6 +69,35 @@ public class StoryTests
 		Input.Press(KeyCode.Space, 2);
 		Engine.Run(120);
 		Assert.False(memory.InMemory);
+	}
+
+	[Fact]
+	public void InTheMemoryOfItsOwnerTheDioramaJournalGetsItsPromptAndTheUseKeyOpensIt()
+	{
+		GameObject master = Play.NewGame(Play.Fresh());
+		// Up behind Tommy at his toys and into his memory, as above: the memory turns on the chapter's
+		// diorama journal of his (Memory's tag test 141), a step to the left.
+		Engine.Run(400);
+		Input.Press(KeyCode.A, 250);
+		Engine.Run(250);
+		Input.Press(KeyCode.W, 133);
+		Engine.Run(160);
+		Input.Press(KeyCode.Space, 2);
+		Engine.Run(120);
+		Input.Press(KeyCode.A, 70);
+		Engine.Run(90);
+		GameObject journal = master.GetComponent<PlayerInputUse_Component>().UseObj;
+		Assert.Equal("DioramaJournal", journal.tag);
+		Assert.Equal("E: Exit", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+
+		// The use key (SpaceSwitch 1, UseLabel's 38) shows its text; Escape closes it.
+		UILabel label = journal.GetComponent<BookSetup_Component>().Label.GetComponent<UILabel>();
+		Input.Press(KeyCode.Space, 2);
+		Engine.Run(120);
+		Assert.Equal(journal.GetComponent<BookSetup_Component>().Content, label.text);
+		Input.Press(KeyCode.Escape, 2);
+		Engine.Run(120);
+		Assert.False(master.GetComponent<Reading_Component>().DisplayBook);
 	}
 
 	[Fact]
