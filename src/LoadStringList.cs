@@ -4,7 +4,8 @@ using UnityEngine;
 /// <summary>
 /// Reads back a string list that SaveStringList stored: the preference under Key_Name holds the
 /// entries joined with commas ("a,b,c"). A missing key (SaveStringList deletes the key for an
-/// empty list) or an empty value gives an empty list. Out carries the list.
+/// empty list) gives an empty list; an empty value is a list of one empty entry (as a chapter
+/// with no compromise leaves ChapCharOpts). Out carries the list.
 /// </summary>
 [NodePath("Graphs")]
 [FriendlyName("Load String List", "")]
@@ -25,12 +26,8 @@ public class LoadStringList : uScriptLogic
 	public void In([FriendlyName("Key Name", "")] string Key_Name)
 	{
 		string saved;
-		if (!GlobalObjects.easySaveHelper.loadedDict.TryGetValue(Key_Name, out saved))
-		{
-			saved = string.Empty;
-		}
 		LogicEventArgs args = new LogicEventArgs();
-		args.List = saved.Length == 0 ? new string[0] : saved.Split(',');
+		args.List = GlobalObjects.easySaveHelper.loadedDict.TryGetValue(Key_Name, out saved) ? saved.Split(',') : new string[0];
 		if (Out != null)
 		{
 			Out(this, args);

@@ -1,6 +1,8 @@
 // The choice of a story object with the options' ChoiceCheck on (the default): the use key asks to
 // confirm it (the Training graph's ChoiceCheck hint), and the choice waits for the key the hint names;
-// with it off the use key whispers at once.
+// with it off the use key whispers at once. In the history chapter the choice of a history image is
+// the compromise.
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -67,5 +69,31 @@ public class ChoiceTests
 		Assert.Null(GameObject.Find("Label-TrainingModal"));
 		Assert.Same(GameObject.Find("Dan"), master.GetComponent<Narrative_Component>().Char);
 		Assert.NotNull(GameObject.Find("Sprite-WhiteFade"));
+	}
+
+	// The history chapter, current from a save as a story chapter's end would leave it: its bed setup
+	// lays the family asleep, each a history image; the use key on one asks to confirm, and E takes the
+	// compromise with its owner for the chapter before (ChapCharOpts), which Recap then tells.
+	[Fact]
+	public void InTheHistoryChapterAHistoryImageChosenIsTheCompromiseWithItsOwner()
+	{
+		string data = Play.Fresh();
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "ChapsCom", "1" }, { "HouseHistoryCur", "true" }, { "NarDoneOnce", "true" },
+			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock" }, { "ChosenChars", "Dan" }, { "ChosenCharOpts", "" } }, "SaveGame?tag=SaveData");
+		GameObject master = Play.Start(data);
+		GameObject.Find("Button-Continue").SendMessage("OnClick");
+		Engine.Run(400);
+		// Out of the lamp and up to the bed, where Aldenia sleeps.
+		Input.Press(KeyCode.W, 60);
+		Engine.Run(100);
+		Assert.Equal("Space: Increase (+)", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+		Input.Press(KeyCode.Space, 2);
+		Engine.Run(120);
+		Input.Press(KeyCode.E, 2);
+		Engine.Run(120);
+		Assert.Same(GameObject.Find("Aldenia"), master.GetComponent<Narrative_Component>().CharOpt);
+
+		Play.Run(data, 400, "click 250:Button-Recap");
+		Assert.StartsWith("I: In Writer's Block, you took Dan's side, with a compromise for Aldenia.", GameObject.Find("Label-Recap").GetComponent<UILabel>().text);
 	}
 }
