@@ -396,6 +396,13 @@ public static class Scenes
 		StoryObject("BedroomPhone", "Chapters/WritersBlock", "Tommy");
 		// One of the next chapter's: out of play until that chapter comes.
 		StoryObject("Vacation-DanStoryObject", "Chapters/Vacation", "Dan");
+		// The next chapter's and the final chapter's books, each a writing of Dan's that his story clue waits on.
+		Book("Chapters/Vacation", "VacationPostcard", new Vector3(-2f, 1f, 2f), "Dan", letterLabel, "A postcard from the lake, never sent.");
+		Book("Chapters/Vacation", "VacationMap", new Vector3(-6f, 1f, 4f), "Dan", notepadLabel, "A road map, the lake circled.");
+		Book("Chapters/TheRoadAhead", "TheRoadAheadLetter", new Vector3(-2f, 1f, 2f), "Dan", letterLabel, "A letter from the publisher, unopened.");
+		Book("Chapters/TheRoadAhead", "TheRoadAheadNotes", new Vector3(-6f, 1f, 4f), "Dan", notepadLabel, "Notes for a second book.");
+		// The final chapter's story object.
+		StoryObject("TheRoadAhead-DanStoryObject", "Chapters/TheRoadAhead", "Dan");
 
 		foreach (Type graph in new[] { typeof(Reading_Component), typeof(Memory_Component), typeof(ClueManager_Component), typeof(Objectives_Component) })
 		{
@@ -555,6 +562,10 @@ public static class Scenes
 		// The walking speed (the PlayerScript graph's property nodes show the component's 1.8; it is
 		// saved as OrigMove, which the unseen ghost walks at).
 		input.MovSpeed = 1.8f;
+		// The use prompt is on in the scene: the graphs switch it off and on again around the tutorial, a
+		// memory and the objectives, and a Continue, whose chapter start leaves it alone (PlayerScript's 88
+		// and 97 with NewChap and StartWithChapter off), finds it on.
+		input.UsePromptEnabled = true;
 		// The view's centre, which the possess and use graphs measure against, is the Reading graph's.
 		if (master.GetComponent<Reading_Component>() == null)
 		{
@@ -767,7 +778,7 @@ public static class Scenes
 	}
 
 	/// <summary>
-	/// The story's props by chapter: each human's thought text (where a read thought shows), the first
+	/// The story's props by chapter: each human's thought text (where a read thought shows), each
 	/// chapter's objective, status thoughts and story clues (the thought that tells what each of the
 	/// family wants), the props that follow the chapters (the payoffs a story prop shows, Dan's
 	/// trashcan, the firewood of the chapter "Vacation", the lamps the chapters switch), the history
@@ -787,7 +798,21 @@ public static class Scenes
 		Chapter writersBlock = GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().ExposedVariables;
 		// Each chapter's story objects, in its graph's list (the story-object loop gives each one to its owner).
 		writersBlock.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
-		GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
+		// The next chapter and the final one: Dan's story object, his story clue, the objective and the family's status thoughts.
+		Chapter vacation = GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables;
+		vacation.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
+		vacation.Objective = "Find out where Dan wants to go";
+		vacation.StatusThoughtsDan = new[] { "We never go anywhere." };
+		vacation.StatusThoughtsAldenia = new[] { "The suitcases are still in the attic." };
+		vacation.StatusThoughtsTommy = new[] { "Are we going to the lake?" };
+		vacation.ClueDan = "The car is packed; I only need the keys.";
+		Chapter roadAhead = GameObject.Find("TheRoadAhead").GetComponent<Chapter_Component>().ExposedVariables;
+		roadAhead.StoryObjs = new[] { GameObject.Find("TheRoadAhead-DanStoryObject") };
+		roadAhead.Objective = "Find out what Dan will do next";
+		roadAhead.StatusThoughtsDan = new[] { "What comes after this?" };
+		roadAhead.StatusThoughtsAldenia = new[] { "Whatever he decides, we decide together." };
+		roadAhead.StatusThoughtsTommy = new[] { "Dad is smiling again." };
+		roadAhead.ClueDan = "The answer is in the letter on the table.";
 		writersBlock.Objective = "Find out what each of them wants";
 		writersBlock.StatusThoughtsDan = new[] { "Another blank page." };
 		writersBlock.StatusThoughtsAldenia = new[] { "He has not written a line in weeks." };
@@ -851,17 +876,19 @@ public static class Scenes
 	}
 
 	/// <summary>
-	/// What the ghost uses besides the books and the humans: where the first chapter's story objects
+	/// What the ghost uses besides the books and the humans: where the chapters' story objects
 	/// stand, with the body the use probe meets and the spot the view's ray checks (the
 	/// Common_Component's RaySpot): Dan's couch, Aldenia's phone in the kitchen and the phone in the
-	/// bedroom.
+	/// bedroom, and Dan's story objects of Vacation and the final chapter where the couch stands.
 	/// </summary>
 	static void BuildUse()
 	{
 		foreach (KeyValuePair<string, Vector3> place in new[] {
 			new KeyValuePair<string, Vector3>("DanCouch", new Vector3(7f, 1f, 2.5f)),
 			new KeyValuePair<string, Vector3>("AldeniaStoryPhone", new Vector3(12f, 1f, -1f)),
-			new KeyValuePair<string, Vector3>("BedroomPhone", new Vector3(-9f, 1f, 1f)) })
+			new KeyValuePair<string, Vector3>("BedroomPhone", new Vector3(-9f, 1f, 1f)),
+			new KeyValuePair<string, Vector3>("Vacation-DanStoryObject", new Vector3(7f, 1f, 2.5f)),
+			new KeyValuePair<string, Vector3>("TheRoadAhead-DanStoryObject", new Vector3(7f, 1f, 2.5f)) })
 		{
 			GameObject item = GameObject.Find(place.Key);
 			item.transform.position = place.Value;
@@ -878,11 +905,12 @@ public static class Scenes
 	/// </summary>
 	static void BuildChapterEnd(GameObject master)
 	{
-		// The wrap-ups' text, over the wrap-up's backdrop, and each story chapter's wrap-up scenes,
-		// one a family member and way it went (the chapter's WrapupAssignment hands them to the family).
+		// The wrap-ups' text, over the wrap-up's backdrop, and each story chapter's and the final
+		// chapter's wrap-up scenes, one a family member and way it went (the chapter's WrapupAssignment
+		// hands them to the family).
 		Make("UI Root/Camera/Panel-BookText/LabelWrapup", typeof(UILabel));
 		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
-		foreach (GameObject chapter in narrative.ChapterList)
+		foreach (GameObject chapter in new[] { narrative.ChapterList[0], narrative.ChapterList[1], narrative.FinalChapter })
 		{
 			Chapter story = chapter.GetComponent<Chapter_Component>().ExposedVariables;
 			string title = chapter.GetComponent<Chapter_Component>().ChapterName;
@@ -906,6 +934,15 @@ public static class Scenes
 		{
 			WrapupScene("ActScenes/" + name);
 		}
+		// The act texts: each act break's opening and closing lines, which ActBreakScenes hands to the
+		// bumper (its Intro and Outro) and the bumper types before and after the act's wrap-ups.
+		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
+		actBreak.Act1Intro = "The first act ends.";
+		actBreak.Act1Outro = "Summer comes to the house.";
+		actBreak.Act2Intro = "The second act ends.";
+		actBreak.Act2Outro = "Autumn comes to the house.";
+		actBreak.Act3Intro = "The third act ends.";
+		actBreak.Act3Outro = "The house is quiet.";
 		foreach (string name in new[] { "Bed_Sheet_Normal", "Bed_Sheet_Sleeping_1_A", "Bed_Sheet_Sleeping_1_B", "Bed_Sheet_Sleeping_1_C",
 			"Bed_Sheet_Sleeping_2_A", "Bed_Sheet_Sleeping_2_B", "Bed_Sheet_Sleeping_2_C", "H_Kids_Bed_Untight_Blanket", "Kid_Bed_Sheet_Normal", "Kid_Bed_Sheet_Sleeping" })
 		{

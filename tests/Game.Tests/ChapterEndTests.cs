@@ -193,6 +193,32 @@ public class ChapterEndTests
 	}
 
 	[Fact]
+	public void VacationPlayedByKeysEndsAndTheFinalChapterComesNext()
+	{
+		string data = Play.Fresh();
+		// What the first chapter's end saves: it completed and counted, Vacation current, the ghost in the
+		// lamp, and the tutorial's hints it showed (Training's flags: with TrainReadThoughts unset the lamp's
+		// possess probe does not offer Dan).
+		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "ChapsCom", "1" }, { "VacationCur", "true" }, { "NarDoneOnce", "true" },
+			{ "GameStarted", "true" }, { "IntroDone", "true" }, { "ChapList", "WritersBlock" }, { "PossObj", "IntroLamp" }, { "TrainExplore", "true" },
+			{ "TrainStoryClue", "true" }, { "TrainStoryObject", "true" }, { "TrainObjectives", "true" }, { "TrainReadThoughts", "true" } }, "SaveGame?tag=SaveData");
+		// Continue; out of the lamp and up to Dan's book, read; right till the kitchen's lamp is in view,
+		// into it and Dan's thoughts read (his story clue); in the lamp till Dan has gone to his desk, out,
+		// down to his story object, used and confirmed.
+		string seen = Play.Run(data, 6100, "click 250:Button-Continue", "key 600:W:20", "key 700:W:170", "key 900:Space:2", "key 1050:Escape:2",
+			"key 1150:D:230", "key 1400:Space:2", "key 1550:Space:2", "key 2480:W:30", "key 2580:S:245", "key 2830:A:15", "key 2880:Space:2", "key 2980:E:2");
+
+		Assert.Contains("story object Vacation-DanStoryObject usable", seen);
+		// The wrap-ups, the second act break with its act text, and the house loaded anew from the save
+		// of Vacation's end, with the final chapter current.
+		Assert.Contains("label LabelWrapup: Dan after Vacation: for the", seen);
+		Assert.Contains("label LabelWrapup: The second act ends.", seen);
+		Dictionary<string, string> save = GlobalObjects.easySaveHelper.loadedSave;
+		Assert.Equal("true", save["VacationCom"]);
+		Assert.Equal("true", save["TheRoadAheadCur"]);
+	}
+
+	[Fact]
 	public void ContinueResumesTheNextChapterInTheObjectThePlayerWasIn()
 	{
 		string data = Play.Fresh();
