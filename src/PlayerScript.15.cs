@@ -641,17 +641,13 @@ public partial class PlayerScript : uScriptLogic
    }
 
    /// <summary>
-   /// Pause is cleared (Paused_314 of the master's General_Component); a history chapter's start,
-   /// which has no title page, then gives the use prompt back (95), as a chapter's start does at the
-   /// title page's end.
+   /// Pause is cleared (Paused_314 of the master's General_Component).
    /// </summary>
    private void Relay_False_313()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_313.False(out logic_uScriptAct_SetBool_Target_313);
       property_Paused_Detox_ScriptEditor_Parameter_Paused_314 = logic_uScriptAct_SetBool_Target_313;
       property_Paused_Detox_ScriptEditor_Parameter_Paused_314_Set_Refresh();
-      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_313.Out)
-      {Relay_True_95();}
    }
 
    /// <summary>
