@@ -404,15 +404,28 @@ public static class Scenes
 		StoryObject("DanCouch", "Chapters/WritersBlock", "Dan");
 		StoryObject("AldeniaStoryPhone", "Chapters/WritersBlock", "Aldenia");
 		StoryObject("BedroomPhone", "Chapters/WritersBlock", "Tommy");
-		// One of the next chapter's: out of play until that chapter comes.
+		// The next chapter's, each of one of the family: out of play until that chapter comes.
 		StoryObject("Vacation-DanStoryObject", "Chapters/Vacation", "Dan");
-		// The next chapter's and the final chapter's books, each a writing of Dan's that his story clue waits on.
+		StoryObject("Vacation-AldeniaStoryObject", "Chapters/Vacation", "Aldenia");
+		StoryObject("Vacation-TommyStoryObject", "Chapters/Vacation", "Tommy");
+		// The next chapter's and the final chapter's books, each a writing of one of the family that their
+		// story clue waits on.
 		Book("Chapters/Vacation", "VacationPostcard", new Vector3(-2f, 1f, 2f), "Dan", letterLabel, "A postcard from the lake, never sent.");
 		Book("Chapters/Vacation", "VacationMap", new Vector3(-6f, 1f, 4f), "Dan", notepadLabel, "A road map, the lake circled.");
+		Book("Chapters/Vacation", "VacationPackingList", new Vector3(3f, 1f, 2f), "Aldenia", notepadLabel, "A packing list, the paints crossed out.");
+		Book("Chapters/Vacation", "VacationBrochure", new Vector3(4f, 1f, 6f), "Aldenia", letterLabel, "A brochure for a painting class in town.");
+		Book("Chapters/Vacation", "VacationLakeDrawing", new Vector3(-4f, 1f, -1f), "Tommy", letterLabel, "A drawing of the lake, a rocket on the water.");
+		Book("Chapters/Vacation", "VacationCrayonList", new Vector3(1f, 1f, -1f), "Tommy", notepadLabel, "A list in crayon: rocket, cars, rocket.");
 		Book("Chapters/TheRoadAhead", "TheRoadAheadLetter", new Vector3(-2f, 1f, 2f), "Dan", letterLabel, "A letter from the publisher, unopened.");
 		Book("Chapters/TheRoadAhead", "TheRoadAheadNotes", new Vector3(-6f, 1f, 4f), "Dan", notepadLabel, "Notes for a second book.");
-		// The final chapter's story object.
+		Book("Chapters/TheRoadAhead", "TheRoadAheadSisterLetter", new Vector3(3f, 1f, 2f), "Aldenia", letterLabel, "A letter to her sister, half written.");
+		Book("Chapters/TheRoadAhead", "TheRoadAheadSketchbook", new Vector3(4f, 1f, 6f), "Aldenia", notepadLabel, "A sketchbook: the house, drawn from the road.");
+		Book("Chapters/TheRoadAhead", "TheRoadAheadFamilyDrawing", new Vector3(-4f, 1f, -1f), "Tommy", letterLabel, "A drawing of the family in the car, waving.");
+		Book("Chapters/TheRoadAhead", "TheRoadAheadCrayonNote", new Vector3(1f, 1f, -1f), "Tommy", notepadLabel, "A note in crayon: a room of my own.");
+		// The final chapter's story objects.
 		StoryObject("TheRoadAhead-DanStoryObject", "Chapters/TheRoadAhead", "Dan");
+		StoryObject("TheRoadAhead-AldeniaStoryObject", "Chapters/TheRoadAhead", "Aldenia");
+		StoryObject("TheRoadAhead-TommyStoryObject", "Chapters/TheRoadAhead", "Tommy");
 
 		foreach (Type graph in new[] { typeof(Reading_Component), typeof(Memory_Component), typeof(ClueManager_Component), typeof(Objectives_Component) })
 		{
@@ -810,21 +823,30 @@ public static class Scenes
 		Chapter writersBlock = GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().ExposedVariables;
 		// Each chapter's story objects, in its graph's list (the story-object loop gives each one to its owner).
 		writersBlock.StoryObjs = new[] { GameObject.Find("DanCouch"), GameObject.Find("AldeniaStoryPhone"), GameObject.Find("BedroomPhone") };
-		// The next chapter and the final one: Dan's story object, his story clue, the objective and the family's status thoughts.
+		// The next chapter and the final one: the family's story objects and story clues, the objective and their status thoughts.
 		Chapter vacation = GameObject.Find("Vacation").GetComponent<Chapter_Component>().ExposedVariables;
-		vacation.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject") };
-		vacation.Objective = "Find out where Dan wants to go";
+		vacation.StoryObjs = new[] { GameObject.Find("Vacation-DanStoryObject"), GameObject.Find("Vacation-AldeniaStoryObject"), GameObject.Find("Vacation-TommyStoryObject") };
+		vacation.Objective = "Find out where each of them wants to go";
 		vacation.StatusThoughtsDan = new[] { "We never go anywhere." };
 		vacation.StatusThoughtsAldenia = new[] { "The suitcases are still in the attic." };
 		vacation.StatusThoughtsTommy = new[] { "Are we going to the lake?" };
 		vacation.ClueDan = "The car is packed; I only need the keys.";
+		vacation.ClueAldenia = "A week in town, painting, is all I want.";
+		vacation.ClueTommy = "My rocket goes where I go.";
+		// Each child's clue as it reads while the other child is cut off from the family (the chapter's FamVar clues).
+		vacation.ClueAldeniaFamVar = "Tommy hardly speaks to me. A week in town, painting, might do us both good.";
+		vacation.ClueTommyFamVar = "Mom would come to the lake if my rocket came too.";
 		Chapter roadAhead = GameObject.Find("TheRoadAhead").GetComponent<Chapter_Component>().ExposedVariables;
-		roadAhead.StoryObjs = new[] { GameObject.Find("TheRoadAhead-DanStoryObject") };
-		roadAhead.Objective = "Find out what Dan will do next";
+		roadAhead.StoryObjs = new[] { GameObject.Find("TheRoadAhead-DanStoryObject"), GameObject.Find("TheRoadAhead-AldeniaStoryObject"), GameObject.Find("TheRoadAhead-TommyStoryObject") };
+		roadAhead.Objective = "Find out what each of them will do next";
 		roadAhead.StatusThoughtsDan = new[] { "What comes after this?" };
 		roadAhead.StatusThoughtsAldenia = new[] { "Whatever he decides, we decide together." };
 		roadAhead.StatusThoughtsTommy = new[] { "Dad is smiling again." };
 		roadAhead.ClueDan = "The answer is in the letter on the table.";
+		roadAhead.ClueAldenia = "My easel would fit by the kitchen window.";
+		roadAhead.ClueTommy = "A room of my own, for my rocket.";
+		roadAhead.ClueAldeniaFamVar = "Tommy keeps to himself. My easel would fit by the kitchen window, near him.";
+		roadAhead.ClueTommyFamVar = "Mom hardly talks to us. A room of my own, then, for my rocket.";
 		writersBlock.Objective = "Find out what each of them wants";
 		writersBlock.StatusThoughtsDan = new[] { "Another blank page." };
 		writersBlock.StatusThoughtsAldenia = new[] { "He has not written a line in weeks." };
@@ -891,7 +913,8 @@ public static class Scenes
 	/// What the ghost uses besides the books and the humans: where the chapters' story objects
 	/// stand, with the body the use probe meets and the spot the view's ray checks (the
 	/// Common_Component's RaySpot): Dan's couch, Aldenia's phone in the kitchen and the phone in the
-	/// bedroom, and Dan's story objects of Vacation and the final chapter where the couch stands.
+	/// bedroom, and the story objects of Vacation and the final chapter: Dan's where the couch stands,
+	/// Aldenia's a few steps behind her chair and easel, Tommy's a few steps behind his toys.
 	/// </summary>
 	static void BuildUse()
 	{
@@ -900,7 +923,11 @@ public static class Scenes
 			new KeyValuePair<string, Vector3>("AldeniaStoryPhone", new Vector3(12f, 1f, -1f)),
 			new KeyValuePair<string, Vector3>("BedroomPhone", new Vector3(-9f, 1f, 1f)),
 			new KeyValuePair<string, Vector3>("Vacation-DanStoryObject", new Vector3(7f, 1f, 2.5f)),
-			new KeyValuePair<string, Vector3>("TheRoadAhead-DanStoryObject", new Vector3(7f, 1f, 2.5f)) })
+			new KeyValuePair<string, Vector3>("Vacation-AldeniaStoryObject", new Vector3(11.5f, 1f, -6.5f)),
+			new KeyValuePair<string, Vector3>("Vacation-TommyStoryObject", new Vector3(-6.5f, 1f, 3f)),
+			new KeyValuePair<string, Vector3>("TheRoadAhead-DanStoryObject", new Vector3(7f, 1f, 2.5f)),
+			new KeyValuePair<string, Vector3>("TheRoadAhead-AldeniaStoryObject", new Vector3(11.5f, 1f, -6.5f)),
+			new KeyValuePair<string, Vector3>("TheRoadAhead-TommyStoryObject", new Vector3(-6.5f, 1f, 3f)) })
 		{
 			GameObject item = GameObject.Find(place.Key);
 			item.transform.position = place.Value;

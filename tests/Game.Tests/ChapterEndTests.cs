@@ -205,8 +205,8 @@ public class ChapterEndTests
 		// Continue; out of the lamp and up to Dan's book, read; right till the kitchen's lamp is in view,
 		// into it and Dan's thoughts read (his story clue); in the lamp till Dan has gone to his desk, out,
 		// down to his story object, used and confirmed.
-		string seen = Play.Run(data, 6100, "click 250:Button-Continue", "key 600:W:20", "key 700:W:170", "key 900:Space:2", "key 1050:Escape:2",
-			"key 1150:D:230", "key 1400:Space:2", "key 1550:Space:2", "key 2480:W:30", "key 2580:S:245", "key 2830:A:15", "key 2880:Space:2", "key 2980:E:2");
+		string seen = Play.Run(data, 5500, "click 250:Button-Continue", "key 600:W:20", "key 700:W:170", "key 900:Space:2", "key 1050:Escape:2",
+			"key 1150:D:230", "key 1400:Space:2", "key 1550:Space:2", "key 1870:W:30", "key 1970:S:245", "key 2220:A:15", "key 2270:Space:2", "key 2370:E:2");
 
 		Assert.Contains("story object Vacation-DanStoryObject usable", seen);
 		// The wrap-ups, the second act break with its act text, and the house loaded anew from the save
