@@ -64,6 +64,16 @@ public class StoryTests
 		Assert.False(label.activeInHierarchy);
 	}
 
+	/// <summary>Once the chapter's title page has closed, walks the ghost left and up behind Tommy at his toys.</summary>
+	static void UpBehindTommy()
+	{
+		Engine.Run(400);
+		Input.Press(KeyCode.A, 250);
+		Engine.Run(250);
+		Input.Press(KeyCode.W, 133);
+		Engine.Run(160);
+	}
+
 	[Fact]
 	public void TheUseKeyEntersTheMemoryOfTheHumanInViewAndLeavesIt()
 	{
@@ -72,11 +82,7 @@ public class StoryTests
 		// Once the chapter's title page has closed, the ghost walks left and up behind Tommy at his
 		// toys; the use prompt offers to absorb him, and the use key (PlayerInput's SpaceSwitch)
 		// enters his memory ("Memory"), then leaves it ("ExitMemory").
-		Engine.Run(400);
-		Input.Press(KeyCode.A, 250);
-		Engine.Run(250);
-		Input.Press(KeyCode.W, 133);
-		Engine.Run(160);
+		UpBehindTommy();
 		Assert.Equal("Tommy", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
 		Assert.EndsWith("Absorb Tommy", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
 
@@ -95,11 +101,7 @@ public class StoryTests
 		GameObject master = Play.NewGame(Play.Fresh());
 		// Up behind Tommy at his toys and into his memory, as above: the memory turns on the chapter's
 		// diorama journal of his (Memory's tag test 141), a step to the left.
-		Engine.Run(400);
-		Input.Press(KeyCode.A, 250);
-		Engine.Run(250);
-		Input.Press(KeyCode.W, 133);
-		Engine.Run(160);
+		UpBehindTommy();
 		Input.Press(KeyCode.Space, 2);
 		Engine.Run(120);
 		Input.Press(KeyCode.A, 70);
