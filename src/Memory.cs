@@ -452,7 +452,7 @@ public partial class Memory : uScriptLogic
     private UnityEngine.GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_20 = new UnityEngine.GameObject[] {};
     private UnityEngine.GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_95 = new UnityEngine.GameObject[] {};
     private UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_endValue_78 = default(UnityEngine.Vector3);
-    private int logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_78 = (int)-1;
+    private int logic_uScriptAct_InterpolateVector3LinearSmooth_loopCount_78 = (int)0;
     private bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_78 = (bool)false;
     private UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_78 = default(UnityEngine.Vector3);
     private UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_GameObjectList_42 = new UnityEngine.GameObject[] {};

@@ -96,7 +96,8 @@ public class uScript_Lerper
 		float leg = time + loopDelay;
 		int legs = (int)(elapsed / leg);
 		float p = Mathf.Min((elapsed - legs * leg) / time, 1f);
-		if (loopCount >= 0 && legs > loopCount)
+		// The last pass ends at its end value, without the loop delay after it.
+		if (loopCount >= 0 && elapsed >= loopCount * leg + time)
 		{
 			fraction = loopType == LoopType.PingPong && loopCount % 2 == 1 ? 0f : 1f;
 			running = false;

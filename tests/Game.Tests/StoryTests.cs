@@ -81,7 +81,7 @@ public class StoryTests
 		Memory_Component memory = master.GetComponent<Memory_Component>();
 		// Once the chapter's title page has closed, the ghost walks left and up behind Tommy at his
 		// toys; the use prompt offers to absorb him, and the use key (PlayerInput's SpaceSwitch)
-		// enters his memory ("Memory"), then leaves it ("ExitMemory").
+		// enters his memory ("Memory"), then leaves it ("ExitMemory"), after which the ghost walks on.
 		UpBehindTommy();
 		Assert.Equal("Tommy", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
 		Assert.EndsWith("Absorb Tommy", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
@@ -93,6 +93,13 @@ public class StoryTests
 		Input.Press(KeyCode.Space, 2);
 		Engine.Run(120);
 		Assert.False(memory.InMemory);
+
+		// Memory's move back (78) is one move: the right key walks the ghost away from where it left.
+		Transform player = GameObject.Find("Player").transform;
+		Vector3 left = player.position;
+		Input.Press(KeyCode.D, 100);
+		Engine.Run(120);
+		Assert.True(Vector3.Distance(left, player.position) > 1f);
 	}
 
 	[Fact]
