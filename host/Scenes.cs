@@ -367,8 +367,9 @@ public static class Scenes
 		// The doors of the house as they stand, and as a memory shows them.
 		Make("DoorsNormal");
 		Make("DoorsMemory");
-		// The clue manager's mark for an event from no one of the family.
-		Make("NoChar");
+		// The clue manager's mark for an event from no one of the family, and the Narrative's "no
+		// compromise" (CharOpt), which Recap tells by its save name.
+		Make("NoChar", typeof(Common_Component)).GetComponent<Common_Component>().MySaveName = "MiscNoChar";
 
 		// The men of the family (the clue messages say "he" or "she" by it).
 		GameObject.Find("Dan").GetComponent<HumanAI_Component>().Male = true;

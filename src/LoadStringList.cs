@@ -4,8 +4,8 @@ using UnityEngine;
 /// <summary>
 /// Reads back a string list that SaveStringList stored: the preference under Key_Name holds the
 /// entries joined with commas ("a,b,c"). A missing key (SaveStringList deletes the key for an
-/// empty list) gives an empty list; an empty value is a list of one empty entry (as a chapter
-/// with no compromise leaves ChapCharOpts). Out carries the list.
+/// empty list) gives an empty list; an empty value is a list of one empty entry. Out carries the
+/// list.
 /// </summary>
 [NodePath("Graphs")]
 [FriendlyName("Load String List", "")]

@@ -409,6 +409,10 @@ public partial class Narrative : uScriptLogic
 		{
 			this.logic_uScriptAct_SetGameObject_Value_298 = GameObject.Find("DanCouch");
 		}
+		if ((null == logic_uScriptAct_SetGameObject_Value_261) || !(m_RegisteredForEvents))
+		{
+			this.logic_uScriptAct_SetGameObject_Value_261 = GameObject.Find("NoChar");
+		}
 		if ((null == logic_uScriptCon_CompareGameObjects_B_340) || !(m_RegisteredForEvents))
 		{
 			this.logic_uScriptCon_CompareGameObjects_B_340 = GameObject.Find("TheRoadAhead");

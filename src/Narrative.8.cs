@@ -1288,10 +1288,15 @@ public partial class Narrative : uScriptLogic
     }
 
     /// <summary>
-    /// Adds the save name of CharOpt to ChapCharOpts.
+    /// Adds the save name of CharOpt to ChapCharOpts. With no compromise made (CharOpt none: the house
+    /// is loaded anew for each chapter, after the reset 261) it is that of the reset's value, NoChar.
     /// </summary>
     void Relay_AddToList_183()
     {
+        if (CharOpt == null)
+        {
+            CharOpt = logic_uScriptAct_SetGameObject_Value_261;
+        }
         int index = 0;
         if (logic_uScriptAct_ModifyListString_Target_183.Length <= index)
         {

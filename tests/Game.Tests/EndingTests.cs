@@ -57,7 +57,8 @@ public class EndingTests
 		string seen = Play.Run(data, 400, "click 250:Button-Recap");
 		Assert.Contains("shown Panel-Recap", seen);
 		string told = GameObject.Find("Label-Recap").GetComponent<UILabel>().text;
-		Assert.StartsWith("I: In Writer's Block, you took Dan's side", told);
+		// No compromise made (the chapter's end writes NoChar's "MiscNoChar"): the side taken alone.
+		Assert.StartsWith("I: In Writer's Block, you took Dan's side.", told);
 		// The chapter under way, the next one, follows.
 		Assert.Contains("II: ", told);
 	}
