@@ -165,9 +165,9 @@ public static class Scenes
 		BuildStory(master);
 		BuildStoryProps(master);
 		BuildTutorial(master);
+		BuildDarkEnding(master);
 		BuildUse();
 		BuildRecapAndCredits(master);
-		BuildDarkEnding(master);
 		BuildFloors();
 	}
 
@@ -914,7 +914,8 @@ public static class Scenes
 	/// stand, with the body the use probe meets and the spot the view's ray checks (the
 	/// Common_Component's RaySpot): Dan's couch, Aldenia's phone in the kitchen and the phone in the
 	/// bedroom, and the story objects of Vacation and the final chapter: Dan's where the couch stands,
-	/// Aldenia's a few steps behind her chair and easel, Tommy's a few steps behind his toys.
+	/// Aldenia's a few steps behind her chair and easel, Tommy's a few steps behind his toys; the dark
+	/// ending's two: his career's at the couch, his family's in the den, where Tommy's stand.
 	/// </summary>
 	static void BuildUse()
 	{
@@ -927,7 +928,9 @@ public static class Scenes
 			new KeyValuePair<string, Vector3>("Vacation-TommyStoryObject", new Vector3(-6.5f, 1f, 3f)),
 			new KeyValuePair<string, Vector3>("TheRoadAhead-DanStoryObject", new Vector3(7f, 1f, 2.5f)),
 			new KeyValuePair<string, Vector3>("TheRoadAhead-AldeniaStoryObject", new Vector3(11.5f, 1f, -6.5f)),
-			new KeyValuePair<string, Vector3>("TheRoadAhead-TommyStoryObject", new Vector3(-6.5f, 1f, 3f)) })
+			new KeyValuePair<string, Vector3>("TheRoadAhead-TommyStoryObject", new Vector3(-6.5f, 1f, 3f)),
+			new KeyValuePair<string, Vector3>("DarkEnding-CareerStoryObject", new Vector3(7f, 1f, 2.5f)),
+			new KeyValuePair<string, Vector3>("DarkEnding-FamilyStoryObject", new Vector3(-6.5f, 1f, 3f)) })
 		{
 			GameObject item = GameObject.Find(place.Key);
 			item.transform.position = place.Value;
@@ -1062,7 +1065,11 @@ public static class Scenes
 	/// Dan on the couch and the family, each with the story object of a last choice (his career or
 	/// his family, the Narrative's dark story objects, placed under the chapter), Tommy's room with
 	/// its animation, and the thoughts it gives them; the dark wrap-ups' scenes and texts, one a way
-	/// the family fell apart.
+	/// the family fell apart. The couch and the family own the dark story objects (the Narrative makes
+	/// them the side taken, 298 and 295) and have their story clue seen: the dark ending gives none,
+	/// so the objects are usable at once. Each dark scene holds its way's text, which PlayWrapups types
+	/// (ActBreakScenes' 155 to 158 write it to "Dan", not to the scene), and stands apart from the
+	/// chapter, which is off while the chapter where the family falls apart ends.
 	/// </summary>
 	static void BuildDarkEnding(GameObject master)
 	{
@@ -1073,8 +1080,10 @@ public static class Scenes
 		Make("Family", typeof(HumanChapterData_Component));
 		Make("TommyRoom", typeof(HumanChapterData_Component), typeof(Animation)).GetComponent<Animation>().AddClip(new AnimationClip { name = "Sulk", length = 2f }, "Sulk");
 		Narrative_Component narrative = master.GetComponent<Narrative_Component>();
-		narrative.DarkCareerStoryObj = StoryObject("DarkEnding-CareerStoryObject", "Chapters/DarkEnding", "Dan");
-		narrative.DarkFamilyStoryObj = StoryObject("DarkEnding-FamilyStoryObject", "Chapters/DarkEnding", "Dan");
+		narrative.DarkCareerStoryObj = StoryObject("DarkEnding-CareerStoryObject", "Chapters/DarkEnding", "DanCouch");
+		narrative.DarkFamilyStoryObj = StoryObject("DarkEnding-FamilyStoryObject", "Chapters/DarkEnding", "Family");
+		GameObject.Find("DanCouch").GetComponent<HumanChapterData_Component>().StoryClueSeen = true;
+		GameObject.Find("Family").GetComponent<HumanChapterData_Component>().StoryClueSeen = true;
 		narrative.DarkEndDanThoughtsBoth = new[] { "They are both gone." };
 		narrative.DarkEndDanThoughtsAldenia = new[] { "She is gone." };
 		narrative.DarkEndTommyThoughts = new[] { "Nobody comes up here any more." };
@@ -1085,9 +1094,12 @@ public static class Scenes
 		ActBreak_Component actBreak = master.GetComponent<ActBreak_Component>();
 		GameObject[] scenes = new GameObject[4];
 		string[] ways = { "AldeniaGoneTommyCutoff", "AldeniaGoneTommyHappy", "TommyGoneAldeniaCutoff", "TommyGoneAldeniaHappy" };
+		string[] texts = { narrative.DarkWrapAldeniaGoneTommyCutoff, narrative.DarkWrapAldeniaGoneTommyHappy, narrative.DarkWrapTommyGoneAldeniaCutoff, narrative.DarkWrapTommyGoneAldeniaHappy };
 		for (int i = 0; i < 4; i++)
 		{
-			scenes[i] = WrapupScene("Chapters/DarkEnding/Wrapups/DarkScene-" + ways[i]).gameObject;
+			WrapupScene_Component scene = WrapupScene("DarkScenes/DarkScene-" + ways[i]);
+			scene.WrapPos = texts[i];
+			scenes[i] = scene.gameObject;
 		}
 		actBreak.DarkSceneAldeniaGoneTommyCutoff = scenes[0];
 		actBreak.DarkSceneAldeniaGoneTommyHappy = scenes[1];

@@ -98,22 +98,34 @@ public class EndingTests
 	public void TheDarkEndingsEndRollsTheCredits()
 	{
 		string data = Play.Fresh();
-		// What the chapter selection saves for it: the dark ending current, Tommy gone.
+		// What the chapter selection saves for it: the dark ending current, Tommy gone (and the first chapter's
+		// explore hint shown, whose modal would hold the keys).
 		ES2.Save(new Dictionary<string, string> { { "WritersBlockCom", "true" }, { "VacationCom", "true" }, { "DarkEndingCur", "true" }, { "Dark", "true" },
 			{ "TomGone", "true" }, { "ChapsCom", "2" }, { "NarDoneOnce", "true" }, { "GameStarted", "true" }, { "IntroDone", "true" },
-			{ "ChapList", "WritersBlock,Vacation" }, { "StatTom", "0" }, { "StatLin", "1" } }, "SaveGame?tag=SaveData");
+			{ "ChapList", "WritersBlock,Vacation" }, { "StatTom", "0" }, { "StatLin", "1" }, { "TrainExplore", "true" } }, "SaveGame?tag=SaveData");
 		GameObject master = Play.Start(data);
 		GameObject.Find("Button-Continue").SendMessage("OnClick");
-		Engine.Run(300);
-		// The last choice made (PlayerInput's "Whisper"): RelationshipMath weighs it and ends the game,
-		// the dark choice's wrap-up (DarkChoiceWrap, 251) and the act break play, then the Narrative's end game rolls the credits.
-		Play.Send(master, "Whisper");
+		Engine.Run(350);
+		// The last choice made by keys: out of the lamp, right and up to the career's story object at
+		// Dan's couch, and the use key (PlayerInput's whisper, at once in the dark ending). RelationshipMath
+		// weighs it and ends the game, the dark choice's wrap-up (DarkChoiceWrap, 251) and the act break
+		// play, then the Narrative's end game rolls the credits.
+		Input.Press(KeyCode.W, 20);
+		Engine.Run(100);
+		Input.Press(KeyCode.D, 300);
+		Engine.Run(350);
+		Input.Press(KeyCode.W, 170);
+		Engine.Run(200);
+		Assert.Equal("LMB: Return", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+		Input.Press(KeyCode.Space, 2);
 		Engine.Run(2300);
 		Assert.True(master.GetComponent<Credits_Component>().Endgame);
 		Assert.NotNull(GameObject.Find("Panel-Credits"));
-		// The credits load the house anew; the house the act break kept goes, so one house is left.
+		// The credits load the house anew; the house the act break kept goes, so one house is left. The
+		// career's costs are in the settings' standings: the novel up, Aldenia and Tommy down to nothing.
 		Engine.Run(1300);
 		Assert.Equal("House_Gameplay", Engine.CurrentScene);
+		Assert.Equal("8,0,0", GlobalObjects.easySaveHelper.loadedSettings["PriorStatus"]);
 		Assert.Single(System.Array.FindAll(Object.FindObjectsOfType<Transform>(), t => t.name == "Persistent"));
 	}
 }

@@ -32,9 +32,21 @@ public class RelationshipTests
 		GameObject.Find("Button-Continue").SendMessage("OnClick");
 		Engine.Run(300);
 		master.GetComponent<Narrative_Component>().Char = GameObject.Find("Dan");
-		Play.Send(master, "Whisper");
-		Engine.Run(1700);
+		List<string> typed = new List<string>();
+		System.Action<UILabel, string> label = (l, text) => { if (l.name == "LabelWrapup") typed.Add(text); };
+		UILabel.TextChanged += label;
+		try
+		{
+			Play.Send(master, "Whisper");
+			Engine.Run(1700);
+		}
+		finally
+		{
+			UILabel.TextChanged -= label;
+		}
 
+		// The dark wrap-up of the way the family fell apart (its dark scene's text) is typed.
+		Assert.Contains("Tommy ran away, and Aldenia stopped talking to Dan.", typed);
 		// Tommy gone and the story dark, Aldenia now cut off: the chapter's end saves the dark ending current.
 		Dictionary<string, string> save = ES2.LoadDictionary<string, string>("SaveGame?tag=SaveData");
 		Assert.Equal("0", save["StatTom"]);
