@@ -1,6 +1,6 @@
 // The start's driver: builds the first scene, runs the frames with the input steps and prints what a
 // player sees (log lines come from the engine stand-in's Debug; label texts, panels, buttons,
-// widgets and story objects shown or hidden, story objects becoming usable, fades of panels and
+// widgets, story objects and cameras shown or hidden, story objects becoming usable, fades of panels and
 // widgets, the view's grayscale, and the scenes loaded are printed here) and hears (each sound's
 // clip and source when it starts and ends, and a volume's changes).
 using System;
@@ -231,11 +231,11 @@ public static class Game
 		}
 	}
 
-	/// <summary>What a player sees appear and go: panels, widgets (labels, sprites), the buttons the graphs listen to, and the story's objects and books.</summary>
+	/// <summary>What a player sees appear and go: panels, widgets (labels, sprites), the buttons the graphs listen to, the story's objects and books, and the cameras the view is seen through.</summary>
 	static bool Seen(GameObject g)
 	{
 		return g.GetComponent<UIPanel>() != null || g.GetComponent<UIWidget>() != null || g.GetComponent<NGUIuScript>() != null
-			|| g.CompareTag("StoryObject") || g.CompareTag("Book");
+			|| g.CompareTag("StoryObject") || g.CompareTag("Book") || g.GetComponent<Camera>() != null;
 	}
 
 	/// <summary>

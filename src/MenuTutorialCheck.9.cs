@@ -835,9 +835,9 @@ public partial class MenuTutorialCheck : uScriptLogic
    }
    
    /// <summary>
-   /// The end of the "StartGameBypass" path after a reload (81, 82): the settings are saved, then
-   /// the game starts as at the direct start of node 28 (44: MainMenuUp false, "StartGame", the
-   /// panel off); nothing else sends "StartGame" there.
+   /// The end of the start's chain (81, 82), after the tutorial question and after the reload's
+   /// "StartGameBypass": the settings are saved, then node 28 reloads the house for a new game
+   /// (StartingNewGame) or starts it (44: MainMenuUp false, "StartGame", the panel off).
    /// </summary>
    private void Relay_SaveSettings_119()
    {
@@ -850,14 +850,15 @@ public partial class MenuTutorialCheck : uScriptLogic
       {
          component_0.SaveSettings();
       }
-      Relay_False_44();
+      Relay_In_28();
       return;
    }
    
    /// <summary>
    /// Nodes 120, 121 and 125 keep the new-game flags on the EasySaveHelper (local_ESLoc), which
-   /// outlives the level load: 120 stores the tutorial choice (NewTutBypass) and goes on to the
-   /// new-game check of node 28.
+   /// outlives the level load: 120 stores the tutorial choice (NewTutBypass) and goes on, under the
+   /// white fade, to the start's chain at 49 as the reload's "StartGameBypass" does: with IntroDone
+   /// (No) the menu camera off and the Main Camera on (47, 1, 2), the ghost put in its object (80).
    /// </summary>
    private void Relay_True_120()
    {
@@ -867,7 +868,7 @@ public partial class MenuTutorialCheck : uScriptLogic
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_120.Out;
       if (true == test_0)
       {
-         Relay_In_28();
+         Relay_In_49();
       }
       return;
    }
@@ -880,7 +881,7 @@ public partial class MenuTutorialCheck : uScriptLogic
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_120.Out;
       if (true == test_0)
       {
-         Relay_In_28();
+         Relay_In_49();
       }
       return;
    }

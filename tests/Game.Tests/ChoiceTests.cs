@@ -8,11 +8,13 @@ using Xunit;
 
 public class ChoiceTests
 {
-	// New Game, No; Dan's couch made usable and in view.
+	// New Game, No; out of the lamp and most of the way right to Dan's couch, which is made usable, then up to it.
 	static GameObject ToDansCouch()
 	{
 		GameObject master = Play.NewGame(Play.Fresh());
-		Engine.Run(300);
+		Play.OutOfTheLamp();
+		Input.Press(KeyCode.D, 170);
+		Engine.Run(190);
 		// Dan's couch becomes usable: two of his books read, then his thoughts.
 		int read = 0;
 		foreach (BookSetup_Component book in Object.FindObjectsOfType<BookSetup_Component>())
@@ -32,8 +34,8 @@ public class ChoiceTests
 		thoughts.Start();
 		thoughts.In();
 		Engine.Run(300);
-		Input.Press(KeyCode.D, 230);
-		Engine.Run(250);
+		Input.Press(KeyCode.D, 60);
+		Engine.Run(80);
 		Assert.Equal("DanCouch", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
 		return master;
 	}
@@ -68,7 +70,8 @@ public class ChoiceTests
 		Engine.Run(300);
 		Assert.Null(GameObject.Find("Label-TrainingModal"));
 		Assert.Same(GameObject.Find("Dan"), master.GetComponent<Narrative_Component>().Char);
-		Assert.NotNull(GameObject.Find("Sprite-WhiteFade"));
+		// The whisper's fade, once full, has made the chapter the previous one.
+		Assert.Same(master.GetComponent<Narrative_Component>().FirstChapter, master.GetComponent<Narrative_Component>().PreviousChap);
 	}
 
 	// The history chapter, current from a save as a story chapter's end would leave it: its bed setup

@@ -61,6 +61,7 @@ public class ClueTests
 	public void DansBooksAndHisThoughtsReadByKeysMakeHisStoryObjectUsable()
 	{
 		GameObject master = Play.NewGame(Play.Fresh());
+		Play.OutOfTheLamp();
 
 		// The ghost walks to the places the chapter dealt its books over (this run's deal: Dan's
 		// by the hall, in the far corner and by the den) and reads each with the use key.

@@ -1,4 +1,4 @@
-// In play, after New Game and No: the possess key takes the player into the light fixture in view,
+// In play, after New Game and No, out of the lamp the ghost starts in: the possess key takes the player into the light fixture in view,
 // the left mouse button uses it (a flicker the family sees), the forward key leaves it, and the
 // possess key with nothing in view does nothing.
 using UnityEngine;
@@ -13,8 +13,10 @@ public class GhostTests
 		GameObject.Find("Button-NewGame").SendMessage("OnClick");
 		Engine.Run(150);
 		GameObject.Find("TutorialCheck-ButtonNo").SendMessage("OnClick");
-		Engine.Run(420);
+		Engine.Run(150);
 		PlayerInput_Component input = master.GetComponent<PlayerInput_Component>();
+		Assert.Equal("IntroLamp", input.PossCurrent.name);
+		Play.OutOfTheLamp();
 		Controls_Component keys = master.GetComponent<Controls_Component>();
 		GameObject light = GameObject.Find("Light-Hall");
 		Transform player = GameObject.Find("Player").transform;

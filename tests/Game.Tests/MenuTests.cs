@@ -40,6 +40,9 @@ public class MenuTests
 		Assert.Contains("hidden Panel-NewGame", seen);
 		Assert.Contains("hidden Sprite-WhiteFade", seen);
 		Assert.DoesNotContain("Label-CenterTitle", seen);
+		// Play is seen through the view camera (MenuTutorialCheck 47, 1, 2): the Main Camera on, the menu's camera off.
+		Assert.NotNull(UnityEngine.GameObject.Find("Main Camera"));
+		Assert.False(UnityEngine.GameObject.Find("_uScript").GetComponent<MainMenu_Component>().MenuCam.activeSelf);
 	}
 
 	[Fact]

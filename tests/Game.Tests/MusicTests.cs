@@ -21,10 +21,10 @@ public class MusicTests
 	[Fact]
 	public void ABookReadOutDucksTheMusicAndClosingItBringsItBack()
 	{
-		// After No the left key walks the ghost to the bedroom's journal, which has a voice-over; the use
-		// key opens it and Escape closes it.
-		string heard = Play.Run(Play.Fresh(), 1400, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo",
-			"key 700:A:100", "key 1000:Space:2", "key 1150:Escape:2");
+		// After No, W takes the ghost out of the lamp and up the hall, and the right key walks it to Aldenia's
+		// journal (where this run's deal put it), which has a voice-over; the use key opens it and Escape closes it.
+		string heard = Play.Run(Play.Fresh(), 1500, "click 150:Button-NewGame", "click 300:TutorialCheck-ButtonNo",
+			"key 600:W:177", "key 790:D:172", "key 1080:Space:2", "key 1230:Escape:2");
 		Assert.Contains("sound VO-WritersBlockJournal starts on BookSource", heard);
 		int down = heard.IndexOf("PianoKey12 volume 1 -> 0.4");
 		Assert.True(down > 0, heard);

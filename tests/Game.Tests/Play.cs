@@ -71,6 +71,15 @@ public static class Play
 		return master;
 	}
 
+	/// <summary>After No: W takes the ghost out of the lamp it starts in (IntroLamp) and up the hall, D to the hall's middle, where the walks of the tests begin.</summary>
+	public static void OutOfTheLamp()
+	{
+		Input.Press(KeyCode.W, 177);
+		Engine.Run(187);
+		Input.Press(KeyCode.D, 72);
+		Engine.Run(82);
+	}
+
 	/// <summary>Sends a custom event from the master to every listener, with an object when given one.</summary>
 	public static void Send(GameObject master, string name, GameObject value = null)
 	{

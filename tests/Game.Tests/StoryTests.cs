@@ -25,9 +25,10 @@ public class StoryTests
 	public void TheUseKeyOpensTheBookInViewAndEscapeClosesIt()
 	{
 		GameObject master = Play.NewGame(Play.Fresh());
-		// Once the chapter's title page has closed, the ghost walks to the bedroom's journal; the
+		// Once the chapter's title page has closed, the ghost walks out of the lamp to the bedroom's journal; the
 		// use prompt names it, and the use key (PlayerInput's SpaceSwitch, Space) opens it.
-		Engine.Run(400);
+		Engine.Run(130);
+		Play.OutOfTheLamp();
 		Input.Press(KeyCode.A, 100);
 		Engine.Run(150);
 		GameObject book = master.GetComponent<PlayerInputUse_Component>().UseObj;
@@ -64,10 +65,10 @@ public class StoryTests
 		Assert.False(label.activeInHierarchy);
 	}
 
-	/// <summary>Once the chapter's title page has closed, walks the ghost left and up behind Tommy at his toys.</summary>
+	/// <summary>Once the chapter's title page has closed, walks the ghost out of the lamp, left and up behind Tommy at his toys.</summary>
 	static void UpBehindTommy()
 	{
-		Engine.Run(400);
+		Play.OutOfTheLamp();
 		Input.Press(KeyCode.A, 250);
 		Engine.Run(250);
 		Input.Press(KeyCode.W, 133);
@@ -124,7 +125,10 @@ public class StoryTests
 	public void TheUseKeyOnAUsableStoryObjectInViewAsksToConfirmTheChoice()
 	{
 		GameObject master = Play.NewGame(Play.Fresh());
-		Engine.Run(300);
+		// Out of the lamp and most of the way right to Dan's couch.
+		Play.OutOfTheLamp();
+		Input.Press(KeyCode.D, 170);
+		Engine.Run(190);
 		// Dan's story object is usable once his story clue is seen: two of his books read, then his
 		// thoughts (ReadThoughts, for the human the possess probe is set on).
 		for (int i = 0; i < 2; i++)
@@ -142,10 +146,10 @@ public class StoryTests
 		Engine.Run(300);
 		Assert.True(GameObject.Find("DanCouch").GetComponent<StoryObject_Component>().Interactive);
 
-		// The ghost walks right to the couch: the use prompt selects it, and the use key
+		// The ghost walks on up to the couch: the use prompt selects it, and the use key
 		// (PlayerInput's SpaceSwitch, the whisper) first asks to confirm the choice.
-		Input.Press(KeyCode.D, 230);
-		Engine.Run(250);
+		Input.Press(KeyCode.D, 60);
+		Engine.Run(80);
 		Assert.Equal("DanCouch", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
 		Assert.Equal("LMB: Select", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
 		Input.Press(KeyCode.Space, 2);
