@@ -9,7 +9,7 @@ using Xunit;
 public class ChoiceTests
 {
 	// New Game, No; out of the lamp and most of the way right to Dan's couch, which is made usable, then up to it.
-	static GameObject ToDansCouch()
+	internal static GameObject ToDansCouch()
 	{
 		GameObject master = Play.NewGame(Play.Fresh());
 		Play.OutOfTheLamp();

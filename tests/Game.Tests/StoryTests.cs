@@ -131,33 +131,11 @@ public class StoryTests
 	[Fact]
 	public void TheUseKeyOnAUsableStoryObjectInViewAsksToConfirmTheChoice()
 	{
-		GameObject master = Play.NewGame(Play.Fresh());
-		// Out of the lamp and most of the way right to Dan's couch.
-		Play.OutOfTheLamp();
-		Input.Press(KeyCode.D, 170);
-		Engine.Run(190);
-		// Dan's story object is usable once his story clue is seen: two of his books read, then his
-		// thoughts (ReadThoughts, for the human the possess probe is set on).
-		for (int i = 0; i < 2; i++)
-		{
-			Play.Send(master, "DisplayBook", BookOf("Dan", i));
-			Engine.Run(120);
-			Play.Send(master, "HideBook");
-			Engine.Run(400);
-		}
-		master.GetComponent<PlayerInputPoss_Component>().PossObj = GameObject.Find("Dan");
-		ReadThoughts read = new ReadThoughts();
-		read.SetParent(master);
-		read.Start();
-		read.In();
-		Engine.Run(300);
-		Assert.True(GameObject.Find("DanCouch").GetComponent<StoryObject_Component>().Interactive);
-
-		// The ghost walks on up to the couch: the use prompt selects it, and the use key
+		// Dan's story object is usable once his story clue is seen (two of his books read, then his
+		// thoughts); the ghost walks up to the couch: the use prompt selects it, and the use key
 		// (PlayerInput's SpaceSwitch, the whisper) first asks to confirm the choice.
-		Input.Press(KeyCode.D, 60);
-		Engine.Run(80);
-		Assert.Equal("DanCouch", master.GetComponent<PlayerInputUse_Component>().UseObj.name);
+		ChoiceTests.ToDansCouch();
+		Assert.True(GameObject.Find("DanCouch").GetComponent<StoryObject_Component>().Interactive);
 		Assert.Equal("LMB: Select", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
 		Input.Press(KeyCode.Space, 2);
 		Engine.Run(60);
