@@ -1020,6 +1020,7 @@ public class CameraEffects : uScriptLogic
    {
       logic_uScriptAct_SetComponentsVector3_X_15 = local_20_System_Single;
       logic_uScriptAct_SetComponentsVector3_Y_15 = local_18_System_Single;
+      logic_uScriptAct_SetComponentsVector3_Z_15 = logic_uScriptAct_GetComponentsVector3_Z_19;
       logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_15.In( logic_uScriptAct_SetComponentsVector3_X_15, logic_uScriptAct_SetComponentsVector3_Y_15, logic_uScriptAct_SetComponentsVector3_Z_15, out logic_uScriptAct_SetComponentsVector3_OutputVector3_15 );
       this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_10 = logic_uScriptAct_SetComponentsVector3_OutputVector3_15;
 
