@@ -53,9 +53,9 @@ public class EasySaveHelper : MonoBehaviour{
 	}
 
 	void Update(){
-		// Time.time stays the same within a frame, so the write waits until the frame after
+		// Time.unscaledTime stays the same within a frame, so the write waits until the frame after
 		// SaveTheGame, once the signal handlers have filled saveDict.
-		if(_waitingToSave == true && Time.time != _timeSaveSent){
+		if(_waitingToSave == true && Time.unscaledTime != _timeSaveSent){
 			ES2.Save(saveDict, _saveLoc);
 			_waitingToSave = false;
 			if(Application.isEditor){
@@ -63,7 +63,7 @@ public class EasySaveHelper : MonoBehaviour{
 				UpdateEditorDictionary(saveDict);
 			}
 		}
-		if(_waitingToSet == true && Time.time != _timeSettingsSent){
+		if(_waitingToSet == true && Time.unscaledTime != _timeSettingsSent){
 			ES2.Save(settingsDict, _settingsLoc);
 			_waitingToSet = false;
 			if(Application.isEditor){
@@ -97,7 +97,7 @@ public class EasySaveHelper : MonoBehaviour{
 		SaveSpecialValues();
 		GlobalObjects.uScriptReceiver.OnIncomingSignal(GlobalObjects.uScript, "SaveTheGame");
 		_waitingToSave = true;
-		_timeSaveSent = Time.time;
+		_timeSaveSent = Time.unscaledTime;
 		if(Application.isEditor == true){
 			Debug.Log(Time.time.ToString() + ": sending the signal to save the game (this is an editor-only message).");
 		}
@@ -107,7 +107,7 @@ public class EasySaveHelper : MonoBehaviour{
 		settingsDict.Clear();
 		GlobalObjects.uScriptReceiver.OnIncomingSignal(GlobalObjects.uScript, "SaveSettings");
 		_waitingToSet = true;
-		_timeSettingsSent = Time.time;
+		_timeSettingsSent = Time.unscaledTime;
 		if(Application.isEditor == true){
 			Debug.Log(Time.time.ToString() + ": sending the signal to save settings (this is an editor-only message).");
 		}

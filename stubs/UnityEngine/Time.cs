@@ -8,6 +8,7 @@ namespace UnityEngine
 
 		public static float time { get; internal set; }
 		public static float realtimeSinceStartup { get; internal set; }
+		public static float unscaledTime { get { return realtimeSinceStartup; } }
 		public static int frameCount { get; internal set; }
 		public static float timeScale = 1f;
 		public static float fixedDeltaTime = 0.02f;

@@ -79,6 +79,21 @@ public class SaveTests
 	}
 
 	[Fact]
+	public void SettingsSavedWhileTheGameIsPausedAreWrittenAtOnce()
+	{
+		string data = Play.Fresh();
+		Play.Start(data);
+		EasySaveHelper save = GlobalObjects.easySaveHelper;
+		// The menu's pause (MainMenu 270) stops game time.
+		Time.timeScale = 0f;
+		save.SaveSettings();
+		save.AddSettingsData("Brightness", false);
+		Engine.Run(2);
+
+		Assert.Equal("false", Helper(data).loadedDict["Brightness"]);
+	}
+
+	[Fact]
 	public void PreferenceNodesReadTheLoadedValuesOrTheirDefaultAndSaveIntoTheNextSave()
 	{
 		EasySaveHelper save = Helper(Play.Fresh());
