@@ -1050,7 +1050,7 @@ if ( local_Winner_UnityEngine_GameObject_previous != local_Winner_UnityEngine_Ga
    /// <summary>
    /// If the random pick is already in use, Relay_In_74 replaces it with the last entry of the list
    /// and this check runs again. A pick that is free, or has no SearchSpot_Component, is marked in
-   /// use and reported.
+   /// use and reported. A pick that is already the last entry is reported even if it is in use.
    /// </summary>
    private void Relay_In_73()
    {
@@ -1060,7 +1060,9 @@ if ( local_Winner_UnityEngine_GameObject_previous != local_Winner_UnityEngine_Ga
       bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73.False;
       if ( test_0 == true )
       {
-         Relay_In_74();
+         int last_73 = logic_uScriptAct_AccessListGameObject_GameObjectList_47.Length - 1;
+         if ( last_73 >= 0 && logic_uScriptAct_AccessListGameObject_GameObjectList_47[last_73] == local_Winner_UnityEngine_GameObject ) Relay_In_75();
+         else Relay_In_74();
       }
       if ( test_1 == true )
       {
