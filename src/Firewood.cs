@@ -1112,7 +1112,7 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
          {
             Relay_AtIndex_24();
          }
-         if ( test_1 == true)
+         if ( test_1 == true && local_Dex_System_Int32 + 1 < logic_uScriptAct_AccessListString_StringList_15.Length)
          {
             Relay_In_19();
          }
