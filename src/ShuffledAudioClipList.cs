@@ -14,9 +14,9 @@ public class ShuffledAudioClipList : uScriptLogic
    [FriendlyName("In", "")]
    public void In([FriendlyName("SourceList", "")] ref UnityEngine.AudioClip[] SourceList , [FriendlyName("Empty Source?", "")] bool Empty_Source_ , [FriendlyName("Shuffled List", "")] ref UnityEngine.AudioClip[] Shuffled_List )
    {
-      // These field copies are all the run uses afterwards. The ref parameters are never written
-      // back, so callers get both lists only through the Out event's LogicEventArgs, not through
-      // SourceList or Shuffled_List.
+      // These field copies are all the run uses afterwards. The ref parameters are written back
+      // once the run returns, so callers get both lists through SourceList and Shuffled_List as
+      // well as through the Out event's LogicEventArgs.
       external_18 = SourceList;
       external_16 = Empty_Source_;
       external_2 = Shuffled_List;
@@ -25,6 +25,8 @@ public class ShuffledAudioClipList : uScriptLogic
       // count is zero. Each step calls the next directly, so every clip adds about eight nested
       // calls to the stack before Out fires.
       Relay_EmptyList_24();
+      SourceList = external_18;
+      Shuffled_List = external_2;
    }
 
    private void Relay_Connection_0()
@@ -37,8 +39,8 @@ public class ShuffledAudioClipList : uScriptLogic
 
    private void Relay_Connection_3()
    {
-      // With no subscribers the results are dropped, because the event is the only way the lists
-      // leave this object.
+      // With no subscribers no event fires, and the lists leave this object only through the ref
+      // parameters of In.
       if ( Out != null )
       {
          LogicEventArgs ee = new LogicEventArgs();
