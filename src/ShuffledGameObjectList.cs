@@ -281,8 +281,8 @@ public class ShuffledGameObjectList : uScriptLogic
 #pragma warning disable 414
    /// <summary>
    /// Entry point. The whole shuffle, including the Out event, runs synchronously before this
-   /// returns. The ref parameters are never assigned here, so updated arrays reach the caller only
-   /// through the Out event arguments.
+   /// returns. The ref parameters receive the updated arrays on return, as do the Out event
+   /// arguments.
    /// </summary>
    [FriendlyName("In","")]
    public void In([FriendlyName("SourceList","")] ref GameObject[] SourceList, [FriendlyName("Empty Source?","")] bool Empty_Source_, [FriendlyName("Shuffled List","")] ref GameObject[] Shuffled_List)
@@ -295,6 +295,8 @@ public class ShuffledGameObjectList : uScriptLogic
       // The chain starts by clearing the working list, so leftovers from an earlier call cannot
       // mix into this shuffle.
       Relay_EmptyList_4();
+      SourceList = external_27;
+      Shuffled_List = external_2;
    }
    #endregion
 
