@@ -871,9 +871,9 @@ public class TalkTurd : uScriptLogic
         }
         if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_22.Different)
         {
-            // This branch calls EmptyList on the list read from Parent's TalkProbe_Component, with
+            // This branch calls RemoveFromList on the list read from Parent's TalkProbe_Component, with
             // Partner as the target. It writes the result back before the owner is destroyed.
-            Relay_EmptyList_9();
+            Relay_RemoveFromList_9();
         }
     }
     
