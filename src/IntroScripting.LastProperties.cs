@@ -9,21 +9,21 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     void property_Jumping_Detox_ScriptEditor_Parameter_Jumping_161_Set_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_61 = null;
+        PlayerInput_Component component = null;
         // Unity objects overload ==, so a destroyed instance also fails this test and is treated
         // the same as an unset one.
         if ( property_Jumping_Detox_ScriptEditor_Parameter_Instance_161 != null )
         {
-            cls_PlayerInput_Component_61= property_Jumping_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<PlayerInput_Component>();
+            component= property_Jumping_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<PlayerInput_Component>();
         }
         // When the instance is unset or has no PlayerInput_Component, the setter returns without
         // error or log, and the field value is not applied anywhere.
-        if ( null != cls_PlayerInput_Component_61 )
+        if ( null != component )
         {
             // The value comes from the backing field, not from an argument. The graph must assign
             // the Jumping_161 field before calling this, or the previous field value is written
             // again.
-            cls_PlayerInput_Component_61.Jumping = property_Jumping_Detox_ScriptEditor_Parameter_Jumping_161;
+            component.Jumping = property_Jumping_Detox_ScriptEditor_Parameter_Jumping_161;
         }
     }
     /// <summary>
@@ -32,28 +32,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_163_Get_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_63 = null;
+        PlayerInput_Component component = null;
         if ( property_Possessing_Detox_ScriptEditor_Parameter_Instance_163 != null )
         {
-            cls_PlayerInput_Component_63= property_Possessing_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<PlayerInput_Component>();
+            component= property_Possessing_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_63 )
+        if ( null != component )
         {
-            return cls_PlayerInput_Component_63.Possessing;
+            return component.Possessing;
         }
         return (bool)false;
     }
 
     void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_163_Set_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_63 = null;
+        PlayerInput_Component component = null;
         if ( property_Possessing_Detox_ScriptEditor_Parameter_Instance_163 != null )
         {
-            cls_PlayerInput_Component_63= property_Possessing_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<PlayerInput_Component>();
+            component= property_Possessing_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_63 )
+        if ( null != component )
         {
-            cls_PlayerInput_Component_63.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_163;
+            component.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_163;
         }
     }
     /// <summary>
@@ -62,28 +62,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     bool property_Possess_Detox_ScriptEditor_Parameter_Possess_168_Get_Refresh()
     {
-        Training_Component cls_Training_Component_68 = null;
+        Training_Component component = null;
         if ( property_Possess_Detox_ScriptEditor_Parameter_Instance_168 != null )
         {
-            cls_Training_Component_68= property_Possess_Detox_ScriptEditor_Parameter_Instance_168.GetComponent<Training_Component>();
+            component= property_Possess_Detox_ScriptEditor_Parameter_Instance_168.GetComponent<Training_Component>();
         }
-        if ( null != cls_Training_Component_68 )
+        if ( null != component )
         {
-            return cls_Training_Component_68.Possess;
+            return component.Possess;
         }
         return (bool)false;
     }
 
     void property_Possess_Detox_ScriptEditor_Parameter_Possess_168_Set_Refresh()
     {
-        Training_Component cls_Training_Component_68 = null;
+        Training_Component component = null;
         if ( property_Possess_Detox_ScriptEditor_Parameter_Instance_168 != null )
         {
-            cls_Training_Component_68= property_Possess_Detox_ScriptEditor_Parameter_Instance_168.GetComponent<Training_Component>();
+            component= property_Possess_Detox_ScriptEditor_Parameter_Instance_168.GetComponent<Training_Component>();
         }
-        if ( null != cls_Training_Component_68 )
+        if ( null != component )
         {
-            cls_Training_Component_68.Possess = property_Possess_Detox_ScriptEditor_Parameter_Possess_168;
+            component.Possess = property_Possess_Detox_ScriptEditor_Parameter_Possess_168;
         }
     }
     /// <summary>
@@ -93,28 +93,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     bool property_GhostImage_Detox_ScriptEditor_Parameter_GhostImage_169_Get_Refresh()
     {
-        BookSetup_Component cls_BookSetup_Component_69 = null;
+        BookSetup_Component component = null;
         if ( local_147_UnityEngine_GameObject != null )
         {
-            cls_BookSetup_Component_69= local_147_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+            component= local_147_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
         }
-        if ( null != cls_BookSetup_Component_69 )
+        if ( null != component )
         {
-            return cls_BookSetup_Component_69.GhostImage;
+            return component.GhostImage;
         }
         return (bool)false;
     }
 
     void property_GhostImage_Detox_ScriptEditor_Parameter_GhostImage_169_Set_Refresh()
     {
-        BookSetup_Component cls_BookSetup_Component_69 = null;
+        BookSetup_Component component = null;
         if ( local_147_UnityEngine_GameObject != null )
         {
-            cls_BookSetup_Component_69= local_147_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+            component= local_147_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
         }
-        if ( null != cls_BookSetup_Component_69 )
+        if ( null != component )
         {
-            cls_BookSetup_Component_69.GhostImage = property_GhostImage_Detox_ScriptEditor_Parameter_GhostImage_169;
+            component.GhostImage = property_GhostImage_Detox_ScriptEditor_Parameter_GhostImage_169;
         }
     }
     /// <summary>
@@ -123,28 +123,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     bool property_Jumping_Detox_ScriptEditor_Parameter_Jumping_179_Get_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_79 = null;
+        PlayerInput_Component component = null;
         if ( property_Jumping_Detox_ScriptEditor_Parameter_Instance_179 != null )
         {
-            cls_PlayerInput_Component_79= property_Jumping_Detox_ScriptEditor_Parameter_Instance_179.GetComponent<PlayerInput_Component>();
+            component= property_Jumping_Detox_ScriptEditor_Parameter_Instance_179.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_79 )
+        if ( null != component )
         {
-            return cls_PlayerInput_Component_79.Jumping;
+            return component.Jumping;
         }
         return (bool)false;
     }
 
     void property_Jumping_Detox_ScriptEditor_Parameter_Jumping_179_Set_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_79 = null;
+        PlayerInput_Component component = null;
         if ( property_Jumping_Detox_ScriptEditor_Parameter_Instance_179 != null )
         {
-            cls_PlayerInput_Component_79= property_Jumping_Detox_ScriptEditor_Parameter_Instance_179.GetComponent<PlayerInput_Component>();
+            component= property_Jumping_Detox_ScriptEditor_Parameter_Instance_179.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_79 )
+        if ( null != component )
         {
-            cls_PlayerInput_Component_79.Jumping = property_Jumping_Detox_ScriptEditor_Parameter_Jumping_179;
+            component.Jumping = property_Jumping_Detox_ScriptEditor_Parameter_Jumping_179;
         }
     }
     /// <summary>
@@ -154,28 +154,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_182_Get_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_82 = null;
+        PlayerInput_Component component = null;
         if ( property_Possessing_Detox_ScriptEditor_Parameter_Instance_182 != null )
         {
-            cls_PlayerInput_Component_82= property_Possessing_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<PlayerInput_Component>();
+            component= property_Possessing_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_82 )
+        if ( null != component )
         {
-            return cls_PlayerInput_Component_82.Possessing;
+            return component.Possessing;
         }
         return (bool)false;
     }
 
     void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_182_Set_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_82 = null;
+        PlayerInput_Component component = null;
         if ( property_Possessing_Detox_ScriptEditor_Parameter_Instance_182 != null )
         {
-            cls_PlayerInput_Component_82= property_Possessing_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<PlayerInput_Component>();
+            component= property_Possessing_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_82 )
+        if ( null != component )
         {
-            cls_PlayerInput_Component_82.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_182;
+            component.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_182;
         }
     }
     /// <summary>
@@ -184,14 +184,14 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     float property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_187_Get_Refresh()
     {
-        Reading_Component cls_Reading_Component_87 = null;
+        Reading_Component component = null;
         if ( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_187 != null )
         {
-            cls_Reading_Component_87= property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_187.GetComponent<Reading_Component>();
+            component= property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_187.GetComponent<Reading_Component>();
         }
-        if ( null != cls_Reading_Component_87 )
+        if ( null != component )
         {
-            return cls_Reading_Component_87.TitleTypeMaxDelay;
+            return component.TitleTypeMaxDelay;
         }
         return (float)0f;
     }
@@ -202,14 +202,14 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     void property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_187_Set_Refresh()
     {
-        Reading_Component cls_Reading_Component_87 = null;
+        Reading_Component component = null;
         if ( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_187 != null )
         {
-            cls_Reading_Component_87= property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_187.GetComponent<Reading_Component>();
+            component= property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_187.GetComponent<Reading_Component>();
         }
-        if ( null != cls_Reading_Component_87 )
+        if ( null != component )
         {
-            cls_Reading_Component_87.TitleTypeMaxDelay = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_187;
+            component.TitleTypeMaxDelay = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_187;
         }
     }
     /// <summary>
@@ -218,28 +218,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     float property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_188_Get_Refresh()
     {
-        Reading_Component cls_Reading_Component_88 = null;
+        Reading_Component component = null;
         if ( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_188 != null )
         {
-            cls_Reading_Component_88= property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<Reading_Component>();
+            component= property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<Reading_Component>();
         }
-        if ( null != cls_Reading_Component_88 )
+        if ( null != component )
         {
-            return cls_Reading_Component_88.TitleTypeMinDelay;
+            return component.TitleTypeMinDelay;
         }
         return (float)0f;
     }
 
     void property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_188_Set_Refresh()
     {
-        Reading_Component cls_Reading_Component_88 = null;
+        Reading_Component component = null;
         if ( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_188 != null )
         {
-            cls_Reading_Component_88= property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<Reading_Component>();
+            component= property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<Reading_Component>();
         }
-        if ( null != cls_Reading_Component_88 )
+        if ( null != component )
         {
-            cls_Reading_Component_88.TitleTypeMinDelay = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_188;
+            component.TitleTypeMinDelay = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_188;
         }
     }
     /// <summary>
@@ -248,30 +248,30 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     string property_text_Detox_ScriptEditor_Parameter_text_190_Get_Refresh()
     {
-        UILabel cls_UILabel_90 = null;
+        UILabel component = null;
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_190 != null )
         {
-            cls_UILabel_90= property_text_Detox_ScriptEditor_Parameter_Instance_190.GetComponent<UILabel>();
+            component= property_text_Detox_ScriptEditor_Parameter_Instance_190.GetComponent<UILabel>();
         }
-        if ( null != cls_UILabel_90 )
+        if ( null != component )
         {
-            return cls_UILabel_90.text;
+            return component.text;
         }
         return (string)string.Empty;
     }
 
     void property_text_Detox_ScriptEditor_Parameter_text_190_Set_Refresh()
     {
-        UILabel cls_UILabel_90 = null;
+        UILabel component = null;
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_190 != null )
         {
-            cls_UILabel_90= property_text_Detox_ScriptEditor_Parameter_Instance_190.GetComponent<UILabel>();
+            component= property_text_Detox_ScriptEditor_Parameter_Instance_190.GetComponent<UILabel>();
         }
-        if ( null != cls_UILabel_90 )
+        if ( null != component )
         {
             // This assigns NGUI's UILabel.text on every call, even when the new text equals the
             // current one.
-            cls_UILabel_90.text = property_text_Detox_ScriptEditor_Parameter_text_190;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_190;
         }
     }
     /// <summary>
@@ -281,14 +281,14 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     bool property_PlayerIn_Detox_ScriptEditor_Parameter_PlayerIn_199_Get_Refresh()
     {
-        VolumeTrigger_Component cls_VolumeTrigger_Component_99 = null;
+        VolumeTrigger_Component component = null;
         if ( local_198_UnityEngine_GameObject != null )
         {
-            cls_VolumeTrigger_Component_99= local_198_UnityEngine_GameObject.GetComponent<VolumeTrigger_Component>();
+            component= local_198_UnityEngine_GameObject.GetComponent<VolumeTrigger_Component>();
         }
-        if ( null != cls_VolumeTrigger_Component_99 )
+        if ( null != component )
         {
-            return cls_VolumeTrigger_Component_99.PlayerIn;
+            return component.PlayerIn;
         }
         return (bool)false;
     }
@@ -299,14 +299,14 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     void property_PlayerIn_Detox_ScriptEditor_Parameter_PlayerIn_199_Set_Refresh()
     {
-        VolumeTrigger_Component cls_VolumeTrigger_Component_99 = null;
+        VolumeTrigger_Component component = null;
         if ( local_198_UnityEngine_GameObject != null )
         {
-            cls_VolumeTrigger_Component_99= local_198_UnityEngine_GameObject.GetComponent<VolumeTrigger_Component>();
+            component= local_198_UnityEngine_GameObject.GetComponent<VolumeTrigger_Component>();
         }
-        if ( null != cls_VolumeTrigger_Component_99 )
+        if ( null != component )
         {
-            cls_VolumeTrigger_Component_99.PlayerIn = property_PlayerIn_Detox_ScriptEditor_Parameter_PlayerIn_199;
+            component.PlayerIn = property_PlayerIn_Detox_ScriptEditor_Parameter_PlayerIn_199;
         }
     }
     /// <summary>
@@ -315,160 +315,160 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     bool property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_203_Get_Refresh()
     {
-        Narrative_Component cls_Narrative_Component_103 = null;
+        Narrative_Component component = null;
         if ( property_Cutscene_Detox_ScriptEditor_Parameter_Instance_203 != null )
         {
-            cls_Narrative_Component_103= property_Cutscene_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<Narrative_Component>();
+            component= property_Cutscene_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<Narrative_Component>();
         }
-        if ( null != cls_Narrative_Component_103 )
+        if ( null != component )
         {
-            return cls_Narrative_Component_103.Cutscene;
+            return component.Cutscene;
         }
         return (bool)false;
     }
 
     void property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_203_Set_Refresh()
     {
-        Narrative_Component cls_Narrative_Component_103 = null;
+        Narrative_Component component = null;
         if ( property_Cutscene_Detox_ScriptEditor_Parameter_Instance_203 != null )
         {
-            cls_Narrative_Component_103= property_Cutscene_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<Narrative_Component>();
+            component= property_Cutscene_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<Narrative_Component>();
         }
-        if ( null != cls_Narrative_Component_103 )
+        if ( null != component )
         {
             // This writes the Cutscene flag only. Anything that reacts to the flag lives in
             // Narrative_Component, outside this method.
-            cls_Narrative_Component_103.Cutscene = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_203;
+            component.Cutscene = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_203;
         }
     }
     float property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_205_Get_Refresh()
     {
-        Reading_Component cls_Reading_Component_105 = null;
+        Reading_Component component = null;
         if ( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_205 != null )
         {
-            cls_Reading_Component_105= property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_205.GetComponent<Reading_Component>();
+            component= property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_205.GetComponent<Reading_Component>();
         }
-        if ( null != cls_Reading_Component_105 )
+        if ( null != component )
         {
-            return cls_Reading_Component_105.TitleTypeMinDelay;
+            return component.TitleTypeMinDelay;
         }
         return (float)0f;
     }
 
     void property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_205_Set_Refresh()
     {
-        Reading_Component cls_Reading_Component_105 = null;
+        Reading_Component component = null;
         if ( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_205 != null )
         {
-            cls_Reading_Component_105= property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_205.GetComponent<Reading_Component>();
+            component= property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_205.GetComponent<Reading_Component>();
         }
-        if ( null != cls_Reading_Component_105 )
+        if ( null != component )
         {
-            cls_Reading_Component_105.TitleTypeMinDelay = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_205;
+            component.TitleTypeMinDelay = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_205;
         }
     }
     float property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_207_Get_Refresh()
     {
-        Reading_Component cls_Reading_Component_107 = null;
+        Reading_Component component = null;
         if ( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_207 != null )
         {
-            cls_Reading_Component_107= property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_207.GetComponent<Reading_Component>();
+            component= property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_207.GetComponent<Reading_Component>();
         }
-        if ( null != cls_Reading_Component_107 )
+        if ( null != component )
         {
-            return cls_Reading_Component_107.TitleTypeMaxDelay;
+            return component.TitleTypeMaxDelay;
         }
         return (float)0f;
     }
 
     void property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_207_Set_Refresh()
     {
-        Reading_Component cls_Reading_Component_107 = null;
+        Reading_Component component = null;
         if ( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_207 != null )
         {
-            cls_Reading_Component_107= property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_207.GetComponent<Reading_Component>();
+            component= property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_207.GetComponent<Reading_Component>();
         }
-        if ( null != cls_Reading_Component_107 )
+        if ( null != component )
         {
-            cls_Reading_Component_107.TitleTypeMaxDelay = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_207;
+            component.TitleTypeMaxDelay = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_207;
         }
     }
     string property_text_Detox_ScriptEditor_Parameter_text_210_Get_Refresh()
     {
-        UILabel cls_UILabel_110 = null;
+        UILabel component = null;
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_210 != null )
         {
-            cls_UILabel_110= property_text_Detox_ScriptEditor_Parameter_Instance_210.GetComponent<UILabel>();
+            component= property_text_Detox_ScriptEditor_Parameter_Instance_210.GetComponent<UILabel>();
         }
-        if ( null != cls_UILabel_110 )
+        if ( null != component )
         {
-            return cls_UILabel_110.text;
+            return component.text;
         }
         return (string)string.Empty;
     }
 
     void property_text_Detox_ScriptEditor_Parameter_text_210_Set_Refresh()
     {
-        UILabel cls_UILabel_110 = null;
+        UILabel component = null;
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_210 != null )
         {
-            cls_UILabel_110= property_text_Detox_ScriptEditor_Parameter_Instance_210.GetComponent<UILabel>();
+            component= property_text_Detox_ScriptEditor_Parameter_Instance_210.GetComponent<UILabel>();
         }
-        if ( null != cls_UILabel_110 )
+        if ( null != component )
         {
-            cls_UILabel_110.text = property_text_Detox_ScriptEditor_Parameter_text_210;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_210;
         }
     }
     string property_text_Detox_ScriptEditor_Parameter_text_215_Get_Refresh()
     {
-        UILabel cls_UILabel_115 = null;
+        UILabel component = null;
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_215 != null )
         {
-            cls_UILabel_115= property_text_Detox_ScriptEditor_Parameter_Instance_215.GetComponent<UILabel>();
+            component= property_text_Detox_ScriptEditor_Parameter_Instance_215.GetComponent<UILabel>();
         }
-        if ( null != cls_UILabel_115 )
+        if ( null != component )
         {
-            return cls_UILabel_115.text;
+            return component.text;
         }
         return (string)string.Empty;
     }
 
     void property_text_Detox_ScriptEditor_Parameter_text_215_Set_Refresh()
     {
-        UILabel cls_UILabel_115 = null;
+        UILabel component = null;
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_215 != null )
         {
-            cls_UILabel_115= property_text_Detox_ScriptEditor_Parameter_Instance_215.GetComponent<UILabel>();
+            component= property_text_Detox_ScriptEditor_Parameter_Instance_215.GetComponent<UILabel>();
         }
-        if ( null != cls_UILabel_115 )
+        if ( null != component )
         {
-            cls_UILabel_115.text = property_text_Detox_ScriptEditor_Parameter_text_215;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_215;
         }
     }
     string property_text_Detox_ScriptEditor_Parameter_text_216_Get_Refresh()
     {
-        UILabel cls_UILabel_116 = null;
+        UILabel component = null;
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_216 != null )
         {
-            cls_UILabel_116= property_text_Detox_ScriptEditor_Parameter_Instance_216.GetComponent<UILabel>();
+            component= property_text_Detox_ScriptEditor_Parameter_Instance_216.GetComponent<UILabel>();
         }
-        if ( null != cls_UILabel_116 )
+        if ( null != component )
         {
-            return cls_UILabel_116.text;
+            return component.text;
         }
         return (string)string.Empty;
     }
 
     void property_text_Detox_ScriptEditor_Parameter_text_216_Set_Refresh()
     {
-        UILabel cls_UILabel_116 = null;
+        UILabel component = null;
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_216 != null )
         {
-            cls_UILabel_116= property_text_Detox_ScriptEditor_Parameter_Instance_216.GetComponent<UILabel>();
+            component= property_text_Detox_ScriptEditor_Parameter_Instance_216.GetComponent<UILabel>();
         }
-        if ( null != cls_UILabel_116 )
+        if ( null != component )
         {
-            cls_UILabel_116.text = property_text_Detox_ScriptEditor_Parameter_text_216;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_216;
         }
     }
     /// <summary>
@@ -477,14 +477,14 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_219_Get_Refresh()
     {
-        UnityEngine.Transform cls_Transform_119 = null;
+        UnityEngine.Transform component = null;
         if ( property_position_Detox_ScriptEditor_Parameter_Instance_219 != null )
         {
-            cls_Transform_119= property_position_Detox_ScriptEditor_Parameter_Instance_219.GetComponent<UnityEngine.Transform>();
+            component= property_position_Detox_ScriptEditor_Parameter_Instance_219.GetComponent<UnityEngine.Transform>();
         }
-        if ( null != cls_Transform_119 )
+        if ( null != component )
         {
-            return cls_Transform_119.position;
+            return component.position;
         }
         // Every GameObject has a Transform, so this fallback is reached only when the instance
         // itself is missing or destroyed. Vector3.zero is also the world origin, so a missing
@@ -494,14 +494,14 @@ public partial class IntroScripting	: uScriptLogic
 
     void property_position_Detox_ScriptEditor_Parameter_position_219_Set_Refresh()
     {
-        UnityEngine.Transform cls_Transform_119 = null;
+        UnityEngine.Transform component = null;
         if ( property_position_Detox_ScriptEditor_Parameter_Instance_219 != null )
         {
-            cls_Transform_119= property_position_Detox_ScriptEditor_Parameter_Instance_219.GetComponent<UnityEngine.Transform>();
+            component= property_position_Detox_ScriptEditor_Parameter_Instance_219.GetComponent<UnityEngine.Transform>();
         }
-        if ( null != cls_Transform_119 )
+        if ( null != component )
         {
-            cls_Transform_119.position = property_position_Detox_ScriptEditor_Parameter_position_219;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_219;
         }
     }
     /// <summary>
@@ -510,28 +510,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_220_Get_Refresh()
     {
-        UnityEngine.Transform cls_Transform_120 = null;
+        UnityEngine.Transform component = null;
         if ( property_position_Detox_ScriptEditor_Parameter_Instance_220 != null )
         {
-            cls_Transform_120= property_position_Detox_ScriptEditor_Parameter_Instance_220.GetComponent<UnityEngine.Transform>();
+            component= property_position_Detox_ScriptEditor_Parameter_Instance_220.GetComponent<UnityEngine.Transform>();
         }
-        if ( null != cls_Transform_120 )
+        if ( null != component )
         {
-            return cls_Transform_120.position;
+            return component.position;
         }
         return UnityEngine.Vector3.zero;
     }
 
     void property_position_Detox_ScriptEditor_Parameter_position_220_Set_Refresh()
     {
-        UnityEngine.Transform cls_Transform_120 = null;
+        UnityEngine.Transform component = null;
         if ( property_position_Detox_ScriptEditor_Parameter_Instance_220 != null )
         {
-            cls_Transform_120= property_position_Detox_ScriptEditor_Parameter_Instance_220.GetComponent<UnityEngine.Transform>();
+            component= property_position_Detox_ScriptEditor_Parameter_Instance_220.GetComponent<UnityEngine.Transform>();
         }
-        if ( null != cls_Transform_120 )
+        if ( null != component )
         {
-            cls_Transform_120.position = property_position_Detox_ScriptEditor_Parameter_position_220;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_220;
         }
     }
     /// <summary>
@@ -540,30 +540,30 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     UnityEngine.AudioClip property_DoorOpen_Detox_ScriptEditor_Parameter_DoorOpen_232_Get_Refresh()
     {
-        LoadSFX_Component cls_LoadSFX_Component_132 = null;
+        LoadSFX_Component component = null;
         if ( property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_232 != null )
         {
-            cls_LoadSFX_Component_132= property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_232.GetComponent<LoadSFX_Component>();
+            component= property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_232.GetComponent<LoadSFX_Component>();
         }
-        if ( null != cls_LoadSFX_Component_132 )
+        if ( null != component )
         {
-            return cls_LoadSFX_Component_132.DoorOpen;
+            return component.DoorOpen;
         }
         return null;
     }
 
     void property_DoorOpen_Detox_ScriptEditor_Parameter_DoorOpen_232_Set_Refresh()
     {
-        LoadSFX_Component cls_LoadSFX_Component_132 = null;
+        LoadSFX_Component component = null;
         if ( property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_232 != null )
         {
-            cls_LoadSFX_Component_132= property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_232.GetComponent<LoadSFX_Component>();
+            component= property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_232.GetComponent<LoadSFX_Component>();
         }
-        if ( null != cls_LoadSFX_Component_132 )
+        if ( null != component )
         {
             // If the field holds null, this clears the DoorOpen clip on the component rather than
             // leaving the old one.
-            cls_LoadSFX_Component_132.DoorOpen = property_DoorOpen_Detox_ScriptEditor_Parameter_DoorOpen_232;
+            component.DoorOpen = property_DoorOpen_Detox_ScriptEditor_Parameter_DoorOpen_232;
         }
     }
     /// <summary>
@@ -572,28 +572,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     UnityEngine.AudioClip property_DoorClose_Detox_ScriptEditor_Parameter_DoorClose_234_Get_Refresh()
     {
-        LoadSFX_Component cls_LoadSFX_Component_134 = null;
+        LoadSFX_Component component = null;
         if ( property_DoorClose_Detox_ScriptEditor_Parameter_Instance_234 != null )
         {
-            cls_LoadSFX_Component_134= property_DoorClose_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<LoadSFX_Component>();
+            component= property_DoorClose_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<LoadSFX_Component>();
         }
-        if ( null != cls_LoadSFX_Component_134 )
+        if ( null != component )
         {
-            return cls_LoadSFX_Component_134.DoorClose;
+            return component.DoorClose;
         }
         return null;
     }
 
     void property_DoorClose_Detox_ScriptEditor_Parameter_DoorClose_234_Set_Refresh()
     {
-        LoadSFX_Component cls_LoadSFX_Component_134 = null;
+        LoadSFX_Component component = null;
         if ( property_DoorClose_Detox_ScriptEditor_Parameter_Instance_234 != null )
         {
-            cls_LoadSFX_Component_134= property_DoorClose_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<LoadSFX_Component>();
+            component= property_DoorClose_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<LoadSFX_Component>();
         }
-        if ( null != cls_LoadSFX_Component_134 )
+        if ( null != component )
         {
-            cls_LoadSFX_Component_134.DoorClose = property_DoorClose_Detox_ScriptEditor_Parameter_DoorClose_234;
+            component.DoorClose = property_DoorClose_Detox_ScriptEditor_Parameter_DoorClose_234;
         }
     }
     /// <summary>
@@ -602,54 +602,54 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     bool property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_242_Get_Refresh()
     {
-        PlayerScript_Component cls_PlayerScript_Component_142 = null;
+        PlayerScript_Component component = null;
         if ( property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_242 != null )
         {
-            cls_PlayerScript_Component_142= property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_242.GetComponent<PlayerScript_Component>();
+            component= property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_242.GetComponent<PlayerScript_Component>();
         }
-        if ( null != cls_PlayerScript_Component_142 )
+        if ( null != component )
         {
-            return cls_PlayerScript_Component_142.ChapterIntroComplete;
+            return component.ChapterIntroComplete;
         }
         return (bool)false;
     }
 
     void property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_242_Set_Refresh()
     {
-        PlayerScript_Component cls_PlayerScript_Component_142 = null;
+        PlayerScript_Component component = null;
         if ( property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_242 != null )
         {
-            cls_PlayerScript_Component_142= property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_242.GetComponent<PlayerScript_Component>();
+            component= property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_242.GetComponent<PlayerScript_Component>();
         }
-        if ( null != cls_PlayerScript_Component_142 )
+        if ( null != component )
         {
-            cls_PlayerScript_Component_142.ChapterIntroComplete = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_242;
+            component.ChapterIntroComplete = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_242;
         }
     }
     bool property_Emerged_Detox_ScriptEditor_Parameter_Emerged_244_Get_Refresh()
     {
-        PlayerScript_Component cls_PlayerScript_Component_144 = null;
+        PlayerScript_Component component = null;
         if ( property_Emerged_Detox_ScriptEditor_Parameter_Instance_244 != null )
         {
-            cls_PlayerScript_Component_144= property_Emerged_Detox_ScriptEditor_Parameter_Instance_244.GetComponent<PlayerScript_Component>();
+            component= property_Emerged_Detox_ScriptEditor_Parameter_Instance_244.GetComponent<PlayerScript_Component>();
         }
-        if ( null != cls_PlayerScript_Component_144 )
+        if ( null != component )
         {
-            return cls_PlayerScript_Component_144.Emerged;
+            return component.Emerged;
         }
         return (bool)false;
     }
 
     void property_Emerged_Detox_ScriptEditor_Parameter_Emerged_244_Set_Refresh()
     {
-        PlayerScript_Component cls_PlayerScript_Component_144 = null;
+        PlayerScript_Component component = null;
         if ( property_Emerged_Detox_ScriptEditor_Parameter_Instance_244 != null )
         {
-            cls_PlayerScript_Component_144= property_Emerged_Detox_ScriptEditor_Parameter_Instance_244.GetComponent<PlayerScript_Component>();
+            component= property_Emerged_Detox_ScriptEditor_Parameter_Instance_244.GetComponent<PlayerScript_Component>();
         }
-        if ( null != cls_PlayerScript_Component_144 )
+        if ( null != component )
         {
-            cls_PlayerScript_Component_144.Emerged = property_Emerged_Detox_ScriptEditor_Parameter_Emerged_244;
+            component.Emerged = property_Emerged_Detox_ScriptEditor_Parameter_Emerged_244;
         }
     }
     /// <summary>
@@ -657,55 +657,55 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     bool property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_246_Get_Refresh()
     {
-        SaveAndLoad_Component cls_SaveAndLoad_Component_146 = null;
+        SaveAndLoad_Component component = null;
         if ( property_SavePurge_Detox_ScriptEditor_Parameter_Instance_246 != null )
         {
-            cls_SaveAndLoad_Component_146= property_SavePurge_Detox_ScriptEditor_Parameter_Instance_246.GetComponent<SaveAndLoad_Component>();
+            component= property_SavePurge_Detox_ScriptEditor_Parameter_Instance_246.GetComponent<SaveAndLoad_Component>();
         }
-        if ( null != cls_SaveAndLoad_Component_146 )
+        if ( null != component )
         {
-            return cls_SaveAndLoad_Component_146.SavePurge;
+            return component.SavePurge;
         }
         return (bool)false;
     }
 
     void property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_246_Set_Refresh()
     {
-        SaveAndLoad_Component cls_SaveAndLoad_Component_146 = null;
+        SaveAndLoad_Component component = null;
         if ( property_SavePurge_Detox_ScriptEditor_Parameter_Instance_246 != null )
         {
-            cls_SaveAndLoad_Component_146= property_SavePurge_Detox_ScriptEditor_Parameter_Instance_246.GetComponent<SaveAndLoad_Component>();
+            component= property_SavePurge_Detox_ScriptEditor_Parameter_Instance_246.GetComponent<SaveAndLoad_Component>();
         }
-        if ( null != cls_SaveAndLoad_Component_146 )
+        if ( null != component )
         {
             // This only assigns the SavePurge flag. The method itself makes no Easy Save calls.
-            cls_SaveAndLoad_Component_146.SavePurge = property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_246;
+            component.SavePurge = property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_246;
         }
     }
     bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_252_Get_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_152 = null;
+        PlayerInput_Component component = null;
         if ( property_Possessing_Detox_ScriptEditor_Parameter_Instance_252 != null )
         {
-            cls_PlayerInput_Component_152= property_Possessing_Detox_ScriptEditor_Parameter_Instance_252.GetComponent<PlayerInput_Component>();
+            component= property_Possessing_Detox_ScriptEditor_Parameter_Instance_252.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_152 )
+        if ( null != component )
         {
-            return cls_PlayerInput_Component_152.Possessing;
+            return component.Possessing;
         }
         return (bool)false;
     }
 
     void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_252_Set_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_152 = null;
+        PlayerInput_Component component = null;
         if ( property_Possessing_Detox_ScriptEditor_Parameter_Instance_252 != null )
         {
-            cls_PlayerInput_Component_152= property_Possessing_Detox_ScriptEditor_Parameter_Instance_252.GetComponent<PlayerInput_Component>();
+            component= property_Possessing_Detox_ScriptEditor_Parameter_Instance_252.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_152 )
+        if ( null != component )
         {
-            cls_PlayerInput_Component_152.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_252;
+            component.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_252;
         }
     }
     /// <summary>
@@ -715,28 +715,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     UnityEngine.Vector3 property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_253_Get_Refresh()
     {
-        Possessable_Component cls_Possessable_Component_153 = null;
+        Possessable_Component component = null;
         if ( local_257_UnityEngine_GameObject != null )
         {
-            cls_Possessable_Component_153= local_257_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+            component= local_257_UnityEngine_GameObject.GetComponent<Possessable_Component>();
         }
-        if ( null != cls_Possessable_Component_153 )
+        if ( null != component )
         {
-            return cls_Possessable_Component_153.OrigPos;
+            return component.OrigPos;
         }
         return UnityEngine.Vector3.zero;
     }
 
     void property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_253_Set_Refresh()
     {
-        Possessable_Component cls_Possessable_Component_153 = null;
+        Possessable_Component component = null;
         if ( local_257_UnityEngine_GameObject != null )
         {
-            cls_Possessable_Component_153= local_257_UnityEngine_GameObject.GetComponent<Possessable_Component>();
+            component= local_257_UnityEngine_GameObject.GetComponent<Possessable_Component>();
         }
-        if ( null != cls_Possessable_Component_153 )
+        if ( null != component )
         {
-            cls_Possessable_Component_153.OrigPos = property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_253;
+            component.OrigPos = property_OrigPos_Detox_ScriptEditor_Parameter_OrigPos_253;
         }
     }
     /// <summary>
@@ -745,28 +745,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_254_Get_Refresh()
     {
-        UnityEngine.Transform cls_Transform_154 = null;
+        UnityEngine.Transform component = null;
         if ( local_257_UnityEngine_GameObject != null )
         {
-            cls_Transform_154= local_257_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+            component= local_257_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
         }
-        if ( null != cls_Transform_154 )
+        if ( null != component )
         {
-            return cls_Transform_154.position;
+            return component.position;
         }
         return UnityEngine.Vector3.zero;
     }
 
     void property_position_Detox_ScriptEditor_Parameter_position_254_Set_Refresh()
     {
-        UnityEngine.Transform cls_Transform_154 = null;
+        UnityEngine.Transform component = null;
         if ( local_257_UnityEngine_GameObject != null )
         {
-            cls_Transform_154= local_257_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+            component= local_257_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
         }
-        if ( null != cls_Transform_154 )
+        if ( null != component )
         {
-            cls_Transform_154.position = property_position_Detox_ScriptEditor_Parameter_position_254;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_254;
         }
     }
     /// <summary>
@@ -775,30 +775,30 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     UnityEngine.GameObject property_PossCurrent_Detox_ScriptEditor_Parameter_PossCurrent_256_Get_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_156 = null;
+        PlayerInput_Component component = null;
         if ( property_PossCurrent_Detox_ScriptEditor_Parameter_Instance_256 != null )
         {
-            cls_PlayerInput_Component_156= property_PossCurrent_Detox_ScriptEditor_Parameter_Instance_256.GetComponent<PlayerInput_Component>();
+            component= property_PossCurrent_Detox_ScriptEditor_Parameter_Instance_256.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_156 )
+        if ( null != component )
         {
-            return cls_PlayerInput_Component_156.PossCurrent;
+            return component.PossCurrent;
         }
         return null;
     }
 
     void property_PossCurrent_Detox_ScriptEditor_Parameter_PossCurrent_256_Set_Refresh()
     {
-        PlayerInput_Component cls_PlayerInput_Component_156 = null;
+        PlayerInput_Component component = null;
         if ( property_PossCurrent_Detox_ScriptEditor_Parameter_Instance_256 != null )
         {
-            cls_PlayerInput_Component_156= property_PossCurrent_Detox_ScriptEditor_Parameter_Instance_256.GetComponent<PlayerInput_Component>();
+            component= property_PossCurrent_Detox_ScriptEditor_Parameter_Instance_256.GetComponent<PlayerInput_Component>();
         }
-        if ( null != cls_PlayerInput_Component_156 )
+        if ( null != component )
         {
             // This stores a reference to a GameObject, not a copy. If that object is later
             // destroyed, PossCurrent compares equal to null under Unity's rules.
-            cls_PlayerInput_Component_156.PossCurrent = property_PossCurrent_Detox_ScriptEditor_Parameter_PossCurrent_256;
+            component.PossCurrent = property_PossCurrent_Detox_ScriptEditor_Parameter_PossCurrent_256;
         }
     }
     /// <summary>
@@ -807,28 +807,28 @@ public partial class IntroScripting	: uScriptLogic
     /// </summary>
     UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_262_Get_Refresh()
     {
-        UnityEngine.Transform cls_Transform_162 = null;
+        UnityEngine.Transform component = null;
         if ( property_position_Detox_ScriptEditor_Parameter_Instance_262 != null )
         {
-            cls_Transform_162= property_position_Detox_ScriptEditor_Parameter_Instance_262.GetComponent<UnityEngine.Transform>();
+            component= property_position_Detox_ScriptEditor_Parameter_Instance_262.GetComponent<UnityEngine.Transform>();
         }
-        if ( null != cls_Transform_162 )
+        if ( null != component )
         {
-            return cls_Transform_162.position;
+            return component.position;
         }
         return UnityEngine.Vector3.zero;
     }
 
     void property_position_Detox_ScriptEditor_Parameter_position_262_Set_Refresh()
     {
-        UnityEngine.Transform cls_Transform_162 = null;
+        UnityEngine.Transform component = null;
         if ( property_position_Detox_ScriptEditor_Parameter_Instance_262 != null )
         {
-            cls_Transform_162= property_position_Detox_ScriptEditor_Parameter_Instance_262.GetComponent<UnityEngine.Transform>();
+            component= property_position_Detox_ScriptEditor_Parameter_Instance_262.GetComponent<UnityEngine.Transform>();
         }
-        if ( null != cls_Transform_162 )
+        if ( null != component )
         {
-            cls_Transform_162.position = property_position_Detox_ScriptEditor_Parameter_position_262;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_262;
         }
     }
 }

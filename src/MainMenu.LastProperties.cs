@@ -10,7 +10,7 @@ public partial class MainMenu : uScriptLogic
     
     void property_VisWorking_Detox_ScriptEditor_Parameter_VisWorking_312_Set_Refresh()
     {
-        PlayerScript_Component Comp = (PlayerScript_Component)null;
+        PlayerScript_Component component = (PlayerScript_Component)null;
         // Casting to UnityEngine.Object makes this comparison use Unity's equality, which also
         // treats a destroyed object as null. A torn-down instance is skipped here instead of
         // causing an exception in GetComponent.
@@ -19,13 +19,13 @@ public partial class MainMenu : uScriptLogic
                 // The component is looked up again on every call with no caching. This picks up a
                 // component added or removed since the last refresh, at the cost of one lookup per
                 // call.
-                Comp = (PlayerScript_Component)this.property_VisWorking_Detox_ScriptEditor_Parameter_Instance_312.GetComponent(typeof(PlayerScript_Component));
+                component = (PlayerScript_Component)this.property_VisWorking_Detox_ScriptEditor_Parameter_Instance_312.GetComponent(typeof(PlayerScript_Component));
             }
         // If the instance has no PlayerScript_Component, the value is dropped without any error
         // and VisWorking keeps whatever it held before.
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.VisWorking = this.property_VisWorking_Detox_ScriptEditor_Parameter_VisWorking_312;
+                component.VisWorking = this.property_VisWorking_Detox_ScriptEditor_Parameter_VisWorking_312;
             }
     }
     
@@ -36,14 +36,14 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_315_Get_Refresh()
     {
-        PlayerInput_Component Comp = (PlayerInput_Component)null;
+        PlayerInput_Component component = (PlayerInput_Component)null;
         if (null != (UnityEngine.Object)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_315)
             {
-                Comp = (PlayerInput_Component)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_315.GetComponent(typeof(PlayerInput_Component));
+                component = (PlayerInput_Component)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_315.GetComponent(typeof(PlayerInput_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.InputEnabled;
+                return component.InputEnabled;
             }
         return (bool)false;
     }
@@ -54,14 +54,14 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_315_Set_Refresh()
     {
-        PlayerInput_Component Comp = (PlayerInput_Component)null;
+        PlayerInput_Component component = (PlayerInput_Component)null;
         if (null != (UnityEngine.Object)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_315)
             {
-                Comp = (PlayerInput_Component)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_315.GetComponent(typeof(PlayerInput_Component));
+                component = (PlayerInput_Component)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_315.GetComponent(typeof(PlayerInput_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.InputEnabled = this.property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_315;
+                component.InputEnabled = this.property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_315;
             }
     }
     
@@ -71,28 +71,28 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_322_Get_Refresh()
     {
-        PlayerInput_Component Comp = (PlayerInput_Component)null;
+        PlayerInput_Component component = (PlayerInput_Component)null;
         if (null != (UnityEngine.Object)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_322)
             {
-                Comp = (PlayerInput_Component)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_322.GetComponent(typeof(PlayerInput_Component));
+                component = (PlayerInput_Component)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_322.GetComponent(typeof(PlayerInput_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.InputEnabled;
+                return component.InputEnabled;
             }
         return (bool)false;
     }
     
     void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_322_Set_Refresh()
     {
-        PlayerInput_Component Comp = (PlayerInput_Component)null;
+        PlayerInput_Component component = (PlayerInput_Component)null;
         if (null != (UnityEngine.Object)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_322)
             {
-                Comp = (PlayerInput_Component)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_322.GetComponent(typeof(PlayerInput_Component));
+                component = (PlayerInput_Component)this.property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_322.GetComponent(typeof(PlayerInput_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.InputEnabled = this.property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_322;
+                component.InputEnabled = this.property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_322;
             }
     }
     
@@ -102,28 +102,28 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     bool property_Rolling_Detox_ScriptEditor_Parameter_Rolling_327_Get_Refresh()
     {
-        Credits_Component Comp = (Credits_Component)null;
+        Credits_Component component = (Credits_Component)null;
         if (null != (UnityEngine.Object)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_327)
             {
-                Comp = (Credits_Component)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_327.GetComponent(typeof(Credits_Component));
+                component = (Credits_Component)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_327.GetComponent(typeof(Credits_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.Rolling;
+                return component.Rolling;
             }
         return (bool)false;
     }
     
     void property_Rolling_Detox_ScriptEditor_Parameter_Rolling_327_Set_Refresh()
     {
-        Credits_Component Comp = (Credits_Component)null;
+        Credits_Component component = (Credits_Component)null;
         if (null != (UnityEngine.Object)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_327)
             {
-                Comp = (Credits_Component)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_327.GetComponent(typeof(Credits_Component));
+                component = (Credits_Component)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_327.GetComponent(typeof(Credits_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.Rolling = this.property_Rolling_Detox_ScriptEditor_Parameter_Rolling_327;
+                component.Rolling = this.property_Rolling_Detox_ScriptEditor_Parameter_Rolling_327;
             }
     }
     
@@ -133,28 +133,28 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     bool property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_329_Get_Refresh()
     {
-        IntroScripting_Component Comp = (IntroScripting_Component)null;
+        IntroScripting_Component component = (IntroScripting_Component)null;
         if (null != (UnityEngine.Object)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_329)
             {
-                Comp = (IntroScripting_Component)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_329.GetComponent(typeof(IntroScripting_Component));
+                component = (IntroScripting_Component)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_329.GetComponent(typeof(IntroScripting_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.IntroFadesDone;
+                return component.IntroFadesDone;
             }
         return (bool)false;
     }
     
     void property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_329_Set_Refresh()
     {
-        IntroScripting_Component Comp = (IntroScripting_Component)null;
+        IntroScripting_Component component = (IntroScripting_Component)null;
         if (null != (UnityEngine.Object)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_329)
             {
-                Comp = (IntroScripting_Component)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_329.GetComponent(typeof(IntroScripting_Component));
+                component = (IntroScripting_Component)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_329.GetComponent(typeof(IntroScripting_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.IntroFadesDone = this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_329;
+                component.IntroFadesDone = this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_329;
             }
     }
     
@@ -164,109 +164,109 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     bool property_Rolling_Detox_ScriptEditor_Parameter_Rolling_331_Get_Refresh()
     {
-        Credits_Component Comp = (Credits_Component)null;
+        Credits_Component component = (Credits_Component)null;
         if (null != (UnityEngine.Object)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_331)
             {
-                Comp = (Credits_Component)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_331.GetComponent(typeof(Credits_Component));
+                component = (Credits_Component)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_331.GetComponent(typeof(Credits_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.Rolling;
+                return component.Rolling;
             }
         return (bool)false;
     }
     
     void property_Rolling_Detox_ScriptEditor_Parameter_Rolling_331_Set_Refresh()
     {
-        Credits_Component Comp = (Credits_Component)null;
+        Credits_Component component = (Credits_Component)null;
         if (null != (UnityEngine.Object)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_331)
             {
-                Comp = (Credits_Component)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_331.GetComponent(typeof(Credits_Component));
+                component = (Credits_Component)this.property_Rolling_Detox_ScriptEditor_Parameter_Instance_331.GetComponent(typeof(Credits_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.Rolling = this.property_Rolling_Detox_ScriptEditor_Parameter_Rolling_331;
+                component.Rolling = this.property_Rolling_Detox_ScriptEditor_Parameter_Rolling_331;
             }
     }
     
     bool property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_332_Get_Refresh()
     {
-        IntroScripting_Component Comp = (IntroScripting_Component)null;
+        IntroScripting_Component component = (IntroScripting_Component)null;
         if (null != (UnityEngine.Object)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_332)
             {
-                Comp = (IntroScripting_Component)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_332.GetComponent(typeof(IntroScripting_Component));
+                component = (IntroScripting_Component)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_332.GetComponent(typeof(IntroScripting_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.IntroFadesDone;
+                return component.IntroFadesDone;
             }
         return (bool)false;
     }
     
     void property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_332_Set_Refresh()
     {
-        IntroScripting_Component Comp = (IntroScripting_Component)null;
+        IntroScripting_Component component = (IntroScripting_Component)null;
         if (null != (UnityEngine.Object)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_332)
             {
-                Comp = (IntroScripting_Component)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_332.GetComponent(typeof(IntroScripting_Component));
+                component = (IntroScripting_Component)this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_332.GetComponent(typeof(IntroScripting_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.IntroFadesDone = this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_332;
+                component.IntroFadesDone = this.property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_332;
             }
     }
     
     bool property_IntroStarted_Detox_ScriptEditor_Parameter_IntroStarted_338_Get_Refresh()
     {
-        IntroScripting_Component Comp = (IntroScripting_Component)null;
+        IntroScripting_Component component = (IntroScripting_Component)null;
         if (null != (UnityEngine.Object)this.property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_338)
             {
-                Comp = (IntroScripting_Component)this.property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_338.GetComponent(typeof(IntroScripting_Component));
+                component = (IntroScripting_Component)this.property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_338.GetComponent(typeof(IntroScripting_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.IntroStarted;
+                return component.IntroStarted;
             }
         return (bool)false;
     }
     
     void property_IntroStarted_Detox_ScriptEditor_Parameter_IntroStarted_338_Set_Refresh()
     {
-        IntroScripting_Component Comp = (IntroScripting_Component)null;
+        IntroScripting_Component component = (IntroScripting_Component)null;
         if (null != (UnityEngine.Object)this.property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_338)
             {
-                Comp = (IntroScripting_Component)this.property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_338.GetComponent(typeof(IntroScripting_Component));
+                component = (IntroScripting_Component)this.property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_338.GetComponent(typeof(IntroScripting_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.IntroStarted = this.property_IntroStarted_Detox_ScriptEditor_Parameter_IntroStarted_338;
+                component.IntroStarted = this.property_IntroStarted_Detox_ScriptEditor_Parameter_IntroStarted_338;
             }
     }
     
     bool property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_340_Get_Refresh()
     {
-        IntroScripting_Component Comp = (IntroScripting_Component)null;
+        IntroScripting_Component component = (IntroScripting_Component)null;
         if (null != (UnityEngine.Object)this.property_IntroDone_Detox_ScriptEditor_Parameter_Instance_340)
             {
-                Comp = (IntroScripting_Component)this.property_IntroDone_Detox_ScriptEditor_Parameter_Instance_340.GetComponent(typeof(IntroScripting_Component));
+                component = (IntroScripting_Component)this.property_IntroDone_Detox_ScriptEditor_Parameter_Instance_340.GetComponent(typeof(IntroScripting_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.IntroDone;
+                return component.IntroDone;
             }
         return (bool)false;
     }
     
     void property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_340_Set_Refresh()
     {
-        IntroScripting_Component Comp = (IntroScripting_Component)null;
+        IntroScripting_Component component = (IntroScripting_Component)null;
         if (null != (UnityEngine.Object)this.property_IntroDone_Detox_ScriptEditor_Parameter_Instance_340)
             {
-                Comp = (IntroScripting_Component)this.property_IntroDone_Detox_ScriptEditor_Parameter_Instance_340.GetComponent(typeof(IntroScripting_Component));
+                component = (IntroScripting_Component)this.property_IntroDone_Detox_ScriptEditor_Parameter_Instance_340.GetComponent(typeof(IntroScripting_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.IntroDone = this.property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_340;
+                component.IntroDone = this.property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_340;
             }
     }
     
@@ -308,14 +308,14 @@ public partial class MainMenu : uScriptLogic
     
     UnityEngine.KeyCode property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_376_Get_Refresh()
     {
-        Controls_Component Comp = (Controls_Component)null;
+        Controls_Component component = (Controls_Component)null;
         if (null != (UnityEngine.Object)this.property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_376)
             {
-                Comp = (Controls_Component)this.property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_376.GetComponent(typeof(Controls_Component));
+                component = (Controls_Component)this.property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_376.GetComponent(typeof(Controls_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.KeyPoss;
+                return component.KeyPoss;
             }
         // KeyCode.None is returned when the Controls_Component is missing, which is the same value
         // as an unbound key.
@@ -324,27 +324,27 @@ public partial class MainMenu : uScriptLogic
     
     void property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_376_Set_Refresh()
     {
-        Controls_Component Comp = (Controls_Component)null;
+        Controls_Component component = (Controls_Component)null;
         if (null != (UnityEngine.Object)this.property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_376)
             {
-                Comp = (Controls_Component)this.property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_376.GetComponent(typeof(Controls_Component));
+                component = (Controls_Component)this.property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_376.GetComponent(typeof(Controls_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.KeyPoss = this.property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_376;
+                component.KeyPoss = this.property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_376;
             }
     }
     
     float property_alpha_Detox_ScriptEditor_Parameter_alpha_380_Get_Refresh()
     {
-        UIPanel Comp = (UIPanel)null;
+        UIPanel component = (UIPanel)null;
         if (null != (UnityEngine.Object)this.property_alpha_Detox_ScriptEditor_Parameter_Instance_380)
             {
-                Comp = (UIPanel)this.property_alpha_Detox_ScriptEditor_Parameter_Instance_380.GetComponent(typeof(UIPanel));
+                component = (UIPanel)this.property_alpha_Detox_ScriptEditor_Parameter_Instance_380.GetComponent(typeof(UIPanel));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.alpha;
+                return component.alpha;
             }
         // 0 is returned when the panel or its UIPanel is missing, which reads the same as a fully
         // transparent panel. A fade that waits for alpha to reach 0 would finish at once.
@@ -353,34 +353,34 @@ public partial class MainMenu : uScriptLogic
     
     void property_alpha_Detox_ScriptEditor_Parameter_alpha_380_Set_Refresh()
     {
-        UIPanel Comp = (UIPanel)null;
+        UIPanel component = (UIPanel)null;
         if (null != (UnityEngine.Object)this.property_alpha_Detox_ScriptEditor_Parameter_Instance_380)
             {
-                Comp = (UIPanel)this.property_alpha_Detox_ScriptEditor_Parameter_Instance_380.GetComponent(typeof(UIPanel));
+                component = (UIPanel)this.property_alpha_Detox_ScriptEditor_Parameter_Instance_380.GetComponent(typeof(UIPanel));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
                 // In NGUI, the panel alpha scales every widget under the panel, so this fades the
                 // whole panel together.
-                Comp.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_380;
+                component.alpha = this.property_alpha_Detox_ScriptEditor_Parameter_alpha_380;
             }
     }
     
     bool property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_406_Get_Refresh()
     {
-        EasySaveHelper Comp = (EasySaveHelper)null;
+        EasySaveHelper component = (EasySaveHelper)null;
         // The save flags come from local_ESLoc rather than a parameter instance slot. All
         // EasySaveHelper reads and writes share whatever object that local holds at the time of
         // the call.
         if (null != (UnityEngine.Object)this.local_ESLoc_UnityEngine_GameObject)
         {
             {
-                Comp = (EasySaveHelper)this.local_ESLoc_UnityEngine_GameObject.GetComponent(typeof(EasySaveHelper));
+                component = (EasySaveHelper)this.local_ESLoc_UnityEngine_GameObject.GetComponent(typeof(EasySaveHelper));
             }
         }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.newGameBypass;
+                return component.newGameBypass;
             }
         // False here also covers a missing save helper, so a bypass or reset request is read as
         // "off" when the helper is absent.
@@ -389,49 +389,49 @@ public partial class MainMenu : uScriptLogic
     
     void property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_406_Set_Refresh()
     {
-        EasySaveHelper Comp = (EasySaveHelper)null;
+        EasySaveHelper component = (EasySaveHelper)null;
         if (null != (UnityEngine.Object)this.local_ESLoc_UnityEngine_GameObject)
         {
             {
-                Comp = (EasySaveHelper)this.local_ESLoc_UnityEngine_GameObject.GetComponent(typeof(EasySaveHelper));
+                component = (EasySaveHelper)this.local_ESLoc_UnityEngine_GameObject.GetComponent(typeof(EasySaveHelper));
             }
         }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
                 // If local_ESLoc is unset or lacks an EasySaveHelper, the flag is not stored
                 // anywhere, and later code reading it will get false.
-                Comp.newGameBypass = this.property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_406;
+                component.newGameBypass = this.property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_406;
             }
     }
     
     bool property_playerDeathReset_Detox_ScriptEditor_Parameter_playerDeathReset_410_Get_Refresh()
     {
-        EasySaveHelper Comp = (EasySaveHelper)null;
+        EasySaveHelper component = (EasySaveHelper)null;
         if (null != (UnityEngine.Object)this.local_ESLoc_UnityEngine_GameObject)
         {
             {
-                Comp = (EasySaveHelper)this.local_ESLoc_UnityEngine_GameObject.GetComponent(typeof(EasySaveHelper));
+                component = (EasySaveHelper)this.local_ESLoc_UnityEngine_GameObject.GetComponent(typeof(EasySaveHelper));
             }
         }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.playerDeathReset;
+                return component.playerDeathReset;
             }
         return (bool)false;
     }
     
     void property_playerDeathReset_Detox_ScriptEditor_Parameter_playerDeathReset_410_Set_Refresh()
     {
-        EasySaveHelper Comp = (EasySaveHelper)null;
+        EasySaveHelper component = (EasySaveHelper)null;
         if (null != (UnityEngine.Object)this.local_ESLoc_UnityEngine_GameObject)
         {
             {
-                Comp = (EasySaveHelper)this.local_ESLoc_UnityEngine_GameObject.GetComponent(typeof(EasySaveHelper));
+                component = (EasySaveHelper)this.local_ESLoc_UnityEngine_GameObject.GetComponent(typeof(EasySaveHelper));
             }
         }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.playerDeathReset = this.property_playerDeathReset_Detox_ScriptEditor_Parameter_playerDeathReset_410;
+                component.playerDeathReset = this.property_playerDeathReset_Detox_ScriptEditor_Parameter_playerDeathReset_410;
             }
     }
     
@@ -444,34 +444,34 @@ public partial class MainMenu : uScriptLogic
     
     UnityEngine.GameObject property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424_Get_Refresh()
     {
-        PersistentLoadingHelper Comp = (PersistentLoadingHelper)null;
+        PersistentLoadingHelper component = (PersistentLoadingHelper)null;
         // The loading object is found through local_PO. Both the _424 and _427 slots depend on it,
         // so if local_PO is unset, Width and Height read as 0.
         if (null != (UnityEngine.Object)this.local_PO_UnityEngine_GameObject)
         {
             {
-                Comp = (PersistentLoadingHelper)this.local_PO_UnityEngine_GameObject.GetComponent(typeof(PersistentLoadingHelper));
+                component = (PersistentLoadingHelper)this.local_PO_UnityEngine_GameObject.GetComponent(typeof(PersistentLoadingHelper));
             }
         }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.LoadingUscriptObj;
+                return component.LoadingUscriptObj;
             }
         return (UnityEngine.GameObject)null;
     }
     
     void property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424_Set_Refresh()
     {
-        PersistentLoadingHelper Comp = (PersistentLoadingHelper)null;
+        PersistentLoadingHelper component = (PersistentLoadingHelper)null;
         if (null != (UnityEngine.Object)this.local_PO_UnityEngine_GameObject)
         {
             {
-                Comp = (PersistentLoadingHelper)this.local_PO_UnityEngine_GameObject.GetComponent(typeof(PersistentLoadingHelper));
+                component = (PersistentLoadingHelper)this.local_PO_UnityEngine_GameObject.GetComponent(typeof(PersistentLoadingHelper));
             }
         }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.LoadingUscriptObj = this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424;
+                component.LoadingUscriptObj = this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424;
             }
     }
     
@@ -490,38 +490,38 @@ public partial class MainMenu : uScriptLogic
     
     UnityEngine.GameObject property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427_Get_Refresh()
     {
-        PersistentLoadingHelper Comp = (PersistentLoadingHelper)null;
+        PersistentLoadingHelper component = (PersistentLoadingHelper)null;
         if (null != (UnityEngine.Object)this.local_PO_UnityEngine_GameObject)
         {
             {
-                Comp = (PersistentLoadingHelper)this.local_PO_UnityEngine_GameObject.GetComponent(typeof(PersistentLoadingHelper));
+                component = (PersistentLoadingHelper)this.local_PO_UnityEngine_GameObject.GetComponent(typeof(PersistentLoadingHelper));
             }
         }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.LoadingUscriptObj;
+                return component.LoadingUscriptObj;
             }
         return (UnityEngine.GameObject)null;
     }
     
     void property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427_Set_Refresh()
     {
-        PersistentLoadingHelper Comp = (PersistentLoadingHelper)null;
+        PersistentLoadingHelper component = (PersistentLoadingHelper)null;
         if (null != (UnityEngine.Object)this.local_PO_UnityEngine_GameObject)
         {
             {
-                Comp = (PersistentLoadingHelper)this.local_PO_UnityEngine_GameObject.GetComponent(typeof(PersistentLoadingHelper));
+                component = (PersistentLoadingHelper)this.local_PO_UnityEngine_GameObject.GetComponent(typeof(PersistentLoadingHelper));
             }
         }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.LoadingUscriptObj = this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427;
+                component.LoadingUscriptObj = this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427;
             }
     }
     
     int property_Width_Detox_ScriptEditor_Parameter_Width_430_Get_Refresh()
     {
-        ResolutionManager_Component Comp = (ResolutionManager_Component)null;
+        ResolutionManager_Component component = (ResolutionManager_Component)null;
         // Width reads through the LoadingUscriptObj_427 slot, so that slot is reloaded from the
         // persistent object first. Without this, a reference cached by an earlier call would be
         // used even after the loading object was replaced or destroyed.
@@ -535,20 +535,20 @@ public partial class MainMenu : uScriptLogic
         }
         if (null != (UnityEngine.Object)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427)
             {
-                Comp = (ResolutionManager_Component)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427.GetComponent(typeof(ResolutionManager_Component));
+                component = (ResolutionManager_Component)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427.GetComponent(typeof(ResolutionManager_Component));
             }
         // A result of 0 can mean no loading object, no ResolutionManager_Component on it, or a
         // real stored width of 0, and callers cannot tell these apart.
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.Width;
+                return component.Width;
             }
         return (int)0;
     }
     
     void property_Width_Detox_ScriptEditor_Parameter_Width_430_Set_Refresh()
     {
-        ResolutionManager_Component Comp = (ResolutionManager_Component)null;
+        ResolutionManager_Component component = (ResolutionManager_Component)null;
         // The setter repeats the reload so the width is written to the current loading object, not
         // to the one found at the last read.
         this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427 = this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427_Get_Refresh();
@@ -558,17 +558,17 @@ public partial class MainMenu : uScriptLogic
         }
         if (null != (UnityEngine.Object)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427)
             {
-                Comp = (ResolutionManager_Component)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427.GetComponent(typeof(ResolutionManager_Component));
+                component = (ResolutionManager_Component)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_427.GetComponent(typeof(ResolutionManager_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.Width = this.property_Width_Detox_ScriptEditor_Parameter_Width_430;
+                component.Width = this.property_Width_Detox_ScriptEditor_Parameter_Width_430;
             }
     }
     
     int property_Height_Detox_ScriptEditor_Parameter_Height_435_Get_Refresh()
     {
-        ResolutionManager_Component Comp = (ResolutionManager_Component)null;
+        ResolutionManager_Component component = (ResolutionManager_Component)null;
         // Height goes through the _424 slot rather than the _427 slot Width uses. Both are filled
         // from local_PO, so they reach the same component as long as local_PO does not change
         // between the two calls.
@@ -579,19 +579,19 @@ public partial class MainMenu : uScriptLogic
         }
         if (null != (UnityEngine.Object)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424)
             {
-                Comp = (ResolutionManager_Component)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424.GetComponent(typeof(ResolutionManager_Component));
+                component = (ResolutionManager_Component)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424.GetComponent(typeof(ResolutionManager_Component));
             }
         // As with Width, 0 covers both a missing object or component and a stored height of 0.
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                return Comp.Height;
+                return component.Height;
             }
         return (int)0;
     }
     
     void property_Height_Detox_ScriptEditor_Parameter_Height_435_Set_Refresh()
     {
-        ResolutionManager_Component Comp = (ResolutionManager_Component)null;
+        ResolutionManager_Component component = (ResolutionManager_Component)null;
         // The slot is reloaded here too, so a height set right after the loading object changes
         // goes to the new object.
         this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424 = this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424_Get_Refresh();
@@ -601,40 +601,40 @@ public partial class MainMenu : uScriptLogic
         }
         if (null != (UnityEngine.Object)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424)
             {
-                Comp = (ResolutionManager_Component)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424.GetComponent(typeof(ResolutionManager_Component));
+                component = (ResolutionManager_Component)this.property_LoadingUscriptObj_Detox_ScriptEditor_Parameter_LoadingUscriptObj_424.GetComponent(typeof(ResolutionManager_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.Height = this.property_Height_Detox_ScriptEditor_Parameter_Height_435;
+                component.Height = this.property_Height_Detox_ScriptEditor_Parameter_Height_435;
             }
     }
     
     bool property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_MacMouseAdjusted_947_Get_Refresh()
     {
-        PlayerInput_Component Comp = (PlayerInput_Component)null;
+        PlayerInput_Component component = (PlayerInput_Component)null;
         if (null != (UnityEngine.Object)this.property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_Instance_947)
             {
-                Comp = (PlayerInput_Component)this.property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_Instance_947.GetComponent(typeof(PlayerInput_Component));
+                component = (PlayerInput_Component)this.property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_Instance_947.GetComponent(typeof(PlayerInput_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
                 // False is also returned when the player object is missing, so a missing object
                 // looks like a mouse that has not been adjusted.
-                return Comp.MacMouseAdjusted;
+                return component.MacMouseAdjusted;
             }
         return (bool)false;
     }
     
     void property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_MacMouseAdjusted_947_Set_Refresh()
     {
-        PlayerInput_Component Comp = (PlayerInput_Component)null;
+        PlayerInput_Component component = (PlayerInput_Component)null;
         if (null != (UnityEngine.Object)this.property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_Instance_947)
             {
-                Comp = (PlayerInput_Component)this.property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_Instance_947.GetComponent(typeof(PlayerInput_Component));
+                component = (PlayerInput_Component)this.property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_Instance_947.GetComponent(typeof(PlayerInput_Component));
             }
-        if (null != (UnityEngine.Object)Comp)
+        if (null != (UnityEngine.Object)component)
             {
-                Comp.MacMouseAdjusted = this.property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_MacMouseAdjusted_947;
+                component.MacMouseAdjusted = this.property_MacMouseAdjusted_Detox_ScriptEditor_Parameter_MacMouseAdjusted_947;
             }
     }
     #endregion

@@ -18,9 +18,9 @@ public partial class PlayWrapups : uScriptLogic
         // This is a null-safe read. If the instance is unset or carries no General_Component, the
         // result is null instead of an exception, so the script sees no object rather than a
         // fault.
-        General_Component tempVar = null;
-        if(property_DanHist_Detox_ScriptEditor_Parameter_Instance_203 != null)  tempVar = property_DanHist_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<General_Component>();
-        if(null != tempVar) return tempVar.DanHist;
+        General_Component component = null;
+        if(property_DanHist_Detox_ScriptEditor_Parameter_Instance_203 != null)  component = property_DanHist_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<General_Component>();
+        if(null != component) return component.DanHist;
         return (GameObject)default(GameObject);
     }
     /// <summary>
@@ -29,37 +29,37 @@ public partial class PlayWrapups : uScriptLogic
     /// </summary>
     private void property_DanHist_Detox_ScriptEditor_Parameter_DanHist_203_Set_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_DanHist_Detox_ScriptEditor_Parameter_Instance_203 != null)  tempVar = property_DanHist_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<General_Component>();
-        if(null != tempVar) tempVar.DanHist = property_DanHist_Detox_ScriptEditor_Parameter_DanHist_203;
+        General_Component component = null;
+        if(property_DanHist_Detox_ScriptEditor_Parameter_Instance_203 != null)  component = property_DanHist_Detox_ScriptEditor_Parameter_Instance_203.GetComponent<General_Component>();
+        if(null != component) component.DanHist = property_DanHist_Detox_ScriptEditor_Parameter_DanHist_203;
     }
     
     private GameObject property_Sheets_Detox_ScriptEditor_Parameter_Sheets_204_Get_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_Sheets_Detox_ScriptEditor_Parameter_Instance_204 != null)  tempVar = property_Sheets_Detox_ScriptEditor_Parameter_Instance_204.GetComponent<General_Component>();
-        if(null != tempVar) return tempVar.Sheets;
+        General_Component component = null;
+        if(property_Sheets_Detox_ScriptEditor_Parameter_Instance_204 != null)  component = property_Sheets_Detox_ScriptEditor_Parameter_Instance_204.GetComponent<General_Component>();
+        if(null != component) return component.Sheets;
         return (GameObject)default(GameObject);
     }
     private void property_Sheets_Detox_ScriptEditor_Parameter_Sheets_204_Set_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_Sheets_Detox_ScriptEditor_Parameter_Instance_204 != null)  tempVar = property_Sheets_Detox_ScriptEditor_Parameter_Instance_204.GetComponent<General_Component>();
-        if(null != tempVar) tempVar.Sheets = property_Sheets_Detox_ScriptEditor_Parameter_Sheets_204;
+        General_Component component = null;
+        if(property_Sheets_Detox_ScriptEditor_Parameter_Instance_204 != null)  component = property_Sheets_Detox_ScriptEditor_Parameter_Instance_204.GetComponent<General_Component>();
+        if(null != component) component.Sheets = property_Sheets_Detox_ScriptEditor_Parameter_Sheets_204;
     }
     
     private GameObject property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_205_Get_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_205 != null)  tempVar = property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_205.GetComponent<General_Component>();
-        if(null != tempVar) return tempVar.AldeniaHist;
+        General_Component component = null;
+        if(property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_205 != null)  component = property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_205.GetComponent<General_Component>();
+        if(null != component) return component.AldeniaHist;
         return (GameObject)default(GameObject);
     }
     private void property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_205_Set_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_205 != null)  tempVar = property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_205.GetComponent<General_Component>();
-        if(null != tempVar) tempVar.AldeniaHist = property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_205;
+        General_Component component = null;
+        if(property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_205 != null)  component = property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_205.GetComponent<General_Component>();
+        if(null != component) component.AldeniaHist = property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_205;
     }
     
     /// <summary>
@@ -68,163 +68,163 @@ public partial class PlayWrapups : uScriptLogic
     /// </summary>
     private GameObject property_DanHist_Detox_ScriptEditor_Parameter_DanHist_211_Get_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_DanHist_Detox_ScriptEditor_Parameter_Instance_211 != null)  tempVar = property_DanHist_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<General_Component>();
-        if(null != tempVar) return tempVar.DanHist;
+        General_Component component = null;
+        if(property_DanHist_Detox_ScriptEditor_Parameter_Instance_211 != null)  component = property_DanHist_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<General_Component>();
+        if(null != component) return component.DanHist;
         return (GameObject)default(GameObject);
     }
     private void property_DanHist_Detox_ScriptEditor_Parameter_DanHist_211_Set_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_DanHist_Detox_ScriptEditor_Parameter_Instance_211 != null)  tempVar = property_DanHist_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<General_Component>();
-        if(null != tempVar) tempVar.DanHist = property_DanHist_Detox_ScriptEditor_Parameter_DanHist_211;
+        General_Component component = null;
+        if(property_DanHist_Detox_ScriptEditor_Parameter_Instance_211 != null)  component = property_DanHist_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<General_Component>();
+        if(null != component) component.DanHist = property_DanHist_Detox_ScriptEditor_Parameter_DanHist_211;
     }
     
     private GameObject property_Sheets_Detox_ScriptEditor_Parameter_Sheets_212_Get_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_Sheets_Detox_ScriptEditor_Parameter_Instance_212 != null)  tempVar = property_Sheets_Detox_ScriptEditor_Parameter_Instance_212.GetComponent<General_Component>();
-        if(null != tempVar) return tempVar.Sheets;
+        General_Component component = null;
+        if(property_Sheets_Detox_ScriptEditor_Parameter_Instance_212 != null)  component = property_Sheets_Detox_ScriptEditor_Parameter_Instance_212.GetComponent<General_Component>();
+        if(null != component) return component.Sheets;
         return (GameObject)default(GameObject);
     }
     private void property_Sheets_Detox_ScriptEditor_Parameter_Sheets_212_Set_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_Sheets_Detox_ScriptEditor_Parameter_Instance_212 != null)  tempVar = property_Sheets_Detox_ScriptEditor_Parameter_Instance_212.GetComponent<General_Component>();
-        if(null != tempVar) tempVar.Sheets = property_Sheets_Detox_ScriptEditor_Parameter_Sheets_212;
+        General_Component component = null;
+        if(property_Sheets_Detox_ScriptEditor_Parameter_Instance_212 != null)  component = property_Sheets_Detox_ScriptEditor_Parameter_Instance_212.GetComponent<General_Component>();
+        if(null != component) component.Sheets = property_Sheets_Detox_ScriptEditor_Parameter_Sheets_212;
     }
     
     private GameObject property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_218_Get_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_218 != null)  tempVar = property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_218.GetComponent<General_Component>();
-        if(null != tempVar) return tempVar.AldeniaHist;
+        General_Component component = null;
+        if(property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_218 != null)  component = property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_218.GetComponent<General_Component>();
+        if(null != component) return component.AldeniaHist;
         return (GameObject)default(GameObject);
     }
     private void property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_218_Set_Refresh()
     {
-        General_Component tempVar = null;
-        if(property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_218 != null)  tempVar = property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_218.GetComponent<General_Component>();
-        if(null != tempVar) tempVar.AldeniaHist = property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_218;
+        General_Component component = null;
+        if(property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_218 != null)  component = property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_218.GetComponent<General_Component>();
+        if(null != component) component.AldeniaHist = property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_218;
     }
     
     private bool property_HideTommyBed_Detox_ScriptEditor_Parameter_HideTommyBed_219_Get_Refresh()
     {
-        WrapupScene_Component tempVar = null;
+        WrapupScene_Component component = null;
         // local_Scene is shared by the bed, end-camera and time-of-day accessors. If it is null,
         // destroyed, or lacks WrapupScene_Component, all of them read false or null together, and
         // all of their writes are dropped together.
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
-        if(null != tempVar) return tempVar.HideTommyBed;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        if(null != component) return component.HideTommyBed;
         return (bool)default(bool);
     }
     private void property_HideTommyBed_Detox_ScriptEditor_Parameter_HideTommyBed_219_Set_Refresh()
     {
-        WrapupScene_Component tempVar = null;
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        WrapupScene_Component component = null;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
         // The bed flag is written straight through to the scene component. Nothing here shows or
         // hides a bed by itself.
-        if(null != tempVar) tempVar.HideTommyBed = property_HideTommyBed_Detox_ScriptEditor_Parameter_HideTommyBed_219;
+        if(null != component) component.HideTommyBed = property_HideTommyBed_Detox_ScriptEditor_Parameter_HideTommyBed_219;
     }
     
     private bool property_HideMasterBed_Detox_ScriptEditor_Parameter_HideMasterBed_222_Get_Refresh()
     {
-        WrapupScene_Component tempVar = null;
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
-        if(null != tempVar) return tempVar.HideMasterBed;
+        WrapupScene_Component component = null;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        if(null != component) return component.HideMasterBed;
         return (bool)default(bool);
     }
     private void property_HideMasterBed_Detox_ScriptEditor_Parameter_HideMasterBed_222_Set_Refresh()
     {
-        WrapupScene_Component tempVar = null;
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
-        if(null != tempVar) tempVar.HideMasterBed = property_HideMasterBed_Detox_ScriptEditor_Parameter_HideMasterBed_222;
+        WrapupScene_Component component = null;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        if(null != component) component.HideMasterBed = property_HideMasterBed_Detox_ScriptEditor_Parameter_HideMasterBed_222;
     }
     
     private GameObject property_EndCam_Detox_ScriptEditor_Parameter_EndCam_226_Get_Refresh()
     {
-        WrapupScene_Component tempVar = null;
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        WrapupScene_Component component = null;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
         // A missing scene component reads as a null end camera. Any later reads through
         // local_EndCam then fall back to their own defaults.
-        if(null != tempVar) return tempVar.EndCam;
+        if(null != component) return component.EndCam;
         return (GameObject)default(GameObject);
     }
     private void property_EndCam_Detox_ScriptEditor_Parameter_EndCam_226_Set_Refresh()
     {
-        WrapupScene_Component tempVar = null;
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
-        if(null != tempVar) tempVar.EndCam = property_EndCam_Detox_ScriptEditor_Parameter_EndCam_226;
+        WrapupScene_Component component = null;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        if(null != component) component.EndCam = property_EndCam_Detox_ScriptEditor_Parameter_EndCam_226;
     }
     
     private Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_229_Get_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
+        UnityEngine.Transform component = null;
         // Every GameObject has a Transform, so only the null check on local_EndCam decides whether
         // the real angles are read.
-        if(local_EndCam_UnityEngine_GameObject != null)  tempVar = local_EndCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(local_EndCam_UnityEngine_GameObject != null)  component = local_EndCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
         // Unity reports eulerAngles in world space and in the 0..360 range. A value written as
         // (-10, 0, 0) reads back as (350, 0, 0), so compare angles modulo 360 rather than by
         // equality.
-        if(null != tempVar) return tempVar.eulerAngles;
+        if(null != component) return component.eulerAngles;
         // With no end camera this returns (0, 0, 0), which is also a valid rotation, so a zero
         // result does not prove the camera exists.
         return (Vector3)default(Vector3);
     }
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_229_Set_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_EndCam_UnityEngine_GameObject != null)  tempVar = local_EndCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) tempVar.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_229;
+        UnityEngine.Transform component = null;
+        if(local_EndCam_UnityEngine_GameObject != null)  component = local_EndCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_229;
     }
     
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_230_Get_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_EndCam_UnityEngine_GameObject != null)  tempVar = local_EndCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        UnityEngine.Transform component = null;
+        if(local_EndCam_UnityEngine_GameObject != null)  component = local_EndCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
         // position is world space, not relative to a parent. Writing it places the object at that
         // point whatever its hierarchy.
-        if(null != tempVar) return tempVar.position;
+        if(null != component) return component.position;
         return (Vector3)default(Vector3);
     }
     private void property_position_Detox_ScriptEditor_Parameter_position_230_Set_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_EndCam_UnityEngine_GameObject != null)  tempVar = local_EndCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        UnityEngine.Transform component = null;
+        if(local_EndCam_UnityEngine_GameObject != null)  component = local_EndCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
         // Position and rotation are set by separate accessors. Setting one does not change the
         // other, so their order does not matter.
-        if(null != tempVar) tempVar.position = property_position_Detox_ScriptEditor_Parameter_position_230;
+        if(null != component) component.position = property_position_Detox_ScriptEditor_Parameter_position_230;
     }
     
     private bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_232_Get_Refresh()
     {
-        Narrative_Component tempVar = null;
-        if(property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_232 != null)  tempVar = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_232.GetComponent<Narrative_Component>();
-        if(null != tempVar) return tempVar.DarkEnding;
+        Narrative_Component component = null;
+        if(property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_232 != null)  component = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_232.GetComponent<Narrative_Component>();
+        if(null != component) return component.DarkEnding;
         // An absent component reads false, the same as a flag that was never set.
         return (bool)default(bool);
     }
     private void property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_232_Set_Refresh()
     {
-        Narrative_Component tempVar = null;
-        if(property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_232 != null)  tempVar = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_232.GetComponent<Narrative_Component>();
-        if(null != tempVar) tempVar.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_232;
+        Narrative_Component component = null;
+        if(property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_232 != null)  component = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_232.GetComponent<Narrative_Component>();
+        if(null != component) component.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_232;
     }
     
     private int property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_234_Get_Refresh()
     {
-        Narrative_Component tempVar = null;
-        if(property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_234 != null)  tempVar = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<Narrative_Component>();
-        if(null != tempVar) return tempVar.StatusTommy;
+        Narrative_Component component = null;
+        if(property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_234 != null)  component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<Narrative_Component>();
+        if(null != component) return component.StatusTommy;
         // A missing Narrative_Component reads as 0, so a StatusTommy of 0 cannot be told apart
         // from an absent component.
         return (int)default(int);
     }
     private void property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_234_Set_Refresh()
     {
-        Narrative_Component tempVar = null;
-        if(property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_234 != null)  tempVar = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<Narrative_Component>();
-        if(null != tempVar) tempVar.StatusTommy = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_234;
+        Narrative_Component component = null;
+        if(property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_234 != null)  component = property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_234.GetComponent<Narrative_Component>();
+        if(null != component) component.StatusTommy = property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_234;
     }
     
     /// <summary>
@@ -234,235 +234,235 @@ public partial class PlayWrapups : uScriptLogic
     /// </summary>
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_265_Get_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) return tempVar.position;
+        UnityEngine.Transform component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) return component.position;
         return (Vector3)default(Vector3);
     }
     private void property_position_Detox_ScriptEditor_Parameter_position_265_Set_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) tempVar.position = property_position_Detox_ScriptEditor_Parameter_position_265;
+        UnityEngine.Transform component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) component.position = property_position_Detox_ScriptEditor_Parameter_position_265;
     }
     
     private Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_266_Get_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) return tempVar.eulerAngles;
+        UnityEngine.Transform component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) return component.eulerAngles;
         return (Vector3)default(Vector3);
     }
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_266_Set_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) tempVar.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_266;
+        UnityEngine.Transform component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_266;
     }
     
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_272_Get_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) return tempVar.position;
+        UnityEngine.Transform component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) return component.position;
         return (Vector3)default(Vector3);
     }
     private void property_position_Detox_ScriptEditor_Parameter_position_272_Set_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) tempVar.position = property_position_Detox_ScriptEditor_Parameter_position_272;
+        UnityEngine.Transform component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) component.position = property_position_Detox_ScriptEditor_Parameter_position_272;
     }
     
     private Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_275_Get_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) return tempVar.eulerAngles;
+        UnityEngine.Transform component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) return component.eulerAngles;
         return (Vector3)default(Vector3);
     }
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_275_Set_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) tempVar.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_275;
+        UnityEngine.Transform component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_275;
     }
     
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_281_Get_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
+        UnityEngine.Transform component = null;
         // local_PrevCam is a separate field from local_Cam and local_EndCam. Writing here changes
         // only the object it holds.
-        if(local_PrevCam_UnityEngine_GameObject != null)  tempVar = local_PrevCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) return tempVar.position;
+        if(local_PrevCam_UnityEngine_GameObject != null)  component = local_PrevCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) return component.position;
         return (Vector3)default(Vector3);
     }
     private void property_position_Detox_ScriptEditor_Parameter_position_281_Set_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_PrevCam_UnityEngine_GameObject != null)  tempVar = local_PrevCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) tempVar.position = property_position_Detox_ScriptEditor_Parameter_position_281;
+        UnityEngine.Transform component = null;
+        if(local_PrevCam_UnityEngine_GameObject != null)  component = local_PrevCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) component.position = property_position_Detox_ScriptEditor_Parameter_position_281;
     }
     
     private Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_285_Get_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_PrevCam_UnityEngine_GameObject != null)  tempVar = local_PrevCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) return tempVar.eulerAngles;
+        UnityEngine.Transform component = null;
+        if(local_PrevCam_UnityEngine_GameObject != null)  component = local_PrevCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) return component.eulerAngles;
         return (Vector3)default(Vector3);
     }
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_285_Set_Refresh()
     {
-        UnityEngine.Transform tempVar = null;
-        if(local_PrevCam_UnityEngine_GameObject != null)  tempVar = local_PrevCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if(null != tempVar) tempVar.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_285;
+        UnityEngine.Transform component = null;
+        if(local_PrevCam_UnityEngine_GameObject != null)  component = local_PrevCam_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if(null != component) component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_285;
     }
     
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_297_Get_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_297 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_297.GetComponent<UILabel>();
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_297 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_297.GetComponent<UILabel>();
         // NGUI alpha runs from 0 for invisible to 1 for opaque. A missing label reads as 0, which
         // looks the same as a label that has fully faded out.
-        if(null != tempVar) return tempVar.alpha;
+        if(null != component) return component.alpha;
         return (float)default(float);
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_297_Set_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_297 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_297.GetComponent<UILabel>();
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_297 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_297.GetComponent<UILabel>();
         // The cached value is passed through as is, with no clamping in this method, so any range
         // limits come from the script that sets it.
-        if(null != tempVar) tempVar.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_297;
+        if(null != component) component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_297;
     }
     
     private bool property_ToDAfternoon_Detox_ScriptEditor_Parameter_ToDAfternoon_298_Get_Refresh()
     {
-        WrapupScene_Component tempVar = null;
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        WrapupScene_Component component = null;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
         // Morning and afternoon are two separate flags on the scene component. Each accessor reads
         // and writes only its own flag.
-        if(null != tempVar) return tempVar.ToDAfternoon;
+        if(null != component) return component.ToDAfternoon;
         return (bool)default(bool);
     }
     private void property_ToDAfternoon_Detox_ScriptEditor_Parameter_ToDAfternoon_298_Set_Refresh()
     {
-        WrapupScene_Component tempVar = null;
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
-        if(null != tempVar) tempVar.ToDAfternoon = property_ToDAfternoon_Detox_ScriptEditor_Parameter_ToDAfternoon_298;
+        WrapupScene_Component component = null;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        if(null != component) component.ToDAfternoon = property_ToDAfternoon_Detox_ScriptEditor_Parameter_ToDAfternoon_298;
     }
     
     private bool property_ToDMorning_Detox_ScriptEditor_Parameter_ToDMorning_299_Get_Refresh()
     {
-        WrapupScene_Component tempVar = null;
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
-        if(null != tempVar) return tempVar.ToDMorning;
+        WrapupScene_Component component = null;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        if(null != component) return component.ToDMorning;
         return (bool)default(bool);
     }
     private void property_ToDMorning_Detox_ScriptEditor_Parameter_ToDMorning_299_Set_Refresh()
     {
-        WrapupScene_Component tempVar = null;
-        if(local_Scene_UnityEngine_GameObject != null)  tempVar = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
-        if(null != tempVar) tempVar.ToDMorning = property_ToDMorning_Detox_ScriptEditor_Parameter_ToDMorning_299;
+        WrapupScene_Component component = null;
+        if(local_Scene_UnityEngine_GameObject != null)  component = local_Scene_UnityEngine_GameObject.GetComponent<WrapupScene_Component>();
+        if(null != component) component.ToDMorning = property_ToDMorning_Detox_ScriptEditor_Parameter_ToDMorning_299;
     }
     
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_312_Get_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_312 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<UILabel>();
-        if(null != tempVar) return tempVar.alpha;
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_312 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<UILabel>();
+        if(null != component) return component.alpha;
         return (float)default(float);
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_312_Set_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_312 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<UILabel>();
-        if(null != tempVar) tempVar.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_312;
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_312 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<UILabel>();
+        if(null != component) component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_312;
     }
     
     private string property_text_Detox_ScriptEditor_Parameter_text_315_Get_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_text_Detox_ScriptEditor_Parameter_Instance_315 != null)  tempVar = property_text_Detox_ScriptEditor_Parameter_Instance_315.GetComponent<UILabel>();
-        if(null != tempVar) return tempVar.text;
+        UILabel component = null;
+        if(property_text_Detox_ScriptEditor_Parameter_Instance_315 != null)  component = property_text_Detox_ScriptEditor_Parameter_Instance_315.GetComponent<UILabel>();
+        if(null != component) return component.text;
         // Unlike the other getters, this returns string.Empty rather than null, so callers can use
         // the result as text directly. A missing label and a label with no text read the same.
         return string.Empty;
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_315_Set_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_text_Detox_ScriptEditor_Parameter_Instance_315 != null)  tempVar = property_text_Detox_ScriptEditor_Parameter_Instance_315.GetComponent<UILabel>();
-        if(null != tempVar) tempVar.text = property_text_Detox_ScriptEditor_Parameter_text_315;
+        UILabel component = null;
+        if(property_text_Detox_ScriptEditor_Parameter_Instance_315 != null)  component = property_text_Detox_ScriptEditor_Parameter_Instance_315.GetComponent<UILabel>();
+        if(null != component) component.text = property_text_Detox_ScriptEditor_Parameter_text_315;
     }
     
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_321_Get_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_321 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_321.GetComponent<UILabel>();
-        if(null != tempVar) return tempVar.alpha;
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_321 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_321.GetComponent<UILabel>();
+        if(null != component) return component.alpha;
         return (float)default(float);
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_321_Set_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_321 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_321.GetComponent<UILabel>();
-        if(null != tempVar) tempVar.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_321;
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_321 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_321.GetComponent<UILabel>();
+        if(null != component) component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_321;
     }
     
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_324_Get_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_324 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_324.GetComponent<UILabel>();
-        if(null != tempVar) return tempVar.alpha;
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_324 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_324.GetComponent<UILabel>();
+        if(null != component) return component.alpha;
         return (float)default(float);
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_324_Set_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_324 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_324.GetComponent<UILabel>();
-        if(null != tempVar) tempVar.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_324;
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_324 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_324.GetComponent<UILabel>();
+        if(null != component) component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_324;
     }
     
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_333_Get_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_333 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_333.GetComponent<UILabel>();
-        if(null != tempVar) return tempVar.alpha;
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_333 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_333.GetComponent<UILabel>();
+        if(null != component) return component.alpha;
         return (float)default(float);
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_333_Set_Refresh()
     {
-        UILabel tempVar = null;
-        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_333 != null)  tempVar = property_alpha_Detox_ScriptEditor_Parameter_Instance_333.GetComponent<UILabel>();
-        if(null != tempVar) tempVar.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_333;
+        UILabel component = null;
+        if(property_alpha_Detox_ScriptEditor_Parameter_Instance_333 != null)  component = property_alpha_Detox_ScriptEditor_Parameter_Instance_333.GetComponent<UILabel>();
+        if(null != component) component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_333;
     }
     
     private float property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_338_Get_Refresh()
     {
-        UnityEngine.Camera tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
+        UnityEngine.Camera component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
         // Camera.fieldOfView is the vertical view angle in degrees. If local_Cam has no Camera
         // component this reads 0.
-        if(null != tempVar) return tempVar.fieldOfView;
+        if(null != component) return component.fieldOfView;
         return (float)default(float);
     }
     private void property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_338_Set_Refresh()
     {
-        UnityEngine.Camera tempVar = null;
-        if(local_Cam_UnityEngine_GameObject != null)  tempVar = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
+        UnityEngine.Camera component = null;
+        if(local_Cam_UnityEngine_GameObject != null)  component = local_Cam_UnityEngine_GameObject.GetComponent<UnityEngine.Camera>();
         // Because this binds to local_Cam, it acts on the same camera that positions 265 and 272
         // move.
-        if(null != tempVar) tempVar.fieldOfView = property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_338;
+        if(null != component) component.fieldOfView = property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_338;
     }
     
     private UnityEngine.KeyCode property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_340_Get_Refresh()
     {
-        Controls_Component tempVar = null;
-        if(property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_340 != null)  tempVar = property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_340.GetComponent<Controls_Component>();
+        Controls_Component component = null;
+        if(property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_340 != null)  component = property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_340.GetComponent<Controls_Component>();
         // KeyPoss is only read in this class, never written back. A missing Controls_Component
         // yields default(KeyCode), which is KeyCode.None.
-        if(null != tempVar) return tempVar.KeyPoss;
+        if(null != component) return component.KeyPoss;
         return (UnityEngine.KeyCode)default(UnityEngine.KeyCode);
     }
 
