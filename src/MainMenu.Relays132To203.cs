@@ -68,8 +68,8 @@ public partial class MainMenu : uScriptLogic
         this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_133.In(this.logic_uScriptAct_SetFloat_Value_133, out this.logic_uScriptAct_SetFloat_Target_133);
         this.property_alpha_Detox_ScriptEditor_Parameter_alpha_139 = this.logic_uScriptAct_SetFloat_Target_133;
         this.property_alpha_Detox_ScriptEditor_Parameter_alpha_139_Set_Refresh();
-        bool bool1 = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_133.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_133.Out;
+        if (!test_0)
             return;
         this.Relay_In_224();
     }
@@ -86,8 +86,8 @@ public partial class MainMenu : uScriptLogic
         this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_134 = true;
         this.property_alpha_Detox_ScriptEditor_Parameter_alpha_135 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_134;
         this.property_alpha_Detox_ScriptEditor_Parameter_alpha_135_Set_Refresh();
-        bool bool1 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_134.Started;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_134.Started;
+        if (!test_0)
             return;
         this.Relay_Begin_129();
     }
@@ -100,8 +100,8 @@ public partial class MainMenu : uScriptLogic
         this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_134 = true;
         this.property_alpha_Detox_ScriptEditor_Parameter_alpha_135 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_134;
         this.property_alpha_Detox_ScriptEditor_Parameter_alpha_135_Set_Refresh();
-        bool bool1 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_134.Started;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_134.Started;
+        if (!test_0)
             return;
         this.Relay_Begin_129();
     }
@@ -114,8 +114,8 @@ public partial class MainMenu : uScriptLogic
         this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_134 = true;
         this.property_alpha_Detox_ScriptEditor_Parameter_alpha_135 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_134;
         this.property_alpha_Detox_ScriptEditor_Parameter_alpha_135_Set_Refresh();
-        bool bool1 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_134.Started;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_134.Started;
+        if (!test_0)
             return;
         this.Relay_Begin_129();
     }
@@ -133,8 +133,8 @@ public partial class MainMenu : uScriptLogic
         this.property_alpha_Detox_ScriptEditor_Parameter_alpha_135_Set_Refresh();
         // This runs on every driven update, so Relay_Begin_129 is called again on each tick while
         // the node reports Started.
-        bool bool1 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_134.Started;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_134.Started;
+        if (!test_0)
             return;
         this.Relay_Begin_129();
     }
@@ -143,8 +143,8 @@ public partial class MainMenu : uScriptLogic
     {
         // Applies Lock_137 to the cursor, and only after that sends custom event 326.
         this.logic_uScriptAct_LockMouseCursor_uScriptAct_LockMouseCursor_137.In(this.logic_uScriptAct_LockMouseCursor_Lock_137);
-        bool bool1 = this.logic_uScriptAct_LockMouseCursor_uScriptAct_LockMouseCursor_137.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_LockMouseCursor_uScriptAct_LockMouseCursor_137.Out;
+        if (!test_0)
             return;
         this.Relay_SendCustomEvent_326();
     }
@@ -187,8 +187,8 @@ public partial class MainMenu : uScriptLogic
     {
         this.logic_uScriptAct_SetBool_uScriptAct_SetBool_143.True(out this.logic_uScriptAct_SetBool_Target_143);
         this.StartingNewGame = this.logic_uScriptAct_SetBool_Target_143;
-        bool bool1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_143.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_143.Out;
+        if (!test_0)
             return;
         // Relay_In_198 runs to completion before Relay_False_364, so anything 198 triggers sees
         // the state from before 364 changes it.
@@ -200,8 +200,8 @@ public partial class MainMenu : uScriptLogic
     {
         this.logic_uScriptAct_SetBool_uScriptAct_SetBool_143.False(out this.logic_uScriptAct_SetBool_Target_143);
         this.StartingNewGame = this.logic_uScriptAct_SetBool_Target_143;
-        bool bool1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_143.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_143.Out;
+        if (!test_0)
             return;
         this.Relay_In_80();
         this.Relay_In_234();
@@ -213,8 +213,8 @@ public partial class MainMenu : uScriptLogic
         // Polls LoadingComplete through the BoolCheck node. Relay_False_189 calls this method
         // again, so the graph keeps re-checking at the node's interval until the flag reads true.
         // Only then does Relay_True_189 continue to 148 and 229.
-        bool bool1 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_144.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_144.Out;
+        if (!test_0)
             return;
         this.Relay_False_143();
     }
@@ -225,13 +225,13 @@ public partial class MainMenu : uScriptLogic
         // outcomes still reach Relay_In_80 and Relay_In_234 through 143.
         this.logic_uScriptCon_CompareBool_Bool_145 = this.GameVersionRequiresNewGame;
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145.In(this.logic_uScriptCon_CompareBool_Bool_145);
-        bool bool1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145.True;
-        bool bool2 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145.False;
+        bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145.True;
+        bool test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145.False;
         // The true and false outputs are checked separately, so exactly one of 143's setters runs
         // for a given flag value.
-        if (bool1)
+        if (test_0)
             this.Relay_True_143();
-        if (!bool2)
+        if (!test_1)
             return;
         this.Relay_False_143();
     }
@@ -242,11 +242,11 @@ public partial class MainMenu : uScriptLogic
         // Otherwise it takes 149 to 26.
         this.logic_uScriptCon_CompareBool_Bool_147 = this.property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_406_Get_Refresh();
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147.In(this.logic_uScriptCon_CompareBool_Bool_147);
-        bool bool1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147.True;
-        bool bool2 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147.False;
-        if (bool1)
+        bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147.True;
+        bool test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147.False;
+        if (test_0)
             this.Relay_False_409();
-        if (!bool2)
+        if (!test_1)
             return;
         this.Relay_In_149();
     }
@@ -254,8 +254,8 @@ public partial class MainMenu : uScriptLogic
     private void Relay_In_148()
     {
         this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_148.In();
-        bool bool1 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_148.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_148.Out;
+        if (!test_0)
             return;
         this.Relay_In_229();
     }
@@ -263,8 +263,8 @@ public partial class MainMenu : uScriptLogic
     private void Relay_In_149()
     {
         this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_149.In();
-        bool bool1 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_149.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_149.Out;
+        if (!test_0)
             return;
         this.Relay_In_26();
     }
@@ -275,8 +275,8 @@ public partial class MainMenu : uScriptLogic
         // GameVersion, so a first run takes whichever branch that default selects.
         this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_150.In(this.logic_uScriptAct_GetPreferenceKeyInt_KeyName_150, this.logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_150, out this.logic_uScriptAct_GetPreferenceKeyInt_Value_150);
         this.local_154_System_Int32 = this.logic_uScriptAct_GetPreferenceKeyInt_Value_150;
-        bool bool1 = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_150.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_150.Out;
+        if (!test_0)
             return;
         this.Relay_In_152();
     }
@@ -286,11 +286,11 @@ public partial class MainMenu : uScriptLogic
         this.logic_uScriptCon_IntEquality_A_152 = this.local_154_System_Int32;
         this.logic_uScriptCon_IntEquality_B_152 = this.GameVersion;
         this.logic_uScriptCon_IntEquality_uScriptCon_IntEquality_152.In(this.logic_uScriptCon_IntEquality_A_152, this.logic_uScriptCon_IntEquality_B_152);
-        bool bool1 = this.logic_uScriptCon_IntEquality_uScriptCon_IntEquality_152.EqualTo;
-        bool bool2 = this.logic_uScriptCon_IntEquality_uScriptCon_IntEquality_152.NotEqualTo;
-        if (bool1)
+        bool test_0 = this.logic_uScriptCon_IntEquality_uScriptCon_IntEquality_152.EqualTo;
+        bool test_1 = this.logic_uScriptCon_IntEquality_uScriptCon_IntEquality_152.NotEqualTo;
+        if (test_0)
             this.Relay_In_144();
-        if (!bool2)
+        if (!test_1)
             return;
         this.Relay_In_145();
     }
@@ -301,8 +301,8 @@ public partial class MainMenu : uScriptLogic
         this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_156.In(this.logic_uScriptAct_SetFloat_Value_156, out this.logic_uScriptAct_SetFloat_Target_156);
         this.property_volume_Detox_ScriptEditor_Parameter_volume_155 = this.logic_uScriptAct_SetFloat_Target_156;
         this.property_volume_Detox_ScriptEditor_Parameter_volume_155_Set_Refresh();
-        bool bool1 = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_156.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_156.Out;
+        if (!test_0)
             return;
         this.Relay_In_105();
     }
@@ -330,11 +330,11 @@ public partial class MainMenu : uScriptLogic
     {
         this.logic_uScriptCon_CompareBool_Bool_160 = this.GameStarted;
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_160.In(this.logic_uScriptCon_CompareBool_Bool_160);
-        bool bool1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_160.True;
-        bool bool2 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_160.False;
-        if (bool1)
+        bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_160.True;
+        bool test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_160.False;
+        if (test_0)
             this.Relay_In_158();
-        if (!bool2)
+        if (!test_1)
             return;
         this.Relay_In_161();
     }
@@ -357,8 +357,8 @@ public partial class MainMenu : uScriptLogic
     {
         this.logic_uScriptAct_SetBool_uScriptAct_SetBool_162.True(out this.logic_uScriptAct_SetBool_Target_162);
         this.MainMenuUp = this.logic_uScriptAct_SetBool_Target_162;
-        bool bool1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_162.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_162.Out;
+        if (!test_0)
             return;
         this.Relay_In_33();
     }
@@ -367,8 +367,8 @@ public partial class MainMenu : uScriptLogic
     {
         this.logic_uScriptAct_SetBool_uScriptAct_SetBool_162.False(out this.logic_uScriptAct_SetBool_Target_162);
         this.MainMenuUp = this.logic_uScriptAct_SetBool_Target_162;
-        bool bool1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_162.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_162.Out;
+        if (!test_0)
             return;
         this.Relay_In_33();
     }
@@ -391,8 +391,8 @@ public partial class MainMenu : uScriptLogic
         // nothing happens.
         this.logic_uScriptCon_CompareBool_Bool_168 = this.property_Modal_Detox_ScriptEditor_Parameter_Modal_167_Get_Refresh();
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_168.In(this.logic_uScriptCon_CompareBool_Bool_168);
-        bool bool1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_168.False;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_168.False;
+        if (!test_0)
             return;
         this.Relay_SendCustomEvent_175();
     }
@@ -403,8 +403,8 @@ public partial class MainMenu : uScriptLogic
         // ignored.
         this.logic_uScriptCon_CompareBool_Bool_170 = this.property_ObjScreenUp_Detox_ScriptEditor_Parameter_ObjScreenUp_169_Get_Refresh();
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.In(this.logic_uScriptCon_CompareBool_Bool_170);
-        bool bool1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.False;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_170.False;
+        if (!test_0)
             return;
         this.Relay_In_14();
     }
@@ -414,8 +414,8 @@ public partial class MainMenu : uScriptLogic
         // Input is dropped entirely when pausing is not allowed. There is no false branch.
         this.logic_uScriptCon_CompareBool_Bool_171 = this.PauseAllowed;
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_171.In(this.logic_uScriptCon_CompareBool_Bool_171);
-        bool bool1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_171.True;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_171.True;
+        if (!test_0)
             return;
         this.Relay_In_198();
         this.Relay_False_364();
@@ -425,8 +425,8 @@ public partial class MainMenu : uScriptLogic
     {
         this.logic_uScriptCon_CompareBool_Bool_174 = this.PauseAllowed;
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_174.In(this.logic_uScriptCon_CompareBool_Bool_174);
-        bool bool1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_174.True;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_174.True;
+        if (!test_0)
             return;
         this.Relay_In_38();
     }
@@ -437,8 +437,8 @@ public partial class MainMenu : uScriptLogic
     private void Relay_SendCustomEvent_175()
     {
         this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_175.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_175, this.logic_uScriptAct_SendCustomEvent_sendGroup_175, this.logic_uScriptAct_SendCustomEvent_EventSender_175);
-        bool bool1 = this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_175.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_175.Out;
+        if (!test_0)
             return;
         this.Relay_True_0();
     }
@@ -455,8 +455,8 @@ public partial class MainMenu : uScriptLogic
         int num1 = num + local_170_System_String.Length;
         this.logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_176.In(this.logic_uScriptAct_GetListSizeString_List_176, out this.logic_uScriptAct_GetListSizeString_ListSize_176);
         this.local_178_System_Int32 = this.logic_uScriptAct_GetListSizeString_ListSize_176;
-        bool bool1 = this.logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_176.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_176.Out;
+        if (!test_0)
             return;
         this.Relay_In_179();
     }
@@ -467,11 +467,11 @@ public partial class MainMenu : uScriptLogic
         this.logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_179.In(this.logic_uScriptCon_IntSignCheck_A_179);
         // A size of 3 takes GreaterThan and turns target 180 on. An empty list gives 0, takes
         // EqualTo and turns it off. A list size can never be negative, so LessThan is not wired.
-        bool bool1 = this.logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_179.GreaterThan;
-        bool bool2 = this.logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_179.EqualTo;
-        if (bool1)
+        bool test_0 = this.logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_179.GreaterThan;
+        bool test_1 = this.logic_uScriptCon_IntSignCheck_uScriptCon_IntSignCheck_179.EqualTo;
+        if (test_0)
             this.Relay_TurnOn_180();
-        if (!bool2)
+        if (!test_1)
             return;
         this.Relay_TurnOff_180();
     }
@@ -498,8 +498,8 @@ public partial class MainMenu : uScriptLogic
     private void Relay_TurnOn_180()
     {
         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_180.TurnOn(this.logic_uScriptAct_Toggle_Target_180, this.logic_uScriptAct_Toggle_IgnoreChildren_180);
-        bool bool1 = this.logic_uScriptAct_Toggle_uScriptAct_Toggle_180.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_Toggle_uScriptAct_Toggle_180.Out;
+        if (!test_0)
             return;
         this.Relay_In_251();
     }
@@ -507,8 +507,8 @@ public partial class MainMenu : uScriptLogic
     private void Relay_TurnOff_180()
     {
         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_180.TurnOff(this.logic_uScriptAct_Toggle_Target_180, this.logic_uScriptAct_Toggle_IgnoreChildren_180);
-        bool bool1 = this.logic_uScriptAct_Toggle_uScriptAct_Toggle_180.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_Toggle_uScriptAct_Toggle_180.Out;
+        if (!test_0)
             return;
         this.Relay_In_251();
     }
@@ -516,8 +516,8 @@ public partial class MainMenu : uScriptLogic
     private void Relay_Toggle_180()
     {
         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_180.Toggle(this.logic_uScriptAct_Toggle_Target_180, this.logic_uScriptAct_Toggle_IgnoreChildren_180);
-        bool bool1 = this.logic_uScriptAct_Toggle_uScriptAct_Toggle_180.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_Toggle_uScriptAct_Toggle_180.Out;
+        if (!test_0)
             return;
         this.Relay_In_251();
     }
@@ -614,8 +614,8 @@ public partial class MainMenu : uScriptLogic
         // in place before anything after loading reads it.
         this.logic_uScriptAct_SetBool_uScriptAct_SetBool_186.True(out this.logic_uScriptAct_SetBool_Target_186);
         this.StartingNewGame = this.logic_uScriptAct_SetBool_Target_186;
-        bool bool1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_186.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_186.Out;
+        if (!test_0)
             return;
         this.Relay_In_189();
     }
@@ -624,8 +624,8 @@ public partial class MainMenu : uScriptLogic
     {
         this.logic_uScriptAct_SetBool_uScriptAct_SetBool_186.False(out this.logic_uScriptAct_SetBool_Target_186);
         this.StartingNewGame = this.logic_uScriptAct_SetBool_Target_186;
-        bool bool1 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_186.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_186.Out;
+        if (!test_0)
             return;
         this.Relay_In_189();
     }
@@ -657,11 +657,11 @@ public partial class MainMenu : uScriptLogic
         // chapters.
         this.logic_uScriptCon_CompareBool_Bool_190 = this.StartingNewGame;
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_190.In(this.logic_uScriptCon_CompareBool_Bool_190);
-        bool bool1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_190.True;
-        bool bool2 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_190.False;
-        if (bool1)
+        bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_190.True;
+        bool test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_190.False;
+        if (test_0)
             this.Relay_In_192();
-        if (!bool2)
+        if (!test_1)
             return;
         this.Relay_In_176();
     }
@@ -669,8 +669,8 @@ public partial class MainMenu : uScriptLogic
     private void Relay_In_192()
     {
         this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_192.In();
-        bool bool1 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_192.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_192.Out;
+        if (!test_0)
             return;
         this.Relay_In_193();
     }
@@ -678,8 +678,8 @@ public partial class MainMenu : uScriptLogic
     private void Relay_In_193()
     {
         this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_193.In();
-        bool bool1 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_193.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_193.Out;
+        if (!test_0)
             return;
         this.Relay_TurnOff_180();
     }
@@ -691,8 +691,8 @@ public partial class MainMenu : uScriptLogic
         this.logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_196 = this.ObjUpdates;
         this.logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_196.In(this.logic_uScriptAct_GetPreferenceKeyBool_KeyName_196, this.logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_196, out this.logic_uScriptAct_GetPreferenceKeyBool_Value_196);
         this.ObjUpdates = this.logic_uScriptAct_GetPreferenceKeyBool_Value_196;
-        bool bool1 = this.logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_196.Out;
-        if (!bool1)
+        bool test_0 = this.logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_196.Out;
+        if (!test_0)
             return;
         this.Relay_In_262();
     }
@@ -703,11 +703,11 @@ public partial class MainMenu : uScriptLogic
         // depending on current visibility.
         this.logic_uScriptCon_CompareBool_Bool_198 = this.property_Visible_Detox_ScriptEditor_Parameter_Visible_197_Get_Refresh();
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_198.In(this.logic_uScriptCon_CompareBool_Bool_198);
-        bool bool1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_198.True;
-        bool bool2 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_198.False;
-        if (bool1)
+        bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_198.True;
+        bool test_1 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_198.False;
+        if (test_0)
             this.Relay_In_328();
-        if (!bool2)
+        if (!test_1)
             return;
         this.Relay_In_313();
     }
@@ -718,11 +718,11 @@ public partial class MainMenu : uScriptLogic
         // 220 from 203's Out. If the key is missing, both loads are skipped and the flow goes to
         // 204.
         this.logic_uScriptAct_DoesPreferenceKeyExist_uScriptAct_DoesPreferenceKeyExist_199.In(this.logic_uScriptAct_DoesPreferenceKeyExist_KeyName_199);
-        bool bool1 = this.logic_uScriptAct_DoesPreferenceKeyExist_uScriptAct_DoesPreferenceKeyExist_199.True;
-        bool bool2 = this.logic_uScriptAct_DoesPreferenceKeyExist_uScriptAct_DoesPreferenceKeyExist_199.False;
-        if (bool1)
+        bool test_0 = this.logic_uScriptAct_DoesPreferenceKeyExist_uScriptAct_DoesPreferenceKeyExist_199.True;
+        bool test_1 = this.logic_uScriptAct_DoesPreferenceKeyExist_uScriptAct_DoesPreferenceKeyExist_199.False;
+        if (test_0)
             this.Relay_In_200();
-        if (!bool2)
+        if (!test_1)
             return;
         this.Relay_In_204();
     }

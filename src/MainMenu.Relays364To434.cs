@@ -304,10 +304,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_383, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_383);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_383, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_383);
             }
          }
          Relay_AddSettingsData_384();
@@ -323,10 +323,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_384, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_384);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_384, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_384);
             }
          }
          Relay_AddSettingsData_387();
@@ -342,10 +342,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_385, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_385);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_385, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_385);
             }
          }
          Relay_AddSettingsData_388();
@@ -361,10 +361,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_386, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_386);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_386, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_386);
             }
          }
          Relay_AddSettingsData_385();
@@ -380,10 +380,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_387, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_387);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_387, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_387);
             }
          }
          Relay_AddSettingsData_948();
@@ -399,10 +399,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_388, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_388);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_388, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_388);
             }
          }
          Relay_AddSettingsData_395();
@@ -418,10 +418,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_389, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_389);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_389, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_389);
             }
          }
          // This chain runs ChoiceCheck, VSync, Casual, PossAlign, AA, CrossAlpha, VolMusic,
@@ -441,10 +441,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_390, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_390);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_390, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_390);
             }
          }
          Relay_AddSettingsData_401();
@@ -460,10 +460,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_391, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_391);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_391, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_391);
             }
          }
          Relay_AddSettingsData_400();
@@ -479,10 +479,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_392, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_392);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_392, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_392);
             }
          }
          Relay_AddSettingsData_394();
@@ -498,10 +498,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_393, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_393);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_393, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_393);
             }
          }
          Relay_AddSettingsData_392();
@@ -517,10 +517,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_394, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_394);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_394, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_394);
             }
          }
          Relay_AddSettingsData_391();
@@ -536,10 +536,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_395, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_395);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_395, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_395);
             }
          }
          Relay_AddSettingsData_393();
@@ -555,10 +555,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_396, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_396);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_396, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_396);
             }
          }
          Relay_In_208();
@@ -574,10 +574,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_397, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_397);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_397, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_397);
             }
          }
          Relay_AddSettingsData_396();
@@ -593,10 +593,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_398, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_398);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_398, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_398);
             }
          }
          Relay_AddSettingsData_390();
@@ -612,10 +612,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_399, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_399);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_399, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_399);
             }
          }
          Relay_AddSettingsData_397();
@@ -631,10 +631,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_400, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_400);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_400, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_400);
             }
          }
          Relay_AddSettingsData_398();
@@ -650,10 +650,10 @@ public partial class MainMenu : uScriptLogic
             }
          }
          {
-            EasySaveHelper scrLocalObj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
-            if(null != scrLocalObj)
+            EasySaveHelper component = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+            if(null != component)
             {
-               scrLocalObj.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_401, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_401);
+               component.AddSettingsData(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_keyName_401, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_401);
             }
          }
          Relay_AddSettingsData_399();

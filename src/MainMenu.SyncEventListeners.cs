@@ -319,23 +319,23 @@ public partial class MainMenu : uScriptLogic
             {
                 // The relay component is reused if present and added only when absent. The object
                 // then carries a single relay, however many blocks hook it.
-                NGUIuScript uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_34.GetComponent(typeof(NGUIuScript));
+                NGUIuScript component = (NGUIuScript)event_UnityEngine_GameObject_Instance_34.GetComponent(typeof(NGUIuScript));
                 // `GetComponent` returns null when no relay is attached yet. That is the only case
                 // that adds one.
-                if(null == uScript_CSharp_to_NGUI_cs1)
+                if(null == component)
                 {
-                    uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_34.AddComponent(typeof(NGUIuScript));
+                    component = (NGUIuScript)event_UnityEngine_GameObject_Instance_34.AddComponent(typeof(NGUIuScript));
                 }
                 // `AddComponent` can still return null, for example on an object being torn down.
                 // This check keeps that case from throwing. The handler is then simply not
                 // attached on this pass.
-                if(null != uScript_CSharp_to_NGUI_cs1)
+                if(null != component)
                 {
                     // `+=` stacks delegates. Each pass that reaches this line adds another
                     // subscription, and a click runs the handler once per subscription held.
                     // Anything that clears `m_RegisteredForEvents` again will re-run these
                     // subscriptions.
-                    uScript_CSharp_to_NGUI_cs1.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_34);
+                    component.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_34);
                 }
             }
         }
@@ -346,14 +346,14 @@ public partial class MainMenu : uScriptLogic
             event_UnityEngine_GameObject_Instance_45 = GameObject.Find("Button-Credits");
             if(null != event_UnityEngine_GameObject_Instance_45)
             {
-                NGUIuScript uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_45.GetComponent(typeof(NGUIuScript));
-                if(null == uScript_CSharp_to_NGUI_cs1)
+                NGUIuScript component = (NGUIuScript)event_UnityEngine_GameObject_Instance_45.GetComponent(typeof(NGUIuScript));
+                if(null == component)
                 {
-                    uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_45.AddComponent(typeof(NGUIuScript));
+                    component = (NGUIuScript)event_UnityEngine_GameObject_Instance_45.AddComponent(typeof(NGUIuScript));
                 }
-                if(null != uScript_CSharp_to_NGUI_cs1)
+                if(null != component)
                 {
-                    uScript_CSharp_to_NGUI_cs1.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_45);
+                    component.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_45);
                 }
             }
         }
@@ -364,14 +364,14 @@ public partial class MainMenu : uScriptLogic
             event_UnityEngine_GameObject_Instance_62 = GameObject.Find("Button-Continue");
             if(null != event_UnityEngine_GameObject_Instance_62)
             {
-                NGUIuScript uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_62.GetComponent(typeof(NGUIuScript));
-                if(null == uScript_CSharp_to_NGUI_cs1)
+                NGUIuScript component = (NGUIuScript)event_UnityEngine_GameObject_Instance_62.GetComponent(typeof(NGUIuScript));
+                if(null == component)
                 {
-                    uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_62.AddComponent(typeof(NGUIuScript));
+                    component = (NGUIuScript)event_UnityEngine_GameObject_Instance_62.AddComponent(typeof(NGUIuScript));
                 }
-                if(null != uScript_CSharp_to_NGUI_cs1)
+                if(null != component)
                 {
-                    uScript_CSharp_to_NGUI_cs1.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_62);
+                    component.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_62);
                 }
             }
         }
@@ -381,14 +381,14 @@ public partial class MainMenu : uScriptLogic
             event_UnityEngine_GameObject_Instance_72 = GameObject.Find("Button-Quit");
             if(null != event_UnityEngine_GameObject_Instance_72)
             {
-                NGUIuScript uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_72.GetComponent(typeof(NGUIuScript));
-                if(null == uScript_CSharp_to_NGUI_cs1)
+                NGUIuScript component = (NGUIuScript)event_UnityEngine_GameObject_Instance_72.GetComponent(typeof(NGUIuScript));
+                if(null == component)
                 {
-                    uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_72.AddComponent(typeof(NGUIuScript));
+                    component = (NGUIuScript)event_UnityEngine_GameObject_Instance_72.AddComponent(typeof(NGUIuScript));
                 }
-                if(null != uScript_CSharp_to_NGUI_cs1)
+                if(null != component)
                 {
-                    uScript_CSharp_to_NGUI_cs1.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_72);
+                    component.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_72);
                 }
             }
         }
@@ -401,16 +401,16 @@ public partial class MainMenu : uScriptLogic
             event_UnityEngine_GameObject_Instance_126 = GameObject.Find("Button-Continue");
             if(null != event_UnityEngine_GameObject_Instance_126)
             {
-                NGUIuScript uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_126.GetComponent(typeof(NGUIuScript));
-                if(null == uScript_CSharp_to_NGUI_cs1)
+                NGUIuScript component = (NGUIuScript)event_UnityEngine_GameObject_Instance_126.GetComponent(typeof(NGUIuScript));
+                if(null == component)
                 {
-                    uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_126.AddComponent(typeof(NGUIuScript));
+                    component = (NGUIuScript)event_UnityEngine_GameObject_Instance_126.AddComponent(typeof(NGUIuScript));
                 }
-                if(null != uScript_CSharp_to_NGUI_cs1)
+                if(null != component)
                 {
                     // This is a second click subscription on the same relay as the earlier
                     // Continue hook. Keep the two in step if the button's name changes.
-                    uScript_CSharp_to_NGUI_cs1.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_126);
+                    component.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_126);
                 }
             }
         }
@@ -420,14 +420,14 @@ public partial class MainMenu : uScriptLogic
             event_UnityEngine_GameObject_Instance_157 = GameObject.Find("Button-NewGame");
             if(null != event_UnityEngine_GameObject_Instance_157)
             {
-                NGUIuScript uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_157.GetComponent(typeof(NGUIuScript));
-                if(null == uScript_CSharp_to_NGUI_cs1)
+                NGUIuScript component = (NGUIuScript)event_UnityEngine_GameObject_Instance_157.GetComponent(typeof(NGUIuScript));
+                if(null == component)
                 {
-                    uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_157.AddComponent(typeof(NGUIuScript));
+                    component = (NGUIuScript)event_UnityEngine_GameObject_Instance_157.AddComponent(typeof(NGUIuScript));
                 }
-                if(null != uScript_CSharp_to_NGUI_cs1)
+                if(null != component)
                 {
-                    uScript_CSharp_to_NGUI_cs1.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_157);
+                    component.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_157);
                 }
             }
         }
@@ -437,14 +437,14 @@ public partial class MainMenu : uScriptLogic
             event_UnityEngine_GameObject_Instance_181 = GameObject.Find("Button-Recap");
             if(null != event_UnityEngine_GameObject_Instance_181)
             {
-                NGUIuScript uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_181.GetComponent(typeof(NGUIuScript));
-                if(null == uScript_CSharp_to_NGUI_cs1)
+                NGUIuScript component = (NGUIuScript)event_UnityEngine_GameObject_Instance_181.GetComponent(typeof(NGUIuScript));
+                if(null == component)
                 {
-                    uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_181.AddComponent(typeof(NGUIuScript));
+                    component = (NGUIuScript)event_UnityEngine_GameObject_Instance_181.AddComponent(typeof(NGUIuScript));
                 }
-                if(null != uScript_CSharp_to_NGUI_cs1)
+                if(null != component)
                 {
-                    uScript_CSharp_to_NGUI_cs1.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_181);
+                    component.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_181);
                 }
             }
         }
@@ -454,14 +454,14 @@ public partial class MainMenu : uScriptLogic
             event_UnityEngine_GameObject_Instance_184 = GameObject.Find("Button-Help");
             if(null != event_UnityEngine_GameObject_Instance_184)
             {
-                NGUIuScript uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_184.GetComponent(typeof(NGUIuScript));
-                if(null == uScript_CSharp_to_NGUI_cs1)
+                NGUIuScript component = (NGUIuScript)event_UnityEngine_GameObject_Instance_184.GetComponent(typeof(NGUIuScript));
+                if(null == component)
                 {
-                    uScript_CSharp_to_NGUI_cs1 = (NGUIuScript)event_UnityEngine_GameObject_Instance_184.AddComponent(typeof(NGUIuScript));
+                    component = (NGUIuScript)event_UnityEngine_GameObject_Instance_184.AddComponent(typeof(NGUIuScript));
                 }
-                if(null != uScript_CSharp_to_NGUI_cs1)
+                if(null != component)
                 {
-                    uScript_CSharp_to_NGUI_cs1.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_184);
+                    component.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_184);
                 }
             }
         }
@@ -474,22 +474,22 @@ public partial class MainMenu : uScriptLogic
             {
                 // This is the same get-or-add step as the buttons, but with the component that
                 // raises the object's lifecycle events.
-                uScript_GameObject uScript_GameObject_o1 = (uScript_GameObject)event_UnityEngine_GameObject_Instance_244.GetComponent(typeof(uScript_GameObject));
-                if(null == uScript_GameObject_o1)
+                uScript_GameObject component = (uScript_GameObject)event_UnityEngine_GameObject_Instance_244.GetComponent(typeof(uScript_GameObject));
+                if(null == component)
                 {
-                    uScript_GameObject_o1 = (uScript_GameObject)event_UnityEngine_GameObject_Instance_244.AddComponent(typeof(uScript_GameObject));
+                    component = (uScript_GameObject)event_UnityEngine_GameObject_Instance_244.AddComponent(typeof(uScript_GameObject));
                 }
-                if(null != uScript_GameObject_o1)
+                if(null != component)
                 {
                     // All three panel events are attached together, in one pass. Either all of
                     // them are hooked or none are, so a show without a matching hide handler
                     // cannot occur.
-                    uScript_GameObject_o1.EnableEvent += new uScript_GameObject.uScriptEventHandler(Instance_EnableEvent_244);
-                    uScript_GameObject_o1.DisableEvent += new uScript_GameObject.uScriptEventHandler(Instance_DisableEvent_244);
+                    component.EnableEvent += new uScript_GameObject.uScriptEventHandler(Instance_EnableEvent_244);
+                    component.DisableEvent += new uScript_GameObject.uScriptEventHandler(Instance_DisableEvent_244);
                     // After the panel is destroyed, the cached reference compares as null. The
                     // next update then searches for "Panel-MainMenu" again and hooks whatever
                     // object now carries that name.
-                    uScript_GameObject_o1.DestroyEvent += new uScript_GameObject.uScriptEventHandler(Instance_DestroyEvent_244);
+                    component.DestroyEvent += new uScript_GameObject.uScriptEventHandler(Instance_DestroyEvent_244);
                 }
             }
         }
@@ -505,18 +505,18 @@ public partial class MainMenu : uScriptLogic
             {
                 // The relay is reused or added on the master object itself, so signals are
                 // received where that object lives, not on the menu.
-                uScript_ReceiveSignal uScript_ReceiveSignal_r1 = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_382.GetComponent(typeof(uScript_ReceiveSignal));
+                uScript_ReceiveSignal component = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_382.GetComponent(typeof(uScript_ReceiveSignal));
                 // A relay is added only when the master lacks one, which avoids stacking several
                 // receivers on the same object.
-                if(null == uScript_ReceiveSignal_r1)
+                if(null == component)
                 {
-                    uScript_ReceiveSignal_r1 = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_382.AddComponent(typeof(uScript_ReceiveSignal));
+                    component = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_382.AddComponent(typeof(uScript_ReceiveSignal));
                 }
-                if(null != uScript_ReceiveSignal_r1)
+                if(null != component)
                 {
                     // Like the button hooks, this adds one more delegate on each pass that gets
                     // here. Repeated passes give repeated handler calls per signal.
-                    uScript_ReceiveSignal_r1.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_382);
+                    component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_382);
                 }
             }
         }
