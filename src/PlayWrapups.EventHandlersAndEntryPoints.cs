@@ -493,18 +493,18 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_AddToList_1()
    {
       {
-         System.Array __to; 
-         int __to_idx = 0;
+         System.Array source; 
+         int index = 0;
          // Grows or shrinks the working list to exactly the length of the scene's character array,
          // so no entries are left over from an earlier, longer list. With 3 characters and a
          // 5-slot buffer, the buffer is cut to 3 before the copy.
-         __to = local_Chars_UnityEngine_GameObjectArray;
-         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_1.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_1, __to_idx + __to.Length);
+         source = local_Chars_UnityEngine_GameObjectArray;
+         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_1.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_1, index + source.Length);
          // The character array is copied into the node's own buffer, not handed over directly.
          // Edits made by AddToList therefore only reach the characters list through the assignment
          // after the call.
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_1, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_1, index, source.Length);
+         index += source.Length;
       }
       // The list goes in by ref because the node may replace the array, for example to grow it on
       // an add. Reading the field again after the call is the only way to pick up the new array.
@@ -528,12 +528,12 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_RemoveFromList_1()
    {
       {
-         System.Array __to; 
-         int __to_idx = 0;
-         __to = local_Chars_UnityEngine_GameObjectArray;
-         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_1.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_1, __to_idx + __to.Length);
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_1, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         System.Array source; 
+         int index = 0;
+         source = local_Chars_UnityEngine_GameObjectArray;
+         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_1.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_1, index + source.Length);
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_1, index, source.Length);
+         index += source.Length;
       }
       logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_1.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_1, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_1, out logic_uScriptAct_ModifyListGameObject_ListCount_1);
       local_Chars_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_1;
@@ -551,12 +551,12 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_EmptyList_1()
    {
       {
-         System.Array __to; 
-         int __to_idx = 0;
-         __to = local_Chars_UnityEngine_GameObjectArray;
-         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_1.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_1, __to_idx + __to.Length);
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_1, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         System.Array source; 
+         int index = 0;
+         source = local_Chars_UnityEngine_GameObjectArray;
+         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_1.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_1, index + source.Length);
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_1, index, source.Length);
+         index += source.Length;
       }
       logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_1.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_1, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_1, out logic_uScriptAct_ModifyListGameObject_ListCount_1);
       local_Chars_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_1;
@@ -570,23 +570,23 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_AddToList_3()
    {
       {
-         System.Array __to; 
-         int __to_idx = 0;
+         System.Array source; 
+         int index = 0;
          // Refreshes the HumanList parameter every time this relay fires, so the targets are the
          // current human set and not a stale cached one. The target buffer is then sized to match
          // it exactly.
-         __to = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_5_Get_Refresh();
-         if (logic_uScriptAct_ModifyListGameObject_Target_3.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_Target_3, __to_idx + __to.Length);
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_Target_3, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         source = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_5_Get_Refresh();
+         if (logic_uScriptAct_ModifyListGameObject_Target_3.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_Target_3, index + source.Length);
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_Target_3, index, source.Length);
+         index += source.Length;
       }
       {
-         System.Array __to; 
-         int __to_idx = 0;
-         __to = local_Chars_UnityEngine_GameObjectArray;
-         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_3.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_3, __to_idx + __to.Length);
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_3, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         System.Array source; 
+         int index = 0;
+         source = local_Chars_UnityEngine_GameObjectArray;
+         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_3.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_3, index + source.Length);
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_3, index, source.Length);
+         index += source.Length;
       }
       // Adds every human in the target array to the characters list in one call. After the
       // write-back, the chain always goes on to remove the single character held by node 7.
@@ -608,20 +608,20 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_RemoveFromList_3()
    {
       {
-         System.Array __to; 
-         int __to_idx = 0;
-         __to = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_5_Get_Refresh();
-         if (logic_uScriptAct_ModifyListGameObject_Target_3.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_Target_3, __to_idx + __to.Length);
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_Target_3, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         System.Array source; 
+         int index = 0;
+         source = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_5_Get_Refresh();
+         if (logic_uScriptAct_ModifyListGameObject_Target_3.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_Target_3, index + source.Length);
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_Target_3, index, source.Length);
+         index += source.Length;
       }
       {
-         System.Array __to; 
-         int __to_idx = 0;
-         __to = local_Chars_UnityEngine_GameObjectArray;
-         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_3.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_3, __to_idx + __to.Length);
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_3, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         System.Array source; 
+         int index = 0;
+         source = local_Chars_UnityEngine_GameObjectArray;
+         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_3.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_3, index + source.Length);
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_3, index, source.Length);
+         index += source.Length;
       }
       logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_3.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_3, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_3, out logic_uScriptAct_ModifyListGameObject_ListCount_3);
       local_Chars_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_3;
@@ -639,20 +639,20 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_EmptyList_3()
    {
       {
-         System.Array __to; 
-         int __to_idx = 0;
-         __to = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_5_Get_Refresh();
-         if (logic_uScriptAct_ModifyListGameObject_Target_3.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_Target_3, __to_idx + __to.Length);
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_Target_3, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         System.Array source; 
+         int index = 0;
+         source = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_5_Get_Refresh();
+         if (logic_uScriptAct_ModifyListGameObject_Target_3.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_Target_3, index + source.Length);
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_Target_3, index, source.Length);
+         index += source.Length;
       }
       {
-         System.Array __to; 
-         int __to_idx = 0;
-         __to = local_Chars_UnityEngine_GameObjectArray;
-         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_3.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_3, __to_idx + __to.Length);
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_3, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         System.Array source; 
+         int index = 0;
+         source = local_Chars_UnityEngine_GameObjectArray;
+         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_3.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_3, index + source.Length);
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_3, index, source.Length);
+         index += source.Length;
       }
       logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_3.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_3, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_3, out logic_uScriptAct_ModifyListGameObject_ListCount_3);
       local_Chars_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_3;
@@ -689,12 +689,12 @@ public partial class PlayWrapups : uScriptLogic
       // above. The post-increment leaves the index at 1, which is the single target slot in use.
       logic_uScriptAct_ModifyListGameObject_Target_7[index_0++] = property_Char_Detox_ScriptEditor_Parameter_Char_6_Get_Refresh();
       {
-         System.Array __to; 
-         int __to_idx = 0;
-         __to = local_Chars_UnityEngine_GameObjectArray;
-         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_7.Length != __to_idx + __to.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_7, __to_idx + __to.Length);
-         System.Array.Copy (__to, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_7, __to_idx, __to.Length);
-         __to_idx += __to.Length;
+         System.Array source; 
+         int index = 0;
+         source = local_Chars_UnityEngine_GameObjectArray;
+         if (logic_uScriptAct_ModifyListGameObject_GameObjectList_7.Length != index + source.Length) System.Array.Resize (ref logic_uScriptAct_ModifyListGameObject_GameObjectList_7, index + source.Length);
+         System.Array.Copy (source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_7, index, source.Length);
+         index += source.Length;
       }
       // The list goes in by ref, as in the other relays. Only the array written back after the
       // call reflects the add.

@@ -505,28 +505,28 @@ public partial class PlayWrapups : uScriptLogic
 
     private void Relay_In_236()
     {
-        Array nestedArray0;
+        Array source;
 
         int index = 0;
 
 
         // Array Variable
-        nestedArray0 = local_Chars_UnityEngine_GameObjectArray;
+        source = local_Chars_UnityEngine_GameObjectArray;
 
         // The resize fires on any length mismatch, so this list shrinks as well as grows and
         // always ends exactly as long as the Chars array. Chars must not be null, because its
         // Length is read with no guard. Example: Chars holds 3 objects and the list held 5, so the
         // list is cut to 3, refilled, and the size node reports 3.
-        if (logic_uScriptAct_GetListSizeGameObject_List_236.Length != (index + (nestedArray0).Length))
+        if (logic_uScriptAct_GetListSizeGameObject_List_236.Length != (index + (source).Length))
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_GetListSizeGameObject_List_236, (index + (nestedArray0).Length));
+            Array.Resize<GameObject>(ref logic_uScriptAct_GetListSizeGameObject_List_236, (index + (source).Length));
         }
 
         // The copy starts at slot 0 because index is still 0, so every slot is overwritten and
         // nothing from an earlier run survives.
-        Array.Copy((Array)nestedArray0, 0, (Array)logic_uScriptAct_GetListSizeGameObject_List_236, index, (nestedArray0).Length);
+        Array.Copy((Array)source, 0, (Array)logic_uScriptAct_GetListSizeGameObject_List_236, index, (source).Length);
 
-        index += (nestedArray0).Length;
+        index += (source).Length;
 
         // Get the number of items in a list
 
@@ -589,24 +589,24 @@ public partial class PlayWrapups : uScriptLogic
 
     private void Relay_In_241()
     {
-        Array nestedArray0;
+        Array source;
 
         int index = 0;
 
 
         // Array Variable
-        nestedArray0 = local_Chars_UnityEngine_GameObjectArray;
+        source = local_Chars_UnityEngine_GameObjectArray;
 
         // Same exact-length rule as Relay_In_236. Only the target list and the follow-up node
         // differ, so a change to one count path usually belongs in both.
-        if (logic_uScriptAct_GetListSizeGameObject_List_241.Length != (index + (nestedArray0).Length))
+        if (logic_uScriptAct_GetListSizeGameObject_List_241.Length != (index + (source).Length))
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_GetListSizeGameObject_List_241, (index + (nestedArray0).Length));
+            Array.Resize<GameObject>(ref logic_uScriptAct_GetListSizeGameObject_List_241, (index + (source).Length));
         }
 
-        Array.Copy((Array)nestedArray0, 0, (Array)logic_uScriptAct_GetListSizeGameObject_List_241, index, (nestedArray0).Length);
+        Array.Copy((Array)source, 0, (Array)logic_uScriptAct_GetListSizeGameObject_List_241, index, (source).Length);
 
-        index += (nestedArray0).Length;
+        index += (source).Length;
 
         // Get the number of items in a list
 

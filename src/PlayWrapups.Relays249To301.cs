@@ -18,7 +18,7 @@ public partial class PlayWrapups : uScriptLogic
     /// </summary>
     void Relay_AddToList_249()
     {
-        int option = 0;
+        int index = 0;
         // Keeps the _previous copy equal to the current value after every read. While the graph is
         // not registered for events, the copy is always made even if nothing changed.
         if (( ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
@@ -27,23 +27,23 @@ public partial class PlayWrapups : uScriptLogic
         }
         // The target array is grown to one slot if it is empty, and it is never shrunk. Only index
         // 0 is written, so a longer array keeps its other entries.
-        if( (option + 1) > logic_uScriptAct_ModifyListGameObject_Target_249.Length)
+        if( (index + 1) > logic_uScriptAct_ModifyListGameObject_Target_249.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_249, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_249, index + 1);
         }
-        logic_uScriptAct_ModifyListGameObject_Target_249[option++] = local_PullChar_UnityEngine_GameObject;
+        logic_uScriptAct_ModifyListGameObject_Target_249[index++] = local_PullChar_UnityEngine_GameObject;
         int i = 0;
-        Array jaggedArray0 = local_Chars_UnityEngine_GameObjectArray;
+        Array source = local_Chars_UnityEngine_GameObjectArray;
         // The node list is resized to exactly Chars.Length before the copy, so no stale entries
         // from an earlier call are left past the end. An empty Chars gives an empty list.
-        if( (i + jaggedArray0.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_249.Length)
+        if( (i + source.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_249.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i + jaggedArray0.Length);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i + source.Length);
         }
         // After the write-back below, Chars and this list can be the same array. Copying an array
         // onto itself over the same range leaves it unchanged.
-        Array.Copy(jaggedArray0, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i, jaggedArray0.Length);
-        i += jaggedArray0.Length;
+        Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i, source.Length);
+        i += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_249.AddToList(logic_uScriptAct_ModifyListGameObject_Target_249, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_249, out logic_uScriptAct_ModifyListGameObject_ListCount_249);
         // The node takes the list by ref and may hand back a different array. Chars must be
         // reassigned from it, or the change is lost.
@@ -59,24 +59,24 @@ public partial class PlayWrapups : uScriptLogic
     
     void Relay_RemoveFromList_249()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_PullChar_UnityEngine_GameObject_previous = local_PullChar_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_ModifyListGameObject_Target_249.Length)
+        if( (index + 1) > logic_uScriptAct_ModifyListGameObject_Target_249.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_249, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_249, index + 1);
         }
-        logic_uScriptAct_ModifyListGameObject_Target_249[option++] = local_PullChar_UnityEngine_GameObject;
+        logic_uScriptAct_ModifyListGameObject_Target_249[index++] = local_PullChar_UnityEngine_GameObject;
         int i = 0;
-        Array jaggedArray1 = local_Chars_UnityEngine_GameObjectArray;
-        if( (i + jaggedArray1.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_249.Length)
+        Array source = local_Chars_UnityEngine_GameObjectArray;
+        if( (i + source.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_249.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i + jaggedArray1.Length);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i + source.Length);
         }
-        Array.Copy(jaggedArray1, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i, jaggedArray1.Length);
-        i += jaggedArray1.Length;
+        Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i, source.Length);
+        i += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_249.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_249, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_249, out logic_uScriptAct_ModifyListGameObject_ListCount_249);
         local_Chars_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_249;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_249.Out;
@@ -88,24 +88,24 @@ public partial class PlayWrapups : uScriptLogic
     
     void Relay_EmptyList_249()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_PullChar_UnityEngine_GameObject_previous = local_PullChar_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_ModifyListGameObject_Target_249.Length)
+        if( (index + 1) > logic_uScriptAct_ModifyListGameObject_Target_249.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_249, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_249, index + 1);
         }
-        logic_uScriptAct_ModifyListGameObject_Target_249[option++] = local_PullChar_UnityEngine_GameObject;
+        logic_uScriptAct_ModifyListGameObject_Target_249[index++] = local_PullChar_UnityEngine_GameObject;
         int i = 0;
-        Array jaggedArray2 = local_Chars_UnityEngine_GameObjectArray;
-        if( (i + jaggedArray2.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_249.Length)
+        Array source = local_Chars_UnityEngine_GameObjectArray;
+        if( (i + source.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_249.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i + jaggedArray2.Length);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i + source.Length);
         }
-        Array.Copy(jaggedArray2, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i, jaggedArray2.Length);
-        i += jaggedArray2.Length;
+        Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_249, i, source.Length);
+        i += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_249.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_249, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_249, out logic_uScriptAct_ModifyListGameObject_ListCount_249);
         local_Chars_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_249;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_249.Out;
@@ -142,24 +142,24 @@ public partial class PlayWrapups : uScriptLogic
     /// </summary>
     void Relay_AddToList_252()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_PullChar_UnityEngine_GameObject_previous = local_PullChar_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_ModifyListGameObject_Target_252.Length)
+        if( (index + 1) > logic_uScriptAct_ModifyListGameObject_Target_252.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_252, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_252, index + 1);
         }
-        logic_uScriptAct_ModifyListGameObject_Target_252[option++] = local_PullChar_UnityEngine_GameObject;
+        logic_uScriptAct_ModifyListGameObject_Target_252[index++] = local_PullChar_UnityEngine_GameObject;
         int i = 0;
-        Array jaggedArray3 = local_Chars_UnityEngine_GameObjectArray;
-        if( (i + jaggedArray3.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_252.Length)
+        Array source = local_Chars_UnityEngine_GameObjectArray;
+        if( (i + source.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_252.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i + jaggedArray3.Length);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i + source.Length);
         }
-        Array.Copy(jaggedArray3, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i, jaggedArray3.Length);
-        i += jaggedArray3.Length;
+        Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i, source.Length);
+        i += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_252.AddToList(logic_uScriptAct_ModifyListGameObject_Target_252, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_252, out logic_uScriptAct_ModifyListGameObject_ListCount_252);
         local_Chars_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_252;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_252.Out;
@@ -171,24 +171,24 @@ public partial class PlayWrapups : uScriptLogic
     
     void Relay_RemoveFromList_252()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_PullChar_UnityEngine_GameObject_previous = local_PullChar_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_ModifyListGameObject_Target_252.Length)
+        if( (index + 1) > logic_uScriptAct_ModifyListGameObject_Target_252.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_252, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_252, index + 1);
         }
-        logic_uScriptAct_ModifyListGameObject_Target_252[option++] = local_PullChar_UnityEngine_GameObject;
+        logic_uScriptAct_ModifyListGameObject_Target_252[index++] = local_PullChar_UnityEngine_GameObject;
         int i = 0;
-        Array jaggedArray4 = local_Chars_UnityEngine_GameObjectArray;
-        if( (i + jaggedArray4.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_252.Length)
+        Array source = local_Chars_UnityEngine_GameObjectArray;
+        if( (i + source.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_252.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i + jaggedArray4.Length);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i + source.Length);
         }
-        Array.Copy(jaggedArray4, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i, jaggedArray4.Length);
-        i += jaggedArray4.Length;
+        Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i, source.Length);
+        i += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_252.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_252, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_252, out logic_uScriptAct_ModifyListGameObject_ListCount_252);
         local_Chars_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_252;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_252.Out;
@@ -200,24 +200,24 @@ public partial class PlayWrapups : uScriptLogic
     
     void Relay_EmptyList_252()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_PullChar_UnityEngine_GameObject_previous = local_PullChar_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_ModifyListGameObject_Target_252.Length)
+        if( (index + 1) > logic_uScriptAct_ModifyListGameObject_Target_252.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_252, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_252, index + 1);
         }
-        logic_uScriptAct_ModifyListGameObject_Target_252[option++] = local_PullChar_UnityEngine_GameObject;
+        logic_uScriptAct_ModifyListGameObject_Target_252[index++] = local_PullChar_UnityEngine_GameObject;
         int i = 0;
-        Array jaggedArray5 = local_Chars_UnityEngine_GameObjectArray;
-        if( (i + jaggedArray5.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_252.Length)
+        Array source = local_Chars_UnityEngine_GameObjectArray;
+        if( (i + source.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_252.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i + jaggedArray5.Length);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i + source.Length);
         }
-        Array.Copy(jaggedArray5, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i, jaggedArray5.Length);
-        i += jaggedArray5.Length;
+        Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_252, i, source.Length);
+        i += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_252.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_252, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_252, out logic_uScriptAct_ModifyListGameObject_ListCount_252);
         local_Chars_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_252;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_252.Out;
@@ -252,24 +252,24 @@ public partial class PlayWrapups : uScriptLogic
     /// </summary>
     void Relay_AddToList_256()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_PullChar_UnityEngine_GameObject_previous = local_PullChar_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_ModifyListGameObject_Target_256.Length)
+        if( (index + 1) > logic_uScriptAct_ModifyListGameObject_Target_256.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_256, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_256, index + 1);
         }
-        logic_uScriptAct_ModifyListGameObject_Target_256[option++] = local_PullChar_UnityEngine_GameObject;
+        logic_uScriptAct_ModifyListGameObject_Target_256[index++] = local_PullChar_UnityEngine_GameObject;
         int i = 0;
-        Array jaggedArray6 = local_Chars_UnityEngine_GameObjectArray;
-        if( (i + jaggedArray6.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_256.Length)
+        Array source = local_Chars_UnityEngine_GameObjectArray;
+        if( (i + source.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_256.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i + jaggedArray6.Length);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i + source.Length);
         }
-        Array.Copy(jaggedArray6, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i, jaggedArray6.Length);
-        i += jaggedArray6.Length;
+        Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i, source.Length);
+        i += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_256.AddToList(logic_uScriptAct_ModifyListGameObject_Target_256, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_256, out logic_uScriptAct_ModifyListGameObject_ListCount_256);
         local_Chars_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_256;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_256.Out;
@@ -281,24 +281,24 @@ public partial class PlayWrapups : uScriptLogic
     
     void Relay_RemoveFromList_256()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_PullChar_UnityEngine_GameObject_previous = local_PullChar_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_ModifyListGameObject_Target_256.Length)
+        if( (index + 1) > logic_uScriptAct_ModifyListGameObject_Target_256.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_256, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_256, index + 1);
         }
-        logic_uScriptAct_ModifyListGameObject_Target_256[option++] = local_PullChar_UnityEngine_GameObject;
+        logic_uScriptAct_ModifyListGameObject_Target_256[index++] = local_PullChar_UnityEngine_GameObject;
         int i = 0;
-        Array jaggedArray7 = local_Chars_UnityEngine_GameObjectArray;
-        if( (i + jaggedArray7.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_256.Length)
+        Array source = local_Chars_UnityEngine_GameObjectArray;
+        if( (i + source.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_256.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i + jaggedArray7.Length);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i + source.Length);
         }
-        Array.Copy(jaggedArray7, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i, jaggedArray7.Length);
-        i += jaggedArray7.Length;
+        Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i, source.Length);
+        i += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_256.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_256, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_256, out logic_uScriptAct_ModifyListGameObject_ListCount_256);
         local_Chars_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_256;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_256.Out;
@@ -310,24 +310,24 @@ public partial class PlayWrapups : uScriptLogic
     
     void Relay_EmptyList_256()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_PullChar_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_PullChar_UnityEngine_GameObject_previous = local_PullChar_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_ModifyListGameObject_Target_256.Length)
+        if( (index + 1) > logic_uScriptAct_ModifyListGameObject_Target_256.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_256, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_256, index + 1);
         }
-        logic_uScriptAct_ModifyListGameObject_Target_256[option++] = local_PullChar_UnityEngine_GameObject;
+        logic_uScriptAct_ModifyListGameObject_Target_256[index++] = local_PullChar_UnityEngine_GameObject;
         int i = 0;
-        Array jaggedArray8 = local_Chars_UnityEngine_GameObjectArray;
-        if( (i + jaggedArray8.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_256.Length)
+        Array source = local_Chars_UnityEngine_GameObjectArray;
+        if( (i + source.Length) != logic_uScriptAct_ModifyListGameObject_GameObjectList_256.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i + jaggedArray8.Length);
+            Array.Resize<GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i + source.Length);
         }
-        Array.Copy(jaggedArray8, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i, jaggedArray8.Length);
-        i += jaggedArray8.Length;
+        Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_256, i, source.Length);
+        i += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_256.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_256, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_256, out logic_uScriptAct_ModifyListGameObject_ListCount_256);
         local_Chars_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])logic_uScriptAct_ModifyListGameObject_GameObjectList_256;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_256.Out;
@@ -380,46 +380,46 @@ public partial class PlayWrapups : uScriptLogic
     /// </summary>
     void Relay_TurnOn_262()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_Scene_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_Scene_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_Scene_UnityEngine_GameObject_previous = local_Scene_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_Toggle_Target_262.Length)
+        if( (index + 1) > logic_uScriptAct_Toggle_Target_262.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_Toggle_Target_262, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_Toggle_Target_262, index + 1);
         }
-        logic_uScriptAct_Toggle_Target_262[option++] = local_Scene_UnityEngine_GameObject;
+        logic_uScriptAct_Toggle_Target_262[index++] = local_Scene_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_262.TurnOn(logic_uScriptAct_Toggle_Target_262, logic_uScriptAct_Toggle_IgnoreChildren_262);
     }
     
     void Relay_TurnOff_262()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_Scene_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_Scene_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_Scene_UnityEngine_GameObject_previous = local_Scene_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_Toggle_Target_262.Length)
+        if( (index + 1) > logic_uScriptAct_Toggle_Target_262.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_Toggle_Target_262, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_Toggle_Target_262, index + 1);
         }
-        logic_uScriptAct_Toggle_Target_262[option++] = local_Scene_UnityEngine_GameObject;
+        logic_uScriptAct_Toggle_Target_262[index++] = local_Scene_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_262.TurnOff(logic_uScriptAct_Toggle_Target_262, logic_uScriptAct_Toggle_IgnoreChildren_262);
     }
     
     void Relay_Toggle_262()
     {
-        int option = 0;
+        int index = 0;
         if (( ((UnityEngine.Object) local_Scene_UnityEngine_GameObject_previous) != ((UnityEngine.Object) local_Scene_UnityEngine_GameObject) ) || m_RegisteredForEvents == false)
         {
             local_Scene_UnityEngine_GameObject_previous = local_Scene_UnityEngine_GameObject;
         }
-        if( (option + 1) > logic_uScriptAct_Toggle_Target_262.Length)
+        if( (index + 1) > logic_uScriptAct_Toggle_Target_262.Length)
         {
-            Array.Resize<GameObject>(ref logic_uScriptAct_Toggle_Target_262, option + 1);
+            Array.Resize<GameObject>(ref logic_uScriptAct_Toggle_Target_262, index + 1);
         }
-        logic_uScriptAct_Toggle_Target_262[option++] = local_Scene_UnityEngine_GameObject;
+        logic_uScriptAct_Toggle_Target_262[index++] = local_Scene_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_262.Toggle(logic_uScriptAct_Toggle_Target_262, logic_uScriptAct_Toggle_IgnoreChildren_262);
     }
     

@@ -708,8 +708,8 @@ public partial class PlayWrapups : uScriptLogic
     {
         if (Act_Break_Out != null)
         {
-            LogicEventArgs uea = new LogicEventArgs();
-            Act_Break_Out(this, uea);
+            LogicEventArgs eventArgs = new LogicEventArgs();
+            Act_Break_Out(this, eventArgs);
         }
     }
 

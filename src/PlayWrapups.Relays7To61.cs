@@ -34,20 +34,20 @@ public partial class PlayWrapups : uScriptLogic
          // the getter's value changed between the two reads, the node gets the newer one.
          logic_uScriptAct_ModifyListGameObject_Target_7[Index++] = property_Char_Detox_ScriptEditor_Parameter_Char_6_Get_Refresh();
          {
-            // arrayValue.Length dereferences Chars, so Chars must be non-null before any list
+            // source.Length dereferences Chars, so Chars must be non-null before any list
             // relay runs. A null array throws NullReferenceException here.
-            System.Array arrayValue = local_Chars_UnityEngine_GameObjectArray;
-            int c = 0;
+            System.Array source = local_Chars_UnityEngine_GameObjectArray;
+            int index = 0;
             // Resize array as need
-            if (logic_uScriptAct_ModifyListGameObject_GameObjectList_7.Length != c + arrayValue.Length)
+            if (logic_uScriptAct_ModifyListGameObject_GameObjectList_7.Length != index + source.Length)
             {
                 // The list is resized to exactly the source length, shrinking as well as growing,
                 // so no stale tail survives. With 3 entries in Chars and 5 slots here, the list
                 // becomes 3 long before the copy.
-                Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_7, c + arrayValue.Length);
+                Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_7, index + source.Length);
             }
-            Array.Copy(arrayValue, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_7, c, arrayValue.Length);
-            c += arrayValue.Length;
+            Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_7, index, source.Length);
+            index += source.Length;
          }
          // emit logic node
          logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_7.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_7, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_7, out logic_uScriptAct_ModifyListGameObject_ListCount_7 );
@@ -89,15 +89,15 @@ public partial class PlayWrapups : uScriptLogic
          if ( logic_uScriptAct_ModifyListGameObject_Target_7.Length <= Index ){ Array.Resize(ref logic_uScriptAct_ModifyListGameObject_Target_7, Index + 1); }
          logic_uScriptAct_ModifyListGameObject_Target_7[Index++] = property_Char_Detox_ScriptEditor_Parameter_Char_6_Get_Refresh();
          {
-            System.Array arrayValue = local_Chars_UnityEngine_GameObjectArray;
-            int c = 0;
+            System.Array source = local_Chars_UnityEngine_GameObjectArray;
+            int index = 0;
             // Resize array as need
-            if (logic_uScriptAct_ModifyListGameObject_GameObjectList_7.Length != c + arrayValue.Length)
+            if (logic_uScriptAct_ModifyListGameObject_GameObjectList_7.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_7, c + arrayValue.Length);
+                Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_7, index + source.Length);
             }
-            Array.Copy(arrayValue, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_7, c, arrayValue.Length);
-            c += arrayValue.Length;
+            Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_7, index, source.Length);
+            index += source.Length;
          }
          // emit logic node
          logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_7.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_7, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_7, out logic_uScriptAct_ModifyListGameObject_ListCount_7 );
@@ -577,15 +577,15 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_First_51()
    {
       {
-         System.Array arrayValue = local_Chars_UnityEngine_GameObjectArray;
-         int c = 0;
+         System.Array source = local_Chars_UnityEngine_GameObjectArray;
+         int index = 0;
          // Resize array as need
-         if (logic_uScriptAct_AccessListGameObject_GameObjectList_51.Length != c + arrayValue.Length)
+         if (logic_uScriptAct_AccessListGameObject_GameObjectList_51.Length != index + source.Length)
          {
-             Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_51, c + arrayValue.Length);
+             Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_51, index + source.Length);
          }
-         Array.Copy(arrayValue, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_51, c, arrayValue.Length);
-         c += arrayValue.Length;
+         Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_51, index, source.Length);
+         index += source.Length;
       }
       // emit logic node
       logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_51.First( logic_uScriptAct_AccessListGameObject_GameObjectList_51, logic_uScriptAct_AccessListGameObject_Index_51, out logic_uScriptAct_AccessListGameObject_GameObj_51 );
@@ -608,15 +608,15 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_Last_51()
    {
       {
-         System.Array arrayValue = local_Chars_UnityEngine_GameObjectArray;
-         int c = 0;
+         System.Array source = local_Chars_UnityEngine_GameObjectArray;
+         int index = 0;
          // Resize array as need
-         if (logic_uScriptAct_AccessListGameObject_GameObjectList_51.Length != c + arrayValue.Length)
+         if (logic_uScriptAct_AccessListGameObject_GameObjectList_51.Length != index + source.Length)
          {
-             Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_51, c + arrayValue.Length);
+             Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_51, index + source.Length);
          }
-         Array.Copy(arrayValue, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_51, c, arrayValue.Length);
-         c += arrayValue.Length;
+         Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_51, index, source.Length);
+         index += source.Length;
       }
       // emit logic node
       logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_51.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_51, logic_uScriptAct_AccessListGameObject_Index_51, out logic_uScriptAct_AccessListGameObject_GameObj_51 );
@@ -639,15 +639,15 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_Random_51()
    {
       {
-         System.Array arrayValue = local_Chars_UnityEngine_GameObjectArray;
-         int c = 0;
+         System.Array source = local_Chars_UnityEngine_GameObjectArray;
+         int index = 0;
          // Resize array as need
-         if (logic_uScriptAct_AccessListGameObject_GameObjectList_51.Length != c + arrayValue.Length)
+         if (logic_uScriptAct_AccessListGameObject_GameObjectList_51.Length != index + source.Length)
          {
-             Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_51, c + arrayValue.Length);
+             Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_51, index + source.Length);
          }
-         Array.Copy(arrayValue, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_51, c, arrayValue.Length);
-         c += arrayValue.Length;
+         Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_51, index, source.Length);
+         index += source.Length;
       }
       // emit logic node
       logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_51.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_51, logic_uScriptAct_AccessListGameObject_Index_51, out logic_uScriptAct_AccessListGameObject_GameObj_51 );
@@ -670,15 +670,15 @@ public partial class PlayWrapups : uScriptLogic
    private void Relay_AtIndex_51()
    {
       {
-         System.Array arrayValue = local_Chars_UnityEngine_GameObjectArray;
-         int c = 0;
+         System.Array source = local_Chars_UnityEngine_GameObjectArray;
+         int index = 0;
          // Resize array as need
-         if (logic_uScriptAct_AccessListGameObject_GameObjectList_51.Length != c + arrayValue.Length)
+         if (logic_uScriptAct_AccessListGameObject_GameObjectList_51.Length != index + source.Length)
          {
-             Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_51, c + arrayValue.Length);
+             Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_51, index + source.Length);
          }
-         Array.Copy(arrayValue, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_51, c, arrayValue.Length);
-         c += arrayValue.Length;
+         Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_51, index, source.Length);
+         index += source.Length;
       }
       // emit logic node
       logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_51.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_51, logic_uScriptAct_AccessListGameObject_Index_51, out logic_uScriptAct_AccessListGameObject_GameObj_51 );
@@ -707,15 +707,15 @@ public partial class PlayWrapups : uScriptLogic
       // copy from script fields or events to nodes
       
       {
-         System.Array arrayValue = local_Chars_UnityEngine_GameObjectArray;
-         int c = 0;
+         System.Array source = local_Chars_UnityEngine_GameObjectArray;
+         int index = 0;
          // Resize array as need
-         if (logic_uScriptAct_GetListSizeGameObject_List_53.Length != c + arrayValue.Length)
+         if (logic_uScriptAct_GetListSizeGameObject_List_53.Length != index + source.Length)
          {
-             Array.Resize(ref logic_uScriptAct_GetListSizeGameObject_List_53, c + arrayValue.Length);
+             Array.Resize(ref logic_uScriptAct_GetListSizeGameObject_List_53, index + source.Length);
          }
-         Array.Copy(arrayValue, 0, logic_uScriptAct_GetListSizeGameObject_List_53, c, arrayValue.Length);
-         c += arrayValue.Length;
+         Array.Copy(source, 0, logic_uScriptAct_GetListSizeGameObject_List_53, index, source.Length);
+         index += source.Length;
       }
       // emit logic node
       logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_53.In( logic_uScriptAct_GetListSizeGameObject_List_53, out logic_uScriptAct_GetListSizeGameObject_ListSize_53 );
@@ -810,15 +810,15 @@ public partial class PlayWrapups : uScriptLogic
          if ( logic_uScriptAct_ModifyListGameObject_Target_61.Length <= Index ){ Array.Resize(ref logic_uScriptAct_ModifyListGameObject_Target_61, Index + 1); }
          logic_uScriptAct_ModifyListGameObject_Target_61[Index++] = Char;
          {
-            System.Array arrayValue = local_Chars_UnityEngine_GameObjectArray;
-            int c = 0;
+            System.Array source = local_Chars_UnityEngine_GameObjectArray;
+            int index = 0;
             // Resize array as need
-            if (logic_uScriptAct_ModifyListGameObject_GameObjectList_61.Length != c + arrayValue.Length)
+            if (logic_uScriptAct_ModifyListGameObject_GameObjectList_61.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_61, c + arrayValue.Length);
+                Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_61, index + source.Length);
             }
-            Array.Copy(arrayValue, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_61, c, arrayValue.Length);
-            c += arrayValue.Length;
+            Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_61, index, source.Length);
+            index += source.Length;
          }
          // emit logic node
          logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_61.AddToList( logic_uScriptAct_ModifyListGameObject_Target_61, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_61, out logic_uScriptAct_ModifyListGameObject_ListCount_61 );
@@ -856,15 +856,15 @@ public partial class PlayWrapups : uScriptLogic
          if ( logic_uScriptAct_ModifyListGameObject_Target_61.Length <= Index ){ Array.Resize(ref logic_uScriptAct_ModifyListGameObject_Target_61, Index + 1); }
          logic_uScriptAct_ModifyListGameObject_Target_61[Index++] = Char;
          {
-            System.Array arrayValue = local_Chars_UnityEngine_GameObjectArray;
-            int c = 0;
+            System.Array source = local_Chars_UnityEngine_GameObjectArray;
+            int index = 0;
             // Resize array as need
-            if (logic_uScriptAct_ModifyListGameObject_GameObjectList_61.Length != c + arrayValue.Length)
+            if (logic_uScriptAct_ModifyListGameObject_GameObjectList_61.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_61, c + arrayValue.Length);
+                Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_61, index + source.Length);
             }
-            Array.Copy(arrayValue, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_61, c, arrayValue.Length);
-            c += arrayValue.Length;
+            Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_61, index, source.Length);
+            index += source.Length;
          }
          // emit logic node
          logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_61.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_61, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_61, out logic_uScriptAct_ModifyListGameObject_ListCount_61 );
