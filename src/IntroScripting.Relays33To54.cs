@@ -301,19 +301,19 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_First_44()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroCams;
+        source = IntroCams;
         // Resizes only when the length differs, then copies the whole array, so the list ends up
         // exactly equal to IntroCams. For example, a 5-slot list with 3 cameras becomes 3 slots.
         // An empty IntroCams gives an empty list.
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_44.Length != iCurrentIndex + tmpObject.Length)
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_44.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         // Dex is passed even for First, Last and Random, where the access action may ignore it.
         logic_uScriptAct_AccessListGameObject_Index_44 = Dex;
@@ -341,16 +341,16 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_Last_44()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroCams;
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_44.Length != iCurrentIndex + tmpObject.Length)
+        source = IntroCams;
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_44.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         logic_uScriptAct_AccessListGameObject_Index_44 = Dex;
         
@@ -373,16 +373,16 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_Random_44()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroCams;
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_44.Length != iCurrentIndex + tmpObject.Length)
+        source = IntroCams;
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_44.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         logic_uScriptAct_AccessListGameObject_Index_44 = Dex;
         
@@ -405,16 +405,16 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_AtIndex_44()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroCams;
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_44.Length != iCurrentIndex + tmpObject.Length)
+        source = IntroCams;
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_44.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_44, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         logic_uScriptAct_AccessListGameObject_Index_44 = Dex;
         
@@ -437,18 +437,18 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_First_48()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroTimesDown;
+        source = IntroTimesDown;
         // The same resize-then-copy rule applies: the float list always mirrors IntroTimesDown in
         // length and content.
-        if (logic_uScriptAct_AccessListFloat_FloatList_48.Length != iCurrentIndex + tmpObject.Length)
+        if (logic_uScriptAct_AccessListFloat_FloatList_48.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         logic_uScriptAct_AccessListFloat_Index_48 = Dex;
         
@@ -468,16 +468,16 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_Last_48()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroTimesDown;
-        if (logic_uScriptAct_AccessListFloat_FloatList_48.Length != iCurrentIndex + tmpObject.Length)
+        source = IntroTimesDown;
+        if (logic_uScriptAct_AccessListFloat_FloatList_48.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         logic_uScriptAct_AccessListFloat_Index_48 = Dex;
         
@@ -495,16 +495,16 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_Random_48()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroTimesDown;
-        if (logic_uScriptAct_AccessListFloat_FloatList_48.Length != iCurrentIndex + tmpObject.Length)
+        source = IntroTimesDown;
+        if (logic_uScriptAct_AccessListFloat_FloatList_48.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         logic_uScriptAct_AccessListFloat_Index_48 = Dex;
         
@@ -522,16 +522,16 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_AtIndex_48()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroTimesDown;
-        if (logic_uScriptAct_AccessListFloat_FloatList_48.Length != iCurrentIndex + tmpObject.Length)
+        source = IntroTimesDown;
+        if (logic_uScriptAct_AccessListFloat_FloatList_48.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListFloat_FloatList_48, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         logic_uScriptAct_AccessListFloat_Index_48 = Dex;
         
@@ -550,16 +550,16 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_First_54()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroTimesUp;
-        if (logic_uScriptAct_AccessListFloat_FloatList_54.Length != iCurrentIndex + tmpObject.Length)
+        source = IntroTimesUp;
+        if (logic_uScriptAct_AccessListFloat_FloatList_54.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_54, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_54, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListFloat_FloatList_54, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListFloat_FloatList_54, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         logic_uScriptAct_AccessListFloat_Index_54 = Dex;
         
@@ -578,16 +578,16 @@ public partial class IntroScripting : uScriptLogic
     /// </summary>
     void Relay_Last_54()
     {
-        System.Array tmpObject;
+        System.Array source;
         int iCurrentIndex = 0;
         
-        tmpObject = IntroTimesUp;
-        if (logic_uScriptAct_AccessListFloat_FloatList_54.Length != iCurrentIndex + tmpObject.Length)
+        source = IntroTimesUp;
+        if (logic_uScriptAct_AccessListFloat_FloatList_54.Length != iCurrentIndex + source.Length)
         {
-            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_54, iCurrentIndex + tmpObject.Length);
+            System.Array.Resize<System.Single>(ref logic_uScriptAct_AccessListFloat_FloatList_54, iCurrentIndex + source.Length);
         }
-        System.Array.Copy(tmpObject, 0, logic_uScriptAct_AccessListFloat_FloatList_54, iCurrentIndex, tmpObject.Length);
-        iCurrentIndex += tmpObject.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListFloat_FloatList_54, iCurrentIndex, source.Length);
+        iCurrentIndex += source.Length;
         
         logic_uScriptAct_AccessListFloat_Index_54 = Dex;
         
