@@ -143,16 +143,16 @@ public partial class HumanAI : uScriptLogic
 			{
 				// This reuses an existing receiver on the master so that several characters share
 				// one component instead of each adding its own.
-				uScript_ReceiveSignal rsS1 = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_592.GetComponent( typeof(uScript_ReceiveSignal) );
+				uScript_ReceiveSignal component = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_592.GetComponent( typeof(uScript_ReceiveSignal) );
 				// The receiver is added on demand, so the master does not need one set up in the
 				// scene beforehand.
-				if ( null == rsS1 )
-				    rsS1 = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_592.AddComponent( typeof(uScript_ReceiveSignal) );
+				if ( null == component )
+				    component = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_592.AddComponent( typeof(uScript_ReceiveSignal) );
 				// The handler goes onto the receiver of the master captured in the field above.
 				// UnregisterEventListeners reads that same field, so it detaches from the same
 				// object as long as the field has not been replaced in between.
-				if ( null != rsS1 )
-					rsS1.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_592);
+				if ( null != component )
+					component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_592);
 			}
 		}
 	}
@@ -279,9 +279,9 @@ public partial class HumanAI : uScriptLogic
 		{
 			// The receiver is looked up again here instead of being stored. If it has already been
 			// removed from the master, the removal is skipped.
-			uScript_ReceiveSignal rsS2 = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_592.GetComponent( typeof(uScript_ReceiveSignal) );
-			if ( null != rsS2 )
-				rsS2.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_592);
+			uScript_ReceiveSignal component = (uScript_ReceiveSignal)event_UnityEngine_GameObject_Instance_592.GetComponent( typeof(uScript_ReceiveSignal) );
+			if ( null != component )
+				component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_592);
 		}
 	}
 }

@@ -277,20 +277,20 @@ public partial class IntroScripting : uScriptLogic
          {
             // Reuse a receiver already on the master so that several graphs share one component
             // rather than each adding its own.
-            uScript_ReceiveSignal r = event_UnityEngine_GameObject_Instance_300.GetComponent<uScript_ReceiveSignal>();
-            if (null == r)
+            uScript_ReceiveSignal component = event_UnityEngine_GameObject_Instance_300.GetComponent<uScript_ReceiveSignal>();
+            if (null == component)
             {
-               r = event_UnityEngine_GameObject_Instance_300.AddComponent<uScript_ReceiveSignal>();
+               component = event_UnityEngine_GameObject_Instance_300.AddComponent<uScript_ReceiveSignal>();
             }
 
             // Subscribe only if a receiver was found or created. If neither happened, the handler
             // is not attached and nothing here reports it.
-            if (null != r)
+            if (null != component)
             {
                // Every entry into this block adds one more subscription. A delegate removal takes
                // out a single matching entry, so one teardown call undoes exactly one
                // registration. Keep the two paired when changing when this block runs.
-               r.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_300);
+               component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_300);
             }
          }
       }
@@ -306,37 +306,37 @@ public partial class IntroScripting : uScriptLogic
    {
       if ( null != owner_Connection_278 )
       {
-         uScript_CustomEvent r = owner_Connection_278.GetComponent<uScript_CustomEvent>();
-         if ( null != r )
+         uScript_CustomEvent component = owner_Connection_278.GetComponent<uScript_CustomEvent>();
+         if ( null != component )
          {
             // A new delegate built from the same target and method compares equal to the one
             // added, so this removes the earlier subscription. Removing a handler that was never
             // added leaves the event unchanged.
-            r.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_26);
+            component.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_26);
          }
       }
 
       if ( null != owner_Connection_279 )
       {
-         uScript_Global r = owner_Connection_279.GetComponent<uScript_Global>();
-         if ( null != r )
+         uScript_Global component = owner_Connection_279.GetComponent<uScript_Global>();
+         if ( null != component )
          {
             // Start and late start are hooked on the same uScript_Global component, so both are
             // removed together here.
-            r.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_0);
-            r.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_0);
+            component.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_0);
+            component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_0);
          }
       }
 
       if ( null != owner_Connection_280 )
       {
-         uScript_CustomEvent r = owner_Connection_280.GetComponent<uScript_CustomEvent>();
-         if ( null != r )
+         uScript_CustomEvent component = owner_Connection_280.GetComponent<uScript_CustomEvent>();
+         if ( null != component )
          {
             // Instance_OnCustomEvent_123 is bound to owner_Connection_280, while handler 26 is on
             // owner_Connection_278. Each must be removed from the object it was added to, or it
             // stays attached.
-            r.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_123);
+            component.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_123);
          }
       }
 
@@ -345,13 +345,13 @@ public partial class IntroScripting : uScriptLogic
       // m_RegisteredForEvents as false will look up LatestMaster again.
       if ( null != event_UnityEngine_GameObject_Instance_300 )
       {
-         uScript_ReceiveSignal r = event_UnityEngine_GameObject_Instance_300.GetComponent<uScript_ReceiveSignal>();
-         if ( null != r )
+         uScript_ReceiveSignal component = event_UnityEngine_GameObject_Instance_300.GetComponent<uScript_ReceiveSignal>();
+         if ( null != component )
          {
             // This removes one instance of Instance_OnReceiveSignal_300. If the registration block
             // ran more than once against the same receiver, one removal leaves the others
             // attached.
-            r.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_300);
+            component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_300);
          }
       }
    }
