@@ -544,15 +544,15 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     private void Relay_First_50()
     {
-        System.Array uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList;
-        int index_51 = 0;
-        uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_49_Get_Refresh();
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_50.Length != index_51 + uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length)
+        System.Array source;
+        int index = 0;
+        source = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_49_Get_Refresh();
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_50.Length != index + source.Length)
         {
-            System.Array.Resize<GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_50, index_51 + uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length);
+            System.Array.Resize<GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_50, index + source.Length);
         }
-        System.Array.Copy(uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_50, index_51, uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length);
-        index_51 += uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_50, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_50.First(logic_uScriptAct_AccessListGameObject_GameObjectList_50, logic_uScriptAct_AccessListGameObject_Index_50, out logic_uScriptAct_AccessListGameObject_GameObj_50);
         MenuCam = logic_uScriptAct_AccessListGameObject_GameObj_50;
         // Keeps MenuCam_previous equal to MenuCam. While m_RegisteredForEvents is false it is
@@ -573,15 +573,15 @@ public partial class MainMenu : uScriptLogic
 
     private void Relay_Last_50()
     {
-        System.Array uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList;
-        int index_51 = 0;
-        uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_49_Get_Refresh();
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_50.Length != index_51 + uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length)
+        System.Array source;
+        int index = 0;
+        source = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_49_Get_Refresh();
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_50.Length != index + source.Length)
         {
-            System.Array.Resize<GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_50, index_51 + uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length);
+            System.Array.Resize<GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_50, index + source.Length);
         }
-        System.Array.Copy(uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_50, index_51, uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length);
-        index_51 += uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_50, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_50.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_50, logic_uScriptAct_AccessListGameObject_Index_50, out logic_uScriptAct_AccessListGameObject_GameObj_50);
         MenuCam = logic_uScriptAct_AccessListGameObject_GameObj_50;
         if (MenuCam_previous != MenuCam || m_RegisteredForEvents == false)
@@ -604,15 +604,15 @@ public partial class MainMenu : uScriptLogic
     /// </summary>
     private void Relay_Random_50()
     {
-        System.Array uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList;
-        int index_51 = 0;
-        uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_49_Get_Refresh();
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_50.Length != index_51 + uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length)
+        System.Array source;
+        int index = 0;
+        source = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_49_Get_Refresh();
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_50.Length != index + source.Length)
         {
-            System.Array.Resize<GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_50, index_51 + uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length);
+            System.Array.Resize<GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_50, index + source.Length);
         }
-        System.Array.Copy(uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_50, index_51, uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length);
-        index_51 += uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_50, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_50.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_50, logic_uScriptAct_AccessListGameObject_Index_50, out logic_uScriptAct_AccessListGameObject_GameObj_50);
         MenuCam = logic_uScriptAct_AccessListGameObject_GameObj_50;
         if (MenuCam_previous != MenuCam || m_RegisteredForEvents == false)
@@ -631,15 +631,15 @@ public partial class MainMenu : uScriptLogic
 
     private void Relay_AtIndex_50()
     {
-        System.Array uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList;
-        int index_51 = 0;
-        uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_49_Get_Refresh();
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_50.Length != index_51 + uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length)
+        System.Array source;
+        int index = 0;
+        source = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_49_Get_Refresh();
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_50.Length != index + source.Length)
         {
-            System.Array.Resize<GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_50, index_51 + uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length);
+            System.Array.Resize<GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_50, index + source.Length);
         }
-        System.Array.Copy(uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_50, index_51, uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length);
-        index_51 += uScriptAct_AccessListGameObject_GameObjectList_local_51_MaterialList.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_50, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_50.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_50, logic_uScriptAct_AccessListGameObject_Index_50, out logic_uScriptAct_AccessListGameObject_GameObj_50);
         MenuCam = logic_uScriptAct_AccessListGameObject_GameObj_50;
         if (MenuCam_previous != MenuCam || m_RegisteredForEvents == false)
