@@ -61,14 +61,14 @@ public partial class Training : uScriptLogic
 
     private bool property_Casual_Detox_ScriptEditor_Parameter_Casual_317_Get_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_317 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_317.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_317.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            return member.Casual;
+            return mainMenu.Casual;
         }
 
         return false;
@@ -76,27 +76,27 @@ public partial class Training : uScriptLogic
     
     private void property_Casual_Detox_ScriptEditor_Parameter_Casual_317_Set_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_317 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_317.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_317.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            member.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_317;
+            mainMenu.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_317;
         }
     }
 
     private bool property_Casual_Detox_ScriptEditor_Parameter_Casual_319_Get_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_319 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_319.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_319.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            return member.Casual;
+            return mainMenu.Casual;
         }
 
         return false;
@@ -104,27 +104,27 @@ public partial class Training : uScriptLogic
     
     private void property_Casual_Detox_ScriptEditor_Parameter_Casual_319_Set_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_319 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_319.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_319.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            member.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_319;
+            mainMenu.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_319;
         }
     }
 
     private bool property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_323_Get_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_323 != null)
-        member = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<MainMenu_Component>();
+        mainMenu = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            return member.PauseAllowed;
+            return mainMenu.PauseAllowed;
         }
 
         return false;
@@ -132,27 +132,27 @@ public partial class Training : uScriptLogic
     
     private void property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_323_Set_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_323 != null)
-        member = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<MainMenu_Component>();
+        mainMenu = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            member.PauseAllowed = property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_323;
+            mainMenu.PauseAllowed = property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_323;
         }
     }
 
     private bool property_Casual_Detox_ScriptEditor_Parameter_Casual_327_Get_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_327 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            return member.Casual;
+            return mainMenu.Casual;
         }
 
         return false;
@@ -160,27 +160,27 @@ public partial class Training : uScriptLogic
     
     private void property_Casual_Detox_ScriptEditor_Parameter_Casual_327_Set_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_327 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            member.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_327;
+            mainMenu.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_327;
         }
     }
 
     private bool property_Casual_Detox_ScriptEditor_Parameter_Casual_330_Get_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_330 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_330.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_330.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            return member.Casual;
+            return mainMenu.Casual;
         }
 
         return false;
@@ -188,27 +188,27 @@ public partial class Training : uScriptLogic
     
     private void property_Casual_Detox_ScriptEditor_Parameter_Casual_330_Set_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_330 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_330.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_330.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            member.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_330;
+            mainMenu.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_330;
         }
     }
 
     private bool property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_344_Get_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_344 != null)
-        member = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<MainMenu_Component>();
+        mainMenu = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            return member.MainMenuUp;
+            return mainMenu.MainMenuUp;
         }
 
         return false;
@@ -216,14 +216,14 @@ public partial class Training : uScriptLogic
     
     private void property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_344_Set_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_344 != null)
-        member = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<MainMenu_Component>();
+        mainMenu = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            member.MainMenuUp = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_344;
+            mainMenu.MainMenuUp = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_344;
         }
     }
 
@@ -257,14 +257,14 @@ public partial class Training : uScriptLogic
 
     private GameObject property_Char_Detox_ScriptEditor_Parameter_Char_389_Get_Refresh()
     {
-        ClueManager_Component member = null;
+        ClueManager_Component clueManager = null;
 
         if (property_Char_Detox_ScriptEditor_Parameter_Instance_389 != null)
-        member = property_Char_Detox_ScriptEditor_Parameter_Instance_389.GetComponent<ClueManager_Component>();
+        clueManager = property_Char_Detox_ScriptEditor_Parameter_Instance_389.GetComponent<ClueManager_Component>();
 
-        if (null != member)
+        if (null != clueManager)
         {
-            return member.Char;
+            return clueManager.Char;
         }
 
         return null;
@@ -272,27 +272,27 @@ public partial class Training : uScriptLogic
     
     private void property_Char_Detox_ScriptEditor_Parameter_Char_389_Set_Refresh()
     {
-        ClueManager_Component member = null;
+        ClueManager_Component clueManager = null;
 
         if (property_Char_Detox_ScriptEditor_Parameter_Instance_389 != null)
-        member = property_Char_Detox_ScriptEditor_Parameter_Instance_389.GetComponent<ClueManager_Component>();
+        clueManager = property_Char_Detox_ScriptEditor_Parameter_Instance_389.GetComponent<ClueManager_Component>();
 
-        if (null != member)
+        if (null != clueManager)
         {
-            member.Char = property_Char_Detox_ScriptEditor_Parameter_Char_389;
+            clueManager.Char = property_Char_Detox_ScriptEditor_Parameter_Char_389;
         }
     }
 
     private string property_MyName_Detox_ScriptEditor_Parameter_MyName_390_Get_Refresh()
     {
-        Common_Component member = null;
+        Common_Component common = null;
 
         if (local_391_UnityEngine_GameObject != null)
-        member = local_391_UnityEngine_GameObject.GetComponent<Common_Component>();
+        common = local_391_UnityEngine_GameObject.GetComponent<Common_Component>();
 
-        if (null != member)
+        if (null != common)
         {
-            return member.MyName;
+            return common.MyName;
         }
 
         return string.Empty;
@@ -300,27 +300,27 @@ public partial class Training : uScriptLogic
     
     private void property_MyName_Detox_ScriptEditor_Parameter_MyName_390_Set_Refresh()
     {
-        Common_Component member = null;
+        Common_Component common = null;
 
         if (local_391_UnityEngine_GameObject != null)
-        member = local_391_UnityEngine_GameObject.GetComponent<Common_Component>();
+        common = local_391_UnityEngine_GameObject.GetComponent<Common_Component>();
 
-        if (null != member)
+        if (null != common)
         {
-            member.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_390;
+            common.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_390;
         }
     }
 
     private bool property_Casual_Detox_ScriptEditor_Parameter_Casual_393_Get_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_393 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_393.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_393.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            return member.Casual;
+            return mainMenu.Casual;
         }
 
         return false;
@@ -328,27 +328,27 @@ public partial class Training : uScriptLogic
     
     private void property_Casual_Detox_ScriptEditor_Parameter_Casual_393_Set_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_393 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_393.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_393.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            member.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_393;
+            mainMenu.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_393;
         }
     }
 
     private GameObject property_Owner_Detox_ScriptEditor_Parameter_Owner_435_Get_Refresh()
     {
-        Common_Component member = null;
+        Common_Component common = null;
 
         if (local_438_UnityEngine_GameObject != null)
-        member = local_438_UnityEngine_GameObject.GetComponent<Common_Component>();
+        common = local_438_UnityEngine_GameObject.GetComponent<Common_Component>();
 
-        if (null != member)
+        if (null != common)
         {
-            return member.Owner;
+            return common.Owner;
         }
 
         return null;
@@ -356,27 +356,27 @@ public partial class Training : uScriptLogic
     
     private void property_Owner_Detox_ScriptEditor_Parameter_Owner_435_Set_Refresh()
     {
-        Common_Component member = null;
+        Common_Component common = null;
 
         if (local_438_UnityEngine_GameObject != null)
-        member = local_438_UnityEngine_GameObject.GetComponent<Common_Component>();
+        common = local_438_UnityEngine_GameObject.GetComponent<Common_Component>();
 
-        if (null != member)
+        if (null != common)
         {
-            member.Owner = property_Owner_Detox_ScriptEditor_Parameter_Owner_435;
+            common.Owner = property_Owner_Detox_ScriptEditor_Parameter_Owner_435;
         }
     }
 
     private GameObject property_Char_Detox_ScriptEditor_Parameter_Char_436_Get_Refresh()
     {
-        Narrative_Component member = null;
+        Narrative_Component narrative = null;
 
         if (property_Char_Detox_ScriptEditor_Parameter_Instance_436 != null)
-        member = property_Char_Detox_ScriptEditor_Parameter_Instance_436.GetComponent<Narrative_Component>();
+        narrative = property_Char_Detox_ScriptEditor_Parameter_Instance_436.GetComponent<Narrative_Component>();
 
-        if (null != member)
+        if (null != narrative)
         {
-            return member.Char;
+            return narrative.Char;
         }
 
         return null;
@@ -384,27 +384,27 @@ public partial class Training : uScriptLogic
     
     private void property_Char_Detox_ScriptEditor_Parameter_Char_436_Set_Refresh()
     {
-        Narrative_Component member = null;
+        Narrative_Component narrative = null;
 
         if (property_Char_Detox_ScriptEditor_Parameter_Instance_436 != null)
-        member = property_Char_Detox_ScriptEditor_Parameter_Instance_436.GetComponent<Narrative_Component>();
+        narrative = property_Char_Detox_ScriptEditor_Parameter_Instance_436.GetComponent<Narrative_Component>();
 
-        if (null != member)
+        if (null != narrative)
         {
-            member.Char = property_Char_Detox_ScriptEditor_Parameter_Char_436;
+            narrative.Char = property_Char_Detox_ScriptEditor_Parameter_Char_436;
         }
     }
 
     private bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_440_Get_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_440 != null)
-        member = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_440.GetComponent<PlayerInput_Component>();
+        playerInput = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_440.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            return member.InputEnabled;
+            return playerInput.InputEnabled;
         }
 
         return false;
@@ -412,27 +412,27 @@ public partial class Training : uScriptLogic
     
     private void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_440_Set_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_440 != null)
-        member = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_440.GetComponent<PlayerInput_Component>();
+        playerInput = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_440.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            member.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_440;
+            playerInput.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_440;
         }
     }
 
     private bool property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_441_Get_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_ValidObj_Detox_ScriptEditor_Parameter_Instance_441 != null)
-        member = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_441.GetComponent<PlayerInput_Component>();
+        playerInput = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_441.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            return member.ValidObj;
+            return playerInput.ValidObj;
         }
 
         return false;
@@ -440,27 +440,27 @@ public partial class Training : uScriptLogic
     
     private void property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_441_Set_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_ValidObj_Detox_ScriptEditor_Parameter_Instance_441 != null)
-        member = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_441.GetComponent<PlayerInput_Component>();
+        playerInput = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_441.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            member.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_441;
+            playerInput.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_441;
         }
     }
 
     private bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_444_Get_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_444 != null)
-        member = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<PlayerInput_Component>();
+        playerInput = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            return member.InputEnabled;
+            return playerInput.InputEnabled;
         }
 
         return false;
@@ -468,27 +468,27 @@ public partial class Training : uScriptLogic
     
     private void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_444_Set_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_444 != null)
-        member = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<PlayerInput_Component>();
+        playerInput = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            member.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_444;
+            playerInput.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_444;
         }
     }
 
     private bool property_Paused_Detox_ScriptEditor_Parameter_Paused_445_Get_Refresh()
     {
-        General_Component member = null;
+        General_Component general = null;
 
         if (property_Paused_Detox_ScriptEditor_Parameter_Instance_445 != null)
-        member = property_Paused_Detox_ScriptEditor_Parameter_Instance_445.GetComponent<General_Component>();
+        general = property_Paused_Detox_ScriptEditor_Parameter_Instance_445.GetComponent<General_Component>();
 
-        if (null != member)
+        if (null != general)
         {
-            return member.Paused;
+            return general.Paused;
         }
 
         return false;
@@ -496,27 +496,27 @@ public partial class Training : uScriptLogic
     
     private void property_Paused_Detox_ScriptEditor_Parameter_Paused_445_Set_Refresh()
     {
-        General_Component member = null;
+        General_Component general = null;
 
         if (property_Paused_Detox_ScriptEditor_Parameter_Instance_445 != null)
-        member = property_Paused_Detox_ScriptEditor_Parameter_Instance_445.GetComponent<General_Component>();
+        general = property_Paused_Detox_ScriptEditor_Parameter_Instance_445.GetComponent<General_Component>();
 
-        if (null != member)
+        if (null != general)
         {
-            member.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_445;
+            general.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_445;
         }
     }
 
     private GameObject property_ChoiceObject_Detox_ScriptEditor_Parameter_ChoiceObject_457_Get_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_ChoiceObject_Detox_ScriptEditor_Parameter_Instance_457 != null)
-        member = property_ChoiceObject_Detox_ScriptEditor_Parameter_Instance_457.GetComponent<PlayerInput_Component>();
+        playerInput = property_ChoiceObject_Detox_ScriptEditor_Parameter_Instance_457.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            return member.ChoiceObject;
+            return playerInput.ChoiceObject;
         }
 
         return null;
@@ -524,14 +524,14 @@ public partial class Training : uScriptLogic
     
     private void property_ChoiceObject_Detox_ScriptEditor_Parameter_ChoiceObject_457_Set_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_ChoiceObject_Detox_ScriptEditor_Parameter_Instance_457 != null)
-        member = property_ChoiceObject_Detox_ScriptEditor_Parameter_Instance_457.GetComponent<PlayerInput_Component>();
+        playerInput = property_ChoiceObject_Detox_ScriptEditor_Parameter_Instance_457.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            member.ChoiceObject = property_ChoiceObject_Detox_ScriptEditor_Parameter_ChoiceObject_457;
+            playerInput.ChoiceObject = property_ChoiceObject_Detox_ScriptEditor_Parameter_ChoiceObject_457;
         }
     }
 
@@ -593,14 +593,14 @@ public partial class Training : uScriptLogic
 
     private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_573_Get_Refresh()
     {
-        Memory_Component member = null;
+        Memory_Component memory = null;
 
         if (property_InMemory_Detox_ScriptEditor_Parameter_Instance_573 != null)
-        member = property_InMemory_Detox_ScriptEditor_Parameter_Instance_573.GetComponent<Memory_Component>();
+        memory = property_InMemory_Detox_ScriptEditor_Parameter_Instance_573.GetComponent<Memory_Component>();
 
-        if (null != member)
+        if (null != memory)
         {
-            return member.InMemory;
+            return memory.InMemory;
         }
 
         return false;
@@ -608,27 +608,27 @@ public partial class Training : uScriptLogic
     
     private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_573_Set_Refresh()
     {
-        Memory_Component member = null;
+        Memory_Component memory = null;
 
         if (property_InMemory_Detox_ScriptEditor_Parameter_Instance_573 != null)
-        member = property_InMemory_Detox_ScriptEditor_Parameter_Instance_573.GetComponent<Memory_Component>();
+        memory = property_InMemory_Detox_ScriptEditor_Parameter_Instance_573.GetComponent<Memory_Component>();
 
-        if (null != member)
+        if (null != memory)
         {
-            member.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_573;
+            memory.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_573;
         }
     }
 
     private bool property_Casual_Detox_ScriptEditor_Parameter_Casual_576_Get_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_576 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_576.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_576.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            return member.Casual;
+            return mainMenu.Casual;
         }
 
         return false;
@@ -636,27 +636,27 @@ public partial class Training : uScriptLogic
     
     private void property_Casual_Detox_ScriptEditor_Parameter_Casual_576_Set_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_576 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_576.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_576.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            member.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_576;
+            mainMenu.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_576;
         }
     }
 
     private bool property_History_Detox_ScriptEditor_Parameter_History_592_Get_Refresh()
     {
-        Narrative_Component member = null;
+        Narrative_Component narrative = null;
 
         if (property_History_Detox_ScriptEditor_Parameter_Instance_592 != null)
-        member = property_History_Detox_ScriptEditor_Parameter_Instance_592.GetComponent<Narrative_Component>();
+        narrative = property_History_Detox_ScriptEditor_Parameter_Instance_592.GetComponent<Narrative_Component>();
 
-        if (null != member)
+        if (null != narrative)
         {
-            return member.History;
+            return narrative.History;
         }
 
         return false;
@@ -664,27 +664,27 @@ public partial class Training : uScriptLogic
     
     private void property_History_Detox_ScriptEditor_Parameter_History_592_Set_Refresh()
     {
-        Narrative_Component member = null;
+        Narrative_Component narrative = null;
 
         if (property_History_Detox_ScriptEditor_Parameter_Instance_592 != null)
-        member = property_History_Detox_ScriptEditor_Parameter_Instance_592.GetComponent<Narrative_Component>();
+        narrative = property_History_Detox_ScriptEditor_Parameter_Instance_592.GetComponent<Narrative_Component>();
 
-        if (null != member)
+        if (null != narrative)
         {
-            member.History = property_History_Detox_ScriptEditor_Parameter_History_592;
+            narrative.History = property_History_Detox_ScriptEditor_Parameter_History_592;
         }
     }
 
     private bool property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_595_Get_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_ValidObj_Detox_ScriptEditor_Parameter_Instance_595 != null)
-        member = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_595.GetComponent<PlayerInput_Component>();
+        playerInput = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_595.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            return member.ValidObj;
+            return playerInput.ValidObj;
         }
 
         return false;
@@ -692,27 +692,27 @@ public partial class Training : uScriptLogic
     
     private void property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_595_Set_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_ValidObj_Detox_ScriptEditor_Parameter_Instance_595 != null)
-        member = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_595.GetComponent<PlayerInput_Component>();
+        playerInput = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_595.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            member.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_595;
+            playerInput.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_595;
         }
     }
 
     private bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_597_Get_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_597 != null)
-        member = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_597.GetComponent<PlayerInput_Component>();
+        playerInput = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_597.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            return member.InputEnabled;
+            return playerInput.InputEnabled;
         }
 
         return false;
@@ -720,27 +720,27 @@ public partial class Training : uScriptLogic
     
     private void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_597_Set_Refresh()
     {
-        PlayerInput_Component member = null;
+        PlayerInput_Component playerInput = null;
 
         if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_597 != null)
-        member = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_597.GetComponent<PlayerInput_Component>();
+        playerInput = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_597.GetComponent<PlayerInput_Component>();
 
-        if (null != member)
+        if (null != playerInput)
         {
-            member.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_597;
+            playerInput.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_597;
         }
     }
 
     private bool property_Paused_Detox_ScriptEditor_Parameter_Paused_598_Get_Refresh()
     {
-        General_Component member = null;
+        General_Component general = null;
 
         if (property_Paused_Detox_ScriptEditor_Parameter_Instance_598 != null)
-        member = property_Paused_Detox_ScriptEditor_Parameter_Instance_598.GetComponent<General_Component>();
+        general = property_Paused_Detox_ScriptEditor_Parameter_Instance_598.GetComponent<General_Component>();
 
-        if (null != member)
+        if (null != general)
         {
-            return member.Paused;
+            return general.Paused;
         }
 
         return false;
@@ -748,27 +748,27 @@ public partial class Training : uScriptLogic
     
     private void property_Paused_Detox_ScriptEditor_Parameter_Paused_598_Set_Refresh()
     {
-        General_Component member = null;
+        General_Component general = null;
 
         if (property_Paused_Detox_ScriptEditor_Parameter_Instance_598 != null)
-        member = property_Paused_Detox_ScriptEditor_Parameter_Instance_598.GetComponent<General_Component>();
+        general = property_Paused_Detox_ScriptEditor_Parameter_Instance_598.GetComponent<General_Component>();
 
-        if (null != member)
+        if (null != general)
         {
-            member.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_598;
+            general.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_598;
         }
     }
 
     private bool property_Casual_Detox_ScriptEditor_Parameter_Casual_601_Get_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_601 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_601.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_601.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            return member.Casual;
+            return mainMenu.Casual;
         }
 
         return false;
@@ -776,27 +776,27 @@ public partial class Training : uScriptLogic
     
     private void property_Casual_Detox_ScriptEditor_Parameter_Casual_601_Set_Refresh()
     {
-        MainMenu_Component member = null;
+        MainMenu_Component mainMenu = null;
 
         if (property_Casual_Detox_ScriptEditor_Parameter_Instance_601 != null)
-        member = property_Casual_Detox_ScriptEditor_Parameter_Instance_601.GetComponent<MainMenu_Component>();
+        mainMenu = property_Casual_Detox_ScriptEditor_Parameter_Instance_601.GetComponent<MainMenu_Component>();
 
-        if (null != member)
+        if (null != mainMenu)
         {
-            member.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_601;
+            mainMenu.Casual = property_Casual_Detox_ScriptEditor_Parameter_Casual_601;
         }
     }
 
     private KeyCode property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_624_Get_Refresh()
     {
-        Controls_Component member = null;
+        Controls_Component controls = null;
 
         if (property_KeyExit_Detox_ScriptEditor_Parameter_Instance_624 != null)
-        member = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_624.GetComponent<Controls_Component>();
+        controls = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_624.GetComponent<Controls_Component>();
 
-        if (null != member)
+        if (null != controls)
         {
-            return member.KeyExit;
+            return controls.KeyExit;
         }
 
         return KeyCode.None;

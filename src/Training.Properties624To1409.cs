@@ -12,17 +12,17 @@ public partial class Training : uScriptLogic
     /// </summary>
     private void property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_624_Set_Refresh()
     {
-        Controls_Component _getControls_Component_2713;
-        _getControls_Component_2713 = null;
+        Controls_Component controls;
+        controls = null;
 
         if (null != property_KeyExit_Detox_ScriptEditor_Parameter_Instance_624)
         {
-            _getControls_Component_2713 = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_624.GetComponent<Controls_Component>();
+            controls = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_624.GetComponent<Controls_Component>();
         }
 
-        if (null != _getControls_Component_2713)
+        if (null != controls)
         {
-            _getControls_Component_2713.KeyExit = property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_624;
+            controls.KeyExit = property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_624;
         }
     }
 
@@ -31,8 +31,8 @@ public partial class Training : uScriptLogic
     /// </summary>
     private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_1409_Get_Refresh()
     {
-        UnityEngine.GameObject _result_3612;
-        _result_3612 = GlobalObjects.ESHelperObj;
-        return _result_3612;
+        UnityEngine.GameObject helperObject;
+        helperObject = GlobalObjects.ESHelperObj;
+        return helperObject;
     }
 }
