@@ -11,20 +11,20 @@ float property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_
     {
         // Reads from the first Reading_Component on the instance. Nothing is cached: the lookup
         // runs on every call, so a component added or removed between calls is picked up.
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         // Unity's overloaded equality makes a destroyed GameObject compare equal to null. A
         // destroyed instance therefore skips GetComponent and falls through to the default below.
         if ( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_83 != null )
         {
-            var = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_83.GetComponent<Reading_Component>();
+            reading = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_83.GetComponent<Reading_Component>();
         }
 
         // Unity's overloaded operator applies here too, so a component that was destroyed but is
         // still referenced counts as missing.
-        if ( null != var )
+        if ( null != reading )
         {
-            return var.TitleTypeMinDelay;
+            return reading.TitleTypeMinDelay;
         }
 
         // A missing object or component reads as 0, which cannot be told apart from a delay that
@@ -38,18 +38,18 @@ float property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_
 void property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_83_Set_Refresh()
     {
         // When the object or component is missing, the value is dropped without any report.
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         if ( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_83 != null )
         {
-            var = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_83.GetComponent<Reading_Component>();
+            reading = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_83.GetComponent<Reading_Component>();
         }
 
-        if ( null != var )
+        if ( null != reading )
         {
             // The value comes from the class field, not a parameter. The field must be updated
             // before this runs, or the previous value is written.
-            var.TitleTypeMinDelay = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_83;
+            reading.TitleTypeMinDelay = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_83;
         }
     }
 
@@ -60,16 +60,16 @@ float property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_
     {
         // Same lookup and 0 fallback as the pair above, but bound to its own instance field. The
         // two pairs may point at different objects.
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         if ( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_84 != null )
         {
-            var = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<Reading_Component>();
+            reading = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<Reading_Component>();
         }
 
-        if ( null != var )
+        if ( null != reading )
         {
-            return var.TitleTypeMinDelay;
+            return reading.TitleTypeMinDelay;
         }
 
         return (float)0.0;
@@ -80,16 +80,16 @@ float property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_
     /// </summary>
 void property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_84_Set_Refresh()
     {
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         if ( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_84 != null )
         {
-            var = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<Reading_Component>();
+            reading = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<Reading_Component>();
         }
 
-        if ( null != var )
+        if ( null != reading )
         {
-            var.TitleTypeMinDelay = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_84;
+            reading.TitleTypeMinDelay = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_84;
         }
     }
 
@@ -100,16 +100,16 @@ float property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_
     {
         // A missing object or component reads as a maximum delay of 0. Nothing here keeps it at or
         // above the minimum delay.
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         if ( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_85 != null )
         {
-            var = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<Reading_Component>();
+            reading = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<Reading_Component>();
         }
 
-        if ( null != var )
+        if ( null != reading )
         {
-            return var.TitleTypeMaxDelay;
+            return reading.TitleTypeMaxDelay;
         }
 
         return (float)0.0;
@@ -120,16 +120,16 @@ float property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_
     /// </summary>
 void property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_85_Set_Refresh()
     {
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         if ( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_85 != null )
         {
-            var = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<Reading_Component>();
+            reading = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<Reading_Component>();
         }
 
-        if ( null != var )
+        if ( null != reading )
         {
-            var.TitleTypeMaxDelay = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_85;
+            reading.TitleTypeMaxDelay = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_85;
         }
     }
 
@@ -138,18 +138,18 @@ void property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_8
    /// </summary>
 UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_87_Get_Refresh()
     {
-        Transform var = null;
+        Transform instanceTransform = null;
 
         if ( property_localPosition_Detox_ScriptEditor_Parameter_Instance_87 != null )
         {
             // Every GameObject has a Transform, so only a null or destroyed instance reaches the
             // zero-vector fallback below.
-            var = property_localPosition_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<Transform>();
+            instanceTransform = property_localPosition_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<Transform>();
         }
 
-        if ( null != var )
+        if ( null != instanceTransform )
         {
-            return var.localPosition;
+            return instanceTransform.localPosition;
         }
 
         // new Vector3() is (0, 0, 0). A missing object therefore reads as sitting exactly at its
@@ -162,18 +162,18 @@ UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPos
     /// </summary>
 void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_87_Set_Refresh()
     {
-        Transform var = null;
+        Transform instanceTransform = null;
 
         if ( property_localPosition_Detox_ScriptEditor_Parameter_Instance_87 != null )
         {
-            var = property_localPosition_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<Transform>();
+            instanceTransform = property_localPosition_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<Transform>();
         }
 
-        if ( null != var )
+        if ( null != instanceTransform )
         {
             // localPosition is relative to the parent, so the same value places the object
             // differently under a different parent.
-            var.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_87;
+            instanceTransform.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_87;
         }
     }
 
@@ -182,16 +182,16 @@ void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_87_Set_Re
    /// </summary>
 float property_alpha_Detox_ScriptEditor_Parameter_alpha_91_Get_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_91 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            return var.alpha;
+            return sprite.alpha;
         }
 
         // A missing sprite reads as alpha 0, the same as a fully transparent one.
@@ -203,18 +203,18 @@ float property_alpha_Detox_ScriptEditor_Parameter_alpha_91_Get_Refresh()
     /// </summary>
 void property_alpha_Detox_ScriptEditor_Parameter_alpha_91_Set_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_91 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
             // NGUI applies the alpha to the widget this sprite belongs to. Nothing is written if
             // the sprite component is absent.
-            var.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_91;
+            sprite.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_91;
         }
     }
 
@@ -223,16 +223,16 @@ void property_alpha_Detox_ScriptEditor_Parameter_alpha_91_Set_Refresh()
    /// </summary>
 System.Boolean property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_93_Get_Refresh()
     {
-        PlayerInput_Component var = null;
+        PlayerInput_Component playerInput = null;
 
         if ( property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_93 != null )
         {
-            var = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<PlayerInput_Component>();
+            playerInput = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<PlayerInput_Component>();
         }
 
-        if ( null != var )
+        if ( null != playerInput )
         {
-            return var.UsePromptEnabled;
+            return playerInput.UsePromptEnabled;
         }
 
         // A missing PlayerInput_Component reads as the prompt being off, the same as an explicit
@@ -245,18 +245,18 @@ System.Boolean property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptE
     /// </summary>
 void property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_93_Set_Refresh()
     {
-        PlayerInput_Component var = null;
+        PlayerInput_Component playerInput = null;
 
         if ( property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_93 != null )
         {
-            var = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<PlayerInput_Component>();
+            playerInput = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_93.GetComponent<PlayerInput_Component>();
         }
 
-        if ( null != var )
+        if ( null != playerInput )
         {
             // The flag is written only when the component exists. Otherwise the prompt state on
             // the object stays as it was.
-            var.UsePromptEnabled = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_93;
+            playerInput.UsePromptEnabled = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_93;
         }
     }
 
@@ -265,16 +265,16 @@ void property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_93_
    /// </summary>
 System.Boolean property_NewChap_Detox_ScriptEditor_Parameter_NewChap_94_Get_Refresh()
     {
-        SaveAndLoad_Component var = null;
+        SaveAndLoad_Component saveAndLoad = null;
 
         if ( property_NewChap_Detox_ScriptEditor_Parameter_Instance_94 != null )
         {
-            var = property_NewChap_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<SaveAndLoad_Component>();
+            saveAndLoad = property_NewChap_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<SaveAndLoad_Component>();
         }
 
-        if ( null != var )
+        if ( null != saveAndLoad )
         {
-            return var.NewChap;
+            return saveAndLoad.NewChap;
         }
 
         // A missing SaveAndLoad_Component reads as NewChap false, indistinguishable from a stored
@@ -287,18 +287,18 @@ System.Boolean property_NewChap_Detox_ScriptEditor_Parameter_NewChap_94_Get_Refr
     /// </summary>
 void property_NewChap_Detox_ScriptEditor_Parameter_NewChap_94_Set_Refresh()
     {
-        SaveAndLoad_Component var = null;
+        SaveAndLoad_Component saveAndLoad = null;
 
         if ( property_NewChap_Detox_ScriptEditor_Parameter_Instance_94 != null )
         {
-            var = property_NewChap_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<SaveAndLoad_Component>();
+            saveAndLoad = property_NewChap_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<SaveAndLoad_Component>();
         }
 
-        if ( null != var )
+        if ( null != saveAndLoad )
         {
             // The save component keeps its old NewChap value when the object or component is
             // missing.
-            var.NewChap = property_NewChap_Detox_ScriptEditor_Parameter_NewChap_94;
+            saveAndLoad.NewChap = property_NewChap_Detox_ScriptEditor_Parameter_NewChap_94;
         }
     }
 
@@ -307,16 +307,16 @@ void property_NewChap_Detox_ScriptEditor_Parameter_NewChap_94_Set_Refresh()
    /// </summary>
 float property_alpha_Detox_ScriptEditor_Parameter_alpha_101_Get_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_101 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            return var.alpha;
+            return sprite.alpha;
         }
 
         return (float)0.0;
@@ -327,16 +327,16 @@ float property_alpha_Detox_ScriptEditor_Parameter_alpha_101_Get_Refresh()
     /// </summary>
 void property_alpha_Detox_ScriptEditor_Parameter_alpha_101_Set_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_101 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            var.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_101;
+            sprite.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_101;
         }
     }
 
@@ -345,16 +345,16 @@ void property_alpha_Detox_ScriptEditor_Parameter_alpha_101_Set_Refresh()
    /// </summary>
 System.Boolean property_History_Detox_ScriptEditor_Parameter_History_102_Get_Refresh()
     {
-        Narrative_Component var = null;
+        Narrative_Component narrative = null;
 
         if ( property_History_Detox_ScriptEditor_Parameter_Instance_102 != null )
         {
-            var = property_History_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<Narrative_Component>();
+            narrative = property_History_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<Narrative_Component>();
         }
 
-        if ( null != var )
+        if ( null != narrative )
         {
-            return var.History;
+            return narrative.History;
         }
 
         // A missing Narrative_Component reads as History false.
@@ -366,16 +366,16 @@ System.Boolean property_History_Detox_ScriptEditor_Parameter_History_102_Get_Ref
     /// </summary>
 void property_History_Detox_ScriptEditor_Parameter_History_102_Set_Refresh()
     {
-        Narrative_Component var = null;
+        Narrative_Component narrative = null;
 
         if ( property_History_Detox_ScriptEditor_Parameter_Instance_102 != null )
         {
-            var = property_History_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<Narrative_Component>();
+            narrative = property_History_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<Narrative_Component>();
         }
 
-        if ( null != var )
+        if ( null != narrative )
         {
-            var.History = property_History_Detox_ScriptEditor_Parameter_History_102;
+            narrative.History = property_History_Detox_ScriptEditor_Parameter_History_102;
         }
     }
 
@@ -384,18 +384,18 @@ void property_History_Detox_ScriptEditor_Parameter_History_102_Set_Refresh()
    /// </summary>
 float property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_109_Get_Refresh()
     {
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         if ( property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_109 != null )
         {
-            var = property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<Reading_Component>();
+            reading = property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<Reading_Component>();
         }
 
-        if ( null != var )
+        if ( null != reading )
         {
             // CrossAlpha is read from Reading_Component, not from a sprite, and falls back to 0
             // when the component is missing.
-            return var.CrossAlpha;
+            return reading.CrossAlpha;
         }
 
         return (float)0.0;
@@ -406,16 +406,16 @@ float property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_109_Get_Refres
     /// </summary>
 void property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_109_Set_Refresh()
     {
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         if ( property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_109 != null )
         {
-            var = property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<Reading_Component>();
+            reading = property_CrossAlpha_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<Reading_Component>();
         }
 
-        if ( null != var )
+        if ( null != reading )
         {
-            var.CrossAlpha = property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_109;
+            reading.CrossAlpha = property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_109;
         }
     }
 
@@ -424,16 +424,16 @@ void property_CrossAlpha_Detox_ScriptEditor_Parameter_CrossAlpha_109_Set_Refresh
    /// </summary>
 float property_alpha_Detox_ScriptEditor_Parameter_alpha_110_Get_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_110 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            return var.alpha;
+            return sprite.alpha;
         }
 
         return (float)0.0;
@@ -444,16 +444,16 @@ float property_alpha_Detox_ScriptEditor_Parameter_alpha_110_Get_Refresh()
     /// </summary>
 void property_alpha_Detox_ScriptEditor_Parameter_alpha_110_Set_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_110 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_110.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            var.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_110;
+            sprite.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_110;
         }
     }
 
@@ -462,18 +462,18 @@ void property_alpha_Detox_ScriptEditor_Parameter_alpha_110_Set_Refresh()
    /// </summary>
 float property_ReadingRevealTime_Detox_ScriptEditor_Parameter_ReadingRevealTime_111_Get_Refresh()
     {
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         if ( property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_111 != null )
         {
-            var = property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_111.GetComponent<Reading_Component>();
+            reading = property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_111.GetComponent<Reading_Component>();
         }
 
-        if ( null != var )
+        if ( null != reading )
         {
             // A missing component reads as a reveal time of 0, which cannot be told apart from an
             // instant reveal.
-            return var.ReadingRevealTime;
+            return reading.ReadingRevealTime;
         }
 
         return (float)0.0;
@@ -484,16 +484,16 @@ float property_ReadingRevealTime_Detox_ScriptEditor_Parameter_ReadingRevealTime_
     /// </summary>
 void property_ReadingRevealTime_Detox_ScriptEditor_Parameter_ReadingRevealTime_111_Set_Refresh()
     {
-        Reading_Component var = null;
+        Reading_Component reading = null;
 
         if ( property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_111 != null )
         {
-            var = property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_111.GetComponent<Reading_Component>();
+            reading = property_ReadingRevealTime_Detox_ScriptEditor_Parameter_Instance_111.GetComponent<Reading_Component>();
         }
 
-        if ( null != var )
+        if ( null != reading )
         {
-            var.ReadingRevealTime = property_ReadingRevealTime_Detox_ScriptEditor_Parameter_ReadingRevealTime_111;
+            reading.ReadingRevealTime = property_ReadingRevealTime_Detox_ScriptEditor_Parameter_ReadingRevealTime_111;
         }
     }
 
@@ -502,16 +502,16 @@ void property_ReadingRevealTime_Detox_ScriptEditor_Parameter_ReadingRevealTime_1
    /// </summary>
 float property_alpha_Detox_ScriptEditor_Parameter_alpha_112_Get_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_112 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            return var.alpha;
+            return sprite.alpha;
         }
 
         return (float)0.0;
@@ -522,16 +522,16 @@ float property_alpha_Detox_ScriptEditor_Parameter_alpha_112_Get_Refresh()
     /// </summary>
 void property_alpha_Detox_ScriptEditor_Parameter_alpha_112_Set_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_112 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            var.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_112;
+            sprite.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_112;
         }
     }
 
@@ -540,19 +540,19 @@ void property_alpha_Detox_ScriptEditor_Parameter_alpha_112_Set_Refresh()
    /// </summary>
 System.Boolean property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_116_Get_Refresh()
     {
-        HumanAI_Component var = null;
+        HumanAI_Component humanAI = null;
 
         // This reads through a graph local rather than an Instance field, so the result depends on
         // whichever object that local holds at the moment of the call. An unset or destroyed local
         // gives false.
         if ( local_119_UnityEngine_GameObject != null )
         {
-            var = local_119_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = local_119_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
 
-        if ( null != var )
+        if ( null != humanAI )
         {
-            return var.PlayerVisible;
+            return humanAI.PlayerVisible;
         }
 
         return (System.Boolean)false;
@@ -563,18 +563,18 @@ System.Boolean property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible
     /// </summary>
 void property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_116_Set_Refresh()
     {
-        HumanAI_Component var = null;
+        HumanAI_Component humanAI = null;
 
         // The write goes to whatever object the local holds right now. If it has changed since the
         // matching read, a different character is updated.
         if ( local_119_UnityEngine_GameObject != null )
         {
-            var = local_119_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = local_119_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
 
-        if ( null != var )
+        if ( null != humanAI )
         {
-            var.PlayerVisible = property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_116;
+            humanAI.PlayerVisible = property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_116;
         }
     }
 
@@ -583,19 +583,19 @@ void property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_116_Set_R
    /// </summary>
 UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_117_Get_Refresh()
     {
-        Narrative_Component var = null;
+        Narrative_Component narrative = null;
 
         if ( property_HumanList_Detox_ScriptEditor_Parameter_Instance_117 != null )
         {
-            var = property_HumanList_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<Narrative_Component>();
+            narrative = property_HumanList_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<Narrative_Component>();
         }
 
-        if ( null != var )
+        if ( null != narrative )
         {
             // The component's array is copied into a new one, so edits the caller makes to the
             // returned array never reach HumanList. HumanList must not be null here, since the
             // List constructor throws on a null collection.
-            return new List<GameObject>(var.HumanList).ToArray();
+            return new List<GameObject>(narrative.HumanList).ToArray();
         }
 
         // A missing object or component yields a fresh empty array rather than null, so callers
@@ -608,19 +608,19 @@ UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanLi
     /// </summary>
 void property_HumanList_Detox_ScriptEditor_Parameter_HumanList_117_Set_Refresh()
     {
-        Narrative_Component var = null;
+        Narrative_Component narrative = null;
 
         if ( property_HumanList_Detox_ScriptEditor_Parameter_Instance_117 != null )
         {
-            var = property_HumanList_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<Narrative_Component>();
+            narrative = property_HumanList_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<Narrative_Component>();
         }
 
-        if ( null != var )
+        if ( null != narrative )
         {
             // The incoming array is copied before it is stored, so later changes to this class's
             // field do not alter the component's list. The field must not be null, or the List
             // constructor throws.
-            var.HumanList = new List<GameObject>( property_HumanList_Detox_ScriptEditor_Parameter_HumanList_117 ).ToArray();
+            narrative.HumanList = new List<GameObject>( property_HumanList_Detox_ScriptEditor_Parameter_HumanList_117 ).ToArray();
         }
     }
 
@@ -629,18 +629,18 @@ void property_HumanList_Detox_ScriptEditor_Parameter_HumanList_117_Set_Refresh()
    /// </summary>
 System.Boolean property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_128_Get_Refresh()
     {
-        SaveAndLoad_Component var = null;
+        SaveAndLoad_Component saveAndLoad = null;
 
         if ( property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_128 != null )
         {
-            var = property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<SaveAndLoad_Component>();
+            saveAndLoad = property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<SaveAndLoad_Component>();
         }
 
-        if ( null != var )
+        if ( null != saveAndLoad )
         {
             // Read on every call, so a change made by the save component between two reads is
             // seen.
-            return var.CurChapterReady;
+            return saveAndLoad.CurChapterReady;
         }
 
         // A missing save component reads as the chapter not being ready.
@@ -652,18 +652,18 @@ System.Boolean property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterR
     /// </summary>
 void property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_128_Set_Refresh()
     {
-        SaveAndLoad_Component var = null;
+        SaveAndLoad_Component saveAndLoad = null;
 
         if ( property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_128 != null )
         {
-            var = property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<SaveAndLoad_Component>();
+            saveAndLoad = property_CurChapterReady_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<SaveAndLoad_Component>();
         }
 
-        if ( null != var )
+        if ( null != saveAndLoad )
         {
             // The readiness flag is kept only on the component, so it is lost if the object or
             // component is missing when this runs.
-            var.CurChapterReady = property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_128;
+            saveAndLoad.CurChapterReady = property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_128;
         }
     }
 
@@ -672,18 +672,18 @@ void property_CurChapterReady_Detox_ScriptEditor_Parameter_CurChapterReady_128_S
    /// </summary>
 UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_140_Get_Refresh()
     {
-        Narrative_Component var = null;
+        Narrative_Component narrative = null;
 
         if ( property_HumanList_Detox_ScriptEditor_Parameter_Instance_140 != null )
         {
-            var = property_HumanList_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<Narrative_Component>();
+            narrative = property_HumanList_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<Narrative_Component>();
         }
 
-        if ( null != var )
+        if ( null != narrative )
         {
             // This is the same copy as the other HumanList reader, bound to its own instance
             // field. The component's HumanList must not be null.
-            return new List<GameObject>(var.HumanList).ToArray();
+            return new List<GameObject>(narrative.HumanList).ToArray();
         }
 
         // An empty array again, never null, when the object or component is absent.
@@ -695,18 +695,18 @@ UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanLi
     /// </summary>
 void property_HumanList_Detox_ScriptEditor_Parameter_HumanList_140_Set_Refresh()
     {
-        Narrative_Component var = null;
+        Narrative_Component narrative = null;
 
         if ( property_HumanList_Detox_ScriptEditor_Parameter_Instance_140 != null )
         {
-            var = property_HumanList_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<Narrative_Component>();
+            narrative = property_HumanList_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<Narrative_Component>();
         }
 
-        if ( null != var )
+        if ( null != narrative )
         {
             // The field is copied before storing and must not be null, as in the other HumanList
             // writer.
-            var.HumanList = new List<GameObject>( property_HumanList_Detox_ScriptEditor_Parameter_HumanList_140 ).ToArray();
+            narrative.HumanList = new List<GameObject>( property_HumanList_Detox_ScriptEditor_Parameter_HumanList_140 ).ToArray();
         }
     }
 
@@ -715,18 +715,18 @@ void property_HumanList_Detox_ScriptEditor_Parameter_HumanList_140_Set_Refresh()
    /// </summary>
 System.Boolean property_Investigating_Detox_ScriptEditor_Parameter_Investigating_142_Get_Refresh()
     {
-        HumanAI_Component var = null;
+        HumanAI_Component humanAI = null;
 
         // This is also keyed on a graph local, so the object read is the one the local points to
         // when the call runs. Unset or destroyed gives false.
         if ( local_133_UnityEngine_GameObject != null )
         {
-            var = local_133_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = local_133_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
 
-        if ( null != var )
+        if ( null != humanAI )
         {
-            return var.Investigating;
+            return humanAI.Investigating;
         }
 
         return (System.Boolean)false;
@@ -737,18 +737,18 @@ System.Boolean property_Investigating_Detox_ScriptEditor_Parameter_Investigating
     /// </summary>
 void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_142_Set_Refresh()
     {
-        HumanAI_Component var = null;
+        HumanAI_Component humanAI = null;
 
         // The write targets the local's current object and is dropped when the local is unset or
         // destroyed.
         if ( local_133_UnityEngine_GameObject != null )
         {
-            var = local_133_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = local_133_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
 
-        if ( null != var )
+        if ( null != humanAI )
         {
-            var.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_142;
+            humanAI.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_142;
         }
     }
 
@@ -757,18 +757,18 @@ void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_142_Set_R
    /// </summary>
 System.Boolean property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_143_Get_Refresh()
     {
-        PlayerInput_Component var = null;
+        PlayerInput_Component playerInput = null;
 
         // This is a second UsePromptEnabled pair with its own instance field, so it may address a
         // different object than the first pair.
         if ( property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143 != null )
         {
-            var = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<PlayerInput_Component>();
+            playerInput = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<PlayerInput_Component>();
         }
 
-        if ( null != var )
+        if ( null != playerInput )
         {
-            return var.UsePromptEnabled;
+            return playerInput.UsePromptEnabled;
         }
 
         return (System.Boolean)false;
@@ -779,16 +779,16 @@ System.Boolean property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptE
     /// </summary>
 void property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_143_Set_Refresh()
     {
-        PlayerInput_Component var = null;
+        PlayerInput_Component playerInput = null;
 
         if ( property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143 != null )
         {
-            var = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<PlayerInput_Component>();
+            playerInput = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<PlayerInput_Component>();
         }
 
-        if ( null != var )
+        if ( null != playerInput )
         {
-            var.UsePromptEnabled = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_143;
+            playerInput.UsePromptEnabled = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_143;
         }
     }
 
@@ -797,16 +797,16 @@ void property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_143
    /// </summary>
 float property_alpha_Detox_ScriptEditor_Parameter_alpha_145_Get_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_145 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            return var.alpha;
+            return sprite.alpha;
         }
 
         return (float)0.0;
@@ -817,16 +817,16 @@ float property_alpha_Detox_ScriptEditor_Parameter_alpha_145_Get_Refresh()
     /// </summary>
 void property_alpha_Detox_ScriptEditor_Parameter_alpha_145_Set_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_145 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            var.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_145;
+            sprite.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_145;
         }
     }
 
@@ -835,17 +835,17 @@ void property_alpha_Detox_ScriptEditor_Parameter_alpha_145_Set_Refresh()
    /// </summary>
 float property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_147_Get_Refresh()
     {
-        BlurEffect var = null;
+        BlurEffect blurEffect = null;
 
         if ( property_blurSpread_Detox_ScriptEditor_Parameter_Instance_147 != null )
         {
-            var = property_blurSpread_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<BlurEffect>();
+            blurEffect = property_blurSpread_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<BlurEffect>();
         }
 
-        if ( null != var )
+        if ( null != blurEffect )
         {
             // blurSpread is read from the first BlurEffect on the instance.
-            return var.blurSpread;
+            return blurEffect.blurSpread;
         }
 
         // A missing BlurEffect reads as a spread of 0.
@@ -857,18 +857,18 @@ float property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_147_Get_Refres
     /// </summary>
 void property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_147_Set_Refresh()
     {
-        BlurEffect var = null;
+        BlurEffect blurEffect = null;
 
         if ( property_blurSpread_Detox_ScriptEditor_Parameter_Instance_147 != null )
         {
-            var = property_blurSpread_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<BlurEffect>();
+            blurEffect = property_blurSpread_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<BlurEffect>();
         }
 
-        if ( null != var )
+        if ( null != blurEffect )
         {
             // No range check is made here. Whatever float the field holds is passed on to
             // BlurEffect.
-            var.blurSpread = property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_147;
+            blurEffect.blurSpread = property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_147;
         }
     }
 
@@ -877,16 +877,16 @@ void property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_147_Set_Refresh
    /// </summary>
 System.Int32 property_iterations_Detox_ScriptEditor_Parameter_iterations_148_Get_Refresh()
     {
-        BlurEffect var = null;
+        BlurEffect blurEffect = null;
 
         if ( property_iterations_Detox_ScriptEditor_Parameter_Instance_148 != null )
         {
-            var = property_iterations_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<BlurEffect>();
+            blurEffect = property_iterations_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<BlurEffect>();
         }
 
-        if ( null != var )
+        if ( null != blurEffect )
         {
-            return var.iterations;
+            return blurEffect.iterations;
         }
 
         // Integer fallback: a missing BlurEffect reads as 0 iterations.
@@ -898,18 +898,18 @@ System.Int32 property_iterations_Detox_ScriptEditor_Parameter_iterations_148_Get
     /// </summary>
 void property_iterations_Detox_ScriptEditor_Parameter_iterations_148_Set_Refresh()
     {
-        BlurEffect var = null;
+        BlurEffect blurEffect = null;
 
         if ( property_iterations_Detox_ScriptEditor_Parameter_Instance_148 != null )
         {
-            var = property_iterations_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<BlurEffect>();
+            blurEffect = property_iterations_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<BlurEffect>();
         }
 
-        if ( null != var )
+        if ( null != blurEffect )
         {
             // The int is passed on without clamping, so a negative field value reaches BlurEffect
             // unchanged.
-            var.iterations = property_iterations_Detox_ScriptEditor_Parameter_iterations_148;
+            blurEffect.iterations = property_iterations_Detox_ScriptEditor_Parameter_iterations_148;
         }
     }
 
@@ -918,18 +918,18 @@ void property_iterations_Detox_ScriptEditor_Parameter_iterations_148_Set_Refresh
    /// </summary>
 System.Boolean property_Possessing_Detox_ScriptEditor_Parameter_Possessing_151_Get_Refresh()
     {
-        PlayerInput_Component var = null;
+        PlayerInput_Component playerInput = null;
 
         if ( property_Possessing_Detox_ScriptEditor_Parameter_Instance_151 != null )
         {
-            var = property_Possessing_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<PlayerInput_Component>();
+            playerInput = property_Possessing_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<PlayerInput_Component>();
         }
 
-        if ( null != var )
+        if ( null != playerInput )
         {
             // The possession flag lives on PlayerInput_Component. A missing component reads as not
             // possessing.
-            return var.Possessing;
+            return playerInput.Possessing;
         }
 
         return (System.Boolean)false;
@@ -940,18 +940,18 @@ System.Boolean property_Possessing_Detox_ScriptEditor_Parameter_Possessing_151_G
     /// </summary>
 void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_151_Set_Refresh()
     {
-        PlayerInput_Component var = null;
+        PlayerInput_Component playerInput = null;
 
         if ( property_Possessing_Detox_ScriptEditor_Parameter_Instance_151 != null )
         {
-            var = property_Possessing_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<PlayerInput_Component>();
+            playerInput = property_Possessing_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<PlayerInput_Component>();
         }
 
-        if ( null != var )
+        if ( null != playerInput )
         {
             // When the component is missing the write is dropped, so the possession state stays as
             // it was.
-            var.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_151;
+            playerInput.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_151;
         }
     }
 
@@ -962,16 +962,16 @@ System.Int32 property_iterations_Detox_ScriptEditor_Parameter_iterations_158_Get
     {
         // This is a second iterations pair with its own instance field, separate from the one
         // above.
-        BlurEffect var = null;
+        BlurEffect blurEffect = null;
 
         if ( property_iterations_Detox_ScriptEditor_Parameter_Instance_158 != null )
         {
-            var = property_iterations_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<BlurEffect>();
+            blurEffect = property_iterations_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<BlurEffect>();
         }
 
-        if ( null != var )
+        if ( null != blurEffect )
         {
-            return var.iterations;
+            return blurEffect.iterations;
         }
 
         return (System.Int32)0;
@@ -982,16 +982,16 @@ System.Int32 property_iterations_Detox_ScriptEditor_Parameter_iterations_158_Get
     /// </summary>
 void property_iterations_Detox_ScriptEditor_Parameter_iterations_158_Set_Refresh()
     {
-        BlurEffect var = null;
+        BlurEffect blurEffect = null;
 
         if ( property_iterations_Detox_ScriptEditor_Parameter_Instance_158 != null )
         {
-            var = property_iterations_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<BlurEffect>();
+            blurEffect = property_iterations_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<BlurEffect>();
         }
 
-        if ( null != var )
+        if ( null != blurEffect )
         {
-            var.iterations = property_iterations_Detox_ScriptEditor_Parameter_iterations_158;
+            blurEffect.iterations = property_iterations_Detox_ScriptEditor_Parameter_iterations_158;
         }
     }
 
@@ -1000,16 +1000,16 @@ void property_iterations_Detox_ScriptEditor_Parameter_iterations_158_Set_Refresh
    /// </summary>
 float property_alpha_Detox_ScriptEditor_Parameter_alpha_160_Get_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_160 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_160.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_160.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            return var.alpha;
+            return sprite.alpha;
         }
 
         return (float)0.0;
@@ -1020,16 +1020,16 @@ float property_alpha_Detox_ScriptEditor_Parameter_alpha_160_Get_Refresh()
     /// </summary>
 void property_alpha_Detox_ScriptEditor_Parameter_alpha_160_Set_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_160 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_160.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_160.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            var.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_160;
+            sprite.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_160;
         }
     }
 
@@ -1039,16 +1039,16 @@ void property_alpha_Detox_ScriptEditor_Parameter_alpha_160_Set_Refresh()
 float property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_161_Get_Refresh()
     {
         // This is a second blurSpread pair on its own instance field, with the same 0 fallback.
-        BlurEffect var = null;
+        BlurEffect blurEffect = null;
 
         if ( property_blurSpread_Detox_ScriptEditor_Parameter_Instance_161 != null )
         {
-            var = property_blurSpread_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<BlurEffect>();
+            blurEffect = property_blurSpread_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<BlurEffect>();
         }
 
-        if ( null != var )
+        if ( null != blurEffect )
         {
-            return var.blurSpread;
+            return blurEffect.blurSpread;
         }
 
         return (float)0.0;
@@ -1059,16 +1059,16 @@ float property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_161_Get_Refres
     /// </summary>
 void property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_161_Set_Refresh()
     {
-        BlurEffect var = null;
+        BlurEffect blurEffect = null;
 
         if ( property_blurSpread_Detox_ScriptEditor_Parameter_Instance_161 != null )
         {
-            var = property_blurSpread_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<BlurEffect>();
+            blurEffect = property_blurSpread_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<BlurEffect>();
         }
 
-        if ( null != var )
+        if ( null != blurEffect )
         {
-            var.blurSpread = property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_161;
+            blurEffect.blurSpread = property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_161;
         }
     }
 
@@ -1077,16 +1077,16 @@ void property_blurSpread_Detox_ScriptEditor_Parameter_blurSpread_161_Set_Refresh
    /// </summary>
 float property_alpha_Detox_ScriptEditor_Parameter_alpha_164_Get_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_164 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            return var.alpha;
+            return sprite.alpha;
         }
 
         // Alpha 0 is returned for a missing sprite, as with the other alpha readers.
@@ -1098,16 +1098,16 @@ float property_alpha_Detox_ScriptEditor_Parameter_alpha_164_Get_Refresh()
     /// </summary>
 void property_alpha_Detox_ScriptEditor_Parameter_alpha_164_Set_Refresh()
     {
-        UISprite var = null;
+        UISprite sprite = null;
 
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_164 != null )
         {
-            var = property_alpha_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<UISprite>();
+            sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<UISprite>();
         }
 
-        if ( null != var )
+        if ( null != sprite )
         {
-            var.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_164;
+            sprite.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_164;
         }
     }
 
