@@ -16,8 +16,8 @@ public partial class MenuOptions : uScriptLogic {
          property_VolVoice_Detox_ScriptEditor_Parameter_VolVoice_111_Set_Refresh();
       }
       {
-         bool a = logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_110.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_110.Out;
+         if (isOut)
          {
             //Send Custom Event
             Relay_SendCustomEvent_122();
@@ -38,8 +38,8 @@ public partial class MenuOptions : uScriptLogic {
          local_112_System_Int32 = logic_uScriptAct_RoundFloat_IntResult_113;
       }
       {
-         bool a = logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_113.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_113.Out;
+         if (isOut)
          {
             //Convert Variable
             Relay_In_115();
@@ -75,8 +75,8 @@ public partial class MenuOptions : uScriptLogic {
          local_117_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_116;
       }
       {
-         bool a = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_116.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_116.Out;
+         if (isOut)
          {
             Relay_In_78();
          }
@@ -95,8 +95,8 @@ public partial class MenuOptions : uScriptLogic {
          local_119_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_118;
       }
       {
-         bool a = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_118.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_118.Out;
+         if (isOut)
          {
             Relay_In_97();
          }
@@ -116,8 +116,8 @@ public partial class MenuOptions : uScriptLogic {
          local_121_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_120;
       }
       {
-         bool a = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_120.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_120.Out;
+         if (isOut)
          {
             //Round Up
             Relay_In_113();
@@ -132,8 +132,8 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_122.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_122, logic_uScriptAct_SendCustomEvent_sendGroup_122, logic_uScriptAct_SendCustomEvent_EventSender_122);
       }
       {
-         bool a = logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_122.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_122.Out;
+         if (isOut)
          {
             //Enter Volume
             Relay_In_120();
@@ -234,8 +234,8 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptAct_Passthrough_uScriptAct_Passthrough_135.In();
       }
       {
-         bool a = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_135.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_135.Out;
+         if (isOut)
          {
             //Access List Int
             Relay_AtIndex_140();
@@ -255,8 +255,8 @@ public partial class MenuOptions : uScriptLogic {
          local_DexAA_System_Int32 = logic_uScriptAct_SetInt_Target_136;
       }
       {
-         bool a = logic_uScriptAct_SetInt_uScriptAct_SetInt_136.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_SetInt_uScriptAct_SetInt_136.Out;
+         if (isOut)
          {
             //Access List Int
             Relay_AtIndex_140();
@@ -278,14 +278,14 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptCon_IntEquality_uScriptCon_IntEquality_138.In(logic_uScriptCon_IntEquality_A_138, logic_uScriptCon_IntEquality_B_138);
       }
       {
-         bool a = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_138.EqualTo;
-         bool b = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_138.NotEqualTo;
-         if (a)
+         bool isEqual = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_138.EqualTo;
+         bool isNotEqual = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_138.NotEqualTo;
+         if (isEqual)
          {
             //Pass Through
             Relay_In_143();
          }
-         if (b)
+         if (isNotEqual)
          {
             //Add Int
             Relay_In_141();
@@ -306,8 +306,8 @@ public partial class MenuOptions : uScriptLogic {
          local_139_System_Int32 = logic_uScriptAct_AccessListInt_Value_140;
       }
       {
-         bool a = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_140.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_140.Out;
+         if (isOut)
          {
             //Int Equality
             Relay_In_138();
@@ -324,8 +324,8 @@ public partial class MenuOptions : uScriptLogic {
          local_139_System_Int32 = logic_uScriptAct_AccessListInt_Value_140;
       }
       {
-         bool a = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_140.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_140.Out;
+         if (isOut)
          {
             //Int Equality
             Relay_In_138();
@@ -342,8 +342,8 @@ public partial class MenuOptions : uScriptLogic {
          local_139_System_Int32 = logic_uScriptAct_AccessListInt_Value_140;
       }
       {
-         bool a = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_140.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_140.Out;
+         if (isOut)
          {
             //Int Equality
             Relay_In_138();
@@ -364,8 +364,8 @@ public partial class MenuOptions : uScriptLogic {
          local_139_System_Int32 = logic_uScriptAct_AccessListInt_Value_140;
       }
       {
-         bool a = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_140.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_140.Out;
+         if (isOut)
          {
             //Int Equality
             Relay_In_138();
@@ -387,8 +387,8 @@ public partial class MenuOptions : uScriptLogic {
          local_DexAA_System_Int32 = logic_uScriptAct_AddInt_v2_IntResult_141;
       }
       {
-         bool a = logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_141.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_141.Out;
+         if (isOut)
          {
             //Pass Through
             Relay_In_135();
@@ -403,8 +403,8 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptAct_Passthrough_uScriptAct_Passthrough_143.In();
       }
       {
-         bool a = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_143.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_143.Out;
+         if (isOut)
          {
             //Pass Through
             Relay_In_144();
@@ -419,8 +419,8 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptAct_Passthrough_uScriptAct_Passthrough_144.In();
       }
       {
-         bool a = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_144.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_144.Out;
+         if (isOut)
          {
             Relay_In_30();
          }
@@ -461,8 +461,8 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptAct_Passthrough_uScriptAct_Passthrough_149.In();
       }
       {
-         bool a = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_149.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_149.Out;
+         if (isOut)
          {
             //Compare Bool
             Relay_In_150();
@@ -483,13 +483,13 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150.In(logic_uScriptCon_CompareBool_Bool_150);
       }
       {
-         bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150.True;
-         bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150.False;
-         if (a)
+         bool isTrue = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150.True;
+         bool isFalse = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150.False;
+         if (isTrue)
          {
             Relay_In_421();
          }
-         if (b)
+         if (isFalse)
          {
             Relay_In_419();
          }
@@ -510,8 +510,8 @@ public partial class MenuOptions : uScriptLogic {
          property_VSync_Detox_ScriptEditor_Parameter_VSync_153_Set_Refresh();
       }
       {
-         bool a = logic_uScriptAct_ToggleBool_uScriptAct_ToggleBool_151.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_ToggleBool_uScriptAct_ToggleBool_151.Out;
+         if (isOut)
          {
             //Compare Bool
             Relay_In_150();
@@ -526,8 +526,8 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptAct_Passthrough_uScriptAct_Passthrough_156.In();
       }
       {
-         bool a = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_156.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_156.Out;
+         if (isOut)
          {
             Relay_In_47();
          }
@@ -548,8 +548,8 @@ public partial class MenuOptions : uScriptLogic {
          local_CurH_System_Int32 = logic_uScriptAct_GetScreenSize_ScreenHeight_158;
       }
       {
-         bool a = logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_158.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_GetScreenSize_uScriptAct_GetScreenSize_158.Out;
+         if (isOut)
          {
             Relay_In_3();
          }
@@ -569,8 +569,8 @@ public partial class MenuOptions : uScriptLogic {
          local_ResList_UnityEngine_ResolutionArray = logic_uScriptAct_GetResolutions_resolutions_159;
       }
       {
-         bool a = logic_uScriptAct_GetResolutions_uScriptAct_GetResolutions_159.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_GetResolutions_uScriptAct_GetResolutions_159.Out;
+         if (isOut)
          {
             //Empty List
             Relay_EmptyList_428();
@@ -592,8 +592,8 @@ public partial class MenuOptions : uScriptLogic {
          local_H_System_Int32 = logic_uScriptAct_GetComponentsResolution_height_162;
       }
       {
-         bool a = logic_uScriptAct_GetComponentsResolution_uScriptAct_GetComponentsResolution_162.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_GetComponentsResolution_uScriptAct_GetComponentsResolution_162.Out;
+         if (isOut)
          {
             Relay_In_337();
          }
@@ -614,8 +614,8 @@ public partial class MenuOptions : uScriptLogic {
          local_ScreenResChanged_System_Boolean = logic_uScriptAct_SetBool_Target_165;
       }
       {
-         bool a = logic_uScriptAct_SetBool_uScriptAct_SetBool_165.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_SetBool_uScriptAct_SetBool_165.Out;
+         if (isOut)
          {
             //Get Resolutions
             Relay_In_159();
@@ -636,8 +636,8 @@ public partial class MenuOptions : uScriptLogic {
          local_ScreenResChanged_System_Boolean = logic_uScriptAct_SetBool_Target_165;
       }
       {
-         bool a = logic_uScriptAct_SetBool_uScriptAct_SetBool_165.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_SetBool_uScriptAct_SetBool_165.Out;
+         if (isOut)
          {
             //Get Resolutions
             Relay_In_159();
@@ -652,8 +652,8 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptAct_Passthrough_uScriptAct_Passthrough_167.In();
       }
       {
-         bool a = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_167.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_167.Out;
+         if (isOut)
          {
             Relay_In_433();
          }
@@ -690,8 +690,8 @@ public partial class MenuOptions : uScriptLogic {
          ResDex = logic_uScriptAct_AddInt_v2_IntResult_171;
       }
       {
-         bool a = logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_171.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_171.Out;
+         if (isOut)
          {
             //Clamp Int
             Relay_In_175();
@@ -713,8 +713,8 @@ public partial class MenuOptions : uScriptLogic {
          ResDex = logic_uScriptAct_AddInt_v2_IntResult_173;
       }
       {
-         bool a = logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_173.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AddInt_v2_uScriptAct_AddInt_v2_173.Out;
+         if (isOut)
          {
             //Clamp Int
             Relay_In_175();
@@ -737,8 +737,8 @@ public partial class MenuOptions : uScriptLogic {
          ResDex = logic_uScriptAct_ClampInt_IntResult_175;
       }
       {
-         bool a = logic_uScriptAct_ClampInt_uScriptAct_ClampInt_175.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_ClampInt_uScriptAct_ClampInt_175.Out;
+         if (isOut)
          {
             //Access List Resolution
             Relay_AtIndex_180();
@@ -762,8 +762,8 @@ public partial class MenuOptions : uScriptLogic {
          local_LabHeight_System_Int32 = logic_uScriptAct_GetComponentsResolution_height_179;
       }
       {
-         bool a = logic_uScriptAct_GetComponentsResolution_uScriptAct_GetComponentsResolution_179.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_GetComponentsResolution_uScriptAct_GetComponentsResolution_179.Out;
+         if (isOut)
          {
             //Concat & Set reso name
             Relay_In_186();
@@ -781,27 +781,27 @@ public partial class MenuOptions : uScriptLogic {
       //Access List Resolution
       {
          {
-            System.Array Array_0;
+            System.Array source;
             
-            int idx_System_Array4 = 0;
+            int index = 0;
             //start of List Block
-            Array_0 = local_ValidReses_UnityEngine_ResolutionArray;
+            source = local_ValidReses_UnityEngine_ResolutionArray;
             //Code for each array type
-            if (logic_uScriptAct_AccessListResolution_ResolutionList_180.Length != idx_System_Array4 + Array_0.Length)
+            if (logic_uScriptAct_AccessListResolution_ResolutionList_180.Length != index + source.Length)
             {
                //If at all possible, you should avoid resizing each frame. The below is not optimal.
-               System.Array.Resize<UnityEngine.Resolution>(ref logic_uScriptAct_AccessListResolution_ResolutionList_180, idx_System_Array4 + Array_0.Length);
+               System.Array.Resize<UnityEngine.Resolution>(ref logic_uScriptAct_AccessListResolution_ResolutionList_180, index + source.Length);
             }
-            System.Array.Copy(Array_0, 0, (System.Array)logic_uScriptAct_AccessListResolution_ResolutionList_180, idx_System_Array4, Array_0.Length);
-            idx_System_Array4 += Array_0.Length;
+            System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListResolution_ResolutionList_180, index, source.Length);
+            index += source.Length;
          }
          logic_uScriptAct_AccessListResolution_Index_180 = ResDex;
          logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.First(logic_uScriptAct_AccessListResolution_ResolutionList_180, logic_uScriptAct_AccessListResolution_Index_180, out logic_uScriptAct_AccessListResolution_Value_180);
          local_185_UnityEngine_Resolution = logic_uScriptAct_AccessListResolution_Value_180;
       }
       {
-         bool a = logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Out;
+         if (isOut)
          {
             //Get Resolution Width  & Height
             Relay_In_179();
@@ -815,27 +815,27 @@ public partial class MenuOptions : uScriptLogic {
       //Access List Resolution
       {
          {
-            System.Array Array_0;
+            System.Array source;
             
-            int idx_System_Array4 = 0;
+            int index = 0;
             //start of List Block
-            Array_0 = local_ValidReses_UnityEngine_ResolutionArray;
+            source = local_ValidReses_UnityEngine_ResolutionArray;
             //Code for each array type
-            if (logic_uScriptAct_AccessListResolution_ResolutionList_180.Length != idx_System_Array4 + Array_0.Length)
+            if (logic_uScriptAct_AccessListResolution_ResolutionList_180.Length != index + source.Length)
             {
                //If at all possible, you should avoid resizing each frame. The below is not optimal.
-               System.Array.Resize<UnityEngine.Resolution>(ref logic_uScriptAct_AccessListResolution_ResolutionList_180, idx_System_Array4 + Array_0.Length);
+               System.Array.Resize<UnityEngine.Resolution>(ref logic_uScriptAct_AccessListResolution_ResolutionList_180, index + source.Length);
             }
-            System.Array.Copy(Array_0, 0, (System.Array)logic_uScriptAct_AccessListResolution_ResolutionList_180, idx_System_Array4, Array_0.Length);
-            idx_System_Array4 += Array_0.Length;
+            System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListResolution_ResolutionList_180, index, source.Length);
+            index += source.Length;
          }
          logic_uScriptAct_AccessListResolution_Index_180 = ResDex;
          logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Last(logic_uScriptAct_AccessListResolution_ResolutionList_180, logic_uScriptAct_AccessListResolution_Index_180, out logic_uScriptAct_AccessListResolution_Value_180);
          local_185_UnityEngine_Resolution = logic_uScriptAct_AccessListResolution_Value_180;
       }
       {
-         bool a = logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Out;
+         if (isOut)
          {
             //Get Resolution Width  & Height
             Relay_In_179();
@@ -849,27 +849,27 @@ public partial class MenuOptions : uScriptLogic {
       //Access List Resolution
       {
          {
-            System.Array Array_0;
+            System.Array source;
             
-            int idx_System_Array4 = 0;
+            int index = 0;
             //start of List Block
-            Array_0 = local_ValidReses_UnityEngine_ResolutionArray;
+            source = local_ValidReses_UnityEngine_ResolutionArray;
             //Code for each array type
-            if (logic_uScriptAct_AccessListResolution_ResolutionList_180.Length != idx_System_Array4 + Array_0.Length)
+            if (logic_uScriptAct_AccessListResolution_ResolutionList_180.Length != index + source.Length)
             {
                //If at all possible, you should avoid resizing each frame. The below is not optimal.
-               System.Array.Resize<UnityEngine.Resolution>(ref logic_uScriptAct_AccessListResolution_ResolutionList_180, idx_System_Array4 + Array_0.Length);
+               System.Array.Resize<UnityEngine.Resolution>(ref logic_uScriptAct_AccessListResolution_ResolutionList_180, index + source.Length);
             }
-            System.Array.Copy(Array_0, 0, (System.Array)logic_uScriptAct_AccessListResolution_ResolutionList_180, idx_System_Array4, Array_0.Length);
-            idx_System_Array4 += Array_0.Length;
+            System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListResolution_ResolutionList_180, index, source.Length);
+            index += source.Length;
          }
          logic_uScriptAct_AccessListResolution_Index_180 = ResDex;
          logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Random(logic_uScriptAct_AccessListResolution_ResolutionList_180, logic_uScriptAct_AccessListResolution_Index_180, out logic_uScriptAct_AccessListResolution_Value_180);
          local_185_UnityEngine_Resolution = logic_uScriptAct_AccessListResolution_Value_180;
       }
       {
-         bool a = logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Out;
+         if (isOut)
          {
             //Get Resolution Width  & Height
             Relay_In_179();
@@ -889,27 +889,27 @@ public partial class MenuOptions : uScriptLogic {
       //Access List Resolution
       {
          {
-            System.Array Array_0;
+            System.Array source;
             
-            int idx_System_Array4 = 0;
+            int index = 0;
             //start of List Block
-            Array_0 = local_ValidReses_UnityEngine_ResolutionArray;
+            source = local_ValidReses_UnityEngine_ResolutionArray;
             //Code for each array type
-            if (logic_uScriptAct_AccessListResolution_ResolutionList_180.Length != idx_System_Array4 + Array_0.Length)
+            if (logic_uScriptAct_AccessListResolution_ResolutionList_180.Length != index + source.Length)
             {
                //If at all possible, you should avoid resizing each frame. The below is not optimal.
-               System.Array.Resize<UnityEngine.Resolution>(ref logic_uScriptAct_AccessListResolution_ResolutionList_180, idx_System_Array4 + Array_0.Length);
+               System.Array.Resize<UnityEngine.Resolution>(ref logic_uScriptAct_AccessListResolution_ResolutionList_180, index + source.Length);
             }
-            System.Array.Copy(Array_0, 0, (System.Array)logic_uScriptAct_AccessListResolution_ResolutionList_180, idx_System_Array4, Array_0.Length);
-            idx_System_Array4 += Array_0.Length;
+            System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListResolution_ResolutionList_180, index, source.Length);
+            index += source.Length;
          }
          logic_uScriptAct_AccessListResolution_Index_180 = ResDex;
          logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.AtIndex(logic_uScriptAct_AccessListResolution_ResolutionList_180, logic_uScriptAct_AccessListResolution_Index_180, out logic_uScriptAct_AccessListResolution_Value_180);
          local_185_UnityEngine_Resolution = logic_uScriptAct_AccessListResolution_Value_180;
       }
       {
-         bool a = logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_AccessListResolution_uScriptAct_AccessListResolution_180.Out;
+         if (isOut)
          {
             //Get Resolution Width  & Height
             Relay_In_179();
@@ -927,28 +927,28 @@ public partial class MenuOptions : uScriptLogic {
       //Concatenate
       {
          {
-            int idx_Object = 0;
-            if (logic_uScriptAct_Concatenate_A_186.Length <= idx_Object)
+            int index = 0;
+            if (logic_uScriptAct_Concatenate_A_186.Length <= index)
             {
-               System.Array.Resize<object>(ref logic_uScriptAct_Concatenate_A_186, idx_Object + 1);
+               System.Array.Resize<object>(ref logic_uScriptAct_Concatenate_A_186, index + 1);
             }
-            logic_uScriptAct_Concatenate_A_186[idx_Object++] = local_LabWidth_System_Int32;
+            logic_uScriptAct_Concatenate_A_186[index++] = local_LabWidth_System_Int32;
          }
          {
-            int idx_Object1 = 0;
-            if (logic_uScriptAct_Concatenate_B_186.Length <= idx_Object1)
+            int index = 0;
+            if (logic_uScriptAct_Concatenate_B_186.Length <= index)
             {
-               System.Array.Resize<object>(ref logic_uScriptAct_Concatenate_B_186, idx_Object1 + 1);
+               System.Array.Resize<object>(ref logic_uScriptAct_Concatenate_B_186, index + 1);
             }
-            logic_uScriptAct_Concatenate_B_186[idx_Object1++] = local_LabHeight_System_Int32;
+            logic_uScriptAct_Concatenate_B_186[index++] = local_LabHeight_System_Int32;
          }
          logic_uScriptAct_Concatenate_uScriptAct_Concatenate_186.In(logic_uScriptAct_Concatenate_A_186, logic_uScriptAct_Concatenate_B_186, logic_uScriptAct_Concatenate_Separator_186, out logic_uScriptAct_Concatenate_Result_186);
          property_text_Detox_ScriptEditor_Parameter_text_182 = logic_uScriptAct_Concatenate_Result_186;
          property_text_Detox_ScriptEditor_Parameter_text_182_Set_Refresh();
       }
       {
-         bool a = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_186.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_186.Out;
+         if (isOut)
          {
             //Compare String
             Relay_In_189();
@@ -1011,14 +1011,14 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptCon_CompareString_uScriptCon_CompareString_189.In(logic_uScriptCon_CompareString_A_189, logic_uScriptCon_CompareString_B_189);
       }
       {
-         bool a = logic_uScriptCon_CompareString_uScriptCon_CompareString_189.Same;
-         bool b = logic_uScriptCon_CompareString_uScriptCon_CompareString_189.Different;
-         if (a)
+         bool isSame = logic_uScriptCon_CompareString_uScriptCon_CompareString_189.Same;
+         bool isDifferent = logic_uScriptCon_CompareString_uScriptCon_CompareString_189.Different;
+         if (isSame)
          {
             //Toggle
             Relay_TurnOff_187();
          }
-         if (b)
+         if (isDifferent)
          {
             //Toggle
             Relay_TurnOn_187();
@@ -1096,8 +1096,8 @@ public partial class MenuOptions : uScriptLogic {
          logic_uScriptAct_SetResolution_uScriptAct_SetResolution_193.In(logic_uScriptAct_SetResolution_Width_193, logic_uScriptAct_SetResolution_Height_193, logic_uScriptAct_SetResolution_Fullscreen_193, logic_uScriptAct_SetResolution_PreferredRefreshRate_193);
       }
       {
-         bool a = logic_uScriptAct_SetResolution_uScriptAct_SetResolution_193.Out;
-         if (a)
+         bool isOut = logic_uScriptAct_SetResolution_uScriptAct_SetResolution_193.Out;
+         if (isOut)
          {
             Relay_In_200();
          }
