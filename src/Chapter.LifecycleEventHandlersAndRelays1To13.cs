@@ -504,20 +504,20 @@ public partial class Chapter : uScriptLogic
       private void Relay_Reset_5()
       {
           {
-              int OutputList_3 = 0;
-              System.Array InputList_3;
+              int listIndex = 0;
+              System.Array listSource;
               // The length of Books is read, so Books must be non-null here, or the length access
               // throws.
-              InputList_3 = Books;
+              listSource = Books;
               // a system.array will be: length 0 when first used, and will want to be resized to 1
               // however, if an empty array is passed and the underlying types match, CopyTo will work
-              if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_5.Length != OutputList_3 + InputList_3.Length )
-              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_5, OutputList_3 + InputList_3.Length); }
+              if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_5.Length != listIndex + listSource.Length )
+              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_5, listIndex + listSource.Length); }
               // The node's working array is made exactly as long as Books and then refilled. A
               // resize only happens when the lengths differ. For example, if Books has 3 entries
               // and the array has 5, the array is shrunk to 3 and then overwritten.
-              System.Array.Copy(InputList_3, 0, (System.Array)logic_uScriptAct_ForEachListGameObject_GameObjectList_5, OutputList_3, InputList_3.Length);
-              OutputList_3 += InputList_3.Length;
+              System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_ForEachListGameObject_GameObjectList_5, listIndex, listSource.Length);
+              listIndex += listSource.Length;
               
           }
           logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_5.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_5, out logic_uScriptAct_ForEachListGameObject_go_5, out logic_uScriptAct_ForEachListGameObject_currentIndex_5);
@@ -550,17 +550,17 @@ public partial class Chapter : uScriptLogic
       private void Relay_In_5()
       {
           {
-              int OutputList_3 = 0;
-              System.Array InputList_3;
-              InputList_3 = Books;
+              int listIndex = 0;
+              System.Array listSource;
+              listSource = Books;
               // a system.array will be: length 0 when first used, and will want to be resized to 1
               // however, if an empty array is passed and the underlying types match, CopyTo will work
-              if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_5.Length != OutputList_3 + InputList_3.Length )
-              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_5, OutputList_3 + InputList_3.Length); }
+              if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_5.Length != listIndex + listSource.Length )
+              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_5, listIndex + listSource.Length); }
               // The copy length equals the source length, and the target was just sized to match,
               // so the copy fills the whole working array.
-              System.Array.Copy(InputList_3, 0, (System.Array)logic_uScriptAct_ForEachListGameObject_GameObjectList_5, OutputList_3, InputList_3.Length);
-              OutputList_3 += InputList_3.Length;
+              System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_ForEachListGameObject_GameObjectList_5, listIndex, listSource.Length);
+              listIndex += listSource.Length;
               
           }
           logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_5.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_5, out logic_uScriptAct_ForEachListGameObject_go_5, out logic_uScriptAct_ForEachListGameObject_currentIndex_5);
@@ -645,28 +645,28 @@ public partial class Chapter : uScriptLogic
       {
           // Only one target is added per call: slot 0 of the target array holds the current
           // element.
-          int Num_11 = 0;
+          int index = 0;
           if ( local_237_UnityEngine_GameObject_previous != local_237_UnityEngine_GameObject || m_RegisteredForEvents == false )
           {
               local_237_UnityEngine_GameObject_previous = local_237_UnityEngine_GameObject;
           }
           // The target array is grown to length 1 when it is empty, so the write at index 0 cannot
           // go out of range.
-          if ( logic_uScriptAct_ModifyListGameObject_Target_11.Length <= Num_11 )
-          { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_11, Num_11 + 1); }
-          logic_uScriptAct_ModifyListGameObject_Target_11[Num_11++] = local_237_UnityEngine_GameObject;
+          if ( logic_uScriptAct_ModifyListGameObject_Target_11.Length <= index )
+          { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_11, index + 1); }
+          logic_uScriptAct_ModifyListGameObject_Target_11[index++] = local_237_UnityEngine_GameObject;
           {
-              int OutputList_3 = 0;
-              System.Array InputList_3;
+              int listIndex = 0;
+              System.Array listSource;
               // Clues is read fresh through its getter on every call. Edits made to the property
               // elsewhere are therefore included before the add.
-              InputList_3 = property_Clues_Detox_ScriptEditor_Parameter_Clues_125_Get_Refresh();
+              listSource = property_Clues_Detox_ScriptEditor_Parameter_Clues_125_Get_Refresh();
               // a system.array will be: length 0 when first used, and will want to be resized to 1
               // however, if an empty array is passed and the underlying types match, CopyTo will work
-              if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_11.Length != OutputList_3 + InputList_3.Length )
-              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_11, OutputList_3 + InputList_3.Length); }
-              System.Array.Copy(InputList_3, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_11, OutputList_3, InputList_3.Length);
-              OutputList_3 += InputList_3.Length;
+              if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_11.Length != listIndex + listSource.Length )
+              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_11, listIndex + listSource.Length); }
+              System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_11, listIndex, listSource.Length);
+              listIndex += listSource.Length;
               
           }
           // The list goes in by ref, because the node can return a different array when it grows
@@ -690,24 +690,24 @@ public partial class Chapter : uScriptLogic
       /// </summary>
       private void Relay_RemoveFromList_11()
       {
-          int Num_11 = 0;
+          int index = 0;
           if ( local_237_UnityEngine_GameObject_previous != local_237_UnityEngine_GameObject || m_RegisteredForEvents == false )
           {
               local_237_UnityEngine_GameObject_previous = local_237_UnityEngine_GameObject;
           }
-          if ( logic_uScriptAct_ModifyListGameObject_Target_11.Length <= Num_11 )
-          { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_11, Num_11 + 1); }
-          logic_uScriptAct_ModifyListGameObject_Target_11[Num_11++] = local_237_UnityEngine_GameObject;
+          if ( logic_uScriptAct_ModifyListGameObject_Target_11.Length <= index )
+          { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_11, index + 1); }
+          logic_uScriptAct_ModifyListGameObject_Target_11[index++] = local_237_UnityEngine_GameObject;
           {
-              int OutputList_3 = 0;
-              System.Array InputList_3;
-              InputList_3 = property_Clues_Detox_ScriptEditor_Parameter_Clues_125_Get_Refresh();
+              int listIndex = 0;
+              System.Array listSource;
+              listSource = property_Clues_Detox_ScriptEditor_Parameter_Clues_125_Get_Refresh();
               // a system.array will be: length 0 when first used, and will want to be resized to 1
               // however, if an empty array is passed and the underlying types match, CopyTo will work
-              if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_11.Length != OutputList_3 + InputList_3.Length )
-              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_11, OutputList_3 + InputList_3.Length); }
-              System.Array.Copy(InputList_3, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_11, OutputList_3, InputList_3.Length);
-              OutputList_3 += InputList_3.Length;
+              if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_11.Length != listIndex + listSource.Length )
+              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_11, listIndex + listSource.Length); }
+              System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_11, listIndex, listSource.Length);
+              listIndex += listSource.Length;
               
           }
           logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_11.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_11, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_11, out logic_uScriptAct_ModifyListGameObject_ListCount_11);
@@ -726,24 +726,24 @@ public partial class Chapter : uScriptLogic
       /// </summary>
       private void Relay_EmptyList_11()
       {
-          int Num_11 = 0;
+          int index = 0;
           if ( local_237_UnityEngine_GameObject_previous != local_237_UnityEngine_GameObject || m_RegisteredForEvents == false )
           {
               local_237_UnityEngine_GameObject_previous = local_237_UnityEngine_GameObject;
           }
-          if ( logic_uScriptAct_ModifyListGameObject_Target_11.Length <= Num_11 )
-          { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_11, Num_11 + 1); }
-          logic_uScriptAct_ModifyListGameObject_Target_11[Num_11++] = local_237_UnityEngine_GameObject;
+          if ( logic_uScriptAct_ModifyListGameObject_Target_11.Length <= index )
+          { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_11, index + 1); }
+          logic_uScriptAct_ModifyListGameObject_Target_11[index++] = local_237_UnityEngine_GameObject;
           {
-              int OutputList_3 = 0;
-              System.Array InputList_3;
-              InputList_3 = property_Clues_Detox_ScriptEditor_Parameter_Clues_125_Get_Refresh();
+              int listIndex = 0;
+              System.Array listSource;
+              listSource = property_Clues_Detox_ScriptEditor_Parameter_Clues_125_Get_Refresh();
               // a system.array will be: length 0 when first used, and will want to be resized to 1
               // however, if an empty array is passed and the underlying types match, CopyTo will work
-              if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_11.Length != OutputList_3 + InputList_3.Length )
-              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_11, OutputList_3 + InputList_3.Length); }
-              System.Array.Copy(InputList_3, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_11, OutputList_3, InputList_3.Length);
-              OutputList_3 += InputList_3.Length;
+              if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_11.Length != listIndex + listSource.Length )
+              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_11, listIndex + listSource.Length); }
+              System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_GameObjectList_11, listIndex, listSource.Length);
+              listIndex += listSource.Length;
               
           }
           logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_11.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_11, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_11, out logic_uScriptAct_ModifyListGameObject_ListCount_11);
@@ -776,16 +776,16 @@ public partial class Chapter : uScriptLogic
       private void Relay_Reset_13()
       {
           {
-              int OutputList_3 = 0;
-              System.Array InputList_3;
+              int listIndex = 0;
+              System.Array listSource;
               // HumanList must be non-null, because its length is read just below.
-              InputList_3 = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_16_Get_Refresh();
+              listSource = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_16_Get_Refresh();
               // a system.array will be: length 0 when first used, and will want to be resized to 1
               // however, if an empty array is passed and the underlying types match, CopyTo will work
-              if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_13.Length != OutputList_3 + InputList_3.Length )
-              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_13, OutputList_3 + InputList_3.Length); }
-              System.Array.Copy(InputList_3, 0, (System.Array)logic_uScriptAct_ForEachListGameObject_GameObjectList_13, OutputList_3, InputList_3.Length);
-              OutputList_3 += InputList_3.Length;
+              if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_13.Length != listIndex + listSource.Length )
+              { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_13, listIndex + listSource.Length); }
+              System.Array.Copy(listSource, 0, (System.Array)logic_uScriptAct_ForEachListGameObject_GameObjectList_13, listIndex, listSource.Length);
+              listIndex += listSource.Length;
               
           }
           logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_13.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_13, out logic_uScriptAct_ForEachListGameObject_go_13, out logic_uScriptAct_ForEachListGameObject_currentIndex_13);

@@ -660,21 +660,21 @@ public partial class Chapter : uScriptLogic
 	{
 		 // Action 
 		 // Get the value and return it 
-		System.Array var_0;
+		System.Array listSource;
 		int index_0 = 0;
 		
-		var_0 = Dioramas;
+		listSource = Dioramas;
 
 
 
-		if (logic_uScriptAct_ForEachListGameObject_GameObjectList_240.Length != index_0 + var_0.Length)
+		if (logic_uScriptAct_ForEachListGameObject_GameObjectList_240.Length != index_0 + listSource.Length)
 		{
-		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_240, index_0 + var_0.Length);
+		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_240, index_0 + listSource.Length);
 		}
 		// The contents are copied rather than shared, so later changes to Dioramas do not affect a
 		// loop that is already running. The next In call copies the list again.
-		System.Array.Copy(var_0, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_240, index_0, var_0.Length);
-		index_0 += var_0.Length;
+		System.Array.Copy(listSource, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_240, index_0, listSource.Length);
+		index_0 += listSource.Length;
 		logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_240.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_240, out logic_uScriptAct_ForEachListGameObject_go_240, out logic_uScriptAct_ForEachListGameObject_currentIndex_240);
 
 		local_242_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_240;
@@ -715,19 +715,19 @@ public partial class Chapter : uScriptLogic
 
 		 // Action 
 		 // Get the value and return it 
-		System.Array var_0;
+		System.Array listSource;
 		int index_0 = 0;
 		
-		var_0 = Dioramas;
+		listSource = Dioramas;
 
 
 
-		if (logic_uScriptAct_ForEachListGameObject_GameObjectList_240.Length != index_0 + var_0.Length)
+		if (logic_uScriptAct_ForEachListGameObject_GameObjectList_240.Length != index_0 + listSource.Length)
 		{
-		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_240, index_0 + var_0.Length);
+		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_240, index_0 + listSource.Length);
 		}
-		System.Array.Copy(var_0, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_240, index_0, var_0.Length);
-		index_0 += var_0.Length;
+		System.Array.Copy(listSource, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_240, index_0, listSource.Length);
+		index_0 += listSource.Length;
 		logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_240.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_240, out logic_uScriptAct_ForEachListGameObject_go_240, out logic_uScriptAct_ForEachListGameObject_currentIndex_240);
 
 		local_242_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_240;
@@ -1000,35 +1000,35 @@ public partial class Chapter : uScriptLogic
 	private void Relay_AddToList_254()
 	{
 		 // Action 
-		System.Array var_0;
+		System.Array targetSource;
 		int index_0 = 0;
 		
 
 		
-		var_0 = local_253_UnityEngine_GameObjectArray;
+		targetSource = local_253_UnityEngine_GameObjectArray;
 
 		// Both working arrays are sized to match their sources exactly before copying. With 3
 		// children and 5 dioramas, the target holds 3 items and the list holds 5, and the list is
 		// expected to grow to 8 once AddToList has run.
-		if (logic_uScriptAct_ModifyListGameObject_Target_254.Length != index_0 + var_0.Length)
+		if (logic_uScriptAct_ModifyListGameObject_Target_254.Length != index_0 + targetSource.Length)
 		{
-		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_254, index_0 + var_0.Length);
+		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_254, index_0 + targetSource.Length);
 		}
-		System.Array.Copy(var_0, 0, logic_uScriptAct_ModifyListGameObject_Target_254, index_0, var_0.Length);
-		index_0 += var_0.Length;
-		System.Array var_1;
+		System.Array.Copy(targetSource, 0, logic_uScriptAct_ModifyListGameObject_Target_254, index_0, targetSource.Length);
+		index_0 += targetSource.Length;
+		System.Array listSource;
 		int index_1 = 0;
 		
-		var_1 = Dioramas;
+		listSource = Dioramas;
 
 
 
-		if (logic_uScriptAct_ModifyListGameObject_GameObjectList_254.Length != index_1 + var_1.Length)
+		if (logic_uScriptAct_ModifyListGameObject_GameObjectList_254.Length != index_1 + listSource.Length)
 		{
-		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_254, index_1 + var_1.Length);
+		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_254, index_1 + listSource.Length);
 		}
-		System.Array.Copy(var_1, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_254, index_1, var_1.Length);
-		index_1 += var_1.Length;
+		System.Array.Copy(listSource, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_254, index_1, listSource.Length);
+		index_1 += listSource.Length;
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_254.AddToList( logic_uScriptAct_ModifyListGameObject_Target_254, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_254, out logic_uScriptAct_ModifyListGameObject_ListCount_254);
 		// Dioramas must be assigned after AddToList, because the list is passed by ref and may
 		// have been replaced by a resized array.
@@ -1056,32 +1056,32 @@ public partial class Chapter : uScriptLogic
 	{
 
 		 // Action 
-		System.Array var_0;
+		System.Array targetSource;
 		int index_0 = 0;
 		
 
 		
-		var_0 = local_253_UnityEngine_GameObjectArray;
+		targetSource = local_253_UnityEngine_GameObjectArray;
 
-		if (logic_uScriptAct_ModifyListGameObject_Target_254.Length != index_0 + var_0.Length)
+		if (logic_uScriptAct_ModifyListGameObject_Target_254.Length != index_0 + targetSource.Length)
 		{
-		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_254, index_0 + var_0.Length);
+		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_254, index_0 + targetSource.Length);
 		}
-		System.Array.Copy(var_0, 0, logic_uScriptAct_ModifyListGameObject_Target_254, index_0, var_0.Length);
-		index_0 += var_0.Length;
-		System.Array var_1;
+		System.Array.Copy(targetSource, 0, logic_uScriptAct_ModifyListGameObject_Target_254, index_0, targetSource.Length);
+		index_0 += targetSource.Length;
+		System.Array listSource;
 		int index_1 = 0;
 		
-		var_1 = Dioramas;
+		listSource = Dioramas;
 
 
 
-		if (logic_uScriptAct_ModifyListGameObject_GameObjectList_254.Length != index_1 + var_1.Length)
+		if (logic_uScriptAct_ModifyListGameObject_GameObjectList_254.Length != index_1 + listSource.Length)
 		{
-		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_254, index_1 + var_1.Length);
+		    System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_254, index_1 + listSource.Length);
 		}
-		System.Array.Copy(var_1, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_254, index_1, var_1.Length);
-		index_1 += var_1.Length;
+		System.Array.Copy(listSource, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_254, index_1, listSource.Length);
+		index_1 += listSource.Length;
 		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_254.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_254, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_254, out logic_uScriptAct_ModifyListGameObject_ListCount_254);
 		Dioramas = logic_uScriptAct_ModifyListGameObject_GameObjectList_254;
 
