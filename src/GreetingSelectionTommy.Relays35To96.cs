@@ -22,32 +22,32 @@ public partial class GreetingSelectionTommy : uScriptLogic
     private void Relay_In_35()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.property_GreetTommySad_Detox_ScriptEditor_Parameter_GreetTommySad_14_Get_Refresh();
+            source = this.property_GreetTommySad_Detox_ScriptEditor_Parameter_GreetTommySad_14_Get_Refresh();
             // The buffer is resized to exactly the source length, not just grown, so no stale
             // entries from a longer earlier source stay at the tail. Example: a 5-slot buffer and
             // a 3-item GreetTommySad array give a 3-slot buffer holding those 3 items, and
             // __endindex ends at 3.
-            if (this.logic_ShuffledGameObjectList_SourceList_35.Length != __endindex + __targetarray.Length)
+            if (this.logic_ShuffledGameObjectList_SourceList_35.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_ShuffledGameObjectList_SourceList_35, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_ShuffledGameObjectList_SourceList_35, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_ShuffledGameObjectList_SourceList_35, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_ShuffledGameObjectList_SourceList_35, __endindex, source.Length);
+            __endindex += source.Length;
         }
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
             // The output buffer is seeded from the same candidate list that the ForEach loops
             // later copy from.
-            __targetarray = this.local_List_UnityEngine_GameObjectArray;
-            if (this.logic_ShuffledGameObjectList_Shuffled_List_35.Length != __endindex + __targetarray.Length)
+            source = this.local_List_UnityEngine_GameObjectArray;
+            if (this.logic_ShuffledGameObjectList_Shuffled_List_35.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_ShuffledGameObjectList_Shuffled_List_35, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_ShuffledGameObjectList_Shuffled_List_35, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_ShuffledGameObjectList_Shuffled_List_35, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_ShuffledGameObjectList_Shuffled_List_35, __endindex, source.Length);
+            __endindex += source.Length;
         }
         // Both buffers go to the shuffle node by ref, so the node can reassign either array. That
         // is why both are refilled from their sources on every call rather than kept from the
@@ -86,15 +86,15 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_ShuffledGameObjectL
     private void Relay_Reset_38()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.local_List_UnityEngine_GameObjectArray;
-            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38.Length != __endindex + __targetarray.Length)
+            source = this.local_List_UnityEngine_GameObjectArray;
+            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38, __endindex, source.Length);
+            __endindex += source.Length;
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_38.Reset(this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38, out this.logic_uScriptAct_ForEachListGameObject_go_38, out this.logic_uScriptAct_ForEachListGameObject_currentIndex_38);
         // local_Greet_UnityEngine_GameObject is shared by the loops 38, 74 and 85 and read by the
@@ -127,15 +127,15 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachL
     private void Relay_In_38()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.local_List_UnityEngine_GameObjectArray;
-            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38.Length != __endindex + __targetarray.Length)
+            source = this.local_List_UnityEngine_GameObjectArray;
+            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_38, __endindex, source.Length);
+            __endindex += source.Length;
         }
         // go and currentIndex are written through out parameters. The current item is then
         // published into the shared Greet field before the outputs are tested.
@@ -364,17 +364,17 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachL
     private void Relay_First_62()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
             // MainAnims is re-read on every call, so edits to the parameter between calls are
             // picked up.
-            __targetarray = this.property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58_Get_Refresh();
-            if (this.logic_uScriptAct_AccessListString_StringList_62.Length != __endindex + __targetarray.Length)
+            source = this.property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58_Get_Refresh();
+            if (this.logic_uScriptAct_AccessListString_StringList_62.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_62, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_62, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_AccessListString_StringList_62, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_AccessListString_StringList_62, __endindex, source.Length);
+            __endindex += source.Length;
         }
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_62.First(this.logic_uScriptAct_AccessListString_StringList_62, this.logic_uScriptAct_AccessListString_Index_62, out this.logic_uScriptAct_AccessListString_Value_62);
         // local_TomAn is assigned before Out is tested, so it changes even when Relay_In_128 is
@@ -391,15 +391,15 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_AccessLi
     private void Relay_Last_62()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58_Get_Refresh();
-            if (this.logic_uScriptAct_AccessListString_StringList_62.Length != __endindex + __targetarray.Length)
+            source = this.property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58_Get_Refresh();
+            if (this.logic_uScriptAct_AccessListString_StringList_62.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_62, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_62, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_AccessListString_StringList_62, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_AccessListString_StringList_62, __endindex, source.Length);
+            __endindex += source.Length;
         }
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_62.Last(this.logic_uScriptAct_AccessListString_StringList_62, this.logic_uScriptAct_AccessListString_Index_62, out this.logic_uScriptAct_AccessListString_Value_62);
         this.local_TomAn_System_String = this.logic_uScriptAct_AccessListString_Value_62;
@@ -414,15 +414,15 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_AccessLi
     private void Relay_Random_62()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58_Get_Refresh();
-            if (this.logic_uScriptAct_AccessListString_StringList_62.Length != __endindex + __targetarray.Length)
+            source = this.property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58_Get_Refresh();
+            if (this.logic_uScriptAct_AccessListString_StringList_62.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_62, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_62, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_AccessListString_StringList_62, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_AccessListString_StringList_62, __endindex, source.Length);
+            __endindex += source.Length;
         }
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_62.Random(this.logic_uScriptAct_AccessListString_StringList_62, this.logic_uScriptAct_AccessListString_Index_62, out this.logic_uScriptAct_AccessListString_Value_62);
         this.local_TomAn_System_String = this.logic_uScriptAct_AccessListString_Value_62;
@@ -437,15 +437,15 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_AccessLi
     private void Relay_AtIndex_62()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58_Get_Refresh();
-            if (this.logic_uScriptAct_AccessListString_StringList_62.Length != __endindex + __targetarray.Length)
+            source = this.property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_58_Get_Refresh();
+            if (this.logic_uScriptAct_AccessListString_StringList_62.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_62, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_62, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_AccessListString_StringList_62, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_AccessListString_StringList_62, __endindex, source.Length);
+            __endindex += source.Length;
         }
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_62.AtIndex(this.logic_uScriptAct_AccessListString_StringList_62, this.logic_uScriptAct_AccessListString_Index_62, out this.logic_uScriptAct_AccessListString_Value_62);
         this.local_TomAn_System_String = this.logic_uScriptAct_AccessListString_Value_62;
@@ -492,15 +492,15 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_AccessLi
     private void Relay_Reset_74()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.local_List_UnityEngine_GameObjectArray;
-            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74.Length != __endindex + __targetarray.Length)
+            source = this.local_List_UnityEngine_GameObjectArray;
+            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, __endindex, source.Length);
+            __endindex += source.Length;
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_74.Reset(this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, out this.logic_uScriptAct_ForEachListGameObject_go_74, out this.logic_uScriptAct_ForEachListGameObject_currentIndex_74);
         this.local_Greet_UnityEngine_GameObject = this.logic_uScriptAct_ForEachListGameObject_go_74;
@@ -528,15 +528,15 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachL
     private void Relay_In_74()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.local_List_UnityEngine_GameObjectArray;
-            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74.Length != __endindex + __targetarray.Length)
+            source = this.local_List_UnityEngine_GameObjectArray;
+            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, __endindex, source.Length);
+            __endindex += source.Length;
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_74.In(this.logic_uScriptAct_ForEachListGameObject_GameObjectList_74, out this.logic_uScriptAct_ForEachListGameObject_go_74, out this.logic_uScriptAct_ForEachListGameObject_currentIndex_74);
         this.local_Greet_UnityEngine_GameObject = this.logic_uScriptAct_ForEachListGameObject_go_74;
@@ -713,15 +713,15 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachL
     private void Relay_Reset_85()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.local_List_UnityEngine_GameObjectArray;
-            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85.Length != __endindex + __targetarray.Length)
+            source = this.local_List_UnityEngine_GameObjectArray;
+            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, __endindex, source.Length);
+            __endindex += source.Length;
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_85.Reset(this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, out this.logic_uScriptAct_ForEachListGameObject_go_85, out this.logic_uScriptAct_ForEachListGameObject_currentIndex_85);
         this.local_Greet_UnityEngine_GameObject = this.logic_uScriptAct_ForEachListGameObject_go_85;
@@ -749,15 +749,15 @@ System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachL
     private void Relay_In_85()
     {
         {
-            System.Array __targetarray;
+            System.Array source;
             int __endindex = 0;
-            __targetarray = this.local_List_UnityEngine_GameObjectArray;
-            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85.Length != __endindex + __targetarray.Length)
+            source = this.local_List_UnityEngine_GameObjectArray;
+            if (this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85.Length != __endindex + source.Length)
             {
-                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, __endindex + __targetarray.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, __endindex + source.Length);
             }
-System.Array.Copy(__targetarray, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, __endindex, __targetarray.Length);
-            __endindex += __targetarray.Length;
+System.Array.Copy(source, 0, (System.Array)this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, __endindex, source.Length);
+            __endindex += source.Length;
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_85.In(this.logic_uScriptAct_ForEachListGameObject_GameObjectList_85, out this.logic_uScriptAct_ForEachListGameObject_go_85, out this.logic_uScriptAct_ForEachListGameObject_currentIndex_85);
         this.local_Greet_UnityEngine_GameObject = this.logic_uScriptAct_ForEachListGameObject_go_85;

@@ -138,11 +138,11 @@ public partial class GreetingSelectionTommy : uScriptLogic
       {
          // A new args object is made per call, so a handler that keeps it is not changed by later
          // greetings.
-         GreetingSelectionTommy.LogicEventArgs ea= new GreetingSelectionTommy.LogicEventArgs();
+         GreetingSelectionTommy.LogicEventArgs eventArgs= new GreetingSelectionTommy.LogicEventArgs();
          // external_133 is shared by the Tommy and Aldenia funeral pickers. Every caller sets it
          // right before this relay, so the greeting sent is the one just picked.
-         ea.Greeting=external_133;
-         Out(this, ea);
+         eventArgs.Greeting=external_133;
+         Out(this, eventArgs);
       }
    }
    
