@@ -652,19 +652,19 @@ public partial class IntroCoreLoop : uScriptLogic
 
    private void Relay_TestIfInList_209()
    {
-      System.Array array_0;
-      int int_0 = 0;
+      System.Array source;
+      int index = 0;
       // Possables is re-read on every test, so the list reflects its current contents.
-      array_0 = this.property_Possables_Detox_ScriptEditor_Parameter_Possables_208_Get_Refresh();
+      source = this.property_Possables_Detox_ScriptEditor_Parameter_Possables_208_Get_Refresh();
       // The working list is resized only when its length differs from Possables, then overwritten
       // from index 0. With 3 possables and a 5-slot list it shrinks to 3, so no entries from an
       // earlier call remain after the copy.
-      if (this.logic_uScriptAct_IsInListGameObject_GameObjectList_209.Length != (int_0 + array_0.Length))
+      if (this.logic_uScriptAct_IsInListGameObject_GameObjectList_209.Length != (index + source.Length))
       {
-         System.Array.Resize< UnityEngine.GameObject >(ref this.logic_uScriptAct_IsInListGameObject_GameObjectList_209, int_0 + array_0.Length);
+         System.Array.Resize< UnityEngine.GameObject >(ref this.logic_uScriptAct_IsInListGameObject_GameObjectList_209, index + source.Length);
       }
-      System.Array.Copy(array_0, 0, (System.Array) this.logic_uScriptAct_IsInListGameObject_GameObjectList_209, int_0, array_0.Length);
-      int_0 += array_0.Length;
+      System.Array.Copy(source, 0, (System.Array) this.logic_uScriptAct_IsInListGameObject_GameObjectList_209, index, source.Length);
+      index += source.Length;
       // The list goes in by ref and is then written back to Possables, so whatever TestIfInList
       // leaves in it becomes the property's new value.
       this.logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_209.TestIfInList(this.logic_uScriptAct_IsInListGameObject_Target_209, ref this.logic_uScriptAct_IsInListGameObject_GameObjectList_209, out this.logic_uScriptAct_IsInListGameObject_Index_209);
