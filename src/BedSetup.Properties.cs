@@ -11,588 +11,588 @@ public partial class BedSetup : uScriptLogic
     /// </summary>
     System.Int32 property_StatusTommy_Detox_ScriptEditor_Parameter_StatusTommy_5_Get_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_5)
         {
-            cachedComponent = this.property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Narrative_Component>();
+            component = this.property_StatusTommy_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.StatusTommy;
+            return component.StatusTommy;
         }
         return default(System.Int32);
     }
     
     System.Int32 property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_6_Get_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_6)
         {
-            cachedComponent = this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Narrative_Component>();
+            component = this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.FamilyCutoff;
+            return component.FamilyCutoff;
         }
         return default(System.Int32);
     }
     
     UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Geo_13_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+            component = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Geo;
+            return component.Geo;
         }
         return default(UnityEngine.GameObject);
     }
     
     System.Boolean property_Ready_Detox_ScriptEditor_Parameter_Ready_14_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+            component = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Ready;
+            return component.Ready;
         }
         return default(System.Boolean);
     }
     
     UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_15_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+            component = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.PosPlaced;
+            return component.PosPlaced;
         }
         return default(UnityEngine.Vector3);
     }
     
     void property_position_Detox_ScriptEditor_Parameter_position_17_Set_Refresh()
     {
-        UnityEngine.Transform cachedComponent = null;
+        UnityEngine.Transform component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+            component = this.local_DanHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_17;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_17;
         }
     }
     
     void property_position_Detox_ScriptEditor_Parameter_position_20_Set_Refresh()
     {
-        UnityEngine.Transform cachedComponent = null;
+        UnityEngine.Transform component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+            component = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_20;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_20;
         }
     }
     
     void property_Placed_Detox_ScriptEditor_Parameter_Placed_22_Set_Refresh()
     {
-        Common_Component cachedComponent = null;
+        Common_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<Common_Component>();
+            component = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<Common_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.Placed = this.property_Placed_Detox_ScriptEditor_Parameter_Placed_22;
+            component.Placed = this.property_Placed_Detox_ScriptEditor_Parameter_Placed_22;
         }
     }
     
     UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Geo_24_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+            component = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Geo;
+            return component.Geo;
         }
         return default(UnityEngine.GameObject);
     }
     
     void property_Placed_Detox_ScriptEditor_Parameter_Placed_25_Set_Refresh()
     {
-        Common_Component cachedComponent = null;
+        Common_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<Common_Component>();
+            component = this.local_DanHist_UnityEngine_GameObject.GetComponent<Common_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.Placed = this.property_Placed_Detox_ScriptEditor_Parameter_Placed_25;
+            component.Placed = this.property_Placed_Detox_ScriptEditor_Parameter_Placed_25;
         }
     }
     
     System.Boolean property_Ready_Detox_ScriptEditor_Parameter_Ready_27_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+            component = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Ready;
+            return component.Ready;
         }
         return default(System.Boolean);
     }
     
     UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_33_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+            component = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.PosPlaced;
+            return component.PosPlaced;
         }
         return default(UnityEngine.Vector3);
     }
     
     System.Boolean property_History_Detox_ScriptEditor_Parameter_History_34_Get_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_History_Detox_ScriptEditor_Parameter_Instance_34)
         {
-            cachedComponent = this.property_History_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<Narrative_Component>();
+            component = this.property_History_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.History;
+            return component.History;
         }
         return default(System.Boolean);
     }
     
     System.Int32 property_FamilyCutoff_Detox_ScriptEditor_Parameter_FamilyCutoff_38_Get_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_38)
         {
-            cachedComponent = this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
+            component = this.property_FamilyCutoff_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.FamilyCutoff;
+            return component.FamilyCutoff;
         }
         return default(System.Int32);
     }
     
     System.Int32 property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_39_Get_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_39)
         {
-            cachedComponent = this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Narrative_Component>();
+            component = this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.StatusAldenia;
+            return component.StatusAldenia;
         }
         return default(System.Int32);
     }
     
     System.Int32 property_StatusAldenia_Detox_ScriptEditor_Parameter_StatusAldenia_42_Get_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_42)
         {
-            cachedComponent = this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Narrative_Component>();
+            component = this.property_StatusAldenia_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.StatusAldenia;
+            return component.StatusAldenia;
         }
         return default(System.Int32);
     }
     
     System.Int32 property_JointCutoff_Detox_ScriptEditor_Parameter_JointCutoff_43_Get_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_43)
         {
-            cachedComponent = this.property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<Narrative_Component>();
+            component = this.property_JointCutoff_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.JointCutoff;
+            return component.JointCutoff;
         }
         return default(System.Int32);
     }
     
     System.Boolean property_Ready_Detox_ScriptEditor_Parameter_Ready_66_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Ready_Detox_ScriptEditor_Parameter_Instance_66)
         {
-            cachedComponent = this.property_Ready_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<HistoryImage_Component>();
+            component = this.property_Ready_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Ready;
+            return component.Ready;
         }
         return default(System.Boolean);
     }
     
     UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Geo_67_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Geo_Detox_ScriptEditor_Parameter_Instance_67)
         {
-            cachedComponent = this.property_Geo_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<HistoryImage_Component>();
+            component = this.property_Geo_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Geo;
+            return component.Geo;
         }
         return default(UnityEngine.GameObject);
     }
     
     UnityEngine.Vector3 property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_69_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_69)
         {
-            cachedComponent = this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<HistoryImage_Component>();
+            component = this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.PosPlaced;
+            return component.PosPlaced;
         }
         return default(UnityEngine.Vector3);
     }
     
     void property_Placed_Detox_ScriptEditor_Parameter_Placed_72_Set_Refresh()
     {
-        Common_Component cachedComponent = null;
+        Common_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Placed_Detox_ScriptEditor_Parameter_Instance_72)
         {
-            cachedComponent = this.property_Placed_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<Common_Component>();
+            component = this.property_Placed_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<Common_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.Placed = this.property_Placed_Detox_ScriptEditor_Parameter_Placed_72;
+            component.Placed = this.property_Placed_Detox_ScriptEditor_Parameter_Placed_72;
         }
     }
     
     void property_position_Detox_ScriptEditor_Parameter_position_73_Set_Refresh()
     {
-        UnityEngine.Transform cachedComponent = null;
+        UnityEngine.Transform component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_position_Detox_ScriptEditor_Parameter_Instance_73)
         {
-            cachedComponent = this.property_position_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<UnityEngine.Transform>();
+            component = this.property_position_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<UnityEngine.Transform>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_73;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_73;
         }
     }
     
     System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_79_Get_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_TommyGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.StatusThoughts;
+            return component.StatusThoughts;
         }
         return new System.String[] {};
     }
     
     void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_79_Set_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_TommyGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_79;
+            component.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_79;
         }
     }
     
     System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_82_Get_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.StatusThoughts;
+            return component.StatusThoughts;
         }
         return new System.String[] {};
     }
     
     void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_82_Set_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_82;
+            component.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_82;
         }
     }
     
     System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85_Get_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_AldeniaGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_AldeniaGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.StatusThoughts;
+            return component.StatusThoughts;
         }
         return new System.String[] {};
     }
     
     void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85_Set_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_AldeniaGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_AldeniaGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85;
+            component.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_85;
         }
     }
     
     System.String[] property_DreamsTommy_Detox_ScriptEditor_Parameter_DreamsTommy_94_Get_Refresh()
     {
-        Chapter_Component cachedComponent = null;
+        Chapter_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_PrevChap_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+            component = this.local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.DreamsTommy;
+            return component.DreamsTommy;
         }
         return new System.String[] {};
     }
     
     System.String[] property_DreamsDan_Detox_ScriptEditor_Parameter_DreamsDan_95_Get_Refresh()
     {
-        Chapter_Component cachedComponent = null;
+        Chapter_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_PrevChap_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+            component = this.local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.DreamsDan;
+            return component.DreamsDan;
         }
         return new System.String[] {};
     }
     
     System.String[] property_DreamsAldenia_Detox_ScriptEditor_Parameter_DreamsAldenia_96_Get_Refresh()
     {
-        Chapter_Component cachedComponent = null;
+        Chapter_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_PrevChap_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+            component = this.local_PrevChap_UnityEngine_GameObject.GetComponent<Chapter_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.DreamsAldenia;
+            return component.DreamsAldenia;
         }
         return new System.String[] {};
     }
     
     UnityEngine.GameObject property_Occluder_Detox_ScriptEditor_Parameter_Occluder_99_Get_Refresh()
     {
-        Common_Component cachedComponent = null;
+        Common_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_105_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_105_UnityEngine_GameObject.GetComponent<Common_Component>();
+            component = this.local_105_UnityEngine_GameObject.GetComponent<Common_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Occluder;
+            return component.Occluder;
         }
         return default(UnityEngine.GameObject);
     }
     
     void property_Occluder_Detox_ScriptEditor_Parameter_Occluder_99_Set_Refresh()
     {
-        Common_Component cachedComponent = null;
+        Common_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_105_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_105_UnityEngine_GameObject.GetComponent<Common_Component>();
+            component = this.local_105_UnityEngine_GameObject.GetComponent<Common_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.Occluder = this.property_Occluder_Detox_ScriptEditor_Parameter_Occluder_99;
+            component.Occluder = this.property_Occluder_Detox_ScriptEditor_Parameter_Occluder_99;
         }
     }
     
     UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Geo_103_Get_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_AldeniaHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+            component = this.local_AldeniaHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Geo;
+            return component.Geo;
         }
         return default(UnityEngine.GameObject);
     }
     
     System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108_Get_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_TommyGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.StatusThoughts;
+            return component.StatusThoughts;
         }
         return new System.String[] {};
     }
     
     void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108_Set_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_TommyGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_TommyGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108;
+            component.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_108;
         }
     }
     
     System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109_Get_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.StatusThoughts;
+            return component.StatusThoughts;
         }
         return new System.String[] {};
     }
     
     void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109_Set_Refresh()
     {
-        HumanChapterData_Component cachedComponent = null;
+        HumanChapterData_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanGeo_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+            component = this.local_DanGeo_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109;
+            component.StatusThoughts = this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_109;
         }
     }
     
     UnityEngine.GameObject property_PreviousChap_Detox_ScriptEditor_Parameter_PreviousChap_115_Get_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_115)
         {
-            cachedComponent = this.property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<Narrative_Component>();
+            component = this.property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.PreviousChap;
+            return component.PreviousChap;
         }
         return default(UnityEngine.GameObject);
     }
     
     UnityEngine.GameObject property_Sheets_Detox_ScriptEditor_Parameter_Sheets_122_Get_Refresh()
     {
-        General_Component cachedComponent = null;
+        General_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122)
         {
-            cachedComponent = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<General_Component>();
+            component = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Sheets;
+            return component.Sheets;
         }
         return default(UnityEngine.GameObject);
     }
@@ -602,21 +602,20 @@ public partial class BedSetup : uScriptLogic
         // Each Set_Refresh copies the graph's stored parameter value onto the component of its
         // instance object. If the instance or the component is absent, the write is skipped
         // without an error or a log entry.
-        General_Component cachedComponent = null;
+        General_Component component = null;
         
         // Both sides are cast to UnityEngine.Object so the check uses Unity's own equality. An
         // instance that has been destroyed therefore counts as null here, and GetComponent is
         // never called on it.
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122)
         {
-            // The component is looked up fresh on every call, and nothing is kept between calls
-            // despite the variable name. A component added or removed at runtime is picked up on
-            // the next call.
-            cachedComponent = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<General_Component>();
+            // The component is looked up fresh on every call, and nothing is kept between calls.
+            // A component added or removed at runtime is picked up on the next call.
+            component = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.Sheets = this.property_Sheets_Detox_ScriptEditor_Parameter_Sheets_122;
+            component.Sheets = this.property_Sheets_Detox_ScriptEditor_Parameter_Sheets_122;
         }
     }
     
@@ -625,59 +624,59 @@ public partial class BedSetup : uScriptLogic
         // Each Get_Refresh reads the component field back into the graph. A missing instance or
         // component returns the type's default, so a null result here looks the same as a DanHist
         // that is really unassigned.
-        General_Component cachedComponent = null;
+        General_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123)
         {
-            cachedComponent = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<General_Component>();
+            component = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.DanHist;
+            return component.DanHist;
         }
         return default(UnityEngine.GameObject);
     }
     
     void property_DanHist_Detox_ScriptEditor_Parameter_DanHist_123_Set_Refresh()
     {
-        General_Component cachedComponent = null;
+        General_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123)
         {
-            cachedComponent = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<General_Component>();
+            component = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.DanHist = this.property_DanHist_Detox_ScriptEditor_Parameter_DanHist_123;
+            component.DanHist = this.property_DanHist_Detox_ScriptEditor_Parameter_DanHist_123;
         }
     }
     
     UnityEngine.GameObject property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_124_Get_Refresh()
     {
-        General_Component cachedComponent = null;
+        General_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124)
         {
-            cachedComponent = this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<General_Component>();
+            component = this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.AldeniaHist;
+            return component.AldeniaHist;
         }
         return default(UnityEngine.GameObject);
     }
     
     void property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_124_Set_Refresh()
     {
-        General_Component cachedComponent = null;
+        General_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124)
         {
-            cachedComponent = this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<General_Component>();
+            component = this.property_AldeniaHist_Detox_ScriptEditor_Parameter_Instance_124.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.AldeniaHist = this.property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_124;
+            component.AldeniaHist = this.property_AldeniaHist_Detox_ScriptEditor_Parameter_AldeniaHist_124;
         }
     }
     
@@ -685,30 +684,30 @@ public partial class BedSetup : uScriptLogic
     {
         // Char and TommyGone come from Narrative_Component, not General_Component. An instance
         // that holds only one of these component types works only with the pairs that match it.
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Char_Detox_ScriptEditor_Parameter_Instance_128)
         {
-            cachedComponent = this.property_Char_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<Narrative_Component>();
+            component = this.property_Char_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Char;
+            return component.Char;
         }
         return default(UnityEngine.GameObject);
     }
     
     void property_Char_Detox_ScriptEditor_Parameter_Char_128_Set_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Char_Detox_ScriptEditor_Parameter_Instance_128)
         {
-            cachedComponent = this.property_Char_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<Narrative_Component>();
+            component = this.property_Char_Detox_ScriptEditor_Parameter_Instance_128.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.Char = this.property_Char_Detox_ScriptEditor_Parameter_Char_128;
+            component.Char = this.property_Char_Detox_ScriptEditor_Parameter_Char_128;
         }
     }
     
@@ -716,30 +715,30 @@ public partial class BedSetup : uScriptLogic
     {
         // A missing instance or component returns false, which cannot be told apart from a
         // TommyGone flag that is really false.
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131)
         {
-            cachedComponent = this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<Narrative_Component>();
+            component = this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.TommyGone;
+            return component.TommyGone;
         }
         return default(System.Boolean);
     }
     
     void property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_131_Set_Refresh()
     {
-        Narrative_Component cachedComponent = null;
+        Narrative_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131)
         {
-            cachedComponent = this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<Narrative_Component>();
+            component = this.property_TommyGone_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<Narrative_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.TommyGone = this.property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_131;
+            component.TommyGone = this.property_TommyGone_Detox_ScriptEditor_Parameter_TommyGone_131;
         }
     }
     
@@ -747,16 +746,16 @@ public partial class BedSetup : uScriptLogic
     {
         // Every GameObject carries a Transform, so only a null or destroyed instance reaches the
         // fallback below.
-        UnityEngine.Transform cachedComponent = null;
+        UnityEngine.Transform component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_position_Detox_ScriptEditor_Parameter_Instance_135)
         {
-            cachedComponent = this.property_position_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<UnityEngine.Transform>();
+            component = this.property_position_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<UnityEngine.Transform>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
             // This is the world-space position, not the position relative to the parent.
-            return cachedComponent.position;
+            return component.position;
         }
         // The fallback is Vector3.zero, which is also a valid world position, so a caller cannot
         // use it to detect a missing object.
@@ -765,16 +764,16 @@ public partial class BedSetup : uScriptLogic
     
     void property_position_Detox_ScriptEditor_Parameter_position_135_Set_Refresh()
     {
-        UnityEngine.Transform cachedComponent = null;
+        UnityEngine.Transform component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_position_Detox_ScriptEditor_Parameter_Instance_135)
         {
-            cachedComponent = this.property_position_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<UnityEngine.Transform>();
+            component = this.property_position_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<UnityEngine.Transform>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
             // Setting the world position also moves every child of the object along with it.
-            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_135;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_135;
         }
     }
     
@@ -782,30 +781,30 @@ public partial class BedSetup : uScriptLogic
     {
         // When the object has no HistoryImage_Component, this returns Vector3.zero, the same
         // fallback as position.
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136)
         {
-            cachedComponent = this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<HistoryImage_Component>();
+            component = this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.PosPlaced;
+            return component.PosPlaced;
         }
         return default(UnityEngine.Vector3);
     }
     
     void property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_136_Set_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136)
         {
-            cachedComponent = this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<HistoryImage_Component>();
+            component = this.property_PosPlaced_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.PosPlaced = this.property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_136;
+            component.PosPlaced = this.property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_136;
         }
     }
     
@@ -813,30 +812,30 @@ public partial class BedSetup : uScriptLogic
     {
         // This uses the same component field as the 123 pair but its own Instance_145 field, so
         // the two pairs can point at different objects.
-        General_Component cachedComponent = null;
+        General_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145)
         {
-            cachedComponent = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<General_Component>();
+            component = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.DanHist;
+            return component.DanHist;
         }
         return default(UnityEngine.GameObject);
     }
     
     void property_DanHist_Detox_ScriptEditor_Parameter_DanHist_145_Set_Refresh()
     {
-        General_Component cachedComponent = null;
+        General_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145)
         {
-            cachedComponent = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<General_Component>();
+            component = this.property_DanHist_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.DanHist = this.property_DanHist_Detox_ScriptEditor_Parameter_DanHist_145;
+            component.DanHist = this.property_DanHist_Detox_ScriptEditor_Parameter_DanHist_145;
         }
     }
     
@@ -844,30 +843,30 @@ public partial class BedSetup : uScriptLogic
     {
         // This reads from Instance_148, which is a separate field from the Instance_122 used by
         // the Sheets setter above.
-        General_Component cachedComponent = null;
+        General_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148)
         {
-            cachedComponent = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<General_Component>();
+            component = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.Sheets;
+            return component.Sheets;
         }
         return default(UnityEngine.GameObject);
     }
     
     void property_Sheets_Detox_ScriptEditor_Parameter_Sheets_148_Set_Refresh()
     {
-        General_Component cachedComponent = null;
+        General_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148)
         {
-            cachedComponent = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<General_Component>();
+            component = this.property_Sheets_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<General_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.Sheets = this.property_Sheets_Detox_ScriptEditor_Parameter_Sheets_148;
+            component.Sheets = this.property_Sheets_Detox_ScriptEditor_Parameter_Sheets_148;
         }
     }
     
@@ -876,59 +875,59 @@ public partial class BedSetup : uScriptLogic
         // Unlike the other pairs, this pair and the position pair below act on
         // local_DanHist_UnityEngine_GameObject rather than a numbered Instance field. That field
         // must hold an object before these run, or reads return zero and writes do nothing.
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
 
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+            component = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.PosPlaced;
+            return component.PosPlaced;
         }
         return default(UnityEngine.Vector3);
     }
     
     void property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_152_Set_Refresh()
     {
-        HistoryImage_Component cachedComponent = null;
+        HistoryImage_Component component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
+            component = this.local_DanHist_UnityEngine_GameObject.GetComponent<HistoryImage_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.PosPlaced = this.property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_152;
+            component.PosPlaced = this.property_PosPlaced_Detox_ScriptEditor_Parameter_PosPlaced_152;
         }
     }
     
     UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_153_Get_Refresh()
     {
-        UnityEngine.Transform cachedComponent = null;
+        UnityEngine.Transform component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+            component = this.local_DanHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            return cachedComponent.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
     
     void property_position_Detox_ScriptEditor_Parameter_position_153_Set_Refresh()
     {
-        UnityEngine.Transform cachedComponent = null;
+        UnityEngine.Transform component = null;
         
         if ((UnityEngine.Object)null != (UnityEngine.Object)this.local_DanHist_UnityEngine_GameObject)
         {
-            cachedComponent = this.local_DanHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+            component = this.local_DanHist_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)cachedComponent)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
         {
-            cachedComponent.position = this.property_position_Detox_ScriptEditor_Parameter_position_153;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_153;
         }
     }
 

@@ -11,15 +11,15 @@ public partial class Narrative : uScriptLogic
 
    private void property_NarReady_Detox_ScriptEditor_Parameter_NarReady_59_Set_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_NarReady_Detox_ScriptEditor_Parameter_Instance_59 != null)
       {
-         cachedComponent = property_NarReady_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<SaveAndLoad_Component>();
+         component = property_NarReady_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.NarReady = property_NarReady_Detox_ScriptEditor_Parameter_NarReady_59;
+        component.NarReady = property_NarReady_Detox_ScriptEditor_Parameter_NarReady_59;
       }
    }
 
@@ -29,44 +29,44 @@ public partial class Narrative : uScriptLogic
 
    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_66_Set_Refresh()
    {
-      UILabel cachedComponent = null;
+      UILabel component = null;
       if(property_alpha_Detox_ScriptEditor_Parameter_Instance_66 != null)
       {
-         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<UILabel>();
+         component = property_alpha_Detox_ScriptEditor_Parameter_Instance_66.GetComponent<UILabel>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_66;
+        component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_66;
       }
    }
 
    private bool property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_68_Get_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_SavePurge_Detox_ScriptEditor_Parameter_Instance_68 != null)
       {
-         cachedComponent = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<SaveAndLoad_Component>();
+         component = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.SavePurge;
+        return component.SavePurge;
       }
       return default(bool);
    }
 
    private bool property_SavePurge_Detox_ScriptEditor_Parameter_SavePurge_75_Get_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_SavePurge_Detox_ScriptEditor_Parameter_Instance_75 != null)
       {
-         cachedComponent = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<SaveAndLoad_Component>();
+         component = property_SavePurge_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.SavePurge;
+        return component.SavePurge;
       }
       return default(bool);
    }
@@ -80,165 +80,165 @@ public partial class Narrative : uScriptLogic
 
    private bool property_Named_Detox_ScriptEditor_Parameter_Named_106_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_109_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_109_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_109_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Named;
+        return component.Named;
       }
       return default(bool);
    }
 
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_107_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_109_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_109_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_109_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
 
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_114_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(PreviousChar != null)
       {
-         cachedComponent = PreviousChar.GetComponent<Common_Component>();
+         component = PreviousChar.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
 
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_133_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(Char != null)
       {
-         cachedComponent = Char.GetComponent<Common_Component>();
+         component = Char.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
 
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_137_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(CharOpt != null)
       {
-         cachedComponent = CharOpt.GetComponent<Common_Component>();
+         component = CharOpt.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
 
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_142_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_146_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_146_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_146_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
 
    private bool property_Named_Detox_ScriptEditor_Parameter_Named_149_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_146_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_146_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_146_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Named;
+        return component.Named;
       }
       return default(bool);
    }
 
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_152_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_156_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_156_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_156_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
 
    private bool property_Named_Detox_ScriptEditor_Parameter_Named_159_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_156_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_156_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_156_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Named;
+        return component.Named;
       }
       return default(bool);
    }
 
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_175_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(Char != null)
       {
-         cachedComponent = Char.GetComponent<Common_Component>();
+         component = Char.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
 
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_180_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(CharOpt != null)
       {
-         cachedComponent = CharOpt.GetComponent<Common_Component>();
+         component = CharOpt.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
@@ -250,88 +250,88 @@ public partial class Narrative : uScriptLogic
 
    private float property_alpha_Detox_ScriptEditor_Parameter_alpha_162_Get_Refresh()
    {
-      UISprite cachedComponent = null;
+      UISprite component = null;
       if(property_alpha_Detox_ScriptEditor_Parameter_Instance_162 != null)
       {
-         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<UISprite>();
+         component = property_alpha_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<UISprite>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.alpha;
+        return component.alpha;
       }
       return default(float);
    }
 
    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_162_Set_Refresh()
    {
-      UISprite cachedComponent = null;
+      UISprite component = null;
       if(property_alpha_Detox_ScriptEditor_Parameter_Instance_162 != null)
       {
-         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<UISprite>();
+         component = property_alpha_Detox_ScriptEditor_Parameter_Instance_162.GetComponent<UISprite>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_162;
+        component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_162;
       }
    }
 
    private float property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_164_Get_Refresh()
    {
-      GrayscaleEffect cachedComponent = null;
+      GrayscaleEffect component = null;
       if(property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164 != null)
       {
-         cachedComponent = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<GrayscaleEffect>();
+         component = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<GrayscaleEffect>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.effectAmount;
+        return component.effectAmount;
       }
       return default(float);
    }
 
    private void property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_164_Set_Refresh()
    {
-      GrayscaleEffect cachedComponent = null;
+      GrayscaleEffect component = null;
       if(property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164 != null)
       {
-         cachedComponent = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<GrayscaleEffect>();
+         component = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<GrayscaleEffect>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.effectAmount = property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_164;
+        component.effectAmount = property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_164;
       }
    }
 
    private float property_alpha_Detox_ScriptEditor_Parameter_alpha_192_Get_Refresh()
    {
-      UISprite cachedComponent = null;
+      UISprite component = null;
       if(property_alpha_Detox_ScriptEditor_Parameter_Instance_192 != null)
       {
-         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_192.GetComponent<UISprite>();
+         component = property_alpha_Detox_ScriptEditor_Parameter_Instance_192.GetComponent<UISprite>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.alpha;
+        return component.alpha;
       }
       return default(float);
    }
 
    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_192_Set_Refresh()
    {
-      UISprite cachedComponent = null;
+      UISprite component = null;
       if(property_alpha_Detox_ScriptEditor_Parameter_Instance_192 != null)
       {
-         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_192.GetComponent<UISprite>();
+         component = property_alpha_Detox_ScriptEditor_Parameter_Instance_192.GetComponent<UISprite>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_192;
+        component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_192;
       }
    }
 
@@ -342,59 +342,59 @@ public partial class Narrative : uScriptLogic
 
    private int[] property_BreakPoints_Detox_ScriptEditor_Parameter_BreakPoints_211_Get_Refresh()
    {
-      ActBreak_Component cachedComponent = null;
+      ActBreak_Component component = null;
       if(property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211 != null)
       {
-         cachedComponent = property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<ActBreak_Component>();
+         component = property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<ActBreak_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return new System.Collections.Generic.List<int>(cachedComponent.BreakPoints).ToArray();
+        return new System.Collections.Generic.List<int>(component.BreakPoints).ToArray();
       }
       return new int[0];
    }
 
    private void property_BreakPoints_Detox_ScriptEditor_Parameter_BreakPoints_211_Set_Refresh()
    {
-      ActBreak_Component cachedComponent = null;
+      ActBreak_Component component = null;
       if(property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211 != null)
       {
-         cachedComponent = property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<ActBreak_Component>();
+         component = property_BreakPoints_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<ActBreak_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.BreakPoints = new System.Collections.Generic.List<int>(property_BreakPoints_Detox_ScriptEditor_Parameter_BreakPoints_211).ToArray();
+        component.BreakPoints = new System.Collections.Generic.List<int>(property_BreakPoints_Detox_ScriptEditor_Parameter_BreakPoints_211).ToArray();
       }
    }
 
    private float property_alpha_Detox_ScriptEditor_Parameter_alpha_301_Get_Refresh()
    {
-      UISprite cachedComponent = null;
+      UISprite component = null;
       if(property_alpha_Detox_ScriptEditor_Parameter_Instance_301 != null)
       {
-         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_301.GetComponent<UISprite>();
+         component = property_alpha_Detox_ScriptEditor_Parameter_Instance_301.GetComponent<UISprite>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.alpha;
+        return component.alpha;
       }
       return default(float);
    }
 
    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_301_Set_Refresh()
    {
-      UISprite cachedComponent = null;
+      UISprite component = null;
       if(property_alpha_Detox_ScriptEditor_Parameter_Instance_301 != null)
       {
-         cachedComponent = property_alpha_Detox_ScriptEditor_Parameter_Instance_301.GetComponent<UISprite>();
+         component = property_alpha_Detox_ScriptEditor_Parameter_Instance_301.GetComponent<UISprite>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_301;
+        component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_301;
       }
    }
 
@@ -404,30 +404,30 @@ public partial class Narrative : uScriptLogic
 
    private UnityEngine.GameObject[] property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_307_Get_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307 != null)
       {
-         cachedComponent = property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307.GetComponent<PlayerInputUse_Component>();
+         component = property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307.GetComponent<PlayerInputUse_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return new System.Collections.Generic.List<UnityEngine.GameObject>(cachedComponent.Frobbables).ToArray();
+        return new System.Collections.Generic.List<UnityEngine.GameObject>(component.Frobbables).ToArray();
       }
       return new UnityEngine.GameObject[0];
    }
 
    private void property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_307_Set_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307 != null)
       {
-         cachedComponent = property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307.GetComponent<PlayerInputUse_Component>();
+         component = property_Frobbables_Detox_ScriptEditor_Parameter_Instance_307.GetComponent<PlayerInputUse_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Frobbables = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_307).ToArray();
+        component.Frobbables = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_307).ToArray();
       }
    }
 
@@ -439,17 +439,17 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private int property_NumFrobbables_Detox_ScriptEditor_Parameter_NumFrobbables_308_Get_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308 != null)
       {
-         cachedComponent = property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<PlayerInputUse_Component>();
+         component = property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<PlayerInputUse_Component>();
       }
 
       // UnityEngine.Object overloads the != operator, so a destroyed component also compares equal
       // to null here and falls through to the default.
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.NumFrobbables;
+        return component.NumFrobbables;
       }
       return default(int);
    }
@@ -460,15 +460,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void property_NumFrobbables_Detox_ScriptEditor_Parameter_NumFrobbables_308_Set_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308 != null)
       {
-         cachedComponent = property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<PlayerInputUse_Component>();
+         component = property_NumFrobbables_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<PlayerInputUse_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.NumFrobbables = property_NumFrobbables_Detox_ScriptEditor_Parameter_NumFrobbables_308;
+        component.NumFrobbables = property_NumFrobbables_Detox_ScriptEditor_Parameter_NumFrobbables_308;
       }
    }
 
@@ -478,15 +478,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private int property_NumPossables_Detox_ScriptEditor_Parameter_NumPossables_309_Get_Refresh()
    {
-      PlayerInputPoss_Component cachedComponent = null;
+      PlayerInputPoss_Component component = null;
       if(property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309 != null)
       {
-         cachedComponent = property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309.GetComponent<PlayerInputPoss_Component>();
+         component = property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309.GetComponent<PlayerInputPoss_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.NumPossables;
+        return component.NumPossables;
       }
       return default(int);
    }
@@ -496,15 +496,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void property_NumPossables_Detox_ScriptEditor_Parameter_NumPossables_309_Set_Refresh()
    {
-      PlayerInputPoss_Component cachedComponent = null;
+      PlayerInputPoss_Component component = null;
       if(property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309 != null)
       {
-         cachedComponent = property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309.GetComponent<PlayerInputPoss_Component>();
+         component = property_NumPossables_Detox_ScriptEditor_Parameter_Instance_309.GetComponent<PlayerInputPoss_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.NumPossables = property_NumPossables_Detox_ScriptEditor_Parameter_NumPossables_309;
+        component.NumPossables = property_NumPossables_Detox_ScriptEditor_Parameter_NumPossables_309;
       }
    }
 
@@ -516,15 +516,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject[] property_Possables_Detox_ScriptEditor_Parameter_Possables_310_Get_Refresh()
    {
-      PlayerInputPoss_Component cachedComponent = null;
+      PlayerInputPoss_Component component = null;
       if(property_Possables_Detox_ScriptEditor_Parameter_Instance_310 != null)
       {
-         cachedComponent = property_Possables_Detox_ScriptEditor_Parameter_Instance_310.GetComponent<PlayerInputPoss_Component>();
+         component = property_Possables_Detox_ScriptEditor_Parameter_Instance_310.GetComponent<PlayerInputPoss_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return new System.Collections.Generic.List<UnityEngine.GameObject>(cachedComponent.Possables).ToArray();
+        return new System.Collections.Generic.List<UnityEngine.GameObject>(component.Possables).ToArray();
       }
       return new UnityEngine.GameObject[0];
    }
@@ -535,15 +535,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void property_Possables_Detox_ScriptEditor_Parameter_Possables_310_Set_Refresh()
    {
-      PlayerInputPoss_Component cachedComponent = null;
+      PlayerInputPoss_Component component = null;
       if(property_Possables_Detox_ScriptEditor_Parameter_Instance_310 != null)
       {
-         cachedComponent = property_Possables_Detox_ScriptEditor_Parameter_Instance_310.GetComponent<PlayerInputPoss_Component>();
+         component = property_Possables_Detox_ScriptEditor_Parameter_Instance_310.GetComponent<PlayerInputPoss_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Possables = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Possables_Detox_ScriptEditor_Parameter_Possables_310).ToArray();
+        component.Possables = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Possables_Detox_ScriptEditor_Parameter_Possables_310).ToArray();
       }
    }
 
@@ -554,15 +554,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_311_Get_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_311 != null)
       {
-         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_311.GetComponent<PlayerInputUse_Component>();
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_311.GetComponent<PlayerInputUse_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.UseObj;
+        return component.UseObj;
       }
       return default(UnityEngine.GameObject);
    }
@@ -572,15 +572,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void property_UseObj_Detox_ScriptEditor_Parameter_UseObj_311_Set_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_311 != null)
       {
-         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_311.GetComponent<PlayerInputUse_Component>();
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_311.GetComponent<PlayerInputUse_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_311;
+        component.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_311;
       }
    }
 
@@ -589,30 +589,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312_Get_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_312 != null)
       {
-         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<PlayerInputUse_Component>();
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<PlayerInputUse_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.UseObj;
+        return component.UseObj;
       }
       return default(UnityEngine.GameObject);
    }
 
    private void property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312_Set_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_312 != null)
       {
-         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<PlayerInputUse_Component>();
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_312.GetComponent<PlayerInputUse_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312;
+        component.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312;
       }
    }
 
@@ -621,30 +621,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_313_Get_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_313 != null)
       {
-         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_313.GetComponent<PlayerInputUse_Component>();
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_313.GetComponent<PlayerInputUse_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.UseObj;
+        return component.UseObj;
       }
       return default(UnityEngine.GameObject);
    }
 
    private void property_UseObj_Detox_ScriptEditor_Parameter_UseObj_313_Set_Refresh()
    {
-      PlayerInputUse_Component cachedComponent = null;
+      PlayerInputUse_Component component = null;
       if(property_UseObj_Detox_ScriptEditor_Parameter_Instance_313 != null)
       {
-         cachedComponent = property_UseObj_Detox_ScriptEditor_Parameter_Instance_313.GetComponent<PlayerInputUse_Component>();
+         component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_313.GetComponent<PlayerInputUse_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_313;
+        component.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_313;
       }
    }
 
@@ -654,30 +654,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_PossObj_Detox_ScriptEditor_Parameter_PossObj_314_Get_Refresh()
    {
-      PlayerInputPoss_Component cachedComponent = null;
+      PlayerInputPoss_Component component = null;
       if(property_PossObj_Detox_ScriptEditor_Parameter_Instance_314 != null)
       {
-         cachedComponent = property_PossObj_Detox_ScriptEditor_Parameter_Instance_314.GetComponent<PlayerInputPoss_Component>();
+         component = property_PossObj_Detox_ScriptEditor_Parameter_Instance_314.GetComponent<PlayerInputPoss_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.PossObj;
+        return component.PossObj;
       }
       return default(UnityEngine.GameObject);
    }
 
    private void property_PossObj_Detox_ScriptEditor_Parameter_PossObj_314_Set_Refresh()
    {
-      PlayerInputPoss_Component cachedComponent = null;
+      PlayerInputPoss_Component component = null;
       if(property_PossObj_Detox_ScriptEditor_Parameter_Instance_314 != null)
       {
-         cachedComponent = property_PossObj_Detox_ScriptEditor_Parameter_Instance_314.GetComponent<PlayerInputPoss_Component>();
+         component = property_PossObj_Detox_ScriptEditor_Parameter_Instance_314.GetComponent<PlayerInputPoss_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.PossObj = property_PossObj_Detox_ScriptEditor_Parameter_PossObj_314;
+        component.PossObj = property_PossObj_Detox_ScriptEditor_Parameter_PossObj_314;
       }
    }
 
@@ -686,30 +686,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private bool property_RandomToD_Detox_ScriptEditor_Parameter_RandomToD_316_Get_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316 != null)
       {
-         cachedComponent = property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316.GetComponent<SaveAndLoad_Component>();
+         component = property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.RandomToD;
+        return component.RandomToD;
       }
       return default(bool);
    }
 
    private void property_RandomToD_Detox_ScriptEditor_Parameter_RandomToD_316_Set_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316 != null)
       {
-         cachedComponent = property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316.GetComponent<SaveAndLoad_Component>();
+         component = property_RandomToD_Detox_ScriptEditor_Parameter_Instance_316.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.RandomToD = property_RandomToD_Detox_ScriptEditor_Parameter_RandomToD_316;
+        component.RandomToD = property_RandomToD_Detox_ScriptEditor_Parameter_RandomToD_316;
       }
    }
 
@@ -719,30 +719,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private bool property_Playing_Detox_ScriptEditor_Parameter_Playing_318_Get_Refresh()
    {
-      Pianist_Component cachedComponent = null;
+      Pianist_Component component = null;
       if(property_Playing_Detox_ScriptEditor_Parameter_Instance_318 != null)
       {
-         cachedComponent = property_Playing_Detox_ScriptEditor_Parameter_Instance_318.GetComponent<Pianist_Component>();
+         component = property_Playing_Detox_ScriptEditor_Parameter_Instance_318.GetComponent<Pianist_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Playing;
+        return component.Playing;
       }
       return default(bool);
    }
 
    private void property_Playing_Detox_ScriptEditor_Parameter_Playing_318_Set_Refresh()
    {
-      Pianist_Component cachedComponent = null;
+      Pianist_Component component = null;
       if(property_Playing_Detox_ScriptEditor_Parameter_Instance_318 != null)
       {
-         cachedComponent = property_Playing_Detox_ScriptEditor_Parameter_Instance_318.GetComponent<Pianist_Component>();
+         component = property_Playing_Detox_ScriptEditor_Parameter_Instance_318.GetComponent<Pianist_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Playing = property_Playing_Detox_ScriptEditor_Parameter_Playing_318;
+        component.Playing = property_Playing_Detox_ScriptEditor_Parameter_Playing_318;
       }
    }
 
@@ -752,30 +752,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private bool property_Endgame_Detox_ScriptEditor_Parameter_Endgame_323_Get_Refresh()
    {
-      Credits_Component cachedComponent = null;
+      Credits_Component component = null;
       if(property_Endgame_Detox_ScriptEditor_Parameter_Instance_323 != null)
       {
-         cachedComponent = property_Endgame_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<Credits_Component>();
+         component = property_Endgame_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<Credits_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Endgame;
+        return component.Endgame;
       }
       return default(bool);
    }
 
    private void property_Endgame_Detox_ScriptEditor_Parameter_Endgame_323_Set_Refresh()
    {
-      Credits_Component cachedComponent = null;
+      Credits_Component component = null;
       if(property_Endgame_Detox_ScriptEditor_Parameter_Instance_323 != null)
       {
-         cachedComponent = property_Endgame_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<Credits_Component>();
+         component = property_Endgame_Detox_ScriptEditor_Parameter_Instance_323.GetComponent<Credits_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Endgame = property_Endgame_Detox_ScriptEditor_Parameter_Endgame_323;
+        component.Endgame = property_Endgame_Detox_ScriptEditor_Parameter_Endgame_323;
       }
    }
 
@@ -785,30 +785,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private string property_ToD_Detox_ScriptEditor_Parameter_ToD_327_Get_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_ToD_Detox_ScriptEditor_Parameter_Instance_327 != null)
       {
-         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<SaveAndLoad_Component>();
+         component = property_ToD_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.ToD;
+        return component.ToD;
       }
       return string.Empty;
    }
 
    private void property_ToD_Detox_ScriptEditor_Parameter_ToD_327_Set_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_ToD_Detox_ScriptEditor_Parameter_Instance_327 != null)
       {
-         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<SaveAndLoad_Component>();
+         component = property_ToD_Detox_ScriptEditor_Parameter_Instance_327.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.ToD = property_ToD_Detox_ScriptEditor_Parameter_ToD_327;
+        component.ToD = property_ToD_Detox_ScriptEditor_Parameter_ToD_327;
       }
    }
 
@@ -818,30 +818,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private string property_ToD_Detox_ScriptEditor_Parameter_ToD_328_Get_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_ToD_Detox_ScriptEditor_Parameter_Instance_328 != null)
       {
-         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_328.GetComponent<SaveAndLoad_Component>();
+         component = property_ToD_Detox_ScriptEditor_Parameter_Instance_328.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.ToD;
+        return component.ToD;
       }
       return string.Empty;
    }
 
    private void property_ToD_Detox_ScriptEditor_Parameter_ToD_328_Set_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_ToD_Detox_ScriptEditor_Parameter_Instance_328 != null)
       {
-         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_328.GetComponent<SaveAndLoad_Component>();
+         component = property_ToD_Detox_ScriptEditor_Parameter_Instance_328.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.ToD = property_ToD_Detox_ScriptEditor_Parameter_ToD_328;
+        component.ToD = property_ToD_Detox_ScriptEditor_Parameter_ToD_328;
       }
    }
 
@@ -850,30 +850,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private string property_ToD_Detox_ScriptEditor_Parameter_ToD_334_Get_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_ToD_Detox_ScriptEditor_Parameter_Instance_334 != null)
       {
-         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_334.GetComponent<SaveAndLoad_Component>();
+         component = property_ToD_Detox_ScriptEditor_Parameter_Instance_334.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.ToD;
+        return component.ToD;
       }
       return string.Empty;
    }
 
    private void property_ToD_Detox_ScriptEditor_Parameter_ToD_334_Set_Refresh()
    {
-      SaveAndLoad_Component cachedComponent = null;
+      SaveAndLoad_Component component = null;
       if(property_ToD_Detox_ScriptEditor_Parameter_Instance_334 != null)
       {
-         cachedComponent = property_ToD_Detox_ScriptEditor_Parameter_Instance_334.GetComponent<SaveAndLoad_Component>();
+         component = property_ToD_Detox_ScriptEditor_Parameter_Instance_334.GetComponent<SaveAndLoad_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.ToD = property_ToD_Detox_ScriptEditor_Parameter_ToD_334;
+        component.ToD = property_ToD_Detox_ScriptEditor_Parameter_ToD_334;
       }
    }
 
@@ -884,15 +884,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private bool property_Major_Detox_ScriptEditor_Parameter_Major_336_Get_Refresh()
    {
-      Chapter_Component cachedComponent = null;
+      Chapter_Component component = null;
       if(CurrentChapter != null)
       {
-         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+         component = CurrentChapter.GetComponent<Chapter_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Major;
+        return component.Major;
       }
       return default(bool);
    }
@@ -902,15 +902,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void property_Major_Detox_ScriptEditor_Parameter_Major_336_Set_Refresh()
    {
-      Chapter_Component cachedComponent = null;
+      Chapter_Component component = null;
       if(CurrentChapter != null)
       {
-         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+         component = CurrentChapter.GetComponent<Chapter_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Major = property_Major_Detox_ScriptEditor_Parameter_Major_336;
+        component.Major = property_Major_Detox_ScriptEditor_Parameter_Major_336;
       }
    }
 
@@ -920,30 +920,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip property_Whisper_Detox_ScriptEditor_Parameter_Whisper_343_Get_Refresh()
    {
-      LoadSFX_Component cachedComponent = null;
+      LoadSFX_Component component = null;
       if(property_Whisper_Detox_ScriptEditor_Parameter_Instance_343 != null)
       {
-         cachedComponent = property_Whisper_Detox_ScriptEditor_Parameter_Instance_343.GetComponent<LoadSFX_Component>();
+         component = property_Whisper_Detox_ScriptEditor_Parameter_Instance_343.GetComponent<LoadSFX_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Whisper;
+        return component.Whisper;
       }
       return default(UnityEngine.AudioClip);
    }
 
    private void property_Whisper_Detox_ScriptEditor_Parameter_Whisper_343_Set_Refresh()
    {
-      LoadSFX_Component cachedComponent = null;
+      LoadSFX_Component component = null;
       if(property_Whisper_Detox_ScriptEditor_Parameter_Instance_343 != null)
       {
-         cachedComponent = property_Whisper_Detox_ScriptEditor_Parameter_Instance_343.GetComponent<LoadSFX_Component>();
+         component = property_Whisper_Detox_ScriptEditor_Parameter_Instance_343.GetComponent<LoadSFX_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Whisper = property_Whisper_Detox_ScriptEditor_Parameter_Whisper_343;
+        component.Whisper = property_Whisper_Detox_ScriptEditor_Parameter_Whisper_343;
       }
    }
 
@@ -953,30 +953,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private float property_VolAbsorb_Detox_ScriptEditor_Parameter_VolAbsorb_344_Get_Refresh()
    {
-      AudioMaster_Component cachedComponent = null;
+      AudioMaster_Component component = null;
       if(property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344 != null)
       {
-         cachedComponent = property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<AudioMaster_Component>();
+         component = property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<AudioMaster_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.VolAbsorb;
+        return component.VolAbsorb;
       }
       return default(float);
    }
 
    private void property_VolAbsorb_Detox_ScriptEditor_Parameter_VolAbsorb_344_Set_Refresh()
    {
-      AudioMaster_Component cachedComponent = null;
+      AudioMaster_Component component = null;
       if(property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344 != null)
       {
-         cachedComponent = property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<AudioMaster_Component>();
+         component = property_VolAbsorb_Detox_ScriptEditor_Parameter_Instance_344.GetComponent<AudioMaster_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.VolAbsorb = property_VolAbsorb_Detox_ScriptEditor_Parameter_VolAbsorb_344;
+        component.VolAbsorb = property_VolAbsorb_Detox_ScriptEditor_Parameter_VolAbsorb_344;
       }
    }
 
@@ -985,30 +985,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private float property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_346_Get_Refresh()
    {
-      AudioMaster_Component cachedComponent = null;
+      AudioMaster_Component component = null;
       if(property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346 != null)
       {
-         cachedComponent = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346.GetComponent<AudioMaster_Component>();
+         component = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346.GetComponent<AudioMaster_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.VolSFX;
+        return component.VolSFX;
       }
       return default(float);
    }
 
    private void property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_346_Set_Refresh()
    {
-      AudioMaster_Component cachedComponent = null;
+      AudioMaster_Component component = null;
       if(property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346 != null)
       {
-         cachedComponent = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346.GetComponent<AudioMaster_Component>();
+         component = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_346.GetComponent<AudioMaster_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.VolSFX = property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_346;
+        component.VolSFX = property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_346;
       }
    }
 
@@ -1018,88 +1018,88 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip property_Absorb_Detox_ScriptEditor_Parameter_Absorb_347_Get_Refresh()
    {
-      LoadSFX_Component cachedComponent = null;
+      LoadSFX_Component component = null;
       if(property_Absorb_Detox_ScriptEditor_Parameter_Instance_347 != null)
       {
-         cachedComponent = property_Absorb_Detox_ScriptEditor_Parameter_Instance_347.GetComponent<LoadSFX_Component>();
+         component = property_Absorb_Detox_ScriptEditor_Parameter_Instance_347.GetComponent<LoadSFX_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Absorb;
+        return component.Absorb;
       }
       return default(UnityEngine.AudioClip);
    }
 
    private void property_Absorb_Detox_ScriptEditor_Parameter_Absorb_347_Set_Refresh()
    {
-      LoadSFX_Component cachedComponent = null;
+      LoadSFX_Component component = null;
       if(property_Absorb_Detox_ScriptEditor_Parameter_Instance_347 != null)
       {
-         cachedComponent = property_Absorb_Detox_ScriptEditor_Parameter_Instance_347.GetComponent<LoadSFX_Component>();
+         component = property_Absorb_Detox_ScriptEditor_Parameter_Instance_347.GetComponent<LoadSFX_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Absorb = property_Absorb_Detox_ScriptEditor_Parameter_Absorb_347;
+        component.Absorb = property_Absorb_Detox_ScriptEditor_Parameter_Absorb_347;
       }
    }
 
    private float property_VolWhisper_Detox_ScriptEditor_Parameter_VolWhisper_348_Get_Refresh()
    {
-      AudioMaster_Component cachedComponent = null;
+      AudioMaster_Component component = null;
       if(property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348 != null)
       {
-         cachedComponent = property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348.GetComponent<AudioMaster_Component>();
+         component = property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348.GetComponent<AudioMaster_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.VolWhisper;
+        return component.VolWhisper;
       }
       return default(float);
    }
 
    private void property_VolWhisper_Detox_ScriptEditor_Parameter_VolWhisper_348_Set_Refresh()
    {
-      AudioMaster_Component cachedComponent = null;
+      AudioMaster_Component component = null;
       if(property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348 != null)
       {
-         cachedComponent = property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348.GetComponent<AudioMaster_Component>();
+         component = property_VolWhisper_Detox_ScriptEditor_Parameter_Instance_348.GetComponent<AudioMaster_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.VolWhisper = property_VolWhisper_Detox_ScriptEditor_Parameter_VolWhisper_348;
+        component.VolWhisper = property_VolWhisper_Detox_ScriptEditor_Parameter_VolWhisper_348;
       }
    }
 
    private float property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_350_Get_Refresh()
    {
-      AudioMaster_Component cachedComponent = null;
+      AudioMaster_Component component = null;
       if(property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350 != null)
       {
-         cachedComponent = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350.GetComponent<AudioMaster_Component>();
+         component = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350.GetComponent<AudioMaster_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.VolSFX;
+        return component.VolSFX;
       }
       return default(float);
    }
 
    private void property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_350_Set_Refresh()
    {
-      AudioMaster_Component cachedComponent = null;
+      AudioMaster_Component component = null;
       if(property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350 != null)
       {
-         cachedComponent = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350.GetComponent<AudioMaster_Component>();
+         component = property_VolSFX_Detox_ScriptEditor_Parameter_Instance_350.GetComponent<AudioMaster_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.VolSFX = property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_350;
+        component.VolSFX = property_VolSFX_Detox_ScriptEditor_Parameter_VolSFX_350;
       }
    }
 
@@ -1110,15 +1110,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject[] property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Get_Refresh()
    {
-      Chapter_Component cachedComponent = null;
+      Chapter_Component component = null;
       if(CurrentChapter != null)
       {
-         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+         component = CurrentChapter.GetComponent<Chapter_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return new System.Collections.Generic.List<UnityEngine.GameObject>(cachedComponent.Dioramas).ToArray();
+        return new System.Collections.Generic.List<UnityEngine.GameObject>(component.Dioramas).ToArray();
       }
       return new UnityEngine.GameObject[0];
    }
@@ -1129,15 +1129,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Set_Refresh()
    {
-      Chapter_Component cachedComponent = null;
+      Chapter_Component component = null;
       if(CurrentChapter != null)
       {
-         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+         component = CurrentChapter.GetComponent<Chapter_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Dioramas = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360).ToArray();
+        component.Dioramas = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360).ToArray();
       }
    }
 
@@ -1146,30 +1146,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject[] property_Books_Detox_ScriptEditor_Parameter_Books_364_Get_Refresh()
    {
-      Chapter_Component cachedComponent = null;
+      Chapter_Component component = null;
       if(CurrentChapter != null)
       {
-         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+         component = CurrentChapter.GetComponent<Chapter_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return new System.Collections.Generic.List<UnityEngine.GameObject>(cachedComponent.Books).ToArray();
+        return new System.Collections.Generic.List<UnityEngine.GameObject>(component.Books).ToArray();
       }
       return new UnityEngine.GameObject[0];
    }
 
    private void property_Books_Detox_ScriptEditor_Parameter_Books_364_Set_Refresh()
    {
-      Chapter_Component cachedComponent = null;
+      Chapter_Component component = null;
       if(CurrentChapter != null)
       {
-         cachedComponent = CurrentChapter.GetComponent<Chapter_Component>();
+         component = CurrentChapter.GetComponent<Chapter_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Books = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Books_Detox_ScriptEditor_Parameter_Books_364).ToArray();
+        component.Books = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Books_Detox_ScriptEditor_Parameter_Books_364).ToArray();
       }
    }
 
@@ -1180,15 +1180,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_370_Get_Refresh()
    {
-      UnityEngine.Transform cachedComponent = null;
+      UnityEngine.Transform component = null;
       if(local_367_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_367_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+         component = local_367_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.position;
+        return component.position;
       }
       return default(UnityEngine.Vector3);
    }
@@ -1198,15 +1198,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void property_position_Detox_ScriptEditor_Parameter_position_370_Set_Refresh()
    {
-      UnityEngine.Transform cachedComponent = null;
+      UnityEngine.Transform component = null;
       if(local_367_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_367_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+         component = local_367_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.position = property_position_Detox_ScriptEditor_Parameter_position_370;
+        component.position = property_position_Detox_ScriptEditor_Parameter_position_370;
       }
    }
 
@@ -1216,59 +1216,59 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_386_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_392_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
 
    private void property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_386_Set_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_392_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.MySaveName = property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_386;
+        component.MySaveName = property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_386;
       }
    }
 
    private bool property_Named_Detox_ScriptEditor_Parameter_Named_395_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_392_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Named;
+        return component.Named;
       }
       return default(bool);
    }
 
    private void property_Named_Detox_ScriptEditor_Parameter_Named_395_Set_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_392_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_392_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Named = property_Named_Detox_ScriptEditor_Parameter_Named_395;
+        component.Named = property_Named_Detox_ScriptEditor_Parameter_Named_395;
       }
    }
 
@@ -1278,30 +1278,30 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private string property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_400_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(PreviousChap != null)
       {
-         cachedComponent = PreviousChap.GetComponent<Common_Component>();
+         component = PreviousChap.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MySaveName;
+        return component.MySaveName;
       }
       return string.Empty;
    }
 
    private void property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_400_Set_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(PreviousChap != null)
       {
-         cachedComponent = PreviousChap.GetComponent<Common_Component>();
+         component = PreviousChap.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.MySaveName = property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_400;
+        component.MySaveName = property_MySaveName_Detox_ScriptEditor_Parameter_MySaveName_400;
       }
    }
 
@@ -1311,15 +1311,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private bool property_Spooked_Detox_ScriptEditor_Parameter_Spooked_403_Get_Refresh()
    {
-      HumanAI_Component cachedComponent = null;
+      HumanAI_Component component = null;
       if(local_Hum_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         component = local_Hum_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Spooked;
+        return component.Spooked;
       }
       return default(bool);
    }
@@ -1329,15 +1329,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void property_Spooked_Detox_ScriptEditor_Parameter_Spooked_403_Set_Refresh()
    {
-      HumanAI_Component cachedComponent = null;
+      HumanAI_Component component = null;
       if(local_Hum_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         component = local_Hum_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.Spooked = property_Spooked_Detox_ScriptEditor_Parameter_Spooked_403;
+        component.Spooked = property_Spooked_Detox_ScriptEditor_Parameter_Spooked_403;
       }
    }
 
@@ -1347,15 +1347,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private bool property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_404_Get_Refresh()
    {
-      HumanChapterData_Component cachedComponent = null;
+      HumanChapterData_Component component = null;
       if(local_Hum_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+         component = local_Hum_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.StoryClueSeen;
+        return component.StoryClueSeen;
       }
       return default(bool);
    }
@@ -1366,29 +1366,29 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private string property_Clue_Detox_ScriptEditor_Parameter_Clue_410_Get_Refresh()
    {
-      HumanChapterData_Component cachedComponent = null;
+      HumanChapterData_Component component = null;
       if(local_Hum_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+         component = local_Hum_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.Clue;
+        return component.Clue;
       }
       return string.Empty;
    }
    private string property_MyName_Detox_ScriptEditor_Parameter_MyName_421_Get_Refresh()
    {
-      Common_Component cachedComponent = null;
+      Common_Component component = null;
       if(local_Hum_UnityEngine_GameObject != null)
       {
-         cachedComponent = local_Hum_UnityEngine_GameObject.GetComponent<Common_Component>();
+         component = local_Hum_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.MyName;
+        return component.MyName;
       }
       return string.Empty;
    }
@@ -1397,15 +1397,15 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private bool property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_426_Get_Refresh()
    {
-      IntroScripting_Component cachedComponent = null;
+      IntroScripting_Component component = null;
       if(property_IntroDone_Detox_ScriptEditor_Parameter_Instance_426 != null)
       {
-         cachedComponent = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_426.GetComponent<IntroScripting_Component>();
+         component = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_426.GetComponent<IntroScripting_Component>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.IntroDone;
+        return component.IntroDone;
       }
       return default(bool);
    }
@@ -1414,29 +1414,29 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private float property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_444_Get_Refresh()
    {
-      Camera cachedComponent = null;
+      Camera component = null;
       if(property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444 != null)
       {
-         cachedComponent = property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<Camera>();
+         component = property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<Camera>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        return cachedComponent.fieldOfView;
+        return component.fieldOfView;
       }
       return default(float);
    }
    private void property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_444_Set_Refresh()
    {
-      Camera cachedComponent = null;
+      Camera component = null;
       if(property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444 != null)
       {
-         cachedComponent = property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<Camera>();
+         component = property_fieldOfView_Detox_ScriptEditor_Parameter_Instance_444.GetComponent<Camera>();
       }
 
-      if (null != cachedComponent)
+      if (null != component)
       {
-        cachedComponent.fieldOfView = property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_444;
+        component.fieldOfView = property_fieldOfView_Detox_ScriptEditor_Parameter_fieldOfView_444;
       }
    }
 }
