@@ -12,16 +12,16 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11 = null;
+      HumanAI_Component component = null;
       // The null test must come before GetComponent, because calling a method through a null
       // reference throws.
       if (Caller != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11 = Caller.GetComponent<HumanAI_Component>();
+         component = Caller.GetComponent<HumanAI_Component>();
       }
       // GetComponent yields null when the object lacks the component, which falls through to the
       // false below.
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11.Investigating;
+      if (null != component)  return component.Investigating;
       return false;
    }
    /// <summary>
@@ -33,12 +33,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11 = null;
+      HumanAI_Component component = null;
       if (Caller != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11 = Caller.GetComponent<HumanAI_Component>();
+         component = Caller.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_11.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11;
+      if (null != component)  component.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11;
    }
    
    /// <summary>
@@ -47,12 +47,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13 = null;
+      HumanAI_Component component = null;
       if (Caller != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13 = Caller.GetComponent<HumanAI_Component>();
+         component = Caller.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13.FlickInvest;
+      if (null != component)  return component.FlickInvest;
       return false;
    }
    /// <summary>
@@ -61,12 +61,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13 = null;
+      HumanAI_Component component = null;
       if (Caller != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13 = Caller.GetComponent<HumanAI_Component>();
+         component = Caller.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13;
+      if (null != component)  component.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_13;
    }
    
    /// <summary>
@@ -77,12 +77,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private float property_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14_Get_Refresh()
    {
-      TalkManager_Component cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14 = null;
+      TalkManager_Component component = null;
       if (property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14 != null)
       {
-         cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14 = property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<TalkManager_Component>();
+         component = property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<TalkManager_Component>();
       }
-      if (null != cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14)  return cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14.GreetDelay;
+      if (null != component)  return component.GreetDelay;
       // A component whose delay is 0 returns the same value, so 0 alone does not show that the
       // component exists.
       return 0F;
@@ -92,12 +92,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14_Set_Refresh()
    {
-      TalkManager_Component cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14 = null;
+      TalkManager_Component component = null;
       if (property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14 != null)
       {
-         cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14 = property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<TalkManager_Component>();
+         component = property_GreetDelay_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<TalkManager_Component>();
       }
-      if (null != cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14)  cachedComponent_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14.GreetDelay = property_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14;
+      if (null != component)  component.GreetDelay = property_GreetDelay_Detox_ScriptEditor_Parameter_GreetDelay_14;
    }
    
    /// <summary>
@@ -106,12 +106,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_Paused_Detox_ScriptEditor_Parameter_Paused_18_Get_Refresh()
    {
-      General_Component cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18 = null;
+      General_Component component = null;
       if (property_Paused_Detox_ScriptEditor_Parameter_Instance_18 != null)
       {
-         cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18 = property_Paused_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<General_Component>();
+         component = property_Paused_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<General_Component>();
       }
-      if (null != cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18)  return cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18.Paused;
+      if (null != component)  return component.Paused;
       return false;
    }
    /// <summary>
@@ -120,12 +120,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_Paused_Detox_ScriptEditor_Parameter_Paused_18_Set_Refresh()
    {
-      General_Component cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18 = null;
+      General_Component component = null;
       if (property_Paused_Detox_ScriptEditor_Parameter_Instance_18 != null)
       {
-         cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18 = property_Paused_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<General_Component>();
+         component = property_Paused_Detox_ScriptEditor_Parameter_Instance_18.GetComponent<General_Component>();
       }
-      if (null != cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18)  cachedComponent_Paused_Detox_ScriptEditor_Parameter_Paused_18.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_18;
+      if (null != component)  component.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_18;
    }
    
    /// <summary>
@@ -134,12 +134,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_19_Get_Refresh()
    {
-      Memory_Component cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19 = null;
+      Memory_Component component = null;
       if (property_InMemory_Detox_ScriptEditor_Parameter_Instance_19 != null)
       {
-         cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19 = property_InMemory_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<Memory_Component>();
+         component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<Memory_Component>();
       }
-      if (null != cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19)  return cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19.InMemory;
+      if (null != component)  return component.InMemory;
       return false;
    }
    /// <summary>
@@ -147,12 +147,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_19_Set_Refresh()
    {
-      Memory_Component cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19 = null;
+      Memory_Component component = null;
       if (property_InMemory_Detox_ScriptEditor_Parameter_Instance_19 != null)
       {
-         cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19 = property_InMemory_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<Memory_Component>();
+         component = property_InMemory_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<Memory_Component>();
       }
-      if (null != cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19)  cachedComponent_InMemory_Detox_ScriptEditor_Parameter_InMemory_19.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_19;
+      if (null != component)  component.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_19;
    }
    
    /// <summary>
@@ -161,12 +161,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_History_Detox_ScriptEditor_Parameter_History_28_Get_Refresh()
    {
-      Narrative_Component cachedComponent_History_Detox_ScriptEditor_Parameter_History_28 = null;
+      Narrative_Component component = null;
       if (property_History_Detox_ScriptEditor_Parameter_Instance_28 != null)
       {
-         cachedComponent_History_Detox_ScriptEditor_Parameter_History_28 = property_History_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<Narrative_Component>();
+         component = property_History_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<Narrative_Component>();
       }
-      if (null != cachedComponent_History_Detox_ScriptEditor_Parameter_History_28)  return cachedComponent_History_Detox_ScriptEditor_Parameter_History_28.History;
+      if (null != component)  return component.History;
       return false;
    }
    /// <summary>
@@ -174,12 +174,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_History_Detox_ScriptEditor_Parameter_History_28_Set_Refresh()
    {
-      Narrative_Component cachedComponent_History_Detox_ScriptEditor_Parameter_History_28 = null;
+      Narrative_Component component = null;
       if (property_History_Detox_ScriptEditor_Parameter_Instance_28 != null)
       {
-         cachedComponent_History_Detox_ScriptEditor_Parameter_History_28 = property_History_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<Narrative_Component>();
+         component = property_History_Detox_ScriptEditor_Parameter_Instance_28.GetComponent<Narrative_Component>();
       }
-      if (null != cachedComponent_History_Detox_ScriptEditor_Parameter_History_28)  cachedComponent_History_Detox_ScriptEditor_Parameter_History_28.History = property_History_Detox_ScriptEditor_Parameter_History_28;
+      if (null != component)  component.History = property_History_Detox_ScriptEditor_Parameter_History_28;
    }
    
    /// <summary>
@@ -189,22 +189,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35 = null;
+      HumanAI_Component component = null;
       if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35 != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<HumanAI_Component>();
+         component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35.FlickInvest;
+      if (null != component)  return component.FlickInvest;
       return false;
    }
    private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35 = null;
+      HumanAI_Component component = null;
       if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35 != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<HumanAI_Component>();
+         component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35;
+      if (null != component)  component.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_35;
    }
    
    /// <summary>
@@ -213,12 +213,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_37_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37 = null;
+      HumanAI_Component component = null;
       if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_37 != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<HumanAI_Component>();
+         component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37.Investigating;
+      if (null != component)  return component.Investigating;
       return false;
    }
    /// <summary>
@@ -226,12 +226,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_37_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37 = null;
+      HumanAI_Component component = null;
       if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_37 != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<HumanAI_Component>();
+         component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_37.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_37;
+      if (null != component)  component.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_37;
    }
    
    /// <summary>
@@ -240,12 +240,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39 = null;
+      HumanAI_Component component = null;
       if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39 != null)
       {
-         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<HumanAI_Component>();
+         component = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39)  return cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39.ForceSmartOnce;
+      if (null != component)  return component.ForceSmartOnce;
       return false;
    }
    /// <summary>
@@ -253,12 +253,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39 = null;
+      HumanAI_Component component = null;
       if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39 != null)
       {
-         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<HumanAI_Component>();
+         component = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39)  cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39;
+      if (null != component)  component.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_39;
    }
    
    /// <summary>
@@ -267,12 +267,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41 = null;
+      HumanAI_Component component = null;
       if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41 != null)
       {
-         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<HumanAI_Component>();
+         component = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41)  return cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41.ForceSmartOnce;
+      if (null != component)  return component.ForceSmartOnce;
       return false;
    }
    /// <summary>
@@ -280,12 +280,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41 = null;
+      HumanAI_Component component = null;
       if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41 != null)
       {
-         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<HumanAI_Component>();
+         component = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41)  cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41;
+      if (null != component)  component.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_41;
    }
    
    /// <summary>
@@ -293,22 +293,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42 = null;
+      HumanAI_Component component = null;
       if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42 != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<HumanAI_Component>();
+         component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42.FlickInvest;
+      if (null != component)  return component.FlickInvest;
       return false;
    }
    private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42 = null;
+      HumanAI_Component component = null;
       if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42 != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<HumanAI_Component>();
+         component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42;
+      if (null != component)  component.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_42;
    }
    
    /// <summary>
@@ -317,22 +317,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_45_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45 = null;
+      HumanAI_Component component = null;
       if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_45 != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<HumanAI_Component>();
+         component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45.Investigating;
+      if (null != component)  return component.Investigating;
       return false;
    }
    private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_45_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45 = null;
+      HumanAI_Component component = null;
       if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_45 != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<HumanAI_Component>();
+         component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_45.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_45;
+      if (null != component)  component.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_45;
    }
    
    /// <summary>
@@ -340,22 +340,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47 = null;
+      HumanAI_Component component = null;
       if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47 != null)
       {
-         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<HumanAI_Component>();
+         component = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47)  return cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47.ForceSmartOnce;
+      if (null != component)  return component.ForceSmartOnce;
       return false;
    }
    private void property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47 = null;
+      HumanAI_Component component = null;
       if (property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47 != null)
       {
-         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47 = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<HumanAI_Component>();
+         component = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47)  cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47;
+      if (null != component)  component.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_47;
    }
    
    /// <summary>
@@ -363,22 +363,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48 = null;
+      HumanAI_Component component = null;
       if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48 != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<HumanAI_Component>();
+         component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48.FlickInvest;
+      if (null != component)  return component.FlickInvest;
       return false;
    }
    private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48 = null;
+      HumanAI_Component component = null;
       if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48 != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<HumanAI_Component>();
+         component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48;
+      if (null != component)  component.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_48;
    }
    
    /// <summary>
@@ -386,12 +386,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_51_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51 = null;
+      HumanAI_Component component = null;
       if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_51 != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<HumanAI_Component>();
+         component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51.Investigating;
+      if (null != component)  return component.Investigating;
       return false;
    }
    /// <summary>
@@ -399,12 +399,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_51_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51 = null;
+      HumanAI_Component component = null;
       if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_51 != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<HumanAI_Component>();
+         component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_51.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_51;
+      if (null != component)  component.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_51;
    }
    
    /// <summary>
@@ -414,22 +414,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56)  return cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56.ForceSmartOnce;
+      if (null != component)  return component.ForceSmartOnce;
       return false;
    }
    private void property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56)  cachedComponent_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56;
+      if (null != component)  component.ForceSmartOnce = property_ForceSmartOnce_Detox_ScriptEditor_Parameter_ForceSmartOnce_56;
    }
    
    /// <summary>
@@ -437,22 +437,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57.FlickInvest;
+      if (null != component)  return component.FlickInvest;
       return false;
    }
    private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57;
+      if (null != component)  component.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_57;
    }
    
    /// <summary>
@@ -461,22 +461,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_60_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60.Investigating;
+      if (null != component)  return component.Investigating;
       return false;
    }
    private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_60_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_60.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_60;
+      if (null != component)  component.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_60;
    }
    
    /// <summary>
@@ -485,22 +485,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64)  return cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64.PathingToSmartObj;
+      if (null != component)  return component.PathingToSmartObj;
       return false;
    }
    private void property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64)  cachedComponent_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64.PathingToSmartObj = property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64;
+      if (null != component)  component.PathingToSmartObj = property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_64;
    }
    
    /// <summary>
@@ -509,12 +509,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66)  return cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66.UsingSmartObj;
+      if (null != component)  return component.UsingSmartObj;
       return false;
    }
    /// <summary>
@@ -523,12 +523,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66 = null;
+      HumanAI_Component component = null;
       if (Walker != null)
       {
-         cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66 = Walker.GetComponent<HumanAI_Component>();
+         component = Walker.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66)  cachedComponent_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66.UsingSmartObj = property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66;
+      if (null != component)  component.UsingSmartObj = property_UsingSmartObj_Detox_ScriptEditor_Parameter_UsingSmartObj_66;
    }
    
    /// <summary>
@@ -537,12 +537,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79 = null;
+      HumanAI_Component component = null;
       if (property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79 != null)
       {
-         cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79 = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<HumanAI_Component>();
+         component = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79)  return cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79.SmartObject;
+      if (null != component)  return component.SmartObject;
       return null;
    }
    /// <summary>
@@ -551,12 +551,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79 = null;
+      HumanAI_Component component = null;
       if (property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79 != null)
       {
-         cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79 = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<HumanAI_Component>();
+         component = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79)  cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79.SmartObject = property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79;
+      if (null != component)  component.SmartObject = property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_79;
    }
    
    /// <summary>
@@ -565,12 +565,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80 = null;
+      HumanAI_Component component = null;
       if (property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80 != null)
       {
-         cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80 = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<HumanAI_Component>();
+         component = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80)  return cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80.SmartObject;
+      if (null != component)  return component.SmartObject;
       return null;
    }
    /// <summary>
@@ -578,12 +578,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80 = null;
+      HumanAI_Component component = null;
       if (property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80 != null)
       {
-         cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80 = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<HumanAI_Component>();
+         component = property_SmartObject_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80)  cachedComponent_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80.SmartObject = property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80;
+      if (null != component)  component.SmartObject = property_SmartObject_Detox_ScriptEditor_Parameter_SmartObject_80;
    }
    
    /// <summary>
@@ -591,22 +591,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89 = null;
+      HumanAI_Component component = null;
       if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89 != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89.GetComponent<HumanAI_Component>();
+         component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89)  return cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89.FlickInvest;
+      if (null != component)  return component.FlickInvest;
       return false;
    }
    private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89 = null;
+      HumanAI_Component component = null;
       if (property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89 != null)
       {
-         cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89 = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89.GetComponent<HumanAI_Component>();
+         component = property_FlickInvest_Detox_ScriptEditor_Parameter_Instance_89.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89)  cachedComponent_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89;
+      if (null != component)  component.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_89;
    }
    
    /// <summary>
@@ -614,22 +614,22 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_90_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90 = null;
+      HumanAI_Component component = null;
       if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_90 != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<HumanAI_Component>();
+         component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90)  return cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90.Investigating;
+      if (null != component)  return component.Investigating;
       return false;
    }
    private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_90_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90 = null;
+      HumanAI_Component component = null;
       if (property_Investigating_Detox_ScriptEditor_Parameter_Instance_90 != null)
       {
-         cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90 = property_Investigating_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<HumanAI_Component>();
+         component = property_Investigating_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90)  cachedComponent_Investigating_Detox_ScriptEditor_Parameter_Investigating_90.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_90;
+      if (null != component)  component.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_90;
    }
    
    /// <summary>
@@ -638,12 +638,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98 = null;
+      HumanAI_Component component = null;
       if (property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98 != null)
       {
-         cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98 = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<HumanAI_Component>();
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98)  return cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98.FamilySmart;
+      if (null != component)  return component.FamilySmart;
       return null;
    }
    /// <summary>
@@ -651,12 +651,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98 = null;
+      HumanAI_Component component = null;
       if (property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98 != null)
       {
-         cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98 = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<HumanAI_Component>();
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_98.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98)  cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98;
+      if (null != component)  component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_98;
    }
    
    /// <summary>
@@ -664,12 +664,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99 = null;
+      HumanAI_Component component = null;
       if (property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99 != null)
       {
-         cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99 = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<HumanAI_Component>();
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99)  return cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99.FamilySmart;
+      if (null != component)  return component.FamilySmart;
       return null;
    }
    /// <summary>
@@ -677,12 +677,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99 = null;
+      HumanAI_Component component = null;
       if (property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99 != null)
       {
-         cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99 = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<HumanAI_Component>();
+         component = property_FamilySmart_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99)  cachedComponent_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99;
+      if (null != component)  component.FamilySmart = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_99;
    }
    
    /// <summary>
@@ -691,12 +691,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112 = null;
+      HumanAI_Component component = null;
       if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112 != null)
       {
-         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<HumanAI_Component>();
+         component = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112)  return cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112.FamilyListen;
+      if (null != component)  return component.FamilyListen;
       return false;
    }
    /// <summary>
@@ -705,12 +705,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112 = null;
+      HumanAI_Component component = null;
       if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112 != null)
       {
-         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<HumanAI_Component>();
+         component = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112)  cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112.FamilyListen = property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112;
+      if (null != component)  component.FamilyListen = property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_112;
    }
    
    /// <summary>
@@ -719,12 +719,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113 = null;
+      HumanAI_Component component = null;
       if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113 != null)
       {
-         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<HumanAI_Component>();
+         component = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113)  return cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113.FamilyListen;
+      if (null != component)  return component.FamilyListen;
       return false;
    }
    /// <summary>
@@ -732,12 +732,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private void property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113_Set_Refresh()
    {
-      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113 = null;
+      HumanAI_Component component = null;
       if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113 != null)
       {
-         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<HumanAI_Component>();
+         component = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113)  cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113.FamilyListen = property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113;
+      if (null != component)  component.FamilyListen = property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_113;
    }
    
    /// <summary>
@@ -746,12 +746,12 @@ public partial class FamilyManager : uScriptLogic
    /// </summary>
    private bool property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114_Get_Refresh()
    {
-      HumanAI_Component cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114 = null;
+      HumanAI_Component component = null;
       if (property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_114 != null)
       {
-         cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114 = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<HumanAI_Component>();
+         component = property_FamilyListen_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<HumanAI_Component>();
       }
-      if (null != cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114)  return cachedComponent_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_114.FamilyListen;
+      if (null != component)  return component.FamilyListen;
       return false;
    }
 
