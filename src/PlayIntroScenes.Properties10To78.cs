@@ -6,16 +6,16 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_NewTime_Detox_ScriptEditor_Parameter_NewTime_10_Set_Refresh()
     {
-        IntroScripting_Component getComponent_0 = null; 
+        IntroScripting_Component component = null; 
         if (null != this.property_NewTime_Detox_ScriptEditor_Parameter_Instance_10)
         {
-            getComponent_0 = (IntroScripting_Component)this.property_NewTime_Detox_ScriptEditor_Parameter_Instance_10.GetComponent("IntroScripting_Component");
+            component = (IntroScripting_Component)this.property_NewTime_Detox_ScriptEditor_Parameter_Instance_10.GetComponent("IntroScripting_Component");
         }
         // When the instance or its component is missing, the write is dropped with no error or
         // log, and the backing field keeps its value.
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.NewTime = property_NewTime_Detox_ScriptEditor_Parameter_NewTime_10;
+            component.NewTime = property_NewTime_Detox_ScriptEditor_Parameter_NewTime_10;
         }
     }
 
@@ -27,19 +27,19 @@ public partial class PlayIntroScenes : uScriptLogic
     {
         // The component is looked up again on every call rather than cached, so the result always
         // follows the object's current set of components.
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_13)
         {
             // A string lookup returns null when the object has no component of that name. Casting
             // null passes, so a missing Transform falls through to the default return instead of
             // throwing.
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_13.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_13.GetComponent("Transform");
         }
-        // getComponent_0 is typed as a Unity component, so this comparison uses Unity's overloaded
+        // component is typed as a Unity component, so this comparison uses Unity's overloaded
         // operator and also treats a destroyed component as null.
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         // default(Vector3) is (0, 0, 0), so a missing object and one standing exactly at the world
         // origin look the same to the caller.
@@ -51,16 +51,16 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_13_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_13)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_13.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_13.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
             // position is world space. Setting it carries all child transforms along, and on a
             // parented object Unity recomputes the local position to match.
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_13;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_13;
         }
     }
 
@@ -71,14 +71,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_14_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_14)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_14.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_14.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -88,14 +88,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_14_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_14)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_14.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_14.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_14;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_14;
         }
     }
 
@@ -106,14 +106,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_15_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_15)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_15.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_15.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -122,14 +122,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_15_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_15)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_15.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_15.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_15;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_15;
         }
     }
 
@@ -140,14 +140,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_17_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_17)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_17.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_17.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -156,14 +156,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_17_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_17)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_17.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_17.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_17;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_17;
         }
     }
 
@@ -174,14 +174,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_18_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_18)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_18.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_18.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -190,14 +190,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_18_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_18)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_18.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_18.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_18;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_18;
         }
     }
 
@@ -208,14 +208,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_20_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_20)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_20.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_20.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -224,14 +224,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_20_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_20)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_20.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_20.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_20;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_20;
         }
     }
 
@@ -242,14 +242,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_23_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_23)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_23.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_23.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -258,14 +258,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_23_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_23)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_23.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_23.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_23;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_23;
         }
     }
 
@@ -276,14 +276,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_25_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_25)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_25.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_25.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -292,14 +292,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_25_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_25)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_25.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_25.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_25;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_25;
         }
     }
 
@@ -309,14 +309,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_30_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_30)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_30.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_30.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -325,14 +325,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_30_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_30)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_30.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_30.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_30;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_30;
         }
     }
 
@@ -342,14 +342,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.AudioClip property_IntroCar_Detox_ScriptEditor_Parameter_IntroCar_33_Get_Refresh()
     {
-        LoadSFX_Component getComponent_0 = null; 
+        LoadSFX_Component component = null; 
         if (null != this.property_IntroCar_Detox_ScriptEditor_Parameter_Instance_33)
         {
-            getComponent_0 = (LoadSFX_Component)this.property_IntroCar_Detox_ScriptEditor_Parameter_Instance_33.GetComponent("LoadSFX_Component");
+            component = (LoadSFX_Component)this.property_IntroCar_Detox_ScriptEditor_Parameter_Instance_33.GetComponent("LoadSFX_Component");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.IntroCar;
+            return component.IntroCar;
         }
         // A missing object or component yields a null clip, so whatever plays it must check for
         // null first.
@@ -361,16 +361,16 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_IntroCar_Detox_ScriptEditor_Parameter_IntroCar_33_Set_Refresh()
     {
-        LoadSFX_Component getComponent_0 = null; 
+        LoadSFX_Component component = null; 
         if (null != this.property_IntroCar_Detox_ScriptEditor_Parameter_Instance_33)
         {
-            getComponent_0 = (LoadSFX_Component)this.property_IntroCar_Detox_ScriptEditor_Parameter_Instance_33.GetComponent("LoadSFX_Component");
+            component = (LoadSFX_Component)this.property_IntroCar_Detox_ScriptEditor_Parameter_Instance_33.GetComponent("LoadSFX_Component");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
             // AudioClip is a reference type, so the component ends up holding the same clip object
             // as the backing field, not a copy. A null field clears the component's clip.
-            getComponent_0.IntroCar = property_IntroCar_Detox_ScriptEditor_Parameter_IntroCar_33;
+            component.IntroCar = property_IntroCar_Detox_ScriptEditor_Parameter_IntroCar_33;
         }
     }
 
@@ -380,14 +380,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_34_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_34)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_34.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_34.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -396,14 +396,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_34_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_34)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_34.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_34.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_34;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_34;
         }
     }
 
@@ -415,14 +415,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.AudioClip property_DoorOpen_Detox_ScriptEditor_Parameter_DoorOpen_36_Get_Refresh()
     {
-        LoadSFX_Component getComponent_0 = null; 
+        LoadSFX_Component component = null; 
         if (null != this.property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_36)
         {
-            getComponent_0 = (LoadSFX_Component)this.property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_36.GetComponent("LoadSFX_Component");
+            component = (LoadSFX_Component)this.property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_36.GetComponent("LoadSFX_Component");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.DoorOpen;
+            return component.DoorOpen;
         }
         return default(UnityEngine.AudioClip);
     }
@@ -432,14 +432,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_DoorOpen_Detox_ScriptEditor_Parameter_DoorOpen_36_Set_Refresh()
     {
-        LoadSFX_Component getComponent_0 = null; 
+        LoadSFX_Component component = null; 
         if (null != this.property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_36)
         {
-            getComponent_0 = (LoadSFX_Component)this.property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_36.GetComponent("LoadSFX_Component");
+            component = (LoadSFX_Component)this.property_DoorOpen_Detox_ScriptEditor_Parameter_Instance_36.GetComponent("LoadSFX_Component");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.DoorOpen = property_DoorOpen_Detox_ScriptEditor_Parameter_DoorOpen_36;
+            component.DoorOpen = property_DoorOpen_Detox_ScriptEditor_Parameter_DoorOpen_36;
         }
     }
 
@@ -450,14 +450,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.AudioClip property_DoorClose_Detox_ScriptEditor_Parameter_DoorClose_40_Get_Refresh()
     {
-        LoadSFX_Component getComponent_0 = null; 
+        LoadSFX_Component component = null; 
         if (null != this.property_DoorClose_Detox_ScriptEditor_Parameter_Instance_40)
         {
-            getComponent_0 = (LoadSFX_Component)this.property_DoorClose_Detox_ScriptEditor_Parameter_Instance_40.GetComponent("LoadSFX_Component");
+            component = (LoadSFX_Component)this.property_DoorClose_Detox_ScriptEditor_Parameter_Instance_40.GetComponent("LoadSFX_Component");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.DoorClose;
+            return component.DoorClose;
         }
         return default(UnityEngine.AudioClip);
     }
@@ -467,14 +467,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_DoorClose_Detox_ScriptEditor_Parameter_DoorClose_40_Set_Refresh()
     {
-        LoadSFX_Component getComponent_0 = null; 
+        LoadSFX_Component component = null; 
         if (null != this.property_DoorClose_Detox_ScriptEditor_Parameter_Instance_40)
         {
-            getComponent_0 = (LoadSFX_Component)this.property_DoorClose_Detox_ScriptEditor_Parameter_Instance_40.GetComponent("LoadSFX_Component");
+            component = (LoadSFX_Component)this.property_DoorClose_Detox_ScriptEditor_Parameter_Instance_40.GetComponent("LoadSFX_Component");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.DoorClose = property_DoorClose_Detox_ScriptEditor_Parameter_DoorClose_40;
+            component.DoorClose = property_DoorClose_Detox_ScriptEditor_Parameter_DoorClose_40;
         }
     }
 
@@ -485,14 +485,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_43_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_43)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_43.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_43.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -501,14 +501,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_43_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_43)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_43.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_43.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_43;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_43;
         }
     }
 
@@ -519,14 +519,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_46_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_46)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_46.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_46.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -535,14 +535,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_46_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_46)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_46.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_46.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_46;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_46;
         }
     }
 
@@ -553,14 +553,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_47_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_47)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_47.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_47.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -569,14 +569,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_47_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_47)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_47.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_47.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_47;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_47;
         }
     }
 
@@ -586,14 +586,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_48_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_48)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_48.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_48.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -602,14 +602,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_48_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_48)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_48.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_48.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_48;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_48;
         }
     }
 
@@ -620,14 +620,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private float property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_49_Get_Refresh()
     {
-        IntroScripting_Component getComponent_0 = null; 
+        IntroScripting_Component component = null; 
         if (null != this.property_TimeUp_Detox_ScriptEditor_Parameter_Instance_49)
         {
-            getComponent_0 = (IntroScripting_Component)this.property_TimeUp_Detox_ScriptEditor_Parameter_Instance_49.GetComponent("IntroScripting_Component");
+            component = (IntroScripting_Component)this.property_TimeUp_Detox_ScriptEditor_Parameter_Instance_49.GetComponent("IntroScripting_Component");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.TimeUp;
+            return component.TimeUp;
         }
         // 0f stands in when the object or component is missing, so a caller cannot tell a missing
         // timer from one that reads zero.
@@ -639,16 +639,16 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_49_Set_Refresh()
     {
-        IntroScripting_Component getComponent_0 = null; 
+        IntroScripting_Component component = null; 
         if (null != this.property_TimeUp_Detox_ScriptEditor_Parameter_Instance_49)
         {
-            getComponent_0 = (IntroScripting_Component)this.property_TimeUp_Detox_ScriptEditor_Parameter_Instance_49.GetComponent("IntroScripting_Component");
+            component = (IntroScripting_Component)this.property_TimeUp_Detox_ScriptEditor_Parameter_Instance_49.GetComponent("IntroScripting_Component");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
             // Whatever float the backing field holds is written as is; no range check is applied
             // here, so zero or negative values reach the component unchanged.
-            getComponent_0.TimeUp = property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_49;
+            component.TimeUp = property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_49;
         }
     }
 
@@ -661,17 +661,17 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_66_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_66)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_66.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_66.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
             // Unity derives eulerAngles from the stored rotation, so each angle comes back in the
             // 0 to 360 range. A value written as (0, -90, 0) reads back as (0, 270, 0), so a
             // caller comparing against what it wrote must allow for that wrap.
-            return getComponent_0.eulerAngles;
+            return component.eulerAngles;
         }
         return default(UnityEngine.Vector3);
     }
@@ -681,17 +681,17 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_66_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_66)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_66.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_66.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
             // This replaces the whole world rotation, in degrees, with all three axes of the
             // backing field. A field left at its default turns the object to (0, 0, 0), not
             // "unchanged".
-            getComponent_0.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_66;
+            component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_66;
         }
     }
 
@@ -703,14 +703,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_68_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_68)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_68.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_68.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.eulerAngles;
+            return component.eulerAngles;
         }
         return default(UnityEngine.Vector3);
     }
@@ -720,14 +720,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_68_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_68)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_68.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_68.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_68;
+            component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_68;
         }
     }
 
@@ -738,14 +738,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_70_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_70)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_70.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_70.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.eulerAngles;
+            return component.eulerAngles;
         }
         return default(UnityEngine.Vector3);
     }
@@ -755,14 +755,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_70_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_70)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_70.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_70.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_70;
+            component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_70;
         }
     }
 
@@ -774,14 +774,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_71_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_71)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_71.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_71.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.eulerAngles;
+            return component.eulerAngles;
         }
         return default(UnityEngine.Vector3);
     }
@@ -791,14 +791,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_71_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_71)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_71.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_71.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_71;
+            component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_71;
         }
     }
 
@@ -810,14 +810,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_72_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_72)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_72.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_72.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.eulerAngles;
+            return component.eulerAngles;
         }
         return default(UnityEngine.Vector3);
     }
@@ -827,14 +827,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_72_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_72)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_72.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_72.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_72;
+            component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_72;
         }
     }
 
@@ -846,14 +846,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_73_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_73)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_73.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_73.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.eulerAngles;
+            return component.eulerAngles;
         }
         return default(UnityEngine.Vector3);
     }
@@ -863,14 +863,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_73_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_73)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_73.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_eulerAngles_Detox_ScriptEditor_Parameter_Instance_73.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_73;
+            component.eulerAngles = property_eulerAngles_Detox_ScriptEditor_Parameter_eulerAngles_73;
         }
     }
 
@@ -882,14 +882,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_75_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_75)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_75.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_75.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -898,14 +898,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_75_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_75)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_75.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_75.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_75;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_75;
         }
     }
 
@@ -916,14 +916,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_76_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_76)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_76.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_76.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }
@@ -932,14 +932,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_76_Set_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_76)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_76.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_76.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            getComponent_0.position = property_position_Detox_ScriptEditor_Parameter_position_76;
+            component.position = property_position_Detox_ScriptEditor_Parameter_position_76;
         }
     }
 
@@ -950,14 +950,14 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_78_Get_Refresh()
     {
-        UnityEngine.Transform getComponent_0 = null; 
+        UnityEngine.Transform component = null; 
         if (null != this.property_position_Detox_ScriptEditor_Parameter_Instance_78)
         {
-            getComponent_0 = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_78.GetComponent("Transform");
+            component = (UnityEngine.Transform)this.property_position_Detox_ScriptEditor_Parameter_Instance_78.GetComponent("Transform");
         }
-        if (null != getComponent_0)
+        if (null != component)
         {
-            return getComponent_0.position;
+            return component.position;
         }
         return default(UnityEngine.Vector3);
     }

@@ -11,20 +11,20 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_78_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         // The null test uses Unity's overloaded equality, so an instance that has been destroyed
         // also counts as null and the write is skipped without any error.
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_78)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_78.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_78.GetComponent<Transform>();
         }
 
         // GetComponent<Transform> on a live object always yields its Transform, so this check only
         // fails when the instance itself was missing. The object's position is then left
         // unchanged.
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_78;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_78;
         }
 
     }
@@ -36,15 +36,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_88_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_88)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.position;
+            return component.position;
         }
 
         return new Vector3();
@@ -56,30 +56,30 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_position_Detox_ScriptEditor_Parameter_position_88_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_88)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_88.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_88;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_88;
         }
 
     }
 
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_90_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_90)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.position;
+            return component.position;
         }
 
         return new Vector3();
@@ -87,30 +87,30 @@ public partial class PlayIntroScenes : uScriptLogic
 
     private void property_position_Detox_ScriptEditor_Parameter_position_90_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_90)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_90;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_90;
         }
 
     }
 
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_91_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_91)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.position;
+            return component.position;
         }
 
         return new Vector3();
@@ -118,30 +118,30 @@ public partial class PlayIntroScenes : uScriptLogic
 
     private void property_position_Detox_ScriptEditor_Parameter_position_91_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_91)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_91;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_91;
         }
 
     }
 
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_94_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_94)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.position;
+            return component.position;
         }
 
         return new Vector3();
@@ -149,30 +149,30 @@ public partial class PlayIntroScenes : uScriptLogic
 
     private void property_position_Detox_ScriptEditor_Parameter_position_94_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_94)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_94.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_94;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_94;
         }
 
     }
 
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_95_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_95)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_95.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_95.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.position;
+            return component.position;
         }
 
         return new Vector3();
@@ -180,30 +180,30 @@ public partial class PlayIntroScenes : uScriptLogic
 
     private void property_position_Detox_ScriptEditor_Parameter_position_95_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_95)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_95.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_95.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_95;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_95;
         }
 
     }
 
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_96_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_96)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_96.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_96.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.position;
+            return component.position;
         }
 
         return new Vector3();
@@ -211,30 +211,30 @@ public partial class PlayIntroScenes : uScriptLogic
 
     private void property_position_Detox_ScriptEditor_Parameter_position_96_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_96)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_96.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_96.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_96;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_96;
         }
 
     }
 
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_97_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_97)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.position;
+            return component.position;
         }
 
         return new Vector3();
@@ -242,30 +242,30 @@ public partial class PlayIntroScenes : uScriptLogic
 
     private void property_position_Detox_ScriptEditor_Parameter_position_97_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_97)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_97.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_97;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_97;
         }
 
     }
 
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_101_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_101)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.position;
+            return component.position;
         }
 
         return new Vector3();
@@ -273,15 +273,15 @@ public partial class PlayIntroScenes : uScriptLogic
 
     private void property_position_Detox_ScriptEditor_Parameter_position_101_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_101)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_101.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_101;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_101;
         }
 
     }
@@ -292,15 +292,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private float property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_112_Get_Refresh()
     {
-        IntroScripting_Component objectT = null;
+        IntroScripting_Component component = null;
         if (null != property_TimeUp_Detox_ScriptEditor_Parameter_Instance_112)
         {
-            objectT = property_TimeUp_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<IntroScripting_Component>();
+            component = property_TimeUp_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<IntroScripting_Component>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.TimeUp;
+            return component.TimeUp;
         }
 
         return default(float);
@@ -312,30 +312,30 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_112_Set_Refresh()
     {
-        IntroScripting_Component objectT = null;
+        IntroScripting_Component component = null;
         if (null != property_TimeUp_Detox_ScriptEditor_Parameter_Instance_112)
         {
-            objectT = property_TimeUp_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<IntroScripting_Component>();
+            component = property_TimeUp_Detox_ScriptEditor_Parameter_Instance_112.GetComponent<IntroScripting_Component>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.TimeUp = this.property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_112;
+            component.TimeUp = this.property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_112;
         }
 
     }
 
     private float property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_118_Get_Refresh()
     {
-        IntroScripting_Component objectT = null;
+        IntroScripting_Component component = null;
         if (null != property_TimeUp_Detox_ScriptEditor_Parameter_Instance_118)
         {
-            objectT = property_TimeUp_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<IntroScripting_Component>();
+            component = property_TimeUp_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<IntroScripting_Component>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.TimeUp;
+            return component.TimeUp;
         }
 
         return default(float);
@@ -343,30 +343,30 @@ public partial class PlayIntroScenes : uScriptLogic
 
     private void property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_118_Set_Refresh()
     {
-        IntroScripting_Component objectT = null;
+        IntroScripting_Component component = null;
         if (null != property_TimeUp_Detox_ScriptEditor_Parameter_Instance_118)
         {
-            objectT = property_TimeUp_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<IntroScripting_Component>();
+            component = property_TimeUp_Detox_ScriptEditor_Parameter_Instance_118.GetComponent<IntroScripting_Component>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.TimeUp = this.property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_118;
+            component.TimeUp = this.property_TimeUp_Detox_ScriptEditor_Parameter_TimeUp_118;
         }
 
     }
 
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_121_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_121)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.position;
+            return component.position;
         }
 
         return new Vector3();
@@ -374,15 +374,15 @@ public partial class PlayIntroScenes : uScriptLogic
 
     private void property_position_Detox_ScriptEditor_Parameter_position_121_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != property_position_Detox_ScriptEditor_Parameter_Instance_121)
         {
-            objectT = property_position_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<Transform>();
+            component = property_position_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.position = this.property_position_Detox_ScriptEditor_Parameter_position_121;
+            component.position = this.property_position_Detox_ScriptEditor_Parameter_position_121;
         }
 
     }
@@ -394,15 +394,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_135_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != DanLuggage)
         {
-            objectT = DanLuggage.GetComponent<Transform>();
+            component = DanLuggage.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.localPosition;
+            return component.localPosition;
         }
 
         return new Vector3();
@@ -414,15 +414,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_135_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != DanLuggage)
         {
-            objectT = DanLuggage.GetComponent<Transform>();
+            component = DanLuggage.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_135;
+            component.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_135;
         }
 
     }
@@ -433,15 +433,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private Vector3 property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_136_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != DanLuggage)
         {
-            objectT = DanLuggage.GetComponent<Transform>();
+            component = DanLuggage.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.localEulerAngles;
+            return component.localEulerAngles;
         }
 
         return new Vector3();
@@ -454,15 +454,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_136_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != DanLuggage)
         {
-            objectT = DanLuggage.GetComponent<Transform>();
+            component = DanLuggage.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.localEulerAngles = this.property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_136;
+            component.localEulerAngles = this.property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_136;
         }
 
     }
@@ -473,15 +473,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private Vector3 property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_144_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != AldeniaLuggage)
         {
-            objectT = AldeniaLuggage.GetComponent<Transform>();
+            component = AldeniaLuggage.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.localEulerAngles;
+            return component.localEulerAngles;
         }
 
         return new Vector3();
@@ -493,15 +493,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_144_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != AldeniaLuggage)
         {
-            objectT = AldeniaLuggage.GetComponent<Transform>();
+            component = AldeniaLuggage.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.localEulerAngles = this.property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_144;
+            component.localEulerAngles = this.property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_144;
         }
 
     }
@@ -512,15 +512,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_147_Get_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != AldeniaLuggage)
         {
-            objectT = AldeniaLuggage.GetComponent<Transform>();
+            component = AldeniaLuggage.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            return objectT.localPosition;
+            return component.localPosition;
         }
 
         return new Vector3();
@@ -532,15 +532,15 @@ public partial class PlayIntroScenes : uScriptLogic
     /// </summary>
     private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_147_Set_Refresh()
     {
-        Transform objectT = null;
+        Transform component = null;
         if (null != AldeniaLuggage)
         {
-            objectT = AldeniaLuggage.GetComponent<Transform>();
+            component = AldeniaLuggage.GetComponent<Transform>();
         }
 
-        if (null != objectT)
+        if (null != component)
         {
-            objectT.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_147;
+            component.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_147;
         }
 
     }

@@ -211,20 +211,20 @@ public partial class PlayIntroScenes : uScriptLogic
          {
             // An existing uScript_CustomEventInt component is reused, so objects that already
             // carry one do not get a duplicate.
-            uScript_CustomEventInt eventHookComponent_uScript_CustomEventInt_2882142 = owner_Connection_155.GetComponent<uScript_CustomEventInt>();
-            if ( null == eventHookComponent_uScript_CustomEventInt_2882142 )
+            uScript_CustomEventInt component = owner_Connection_155.GetComponent<uScript_CustomEventInt>();
+            if ( null == component )
             {
                // The component is added only when none was found, which makes attaching the
                // listener possible on any linked object.
-               eventHookComponent_uScript_CustomEventInt_2882142 = owner_Connection_155.AddComponent<uScript_CustomEventInt>();
+               component = owner_Connection_155.AddComponent<uScript_CustomEventInt>();
             }
             // Checked again because AddComponent can still return null, and subscribing through a
             // null reference would throw.
-            if ( null != eventHookComponent_uScript_CustomEventInt_2882142 )
+            if ( null != component )
             {
                // The handler is subscribed and never removed in this method. Any unhooking has to
                // be matched to this one subscription.
-               eventHookComponent_uScript_CustomEventInt_2882142.OnCustomEventInt += new uScript_CustomEventInt.uScriptEventHandler( Instance_OnCustomEventInt_2 );
+               component.OnCustomEventInt += new uScript_CustomEventInt.uScriptEventHandler( Instance_OnCustomEventInt_2 );
             }
          }
       }

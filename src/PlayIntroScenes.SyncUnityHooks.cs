@@ -741,18 +741,18 @@ public partial class PlayIntroScenes : uScriptLogic
          {
             // The custom int event component is reused if the owner already has one, and added if
             // not, so the owner ends up with one invoker that this graph listens to.
-            uScript_CustomEventInt tmpEventInvoker = owner_Connection_155.GetComponent<uScript_CustomEventInt>();
+            uScript_CustomEventInt component = owner_Connection_155.GetComponent<uScript_CustomEventInt>();
 
-            if ( null == tmpEventInvoker) 
+            if ( null == component) 
             {
-               tmpEventInvoker = owner_Connection_155.AddComponent<uScript_CustomEventInt>();
+               component = owner_Connection_155.AddComponent<uScript_CustomEventInt>();
             }
             // This null check guards the case where AddComponent did not produce a component.
-            if ( null != tmpEventInvoker) 
+            if ( null != component) 
             {
                // Each pass through this branch adds one more subscription. C# delegates do not
                // remove duplicates, so the handler runs once for every subscription it holds.
-               tmpEventInvoker.OnCustomEventInt += new uScript_CustomEventInt.uScriptEventHandler(Instance_OnCustomEventInt_2);
+               component.OnCustomEventInt += new uScript_CustomEventInt.uScriptEventHandler(Instance_OnCustomEventInt_2);
             }
          }
       }
