@@ -10,19 +10,19 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private void property_VolVoice_Detox_ScriptEditor_Parameter_VolVoice_104_Set_Refresh()
     {
-        AudioMaster_Component target_11 = default(AudioMaster_Component);
+        AudioMaster_Component component = default(AudioMaster_Component);
         // The Instance field is a GameObject compared with Unity's overloaded operator. An object
         // destroyed after it was assigned also counts as null here, so GetComponent is never
         // called on it.
         if ( property_VolVoice_Detox_ScriptEditor_Parameter_Instance_104 != null )
         {
-            target_11 = property_VolVoice_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<AudioMaster_Component>();
+            component = property_VolVoice_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<AudioMaster_Component>();
         }
         // If the object has no AudioMaster_Component, the write is dropped with no log or error,
         // and the graph carries on as if the volume had been set.
-        if ( null != target_11 )
+        if ( null != component )
         {
-            target_11.VolVoice = property_VolVoice_Detox_ScriptEditor_Parameter_VolVoice_104;
+            component.VolVoice = property_VolVoice_Detox_ScriptEditor_Parameter_VolVoice_104;
         }
     }
     /// <summary>
@@ -31,27 +31,27 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private bool property_DioSubs_Detox_ScriptEditor_Parameter_DioSubs_107_Get_Refresh()
     {
-        MainMenu_Component target_108 = default(MainMenu_Component);
+        MainMenu_Component component = default(MainMenu_Component);
         if ( property_DioSubs_Detox_ScriptEditor_Parameter_Instance_107 != null )
         {
-            target_108 = property_DioSubs_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<MainMenu_Component>();
+            component = property_DioSubs_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<MainMenu_Component>();
         }
-        if ( null != target_108 )
+        if ( null != component )
         {
-            return target_108.DioSubs;
+            return component.DioSubs;
         }
         return false;
     }
     private void property_DioSubs_Detox_ScriptEditor_Parameter_DioSubs_107_Set_Refresh()
     {
-        MainMenu_Component target_108 = default(MainMenu_Component);
+        MainMenu_Component component = default(MainMenu_Component);
         if ( property_DioSubs_Detox_ScriptEditor_Parameter_Instance_107 != null )
         {
-            target_108 = property_DioSubs_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<MainMenu_Component>();
+            component = property_DioSubs_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<MainMenu_Component>();
         }
-        if ( null != target_108 )
+        if ( null != component )
         {
-            target_108.DioSubs = property_DioSubs_Detox_ScriptEditor_Parameter_DioSubs_107;
+            component.DioSubs = property_DioSubs_Detox_ScriptEditor_Parameter_DioSubs_107;
         }
     }
     /// <summary>
@@ -60,27 +60,27 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_109_Get_Refresh()
     {
-        UILabel target_110 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_109 != null )
         {
-            target_110 = property_alpha_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<UILabel>();
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<UILabel>();
         }
-        if ( null != target_110 )
+        if ( null != component )
         {
-            return target_110.alpha;
+            return component.alpha;
         }
         return 0F;
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_109_Set_Refresh()
     {
-        UILabel target_110 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_109 != null )
         {
-            target_110 = property_alpha_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<UILabel>();
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_109.GetComponent<UILabel>();
         }
-        if ( null != target_110 )
+        if ( null != component )
         {
-            target_110.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_109;
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_109;
         }
     }
     /// <summary>
@@ -89,14 +89,14 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private string property_Subtitle_Detox_ScriptEditor_Parameter_Subtitle_112_Get_Refresh()
     {
-        Diorama_Component target_111 = default(Diorama_Component);
+        Diorama_Component component = default(Diorama_Component);
         if ( local_HumSub_UnityEngine_GameObject != null )
         {
-            target_111 = local_HumSub_UnityEngine_GameObject.GetComponent<Diorama_Component>();
+            component = local_HumSub_UnityEngine_GameObject.GetComponent<Diorama_Component>();
         }
-        if ( null != target_111 )
+        if ( null != component )
         {
-            return target_111.Subtitle;
+            return component.Subtitle;
         }
         // A missing object or component yields an empty string, not null, so callers can use the
         // result without a null check. An empty subtitle and a missing component look the same.
@@ -107,26 +107,26 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private void property_Subtitle_Detox_ScriptEditor_Parameter_Subtitle_112_Set_Refresh()
     {
-        Diorama_Component target_111 = default(Diorama_Component);
+        Diorama_Component component = default(Diorama_Component);
         if ( local_HumSub_UnityEngine_GameObject != null )
         {
-            target_111 = local_HumSub_UnityEngine_GameObject.GetComponent<Diorama_Component>();
+            component = local_HumSub_UnityEngine_GameObject.GetComponent<Diorama_Component>();
         }
-        if ( null != target_111 )
+        if ( null != component )
         {
-            target_111.Subtitle = property_Subtitle_Detox_ScriptEditor_Parameter_Subtitle_112;
+            component.Subtitle = property_Subtitle_Detox_ScriptEditor_Parameter_Subtitle_112;
         }
     }
     private string property_text_Detox_ScriptEditor_Parameter_text_113_Get_Refresh()
     {
-        UILabel target_114 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_113 != null )
         {
-            target_114 = property_text_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<UILabel>();
+            component = property_text_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<UILabel>();
         }
-        if ( null != target_114 )
+        if ( null != component )
         {
-            return target_114.text;
+            return component.text;
         }
         return string.Empty;
     }
@@ -136,39 +136,39 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private void property_text_Detox_ScriptEditor_Parameter_text_113_Set_Refresh()
     {
-        UILabel target_114 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_113 != null )
         {
-            target_114 = property_text_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<UILabel>();
+            component = property_text_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<UILabel>();
         }
-        if ( null != target_114 )
+        if ( null != component )
         {
-            target_114.text = property_text_Detox_ScriptEditor_Parameter_text_113;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_113;
         }
     }
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_115_Get_Refresh()
     {
-        UILabel target_116 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_115 != null )
         {
-            target_116 = property_alpha_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<UILabel>();
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<UILabel>();
         }
-        if ( null != target_116 )
+        if ( null != component )
         {
-            return target_116.alpha;
+            return component.alpha;
         }
         return 0F;
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_115_Set_Refresh()
     {
-        UILabel target_116 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_115 != null )
         {
-            target_116 = property_alpha_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<UILabel>();
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<UILabel>();
         }
-        if ( null != target_116 )
+        if ( null != component )
         {
-            target_116.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_115;
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_115;
         }
     }
     /// <summary>
@@ -177,14 +177,14 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private float property_SubFadeInTime_Detox_ScriptEditor_Parameter_SubFadeInTime_119_Get_Refresh()
     {
-        General_Component target_123 = default(General_Component);
+        General_Component component = default(General_Component);
         if ( property_SubFadeInTime_Detox_ScriptEditor_Parameter_Instance_119 != null )
         {
-            target_123 = property_SubFadeInTime_Detox_ScriptEditor_Parameter_Instance_119.GetComponent<General_Component>();
+            component = property_SubFadeInTime_Detox_ScriptEditor_Parameter_Instance_119.GetComponent<General_Component>();
         }
-        if ( null != target_123 )
+        if ( null != component )
         {
-            return target_123.SubFadeInTime;
+            return component.SubFadeInTime;
         }
         return 0F;
     }
@@ -195,139 +195,139 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private void property_SubFadeInTime_Detox_ScriptEditor_Parameter_SubFadeInTime_119_Set_Refresh()
     {
-        General_Component target_123 = default(General_Component);
+        General_Component component = default(General_Component);
         if ( property_SubFadeInTime_Detox_ScriptEditor_Parameter_Instance_119 != null )
         {
-            target_123 = property_SubFadeInTime_Detox_ScriptEditor_Parameter_Instance_119.GetComponent<General_Component>();
+            component = property_SubFadeInTime_Detox_ScriptEditor_Parameter_Instance_119.GetComponent<General_Component>();
         }
-        if ( null != target_123 )
+        if ( null != component )
         {
-            target_123.SubFadeInTime = property_SubFadeInTime_Detox_ScriptEditor_Parameter_SubFadeInTime_119;
+            component.SubFadeInTime = property_SubFadeInTime_Detox_ScriptEditor_Parameter_SubFadeInTime_119;
         }
     }
     private float property_SubFadeOutTime_Detox_ScriptEditor_Parameter_SubFadeOutTime_120_Get_Refresh()
     {
-        General_Component target_124 = default(General_Component);
+        General_Component component = default(General_Component);
         if ( property_SubFadeOutTime_Detox_ScriptEditor_Parameter_Instance_120 != null )
         {
-            target_124 = property_SubFadeOutTime_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<General_Component>();
+            component = property_SubFadeOutTime_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<General_Component>();
         }
-        if ( null != target_124 )
+        if ( null != component )
         {
-            return target_124.SubFadeOutTime;
+            return component.SubFadeOutTime;
         }
         return 0F;
     }
     private void property_SubFadeOutTime_Detox_ScriptEditor_Parameter_SubFadeOutTime_120_Set_Refresh()
     {
-        General_Component target_124 = default(General_Component);
+        General_Component component = default(General_Component);
         if ( property_SubFadeOutTime_Detox_ScriptEditor_Parameter_Instance_120 != null )
         {
-            target_124 = property_SubFadeOutTime_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<General_Component>();
+            component = property_SubFadeOutTime_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<General_Component>();
         }
-        if ( null != target_124 )
+        if ( null != component )
         {
-            target_124.SubFadeOutTime = property_SubFadeOutTime_Detox_ScriptEditor_Parameter_SubFadeOutTime_120;
+            component.SubFadeOutTime = property_SubFadeOutTime_Detox_ScriptEditor_Parameter_SubFadeOutTime_120;
         }
     }
     private float property_SubHoldTime_Detox_ScriptEditor_Parameter_SubHoldTime_121_Get_Refresh()
     {
-        General_Component target_122 = default(General_Component);
+        General_Component component = default(General_Component);
         if ( property_SubHoldTime_Detox_ScriptEditor_Parameter_Instance_121 != null )
         {
-            target_122 = property_SubHoldTime_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
+            component = property_SubHoldTime_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
         }
-        if ( null != target_122 )
+        if ( null != component )
         {
-            return target_122.SubHoldTime;
+            return component.SubHoldTime;
         }
         return 0F;
     }
     private void property_SubHoldTime_Detox_ScriptEditor_Parameter_SubHoldTime_121_Set_Refresh()
     {
-        General_Component target_122 = default(General_Component);
+        General_Component component = default(General_Component);
         if ( property_SubHoldTime_Detox_ScriptEditor_Parameter_Instance_121 != null )
         {
-            target_122 = property_SubHoldTime_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
+            component = property_SubHoldTime_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
         }
-        if ( null != target_122 )
+        if ( null != component )
         {
-            target_122.SubHoldTime = property_SubHoldTime_Detox_ScriptEditor_Parameter_SubHoldTime_121;
+            component.SubHoldTime = property_SubHoldTime_Detox_ScriptEditor_Parameter_SubHoldTime_121;
         }
     }
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_131_Get_Refresh()
     {
-        UILabel target_132 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_131 != null )
         {
-            target_132 = property_alpha_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<UILabel>();
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<UILabel>();
         }
-        if ( null != target_132 )
+        if ( null != component )
         {
-            return target_132.alpha;
+            return component.alpha;
         }
         return 0F;
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_131_Set_Refresh()
     {
-        UILabel target_132 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_131 != null )
         {
-            target_132 = property_alpha_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<UILabel>();
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<UILabel>();
         }
-        if ( null != target_132 )
+        if ( null != component )
         {
-            target_132.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_131;
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_131;
         }
     }
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_139_Get_Refresh()
     {
-        UILabel target_140 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_139 != null )
         {
-            target_140 = property_alpha_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<UILabel>();
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<UILabel>();
         }
-        if ( null != target_140 )
+        if ( null != component )
         {
-            return target_140.alpha;
+            return component.alpha;
         }
         return 0F;
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_139_Set_Refresh()
     {
-        UILabel target_140 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_alpha_Detox_ScriptEditor_Parameter_Instance_139 != null )
         {
-            target_140 = property_alpha_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<UILabel>();
+            component = property_alpha_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<UILabel>();
         }
-        if ( null != target_140 )
+        if ( null != component )
         {
-            target_140.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_139;
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_139;
         }
     }
     private string property_text_Detox_ScriptEditor_Parameter_text_146_Get_Refresh()
     {
-        UILabel target_147 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_146 != null )
         {
-            target_147 = property_text_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<UILabel>();
+            component = property_text_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<UILabel>();
         }
-        if ( null != target_147 )
+        if ( null != component )
         {
-            return target_147.text;
+            return component.text;
         }
         return string.Empty;
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_146_Set_Refresh()
     {
-        UILabel target_147 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( property_text_Detox_ScriptEditor_Parameter_Instance_146 != null )
         {
-            target_147 = property_text_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<UILabel>();
+            component = property_text_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<UILabel>();
         }
-        if ( null != target_147 )
+        if ( null != component )
         {
-            target_147.text = property_text_Detox_ScriptEditor_Parameter_text_146;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_146;
         }
     }
     /// <summary>
@@ -335,27 +335,27 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private string property_text_Detox_ScriptEditor_Parameter_text_153_Get_Refresh()
     {
-        UILabel target_154 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( local_64_UnityEngine_GameObject != null )
         {
-            target_154 = local_64_UnityEngine_GameObject.GetComponent<UILabel>();
+            component = local_64_UnityEngine_GameObject.GetComponent<UILabel>();
         }
-        if ( null != target_154 )
+        if ( null != component )
         {
-            return target_154.text;
+            return component.text;
         }
         return string.Empty;
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_153_Set_Refresh()
     {
-        UILabel target_154 = default(UILabel);
+        UILabel component = default(UILabel);
         if ( local_64_UnityEngine_GameObject != null )
         {
-            target_154 = local_64_UnityEngine_GameObject.GetComponent<UILabel>();
+            component = local_64_UnityEngine_GameObject.GetComponent<UILabel>();
         }
-        if ( null != target_154 )
+        if ( null != component )
         {
-            target_154.text = property_text_Detox_ScriptEditor_Parameter_text_153;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_153;
         }
     }
     /// <summary>
@@ -365,27 +365,27 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private string property_VOPath_Detox_ScriptEditor_Parameter_VOPath_157_Get_Refresh()
     {
-        Diorama_Component target_156 = default(Diorama_Component);
+        Diorama_Component component = default(Diorama_Component);
         if ( local_Human_UnityEngine_GameObject != null )
         {
-            target_156 = local_Human_UnityEngine_GameObject.GetComponent<Diorama_Component>();
+            component = local_Human_UnityEngine_GameObject.GetComponent<Diorama_Component>();
         }
-        if ( null != target_156 )
+        if ( null != component )
         {
-            return target_156.VOPath;
+            return component.VOPath;
         }
         return string.Empty;
     }
     private void property_VOPath_Detox_ScriptEditor_Parameter_VOPath_157_Set_Refresh()
     {
-        Diorama_Component target_156 = default(Diorama_Component);
+        Diorama_Component component = default(Diorama_Component);
         if ( local_Human_UnityEngine_GameObject != null )
         {
-            target_156 = local_Human_UnityEngine_GameObject.GetComponent<Diorama_Component>();
+            component = local_Human_UnityEngine_GameObject.GetComponent<Diorama_Component>();
         }
-        if ( null != target_156 )
+        if ( null != component )
         {
-            target_156.VOPath = property_VOPath_Detox_ScriptEditor_Parameter_VOPath_157;
+            component.VOPath = property_VOPath_Detox_ScriptEditor_Parameter_VOPath_157;
         }
     }
     /// <summary>
@@ -395,14 +395,14 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private UnityEngine.AudioClip property_clip_Detox_ScriptEditor_Parameter_clip_158_Get_Refresh()
     {
-        AudioSource target_159 = default(AudioSource);
+        AudioSource component = default(AudioSource);
         if ( local_101_UnityEngine_GameObject != null )
         {
-            target_159 = local_101_UnityEngine_GameObject.GetComponent<AudioSource>();
+            component = local_101_UnityEngine_GameObject.GetComponent<AudioSource>();
         }
-        if ( null != target_159 )
+        if ( null != component )
         {
-            return target_159.clip;
+            return component.clip;
         }
         return null;
     }
@@ -411,14 +411,14 @@ public partial class ReadThoughts : uScriptLogic
     /// </summary>
     private void property_clip_Detox_ScriptEditor_Parameter_clip_158_Set_Refresh()
     {
-        AudioSource target_159 = default(AudioSource);
+        AudioSource component = default(AudioSource);
         if ( local_101_UnityEngine_GameObject != null )
         {
-            target_159 = local_101_UnityEngine_GameObject.GetComponent<AudioSource>();
+            component = local_101_UnityEngine_GameObject.GetComponent<AudioSource>();
         }
-        if ( null != target_159 )
+        if ( null != component )
         {
-            target_159.clip = property_clip_Detox_ScriptEditor_Parameter_clip_158;
+            component.clip = property_clip_Detox_ScriptEditor_Parameter_clip_158;
         }
     }
 }

@@ -35,18 +35,18 @@ private System.String local_Text_System_String = string.Empty;
 	/// </summary>
 	private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_4_Get_Refresh()
 	{
-		HumanChapterData_Component comp0 = null;
+		HumanChapterData_Component component = null;
 		// UnityEngine.Object overloads !=, so a human that has been destroyed but is still
 		// referenced counts as null here and is treated as missing.
 		if (local_Human_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+			component = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
 		}
 		
 		// A missing component falls through to an empty array instead of throwing.
-		if (null != comp0) 
+		if (null != component) 
 		{
-			return new System.Collections.Generic.List<string>(comp0.StatusThoughts).ToArray();
+			return new System.Collections.Generic.List<string>(component.StatusThoughts).ToArray();
 		}
 		
 		return new System.Collections.Generic.List<string>().ToArray();
@@ -62,17 +62,17 @@ private System.String local_Text_System_String = string.Empty;
 	private void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_4_Set_Refresh()
 	{
 	
-		HumanChapterData_Component comp0 = null;
+		HumanChapterData_Component component = null;
 		if (local_Human_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+			component = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
 		}
 		
 		// The component's array is only replaced when the component exists. Otherwise the
 		// component keeps its old array.
-		if (null != comp0) 
+		if (null != component) 
 		{
-			comp0.StatusThoughts = new System.Collections.Generic.List<string>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_4).ToArray();
+			component.StatusThoughts = new System.Collections.Generic.List<string>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_4).ToArray();
 		}
 	}
 	
@@ -82,15 +82,15 @@ private System.String local_Text_System_String = string.Empty;
 	/// </summary>
 	private UnityEngine.GameObject property_Thought_Detox_ScriptEditor_Parameter_Thought_7_Get_Refresh()
 	{
-		HumanChapterData_Component comp0 = null;
+		HumanChapterData_Component component = null;
 		if (local_Human_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+			component = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
 		}
 		
-		if (null != comp0) 
+		if (null != component) 
 		{
-			return comp0.Thought;
+			return component.Thought;
 		}
 		
 		return null;
@@ -104,15 +104,15 @@ private System.String local_Text_System_String = string.Empty;
 	private void property_Thought_Detox_ScriptEditor_Parameter_Thought_7_Set_Refresh()
 	{
 	
-		HumanChapterData_Component comp0 = null;
+		HumanChapterData_Component component = null;
 		if (local_Human_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+			component = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
 		}
 		
-		if (null != comp0) 
+		if (null != component) 
 		{
-			comp0.Thought = property_Thought_Detox_ScriptEditor_Parameter_Thought_7;
+			component.Thought = property_Thought_Detox_ScriptEditor_Parameter_Thought_7;
 		}
 	}
 	
@@ -122,15 +122,15 @@ private System.String local_Text_System_String = string.Empty;
 	/// </summary>
 	private bool property_InUse_Detox_ScriptEditor_Parameter_InUse_11_Get_Refresh()
 	{
-		ThoughtText_Component comp0 = null;
+		ThoughtText_Component component = null;
 		if (local_Thought_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Thought_UnityEngine_GameObject.GetComponent<ThoughtText_Component>();
+			component = local_Thought_UnityEngine_GameObject.GetComponent<ThoughtText_Component>();
 		}
 		
-		if (null != comp0) 
+		if (null != component) 
 		{
-			return comp0.InUse;
+			return component.InUse;
 		}
 		
 		return false;
@@ -145,17 +145,17 @@ private System.String local_Text_System_String = string.Empty;
 	private void property_InUse_Detox_ScriptEditor_Parameter_InUse_11_Set_Refresh()
 	{
 	
-		ThoughtText_Component comp0 = null;
+		ThoughtText_Component component = null;
 		if (local_Thought_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Thought_UnityEngine_GameObject.GetComponent<ThoughtText_Component>();
+			component = local_Thought_UnityEngine_GameObject.GetComponent<ThoughtText_Component>();
 		}
 		
 		// The flag is only written when the thought has a ThoughtText_Component. Otherwise the
 		// thought's own InUse is left unchanged.
-		if (null != comp0) 
+		if (null != component) 
 		{
-			comp0.InUse = property_InUse_Detox_ScriptEditor_Parameter_InUse_11;
+			component.InUse = property_InUse_Detox_ScriptEditor_Parameter_InUse_11;
 		}
 	}
 	
@@ -192,15 +192,15 @@ private System.String local_Text_System_String = string.Empty;
 	/// </summary>
 	private string property_Clue_Detox_ScriptEditor_Parameter_Clue_15_Get_Refresh()
 	{
-		HumanChapterData_Component comp0 = null;
+		HumanChapterData_Component component = null;
 		if (local_Human_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+			component = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
 		}
 		
-		if (null != comp0) 
+		if (null != component) 
 		{
-			return comp0.Clue;
+			return component.Clue;
 		}
 		
 		// An empty clue and a missing component both give the same empty string here.
@@ -211,15 +211,15 @@ private System.String local_Text_System_String = string.Empty;
 	private void property_Clue_Detox_ScriptEditor_Parameter_Clue_15_Set_Refresh()
 	{
 	
-		HumanChapterData_Component comp0 = null;
+		HumanChapterData_Component component = null;
 		if (local_Human_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
+			component = local_Human_UnityEngine_GameObject.GetComponent<HumanChapterData_Component>();
 		}
 		
-		if (null != comp0) 
+		if (null != component) 
 		{
-			comp0.Clue = property_Clue_Detox_ScriptEditor_Parameter_Clue_15;
+			component.Clue = property_Clue_Detox_ScriptEditor_Parameter_Clue_15;
 		}
 	}
 	
@@ -229,15 +229,15 @@ private System.String local_Text_System_String = string.Empty;
 	/// </summary>
 	private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_23_Get_Refresh()
 	{
-		HumanAI_Component comp0 = null;
+		HumanAI_Component component = null;
 		if (local_Human_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Human_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+			component = local_Human_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
 		}
 		
-		if (null != comp0) 
+		if (null != component) 
 		{
-			return comp0.Investigating;
+			return component.Investigating;
 		}
 		
 		return false;
@@ -251,15 +251,15 @@ private System.String local_Text_System_String = string.Empty;
 	private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_23_Set_Refresh()
 	{
 	
-		HumanAI_Component comp0 = null;
+		HumanAI_Component component = null;
 		if (local_Human_UnityEngine_GameObject != null)
 		{
-			comp0 = local_Human_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+			component = local_Human_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
 		}
 		
-		if (null != comp0) 
+		if (null != component) 
 		{
-			comp0.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_23;
+			component.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_23;
 		}
 	}
 	
