@@ -219,18 +219,18 @@ public partial class Narrative : uScriptLogic
             {
                 // The signal source lives on the master object itself, not on this graph's own
                 // object.
-                uScript_ReceiveSignal REventSource = event_UnityEngine_GameObject_Instance_445.GetComponent<uScript_ReceiveSignal>();
+                uScript_ReceiveSignal component = event_UnityEngine_GameObject_Instance_445.GetComponent<uScript_ReceiveSignal>();
                 // If the master has no receiver yet, one is added so the signal hook always has a
                 // source to attach to. As a result, a master object can gain this component as a
                 // side effect of syncing.
-                if(null == REventSource) { REventSource = event_UnityEngine_GameObject_Instance_445.AddComponent<uScript_ReceiveSignal>(); }
+                if(null == component) { component = event_UnityEngine_GameObject_Instance_445.AddComponent<uScript_ReceiveSignal>(); }
                 // This is kept as a guard after AddComponent, so the subscription below runs only
                 // when a component is actually present.
-                if (null != REventSource)
+                if (null != component)
                 {
                     // The handler is attached with +=, so every pass through this branch adds one
                     // more subscription to the receiver.
-                    REventSource.OnReceiveSignal += Instance_OnReceiveSignal_445;
+                    component.OnReceiveSignal += Instance_OnReceiveSignal_445;
                 }
             }
         }

@@ -679,10 +679,10 @@ public partial class Reading : uScriptLogic
    /// </summary>
    private void Relay_Play_339 ()
    {
-      UnityEngine.AudioSource component_0 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_339.GetComponent<UnityEngine.AudioSource>();
-      if ( component_0 as UnityEngine.Object != null )
+      UnityEngine.AudioSource component = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_339.GetComponent<UnityEngine.AudioSource>();
+      if ( component as UnityEngine.Object != null )
       {
-         component_0.Play();
+         component.Play();
       }
       // The next step runs whether or not any audio played, so a missing AudioSource does not
       // stall the chain.
