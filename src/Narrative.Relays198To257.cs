@@ -18,13 +18,13 @@ public partial class Narrative : uScriptLogic
         
         
         System.Array local_166;
-        int m_ArrayCounter_198 = 0;
+        int index = 0;
         local_166 = property_Possables_Detox_ScriptEditor_Parameter_Possables_310_Get_Refresh();
-        if ((logic_uScriptAct_ModifyListGameObject_GameObjectList_198.Length != (m_ArrayCounter_198 + local_166.Length))) {
-            System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_198, (m_ArrayCounter_198 + local_166.Length));
+        if ((logic_uScriptAct_ModifyListGameObject_GameObjectList_198.Length != (index + local_166.Length))) {
+            System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_198, (index + local_166.Length));
         }
-        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_198, m_ArrayCounter_198, local_166.Length);
-        m_ArrayCounter_198 = (m_ArrayCounter_198 + local_166.Length);
+        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_198, index, local_166.Length);
+        index = (index + local_166.Length);
         
         // ListCount comes from the node, so NumPossables matches the list that is written back
         // just after.
@@ -46,13 +46,13 @@ public partial class Narrative : uScriptLogic
         
         
         System.Array local_166;
-        int m_ArrayCounter_198 = 0;
+        int index = 0;
         local_166 = property_Possables_Detox_ScriptEditor_Parameter_Possables_310_Get_Refresh();
-        if ((logic_uScriptAct_ModifyListGameObject_GameObjectList_198.Length != (m_ArrayCounter_198 + local_166.Length))) {
-            System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_198, (m_ArrayCounter_198 + local_166.Length));
+        if ((logic_uScriptAct_ModifyListGameObject_GameObjectList_198.Length != (index + local_166.Length))) {
+            System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_198, (index + local_166.Length));
         }
-        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_198, m_ArrayCounter_198, local_166.Length);
-        m_ArrayCounter_198 = (m_ArrayCounter_198 + local_166.Length);
+        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_198, index, local_166.Length);
+        index = (index + local_166.Length);
         
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_198.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_198, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_198, out logic_uScriptAct_ModifyListGameObject_ListCount_198);
         property_Possables_Detox_ScriptEditor_Parameter_Possables_310 = logic_uScriptAct_ModifyListGameObject_GameObjectList_198;
@@ -73,13 +73,13 @@ public partial class Narrative : uScriptLogic
         
         
         System.Array local_166;
-        int m_ArrayCounter_198 = 0;
+        int index = 0;
         local_166 = property_Possables_Detox_ScriptEditor_Parameter_Possables_310_Get_Refresh();
-        if ((logic_uScriptAct_ModifyListGameObject_GameObjectList_198.Length != (m_ArrayCounter_198 + local_166.Length))) {
-            System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_198, (m_ArrayCounter_198 + local_166.Length));
+        if ((logic_uScriptAct_ModifyListGameObject_GameObjectList_198.Length != (index + local_166.Length))) {
+            System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_198, (index + local_166.Length));
         }
-        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_198, m_ArrayCounter_198, local_166.Length);
-        m_ArrayCounter_198 = (m_ArrayCounter_198 + local_166.Length);
+        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_198, index, local_166.Length);
+        index = (index + local_166.Length);
         
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_198.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_198, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_198, out logic_uScriptAct_ModifyListGameObject_ListCount_198);
         property_Possables_Detox_ScriptEditor_Parameter_Possables_310 = logic_uScriptAct_ModifyListGameObject_GameObjectList_198;
@@ -210,13 +210,13 @@ public partial class Narrative : uScriptLogic
         
         
         System.Array local_166;
-        int m_ArrayCounter_206 = 0;
+        int index = 0;
         local_166 = HumanList;
-        if ((logic_uScriptAct_ForEachListGameObject_GameObjectList_206.Length != (m_ArrayCounter_206 + local_166.Length))) {
-            System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_206, (m_ArrayCounter_206 + local_166.Length));
+        if ((logic_uScriptAct_ForEachListGameObject_GameObjectList_206.Length != (index + local_166.Length))) {
+            System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_206, (index + local_166.Length));
         }
-        System.Array.Copy(local_166, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_206, m_ArrayCounter_206, local_166.Length);
-        m_ArrayCounter_206 = (m_ArrayCounter_206 + local_166.Length);
+        System.Array.Copy(local_166, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_206, index, local_166.Length);
+        index = (index + local_166.Length);
         
         logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_206.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_206, out logic_uScriptAct_ForEachListGameObject_go_206, out logic_uScriptAct_ForEachListGameObject_currentIndex_206);
         local_205_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_206;
@@ -243,13 +243,13 @@ public partial class Narrative : uScriptLogic
         
         
         System.Array local_166;
-        int m_ArrayCounter_206 = 0;
+        int index = 0;
         local_166 = HumanList;
-        if ((logic_uScriptAct_ForEachListGameObject_GameObjectList_206.Length != (m_ArrayCounter_206 + local_166.Length))) {
-            System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_206, (m_ArrayCounter_206 + local_166.Length));
+        if ((logic_uScriptAct_ForEachListGameObject_GameObjectList_206.Length != (index + local_166.Length))) {
+            System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_206, (index + local_166.Length));
         }
-        System.Array.Copy(local_166, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_206, m_ArrayCounter_206, local_166.Length);
-        m_ArrayCounter_206 = (m_ArrayCounter_206 + local_166.Length);
+        System.Array.Copy(local_166, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_206, index, local_166.Length);
+        index = (index + local_166.Length);
         
         logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_206.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_206, out logic_uScriptAct_ForEachListGameObject_go_206, out logic_uScriptAct_ForEachListGameObject_currentIndex_206);
         local_205_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_206;
@@ -287,23 +287,23 @@ public partial class Narrative : uScriptLogic
     {
         
         
-        int m_ArrayCounter_210 = 0;
+        int targetIndex = 0;
         // The target list is grown to one slot only when it is empty. A longer list keeps its
         // length, and only slot 0 is rewritten with ChapsCompleted.
-        if ((logic_uScriptAct_IsInListInt_Target_210.Length <= m_ArrayCounter_210)) {
-            System.Array.Resize(ref logic_uScriptAct_IsInListInt_Target_210, (m_ArrayCounter_210 + 1));
+        if ((logic_uScriptAct_IsInListInt_Target_210.Length <= targetIndex)) {
+            System.Array.Resize(ref logic_uScriptAct_IsInListInt_Target_210, (targetIndex + 1));
         }
-        logic_uScriptAct_IsInListInt_Target_210[m_ArrayCounter_210++] = this.ChapsCompleted;
+        logic_uScriptAct_IsInListInt_Target_210[targetIndex++] = this.ChapsCompleted;
         System.Array local_163;
-        int m_ArrayCounter_212 = 0;
+        int listIndex = 0;
         // BreakPoints is read again on every test, so changes to the parameter between passes are
         // seen. The working list is resized to exactly its length before the copy.
         local_163 = property_BreakPoints_Detox_ScriptEditor_Parameter_BreakPoints_211_Get_Refresh();
-        if ((logic_uScriptAct_IsInListInt_List_210.Length != (m_ArrayCounter_212 + local_163.Length))) {
-            System.Array.Resize(ref logic_uScriptAct_IsInListInt_List_210, (m_ArrayCounter_212 + local_163.Length));
+        if ((logic_uScriptAct_IsInListInt_List_210.Length != (listIndex + local_163.Length))) {
+            System.Array.Resize(ref logic_uScriptAct_IsInListInt_List_210, (listIndex + local_163.Length));
         }
-        System.Array.Copy(local_163, 0, logic_uScriptAct_IsInListInt_List_210, m_ArrayCounter_212, local_163.Length);
-        m_ArrayCounter_212 = (m_ArrayCounter_212 + local_163.Length);
+        System.Array.Copy(local_163, 0, logic_uScriptAct_IsInListInt_List_210, listIndex, local_163.Length);
+        listIndex = (listIndex + local_163.Length);
         
         logic_uScriptAct_IsInListInt_uScriptAct_IsInListInt_210.TestIfInList(logic_uScriptAct_IsInListInt_Target_210, ref logic_uScriptAct_IsInListInt_List_210, out logic_uScriptAct_IsInListInt_Index_210);
         // The list is written back before Set_Refresh, so the refreshed parameter holds the list
@@ -740,13 +740,13 @@ public partial class Narrative : uScriptLogic
         
         
         System.Array local_166;
-        int m_ArrayCounter_257 = 0;
+        int index = 0;
         local_166 = ChapChars;
-        if ((logic_uScriptAct_ModifyListString_StringList_257.Length != (m_ArrayCounter_257 + local_166.Length))) {
-            System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_257, (m_ArrayCounter_257 + local_166.Length));
+        if ((logic_uScriptAct_ModifyListString_StringList_257.Length != (index + local_166.Length))) {
+            System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_257, (index + local_166.Length));
         }
-        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListString_StringList_257, m_ArrayCounter_257, local_166.Length);
-        m_ArrayCounter_257 = (m_ArrayCounter_257 + local_166.Length);
+        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListString_StringList_257, index, local_166.Length);
+        index = (index + local_166.Length);
         
         logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_257.AddToList(logic_uScriptAct_ModifyListString_Target_257, ref logic_uScriptAct_ModifyListString_StringList_257, out logic_uScriptAct_ModifyListString_ListCount_257);
         this.ChapChars = logic_uScriptAct_ModifyListString_StringList_257;
@@ -764,13 +764,13 @@ public partial class Narrative : uScriptLogic
         
         
         System.Array local_166;
-        int m_ArrayCounter_257 = 0;
+        int index = 0;
         local_166 = ChapChars;
-        if ((logic_uScriptAct_ModifyListString_StringList_257.Length != (m_ArrayCounter_257 + local_166.Length))) {
-            System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_257, (m_ArrayCounter_257 + local_166.Length));
+        if ((logic_uScriptAct_ModifyListString_StringList_257.Length != (index + local_166.Length))) {
+            System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_257, (index + local_166.Length));
         }
-        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListString_StringList_257, m_ArrayCounter_257, local_166.Length);
-        m_ArrayCounter_257 = (m_ArrayCounter_257 + local_166.Length);
+        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListString_StringList_257, index, local_166.Length);
+        index = (index + local_166.Length);
         
         logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_257.RemoveFromList(logic_uScriptAct_ModifyListString_Target_257, ref logic_uScriptAct_ModifyListString_StringList_257, out logic_uScriptAct_ModifyListString_ListCount_257);
         this.ChapChars = logic_uScriptAct_ModifyListString_StringList_257;
@@ -784,13 +784,13 @@ public partial class Narrative : uScriptLogic
         
         
         System.Array local_166;
-        int m_ArrayCounter_257 = 0;
+        int index = 0;
         local_166 = ChapChars;
-        if ((logic_uScriptAct_ModifyListString_StringList_257.Length != (m_ArrayCounter_257 + local_166.Length))) {
-            System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_257, (m_ArrayCounter_257 + local_166.Length));
+        if ((logic_uScriptAct_ModifyListString_StringList_257.Length != (index + local_166.Length))) {
+            System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_257, (index + local_166.Length));
         }
-        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListString_StringList_257, m_ArrayCounter_257, local_166.Length);
-        m_ArrayCounter_257 = (m_ArrayCounter_257 + local_166.Length);
+        System.Array.Copy(local_166, 0, logic_uScriptAct_ModifyListString_StringList_257, index, local_166.Length);
+        index = (index + local_166.Length);
         
         logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_257.EmptyList(logic_uScriptAct_ModifyListString_Target_257, ref logic_uScriptAct_ModifyListString_StringList_257, out logic_uScriptAct_ModifyListString_ListCount_257);
         this.ChapChars = logic_uScriptAct_ModifyListString_StringList_257;

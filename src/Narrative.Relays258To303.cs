@@ -12,18 +12,18 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void Relay_AddToList_258()
    {
-      int uScriptCurrentArgumentSize;
-      uScriptCurrentArgumentSize = 0;
-      System.Array uScriptCurrentArgumentInfo;
-      uScriptCurrentArgumentInfo = ChapChars as System.Array;
+      int index;
+      index = 0;
+      System.Array source;
+      source = ChapChars as System.Array;
       // The buffer is resized to match ChapChars exactly. Otherwise entries left over from an
       // earlier, longer list would be treated as part of this one.
-      if ( logic_uScriptAct_ModifyListString_StringList_258.Length != uScriptCurrentArgumentSize + uScriptCurrentArgumentInfo.Length )
+      if ( logic_uScriptAct_ModifyListString_StringList_258.Length != index + source.Length )
       {
-         System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_258, uScriptCurrentArgumentSize + uScriptCurrentArgumentInfo.Length);
+         System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_258, index + source.Length);
       } 
-      System.Array.Copy(uScriptCurrentArgumentInfo, 0, logic_uScriptAct_ModifyListString_StringList_258, uScriptCurrentArgumentSize, uScriptCurrentArgumentInfo.Length);
-      uScriptCurrentArgumentSize = uScriptCurrentArgumentSize + uScriptCurrentArgumentInfo.Length;
+      System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_258, index, source.Length);
+      index = index + source.Length;
       // The list is passed by ref, so the call can hand back a different array. That is why
       // ChapChars is reassigned from the buffer afterwards rather than before.
       logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_258.AddToList(logic_uScriptAct_ModifyListString_Target_258, ref logic_uScriptAct_ModifyListString_StringList_258, out logic_uScriptAct_ModifyListString_ListCount_258);
@@ -44,16 +44,16 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void Relay_RemoveFromList_258()
    {
-      int uScriptCurrentArgumentSize;
-      uScriptCurrentArgumentSize = 0;
-      System.Array uScriptCurrentArgumentInfo;
-      uScriptCurrentArgumentInfo = ChapChars as System.Array;
-      if ( logic_uScriptAct_ModifyListString_StringList_258.Length != uScriptCurrentArgumentSize + uScriptCurrentArgumentInfo.Length )
+      int index;
+      index = 0;
+      System.Array source;
+      source = ChapChars as System.Array;
+      if ( logic_uScriptAct_ModifyListString_StringList_258.Length != index + source.Length )
       {
-         System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_258, uScriptCurrentArgumentSize + uScriptCurrentArgumentInfo.Length);
+         System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_258, index + source.Length);
       } 
-      System.Array.Copy(uScriptCurrentArgumentInfo, 0, logic_uScriptAct_ModifyListString_StringList_258, uScriptCurrentArgumentSize, uScriptCurrentArgumentInfo.Length);
-      uScriptCurrentArgumentSize = uScriptCurrentArgumentSize + uScriptCurrentArgumentInfo.Length;
+      System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_258, index, source.Length);
+      index = index + source.Length;
       logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_258.RemoveFromList(logic_uScriptAct_ModifyListString_Target_258, ref logic_uScriptAct_ModifyListString_StringList_258, out logic_uScriptAct_ModifyListString_ListCount_258);
       ChapChars = (string[])logic_uScriptAct_ModifyListString_StringList_258;
       {
@@ -71,16 +71,16 @@ public partial class Narrative : uScriptLogic
    /// </summary>
    private void Relay_EmptyList_258()
    {
-      int uScriptCurrentArgumentSize;
-      uScriptCurrentArgumentSize = 0;
-      System.Array uScriptCurrentArgumentInfo;
-      uScriptCurrentArgumentInfo = ChapChars as System.Array;
-      if ( logic_uScriptAct_ModifyListString_StringList_258.Length != uScriptCurrentArgumentSize + uScriptCurrentArgumentInfo.Length )
+      int index;
+      index = 0;
+      System.Array source;
+      source = ChapChars as System.Array;
+      if ( logic_uScriptAct_ModifyListString_StringList_258.Length != index + source.Length )
       {
-         System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_258, uScriptCurrentArgumentSize + uScriptCurrentArgumentInfo.Length);
+         System.Array.Resize<System.String>(ref logic_uScriptAct_ModifyListString_StringList_258, index + source.Length);
       } 
-      System.Array.Copy(uScriptCurrentArgumentInfo, 0, logic_uScriptAct_ModifyListString_StringList_258, uScriptCurrentArgumentSize, uScriptCurrentArgumentInfo.Length);
-      uScriptCurrentArgumentSize = uScriptCurrentArgumentSize + uScriptCurrentArgumentInfo.Length;
+      System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_258, index, source.Length);
+      index = index + source.Length;
       logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_258.EmptyList(logic_uScriptAct_ModifyListString_Target_258, ref logic_uScriptAct_ModifyListString_StringList_258, out logic_uScriptAct_ModifyListString_ListCount_258);
       ChapChars = (string[])logic_uScriptAct_ModifyListString_StringList_258;
       {

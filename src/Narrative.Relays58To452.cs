@@ -6,17 +6,17 @@ public partial class Narrative : uScriptLogic
    private void Relay_Reset_361()  {
 
 
-	   System.Array tmp2462_ = null;
-	   int tmpPos2462_ = 0;
+	   System.Array source = null;
+	   int index = 0;
 	   // Books is read again on every step, so changes to it during the walk show up in the next
 	   // step.
-	   tmp2462_ = property_Books_Detox_ScriptEditor_Parameter_Books_364_Get_Refresh();
+	   source = property_Books_Detox_ScriptEditor_Parameter_Books_364_Get_Refresh();
 	   // The node's list is made exactly as long as Books and then overwritten from slot 0,
-	   // because tmpPos is always 0 here. With Books holding 3 objects and the list holding 5, the
+	   // because index is always 0 here. With Books holding 3 objects and the list holding 5, the
 	   // list is cut to 3 and no stale books stay behind. An empty Books leaves an empty list.
-	   if(logic_uScriptAct_ForEachListGameObject_GameObjectList_361.Length != tmpPos2462_ + tmp2462_.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_361, tmpPos2462_ + tmp2462_.Length);}
-	   System.Array.Copy(tmp2462_, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_361, tmpPos2462_, tmp2462_.Length);
-	   tmpPos2462_ += tmp2462_.Length;
+	   if(logic_uScriptAct_ForEachListGameObject_GameObjectList_361.Length != index + source.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_361, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_361, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_361.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_361, out logic_uScriptAct_ForEachListGameObject_go_361, out logic_uScriptAct_ForEachListGameObject_currentIndex_361 );
 		local_367_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_361;
 		
@@ -45,12 +45,12 @@ public partial class Narrative : uScriptLogic
    private void Relay_In_361()  {
 
 
-	   System.Array tmp2463_ = null;
-	   int tmpPos2463_ = 0;
-	   tmp2463_ = property_Books_Detox_ScriptEditor_Parameter_Books_364_Get_Refresh();
-	   if(logic_uScriptAct_ForEachListGameObject_GameObjectList_361.Length != tmpPos2463_ + tmp2463_.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_361, tmpPos2463_ + tmp2463_.Length);}
-	   System.Array.Copy(tmp2463_, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_361, tmpPos2463_, tmp2463_.Length);
-	   tmpPos2463_ += tmp2463_.Length;
+	   System.Array source = null;
+	   int index = 0;
+	   source = property_Books_Detox_ScriptEditor_Parameter_Books_364_Get_Refresh();
+	   if(logic_uScriptAct_ForEachListGameObject_GameObjectList_361.Length != index + source.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_361, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_361, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_361.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_361, out logic_uScriptAct_ForEachListGameObject_go_361, out logic_uScriptAct_ForEachListGameObject_currentIndex_361 );
 		local_367_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_361;
 		
@@ -88,38 +88,38 @@ public partial class Narrative : uScriptLogic
    private void Relay_TurnOn_363()  {
 
 
-	   System.Array tmp2465_ = null;
-	   int tmpPos2465_ = 0;
-	   tmp2465_ = property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Get_Refresh();
+	   System.Array source = null;
+	   int index = 0;
+	   source = property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Get_Refresh();
 	   // Target is made an exact copy of Dioramas on every call, so the toggle always covers the
 	   // current set. An empty Dioramas toggles nothing.
-	   if(logic_uScriptAct_Toggle_Target_363.Length != tmpPos2465_ + tmp2465_.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_363, tmpPos2465_ + tmp2465_.Length);}
-	   System.Array.Copy(tmp2465_, 0, logic_uScriptAct_Toggle_Target_363, tmpPos2465_, tmp2465_.Length);
-	   tmpPos2465_ += tmp2465_.Length;
+	   if(logic_uScriptAct_Toggle_Target_363.Length != index + source.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_363, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_Toggle_Target_363, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_Toggle_uScriptAct_Toggle_363.TurnOn( logic_uScriptAct_Toggle_Target_363, logic_uScriptAct_Toggle_IgnoreChildren_363 );
    }
    
    private void Relay_TurnOff_363()  {
 
 
-	   System.Array tmp2466_ = null;
-	   int tmpPos2466_ = 0;
-	   tmp2466_ = property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Get_Refresh();
-	   if(logic_uScriptAct_Toggle_Target_363.Length != tmpPos2466_ + tmp2466_.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_363, tmpPos2466_ + tmp2466_.Length);}
-	   System.Array.Copy(tmp2466_, 0, logic_uScriptAct_Toggle_Target_363, tmpPos2466_, tmp2466_.Length);
-	   tmpPos2466_ += tmp2466_.Length;
+	   System.Array source = null;
+	   int index = 0;
+	   source = property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Get_Refresh();
+	   if(logic_uScriptAct_Toggle_Target_363.Length != index + source.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_363, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_Toggle_Target_363, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_Toggle_uScriptAct_Toggle_363.TurnOff( logic_uScriptAct_Toggle_Target_363, logic_uScriptAct_Toggle_IgnoreChildren_363 );
    }
    
    private void Relay_Toggle_363()  {
 
 
-	   System.Array tmp2467_ = null;
-	   int tmpPos2467_ = 0;
-	   tmp2467_ = property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Get_Refresh();
-	   if(logic_uScriptAct_Toggle_Target_363.Length != tmpPos2467_ + tmp2467_.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_363, tmpPos2467_ + tmp2467_.Length);}
-	   System.Array.Copy(tmp2467_, 0, logic_uScriptAct_Toggle_Target_363, tmpPos2467_, tmp2467_.Length);
-	   tmpPos2467_ += tmp2467_.Length;
+	   System.Array source = null;
+	   int index = 0;
+	   source = property_Dioramas_Detox_ScriptEditor_Parameter_Dioramas_360_Get_Refresh();
+	   if(logic_uScriptAct_Toggle_Target_363.Length != index + source.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_363, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_Toggle_Target_363, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_Toggle_uScriptAct_Toggle_363.Toggle( logic_uScriptAct_Toggle_Target_363, logic_uScriptAct_Toggle_IgnoreChildren_363 );
    }
    
@@ -160,7 +160,7 @@ public partial class Narrative : uScriptLogic
    private void Relay_TurnOn_369()  {
 
 
-	   int tmpPos2468_ = 0;
+	   int index = 0;
 		
 		if ( local_367_UnityEngine_GameObject_previous != local_367_UnityEngine_GameObject || false == m_RegisteredForEvents )
 		{
@@ -168,8 +168,8 @@ public partial class Narrative : uScriptLogic
 		}
 		// Only slot 0 is written, and it always receives the current book. The array is grown to
 		// one element when empty and is never shrunk.
-		if(logic_uScriptAct_Toggle_Target_369.Length <= tmpPos2468_) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_369, tmpPos2468_+1); }
-		logic_uScriptAct_Toggle_Target_369[tmpPos2468_++] = local_367_UnityEngine_GameObject;
+		if(logic_uScriptAct_Toggle_Target_369.Length <= index) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_369, index+1); }
+		logic_uScriptAct_Toggle_Target_369[index++] = local_367_UnityEngine_GameObject;
 		
 		
 		logic_uScriptAct_Toggle_uScriptAct_Toggle_369.TurnOn( logic_uScriptAct_Toggle_Target_369, logic_uScriptAct_Toggle_IgnoreChildren_369 );
@@ -178,14 +178,14 @@ public partial class Narrative : uScriptLogic
    private void Relay_TurnOff_369()  {
 
 
-	   int tmpPos2469_ = 0;
+	   int index = 0;
 		
 		if ( local_367_UnityEngine_GameObject_previous != local_367_UnityEngine_GameObject || false == m_RegisteredForEvents )
 		{
 			local_367_UnityEngine_GameObject_previous = local_367_UnityEngine_GameObject;
 		}
-		if(logic_uScriptAct_Toggle_Target_369.Length <= tmpPos2469_) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_369, tmpPos2469_+1); }
-		logic_uScriptAct_Toggle_Target_369[tmpPos2469_++] = local_367_UnityEngine_GameObject;
+		if(logic_uScriptAct_Toggle_Target_369.Length <= index) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_369, index+1); }
+		logic_uScriptAct_Toggle_Target_369[index++] = local_367_UnityEngine_GameObject;
 		
 		
 		logic_uScriptAct_Toggle_uScriptAct_Toggle_369.TurnOff( logic_uScriptAct_Toggle_Target_369, logic_uScriptAct_Toggle_IgnoreChildren_369 );
@@ -194,14 +194,14 @@ public partial class Narrative : uScriptLogic
    private void Relay_Toggle_369()  {
 
 
-	   int tmpPos2470_ = 0;
+	   int index = 0;
 		
 		if ( local_367_UnityEngine_GameObject_previous != local_367_UnityEngine_GameObject || false == m_RegisteredForEvents )
 		{
 			local_367_UnityEngine_GameObject_previous = local_367_UnityEngine_GameObject;
 		}
-		if(logic_uScriptAct_Toggle_Target_369.Length <= tmpPos2470_) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_369, tmpPos2470_+1); }
-		logic_uScriptAct_Toggle_Target_369[tmpPos2470_++] = local_367_UnityEngine_GameObject;
+		if(logic_uScriptAct_Toggle_Target_369.Length <= index) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_369, index+1); }
+		logic_uScriptAct_Toggle_Target_369[index++] = local_367_UnityEngine_GameObject;
 		
 		
 		logic_uScriptAct_Toggle_uScriptAct_Toggle_369.Toggle( logic_uScriptAct_Toggle_Target_369, logic_uScriptAct_Toggle_IgnoreChildren_369 );
@@ -210,7 +210,7 @@ public partial class Narrative : uScriptLogic
    private void Relay_In_371()  {
 
 
-	   int tmpPos2471_ = 0;
+	   int index = 0;
 		
 		if ( local_367_UnityEngine_GameObject_previous != local_367_UnityEngine_GameObject || false == m_RegisteredForEvents )
 		{
@@ -218,8 +218,8 @@ public partial class Narrative : uScriptLogic
 		}
 		// Same single-slot rule as the toggle: slot 0 holds the current book, and the array grows
 		// to one element only when empty.
-		if(logic_uScriptAct_SetParent_Target_371.Length <= tmpPos2471_) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetParent_Target_371, tmpPos2471_+1); }
-		logic_uScriptAct_SetParent_Target_371[tmpPos2471_++] = local_367_UnityEngine_GameObject;
+		if(logic_uScriptAct_SetParent_Target_371.Length <= index) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetParent_Target_371, index+1); }
+		logic_uScriptAct_SetParent_Target_371[index++] = local_367_UnityEngine_GameObject;
 		
 		
 		if ( CurrentChapter_previous != CurrentChapter || false == m_RegisteredForEvents )
@@ -356,14 +356,14 @@ public partial class Narrative : uScriptLogic
    private void Relay_Reset_384()  {
 
 
-	   System.Array tmp2473_ = null;
-	   int tmpPos2473_ = 0;
+	   System.Array source = null;
+	   int index = 0;
 	   // ChapterList is copied into the node's list on every step, with the same exact-length rule
 	   // as Books.
-	   tmp2473_ = ChapterList;
-	   if(logic_uScriptAct_ForEachListGameObject_GameObjectList_384.Length != tmpPos2473_ + tmp2473_.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_384, tmpPos2473_ + tmp2473_.Length);}
-	   System.Array.Copy(tmp2473_, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_384, tmpPos2473_, tmp2473_.Length);
-	   tmpPos2473_ += tmp2473_.Length;
+	   source = ChapterList;
+	   if(logic_uScriptAct_ForEachListGameObject_GameObjectList_384.Length != index + source.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_384, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_384, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_384.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_384, out logic_uScriptAct_ForEachListGameObject_go_384, out logic_uScriptAct_ForEachListGameObject_currentIndex_384 );
 		local_392_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_384;
 		
@@ -390,12 +390,12 @@ public partial class Narrative : uScriptLogic
    private void Relay_In_384()  {
 
 
-	   System.Array tmp2474_ = null;
-	   int tmpPos2474_ = 0;
-	   tmp2474_ = ChapterList;
-	   if(logic_uScriptAct_ForEachListGameObject_GameObjectList_384.Length != tmpPos2474_ + tmp2474_.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_384, tmpPos2474_ + tmp2474_.Length);}
-	   System.Array.Copy(tmp2474_, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_384, tmpPos2474_, tmp2474_.Length);
-	   tmpPos2474_ += tmp2474_.Length;
+	   System.Array source = null;
+	   int index = 0;
+	   source = ChapterList;
+	   if(logic_uScriptAct_ForEachListGameObject_GameObjectList_384.Length != index + source.Length){ System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_384, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_384, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_384.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_384, out logic_uScriptAct_ForEachListGameObject_go_384, out logic_uScriptAct_ForEachListGameObject_currentIndex_384 );
 		local_392_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_384;
 		
@@ -643,14 +643,14 @@ public partial class Narrative : uScriptLogic
    private void Relay_AddToList_408()  {
 
 
-	   System.Array tmp2476_ = null;
-	   int tmpPos2476_ = 0;
+	   System.Array source = null;
+	   int index = 0;
 	   // RunnerClues is copied into the node's list at exactly its length, so the node starts from
 	   // the current clues.
-	   tmp2476_ = RunnerClues;
-	   if(logic_uScriptAct_ModifyListString_StringList_408.Length != tmpPos2476_ + tmp2476_.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_408, tmpPos2476_ + tmp2476_.Length);}
-	   System.Array.Copy(tmp2476_, 0, logic_uScriptAct_ModifyListString_StringList_408, tmpPos2476_, tmp2476_.Length);
-	   tmpPos2476_ += tmp2476_.Length;
+	   source = RunnerClues;
+	   if(logic_uScriptAct_ModifyListString_StringList_408.Length != index + source.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_408, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_408, index, source.Length);
+	   index += source.Length;
 		// The list goes in by ref, so the result is read from the node's field and written back to
 		// RunnerClues. Skipping the write-back would leave RunnerClues unchanged.
 		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_408.AddToList(logic_uScriptAct_ModifyListString_Target_408, ref logic_uScriptAct_ModifyListString_StringList_408, out logic_uScriptAct_ModifyListString_ListCount_408);
@@ -671,12 +671,12 @@ public partial class Narrative : uScriptLogic
    private void Relay_RemoveFromList_408()  {
 
 
-	   System.Array tmp2477_ = null;
-	   int tmpPos2477_ = 0;
-	   tmp2477_ = RunnerClues;
-	   if(logic_uScriptAct_ModifyListString_StringList_408.Length != tmpPos2477_ + tmp2477_.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_408, tmpPos2477_ + tmp2477_.Length);}
-	   System.Array.Copy(tmp2477_, 0, logic_uScriptAct_ModifyListString_StringList_408, tmpPos2477_, tmp2477_.Length);
-	   tmpPos2477_ += tmp2477_.Length;
+	   System.Array source = null;
+	   int index = 0;
+	   source = RunnerClues;
+	   if(logic_uScriptAct_ModifyListString_StringList_408.Length != index + source.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_408, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_408, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_408.RemoveFromList(logic_uScriptAct_ModifyListString_Target_408, ref logic_uScriptAct_ModifyListString_StringList_408, out logic_uScriptAct_ModifyListString_ListCount_408);
 		
 		RunnerClues = logic_uScriptAct_ModifyListString_StringList_408;
@@ -691,12 +691,12 @@ public partial class Narrative : uScriptLogic
    private void Relay_EmptyList_408()  {
 
 
-	   System.Array tmp2478_ = null;
-	   int tmpPos2478_ = 0;
-	   tmp2478_ = RunnerClues;
-	   if(logic_uScriptAct_ModifyListString_StringList_408.Length != tmpPos2478_ + tmp2478_.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_408, tmpPos2478_ + tmp2478_.Length);}
-	   System.Array.Copy(tmp2478_, 0, logic_uScriptAct_ModifyListString_StringList_408, tmpPos2478_, tmp2478_.Length);
-	   tmpPos2478_ += tmp2478_.Length;
+	   System.Array source = null;
+	   int index = 0;
+	   source = RunnerClues;
+	   if(logic_uScriptAct_ModifyListString_StringList_408.Length != index + source.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_408, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_408, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_408.EmptyList(logic_uScriptAct_ModifyListString_Target_408, ref logic_uScriptAct_ModifyListString_StringList_408, out logic_uScriptAct_ModifyListString_ListCount_408);
 		
 		RunnerClues = logic_uScriptAct_ModifyListString_StringList_408;
@@ -711,22 +711,22 @@ public partial class Narrative : uScriptLogic
    private void Relay_AddToList_411()  {
 
 
-	   int tmpPos2479_ = 0;
+	   int targetIndex = 0;
 		
 		// Slot 0 of the target is set to local_423 before every 411 call, including EmptyList, so
 		// add and remove act on that string. Nodes 408 and 414 use whatever target they already
 		// hold.
-		if(logic_uScriptAct_ModifyListString_Target_411.Length <= tmpPos2479_) { System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_Target_411, tmpPos2479_+1); }
-		logic_uScriptAct_ModifyListString_Target_411[tmpPos2479_++] = local_423_System_String;
+		if(logic_uScriptAct_ModifyListString_Target_411.Length <= targetIndex) { System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_Target_411, targetIndex+1); }
+		logic_uScriptAct_ModifyListString_Target_411[targetIndex++] = local_423_System_String;
 		
-		System.Array tmp2480_ = null;
-	   int tmpPos2480_ = 0;
-	   tmp2480_ = RunnerClues;
+		System.Array source = null;
+	   int listIndex = 0;
+	   source = RunnerClues;
 	   // Same exact-length copy as node 408. An empty RunnerClues starts the node from an empty
 	   // list.
-	   if(logic_uScriptAct_ModifyListString_StringList_411.Length != tmpPos2480_ + tmp2480_.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_411, tmpPos2480_ + tmp2480_.Length);}
-	   System.Array.Copy(tmp2480_, 0, logic_uScriptAct_ModifyListString_StringList_411, tmpPos2480_, tmp2480_.Length);
-	   tmpPos2480_ += tmp2480_.Length;
+	   if(logic_uScriptAct_ModifyListString_StringList_411.Length != listIndex + source.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_411, listIndex + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_411, listIndex, source.Length);
+	   listIndex += source.Length;
 		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_411.AddToList(logic_uScriptAct_ModifyListString_Target_411, ref logic_uScriptAct_ModifyListString_StringList_411, out logic_uScriptAct_ModifyListString_ListCount_411);
 		
 		RunnerClues = logic_uScriptAct_ModifyListString_StringList_411;
@@ -741,17 +741,17 @@ public partial class Narrative : uScriptLogic
    private void Relay_RemoveFromList_411()  {
 
 
-	   int tmpPos2481_ = 0;
+	   int targetIndex = 0;
 		
-		if(logic_uScriptAct_ModifyListString_Target_411.Length <= tmpPos2481_) { System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_Target_411, tmpPos2481_+1); }
-		logic_uScriptAct_ModifyListString_Target_411[tmpPos2481_++] = local_423_System_String;
+		if(logic_uScriptAct_ModifyListString_Target_411.Length <= targetIndex) { System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_Target_411, targetIndex+1); }
+		logic_uScriptAct_ModifyListString_Target_411[targetIndex++] = local_423_System_String;
 		
-		System.Array tmp2482_ = null;
-	   int tmpPos2482_ = 0;
-	   tmp2482_ = RunnerClues;
-	   if(logic_uScriptAct_ModifyListString_StringList_411.Length != tmpPos2482_ + tmp2482_.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_411, tmpPos2482_ + tmp2482_.Length);}
-	   System.Array.Copy(tmp2482_, 0, logic_uScriptAct_ModifyListString_StringList_411, tmpPos2482_, tmp2482_.Length);
-	   tmpPos2482_ += tmp2482_.Length;
+		System.Array source = null;
+	   int listIndex = 0;
+	   source = RunnerClues;
+	   if(logic_uScriptAct_ModifyListString_StringList_411.Length != listIndex + source.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_411, listIndex + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_411, listIndex, source.Length);
+	   listIndex += source.Length;
 		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_411.RemoveFromList(logic_uScriptAct_ModifyListString_Target_411, ref logic_uScriptAct_ModifyListString_StringList_411, out logic_uScriptAct_ModifyListString_ListCount_411);
 		
 		RunnerClues = logic_uScriptAct_ModifyListString_StringList_411;
@@ -766,17 +766,17 @@ public partial class Narrative : uScriptLogic
    private void Relay_EmptyList_411()  {
 
 
-	   int tmpPos2483_ = 0;
+	   int targetIndex = 0;
 		
-		if(logic_uScriptAct_ModifyListString_Target_411.Length <= tmpPos2483_) { System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_Target_411, tmpPos2483_+1); }
-		logic_uScriptAct_ModifyListString_Target_411[tmpPos2483_++] = local_423_System_String;
+		if(logic_uScriptAct_ModifyListString_Target_411.Length <= targetIndex) { System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_Target_411, targetIndex+1); }
+		logic_uScriptAct_ModifyListString_Target_411[targetIndex++] = local_423_System_String;
 		
-		System.Array tmp2484_ = null;
-	   int tmpPos2484_ = 0;
-	   tmp2484_ = RunnerClues;
-	   if(logic_uScriptAct_ModifyListString_StringList_411.Length != tmpPos2484_ + tmp2484_.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_411, tmpPos2484_ + tmp2484_.Length);}
-	   System.Array.Copy(tmp2484_, 0, logic_uScriptAct_ModifyListString_StringList_411, tmpPos2484_, tmp2484_.Length);
-	   tmpPos2484_ += tmp2484_.Length;
+		System.Array source = null;
+	   int listIndex = 0;
+	   source = RunnerClues;
+	   if(logic_uScriptAct_ModifyListString_StringList_411.Length != listIndex + source.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_411, listIndex + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_411, listIndex, source.Length);
+	   listIndex += source.Length;
 		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_411.EmptyList(logic_uScriptAct_ModifyListString_Target_411, ref logic_uScriptAct_ModifyListString_StringList_411, out logic_uScriptAct_ModifyListString_ListCount_411);
 		
 		RunnerClues = logic_uScriptAct_ModifyListString_StringList_411;
@@ -791,12 +791,12 @@ public partial class Narrative : uScriptLogic
    private void Relay_AddToList_414()  {
 
 
-	   System.Array tmp2485_ = null;
-	   int tmpPos2485_ = 0;
-	   tmp2485_ = RunnerClues;
-	   if(logic_uScriptAct_ModifyListString_StringList_414.Length != tmpPos2485_ + tmp2485_.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_414, tmpPos2485_ + tmp2485_.Length);}
-	   System.Array.Copy(tmp2485_, 0, logic_uScriptAct_ModifyListString_StringList_414, tmpPos2485_, tmp2485_.Length);
-	   tmpPos2485_ += tmp2485_.Length;
+	   System.Array source = null;
+	   int index = 0;
+	   source = RunnerClues;
+	   if(logic_uScriptAct_ModifyListString_StringList_414.Length != index + source.Length){ System.Array.Resize<string>(ref logic_uScriptAct_ModifyListString_StringList_414, index + source.Length);}
+	   System.Array.Copy(source, 0, logic_uScriptAct_ModifyListString_StringList_414, index, source.Length);
+	   index += source.Length;
 		logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_414.AddToList(logic_uScriptAct_ModifyListString_Target_414, ref logic_uScriptAct_ModifyListString_StringList_414, out logic_uScriptAct_ModifyListString_ListCount_414);
 		
 		RunnerClues = logic_uScriptAct_ModifyListString_StringList_414;
