@@ -141,17 +141,17 @@ public partial class PlayerPossess : uScriptLogic
     private void Relay_Reset_121()
     {
         {
-            System.Array isArr = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_120_Get_Refresh();
+            System.Array source = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_120_Get_Refresh();
             int index = 0;
             // The working list is resized to exactly the length of Kids_120 before the copy. A
             // list that held 5 objects and a Kids array of 3 ends with 3, so no entry from an
             // earlier pass is left at the tail. An empty Kids array leaves a zero-length list.
-            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121.Length != (index + isArr.Length)))
+            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121.Length != (index + source.Length)))
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121, (index + isArr.Length));
+                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121, (index + source.Length));
             }
-            System.Array.Copy(isArr, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121, index, isArr.Length);
-            index = (index + isArr.Length);
+            System.Array.Copy(source, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121, index, source.Length);
+            index = (index + source.Length);
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_121.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_121, out logic_uScriptAct_ForEachListGameObject_go_121, out logic_uScriptAct_ForEachListGameObject_currentIndex_121);
         this.local_122_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_121;
@@ -175,16 +175,16 @@ public partial class PlayerPossess : uScriptLogic
     private void Relay_In_121()
     {
         {
-            System.Array isArr = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_120_Get_Refresh();
+            System.Array source = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_120_Get_Refresh();
             int index = 0;
             // This is the same exact-length rebuild as Relay_Reset_121. It runs on every In, so
             // each step of the loop reads Kids_120 afresh.
-            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121.Length != (index + isArr.Length)))
+            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121.Length != (index + source.Length)))
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121, (index + isArr.Length));
+                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121, (index + source.Length));
             }
-            System.Array.Copy(isArr, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121, index, isArr.Length);
-            index = (index + isArr.Length);
+            System.Array.Copy(source, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_121, index, source.Length);
+            index = (index + source.Length);
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_121.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_121, out logic_uScriptAct_ForEachListGameObject_go_121, out logic_uScriptAct_ForEachListGameObject_currentIndex_121);
         this.local_122_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_121;
@@ -357,16 +357,16 @@ public partial class PlayerPossess : uScriptLogic
     private void Relay_Reset_135()
     {
         {
-            System.Array isArr = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_124_Get_Refresh();
+            System.Array source = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_124_Get_Refresh();
             int index = 0;
             // The list is rebuilt to the length of Kids_124 before the copy, e.g. 4 stored and 2
             // in Kids gives 2.
-            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135.Length != (index + isArr.Length)))
+            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135.Length != (index + source.Length)))
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135, (index + isArr.Length));
+                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135, (index + source.Length));
             }
-            System.Array.Copy(isArr, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135, index, isArr.Length);
-            index = (index + isArr.Length);
+            System.Array.Copy(source, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135, index, source.Length);
+            index = (index + source.Length);
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_135.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_135, out logic_uScriptAct_ForEachListGameObject_go_135, out logic_uScriptAct_ForEachListGameObject_currentIndex_135);
         this.local_133_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_135;
@@ -390,15 +390,15 @@ public partial class PlayerPossess : uScriptLogic
     private void Relay_In_135()
     {
         {
-            System.Array isArr = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_124_Get_Refresh();
+            System.Array source = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_124_Get_Refresh();
             int index = 0;
             // The list is rebuilt from Kids_124 on every In, so each step sees the current array.
-            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135.Length != (index + isArr.Length)))
+            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135.Length != (index + source.Length)))
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135, (index + isArr.Length));
+                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135, (index + source.Length));
             }
-            System.Array.Copy(isArr, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135, index, isArr.Length);
-            index = (index + isArr.Length);
+            System.Array.Copy(source, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_135, index, source.Length);
+            index = (index + source.Length);
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_135.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_135, out logic_uScriptAct_ForEachListGameObject_go_135, out logic_uScriptAct_ForEachListGameObject_currentIndex_135);
         this.local_133_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_135;
@@ -490,16 +490,16 @@ public partial class PlayerPossess : uScriptLogic
     private void Relay_Reset_138()
     {
         {
-            System.Array isArr = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_142_Get_Refresh();
+            System.Array source = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_142_Get_Refresh();
             int index = 0;
             // The list is rebuilt to the length of Kids_142 before the copy, so earlier entries
             // beyond that length are dropped.
-            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138.Length != (index + isArr.Length)))
+            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138.Length != (index + source.Length)))
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138, (index + isArr.Length));
+                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138, (index + source.Length));
             }
-            System.Array.Copy(isArr, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138, index, isArr.Length);
-            index = (index + isArr.Length);
+            System.Array.Copy(source, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138, index, source.Length);
+            index = (index + source.Length);
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_138.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_138, out logic_uScriptAct_ForEachListGameObject_go_138, out logic_uScriptAct_ForEachListGameObject_currentIndex_138);
         this.local_145_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_138;
@@ -523,16 +523,16 @@ public partial class PlayerPossess : uScriptLogic
     private void Relay_In_138()
     {
         {
-            System.Array isArr = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_142_Get_Refresh();
+            System.Array source = this.property_Kids_Detox_ScriptEditor_Parameter_Kids_142_Get_Refresh();
             int index = 0;
             // The list is rebuilt from Kids_142 on every In, so each step of loop 138 reads the
             // array afresh.
-            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138.Length != (index + isArr.Length)))
+            if ((this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138.Length != (index + source.Length)))
             {
-                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138, (index + isArr.Length));
+                System.Array.Resize<UnityEngine.GameObject>(ref this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138, (index + source.Length));
             }
-            System.Array.Copy(isArr, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138, index, isArr.Length);
-            index = (index + isArr.Length);
+            System.Array.Copy(source, 0, this.logic_uScriptAct_ForEachListGameObject_GameObjectList_138, index, source.Length);
+            index = (index + source.Length);
         }
         this.logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_138.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_138, out logic_uScriptAct_ForEachListGameObject_go_138, out logic_uScriptAct_ForEachListGameObject_currentIndex_138);
         this.local_145_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_138;
