@@ -558,17 +558,17 @@ public partial class FamilyManager : uScriptLogic
       {
          // The list is refilled from TommyOkaybarks on every call, so it mirrors that array's
          // current contents. TommyOkaybarks must not be null, or reading its Length throws.
-         System.Array temp_Object_1 = (System.Array)TommyOkaybarks;
-         int temp_Int_2 = 0;
+         System.Array source = (System.Array)TommyOkaybarks;
+         int index = 0;
          {
          // The list is resized only when the lengths differ. For example, 3 clips going into an
          // empty list resize it to 3, then elements 0 to 2 are copied in at offset 0.
-         if(logic_uScriptAct_AccessListAudioClip_List_32.Length != temp_Int_2 + temp_Object_1.Length)
+         if(logic_uScriptAct_AccessListAudioClip_List_32.Length != index + source.Length)
          {
-         System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_32, temp_Int_2 + temp_Object_1.Length);
+         System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_32, index + source.Length);
          }
-         System.Array.Copy(temp_Object_1, 0, logic_uScriptAct_AccessListAudioClip_List_32, temp_Int_2, temp_Object_1.Length);
-         temp_Int_2 = temp_Int_2 + temp_Object_1.Length;
+         System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_32, index, source.Length);
+         index = index + source.Length;
          }
       }
    
@@ -585,15 +585,15 @@ public partial class FamilyManager : uScriptLogic
    {
       {
          // This is the same refill as in Relay_First_32; only the way a clip is picked differs.
-         System.Array temp_Object_1 = (System.Array)TommyOkaybarks;
-         int temp_Int_2 = 0;
+         System.Array source = (System.Array)TommyOkaybarks;
+         int index = 0;
          {
-         if(logic_uScriptAct_AccessListAudioClip_List_32.Length != temp_Int_2 + temp_Object_1.Length)
+         if(logic_uScriptAct_AccessListAudioClip_List_32.Length != index + source.Length)
          {
-         System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_32, temp_Int_2 + temp_Object_1.Length);
+         System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_32, index + source.Length);
          }
-         System.Array.Copy(temp_Object_1, 0, logic_uScriptAct_AccessListAudioClip_List_32, temp_Int_2, temp_Object_1.Length);
-         temp_Int_2 = temp_Int_2 + temp_Object_1.Length;
+         System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_32, index, source.Length);
+         index = index + source.Length;
          }
       }
    
@@ -609,15 +609,15 @@ public partial class FamilyManager : uScriptLogic
    {
       {
          // This is the same refill as in Relay_First_32; only the way a clip is picked differs.
-         System.Array temp_Object_1 = (System.Array)TommyOkaybarks;
-         int temp_Int_2 = 0;
+         System.Array source = (System.Array)TommyOkaybarks;
+         int index = 0;
          {
-         if(logic_uScriptAct_AccessListAudioClip_List_32.Length != temp_Int_2 + temp_Object_1.Length)
+         if(logic_uScriptAct_AccessListAudioClip_List_32.Length != index + source.Length)
          {
-         System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_32, temp_Int_2 + temp_Object_1.Length);
+         System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_32, index + source.Length);
          }
-         System.Array.Copy(temp_Object_1, 0, logic_uScriptAct_AccessListAudioClip_List_32, temp_Int_2, temp_Object_1.Length);
-         temp_Int_2 = temp_Int_2 + temp_Object_1.Length;
+         System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_32, index, source.Length);
+         index = index + source.Length;
          }
       }
    
@@ -633,15 +633,15 @@ public partial class FamilyManager : uScriptLogic
    {
       {
          // This is the same refill as in Relay_First_32; only the way a clip is picked differs.
-         System.Array temp_Object_1 = (System.Array)TommyOkaybarks;
-         int temp_Int_2 = 0;
+         System.Array source = (System.Array)TommyOkaybarks;
+         int index = 0;
          {
-         if(logic_uScriptAct_AccessListAudioClip_List_32.Length != temp_Int_2 + temp_Object_1.Length)
+         if(logic_uScriptAct_AccessListAudioClip_List_32.Length != index + source.Length)
          {
-         System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_32, temp_Int_2 + temp_Object_1.Length);
+         System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_32, index + source.Length);
          }
-         System.Array.Copy(temp_Object_1, 0, logic_uScriptAct_AccessListAudioClip_List_32, temp_Int_2, temp_Object_1.Length);
-         temp_Int_2 = temp_Int_2 + temp_Object_1.Length;
+         System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_32, index, source.Length);
+         index = index + source.Length;
          }
       }
    
