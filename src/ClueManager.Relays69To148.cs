@@ -36,8 +36,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_72.In(logic_uScriptCon_CompareBool_Bool_72);
         // Only the False output is wired. A story object whose flag is already true does nothing
         // here, so the training delay starts only for one not yet flagged.
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_72.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_72.False;
+        if (test_0)
         {
             Relay_In_69();
         }
@@ -50,14 +50,14 @@ public partial class ClueManager : uScriptLogic
         // both branches end in the same place.
         logic_uScriptCon_CompareBool_Bool_75 = property_Completed_Detox_ScriptEditor_Parameter_Completed_77_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_75.In(logic_uScriptCon_CompareBool_Bool_75);
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_75.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_75.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_75.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_75.False;
+        if (test_0)
         {
             Relay_True_76();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_70();
         }
@@ -68,8 +68,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetBool_uScriptAct_SetBool_76.True(out logic_uScriptAct_SetBool_Target_76);
         property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_78 = logic_uScriptAct_SetBool_Target_76;
         property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_78_Set_Refresh();
-        bool a = logic_uScriptAct_SetBool_uScriptAct_SetBool_76.SetTrue;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_76.SetTrue;
+        if (test_0)
         {
             Relay_In_250();
         }
@@ -80,8 +80,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetBool_uScriptAct_SetBool_76.False(out logic_uScriptAct_SetBool_Target_76);
         property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_78 = logic_uScriptAct_SetBool_Target_76;
         property_StoryObject_Detox_ScriptEditor_Parameter_StoryObject_78_Set_Refresh();
-        bool a = logic_uScriptAct_SetBool_uScriptAct_SetBool_76.SetTrue;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_76.SetTrue;
+        if (test_0)
         {
             Relay_In_250();
         }
@@ -91,14 +91,14 @@ public partial class ClueManager : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_80 = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_79_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_80.In(logic_uScriptCon_CompareBool_Bool_80);
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_80.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_80.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_80.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_80.False;
+        if (test_0)
         {
             Relay_In_68();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_75();
         }
@@ -110,14 +110,14 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_83.In(logic_uScriptCon_CompareBool_Bool_83);
         // Disabled story clues are added to the list directly. Enabled ones first check whether
         // the clue was already seen.
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_83.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_83.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_83.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_83.False;
+        if (test_0)
         {
             Relay_In_101();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_AddToList_33();
         }
@@ -127,14 +127,14 @@ public partial class ClueManager : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_87 = property_Male_Detox_ScriptEditor_Parameter_Male_86_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_87.In(logic_uScriptCon_CompareBool_Bool_87);
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_87.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_87.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_87.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_87.False;
+        if (test_0)
         {
             Relay_In_92();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_93();
         }
@@ -145,8 +145,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetString_uScriptAct_SetString_90.In(logic_uScriptAct_SetString_Value_90, logic_uScriptAct_SetString_ToUpperCase_90, logic_uScriptAct_SetString_ToLowerCase_90, logic_uScriptAct_SetString_TrimWhitespace_90, out logic_uScriptAct_SetString_Target_90);
         property_text_Detox_ScriptEditor_Parameter_text_89 = logic_uScriptAct_SetString_Target_90;
         property_text_Detox_ScriptEditor_Parameter_text_89_Set_Refresh();
-        bool a = logic_uScriptAct_SetString_uScriptAct_SetString_90.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_90.Out;
+        if (test_0)
         {
             Relay_In_97();
         }
@@ -172,8 +172,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_92.In(logic_uScriptAct_Concatenate_A_92, logic_uScriptAct_Concatenate_B_92, logic_uScriptAct_Concatenate_Separator_92, out logic_uScriptAct_Concatenate_Result_92);
         property_text_Detox_ScriptEditor_Parameter_text_85 = logic_uScriptAct_Concatenate_Result_92;
         property_text_Detox_ScriptEditor_Parameter_text_85_Set_Refresh();
-        bool a = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_92.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_92.Out;
+        if (test_0)
         {
             Relay_In_45();
         }
@@ -194,8 +194,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_93.In(logic_uScriptAct_Concatenate_A_93, logic_uScriptAct_Concatenate_B_93, logic_uScriptAct_Concatenate_Separator_93, out logic_uScriptAct_Concatenate_Result_93);
         property_text_Detox_ScriptEditor_Parameter_text_85 = logic_uScriptAct_Concatenate_Result_93;
         property_text_Detox_ScriptEditor_Parameter_text_85_Set_Refresh();
-        bool a = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_93.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_93.Out;
+        if (test_0)
         {
             Relay_In_45();
         }
@@ -210,20 +210,20 @@ public partial class ClueManager : uScriptLogic
         // branches, in the order below. With TotFound 5 and RequiredInt 3, Relay_In_83 and then
         // Relay_In_150 run. With 2 and 3, Relay_In_150 runs and then the save in
         // Relay_SaveTheGame_257. Only an exact match, 3 and 3, runs Relay_In_83 alone.
-        bool a = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_95.GreaterThanOrEqualTo;
-        bool b = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_95.NotEqualTo;
-        bool c = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_95.LessThan;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_95.GreaterThanOrEqualTo;
+        bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_95.NotEqualTo;
+        bool test_2 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_95.LessThan;
+        if (test_0)
         {
             Relay_In_83();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_150();
         }
 
-        if (c)
+        if (test_2)
         {
             Relay_SaveTheGame_257();
         }
@@ -237,20 +237,20 @@ public partial class ClueManager : uScriptLogic
         // Unlike Relay_In_95, these outputs exclude each other, so exactly one branch runs. A
         // count above the requirement goes straight to the clue checks. An exact match uses the
         // final hold time, and a count below it uses the normal hold time.
-        bool a = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.GreaterThan;
-        bool b = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.EqualTo;
-        bool c = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.LessThan;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.GreaterThan;
+        bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.EqualTo;
+        bool test_2 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_97.LessThan;
+        if (test_0)
         {
             Relay_In_98();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_109();
         }
 
-        if (c)
+        if (test_2)
         {
             Relay_In_112();
         }
@@ -261,8 +261,8 @@ public partial class ClueManager : uScriptLogic
         // Passthrough nodes only forward the flow. Relay_In_98 is shared by the above-requirement
         // branch of Relay_In_97 and by Relay_In_106, and both end at Relay_In_83.
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_98.In();
-        bool a = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_98.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_98.Out;
+        if (test_0)
         {
             Relay_In_99();
         }
@@ -271,8 +271,8 @@ public partial class ClueManager : uScriptLogic
     private void Relay_In_99()
     {
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_99.In();
-        bool a = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_99.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_99.Out;
+        if (test_0)
         {
             Relay_In_83();
         }
@@ -284,14 +284,14 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_101.In(logic_uScriptCon_CompareBool_Bool_101);
         // Seen clues continue at Relay_In_3. Unseen ones trigger the save in Relay_SaveTheGame_260
         // instead.
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_101.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_101.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_101.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_101.False;
+        if (test_0)
         {
             Relay_In_3();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_SaveTheGame_260();
         }
@@ -303,14 +303,14 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.In(logic_uScriptCon_CompareBool_Bool_103);
         // A seen clue skips the text setup and joins the above-requirement path through the
         // passthroughs. An unseen one sets text 89 and then compares the count in Relay_In_97.
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.False;
+        if (test_0)
         {
             Relay_In_106();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_90();
         }
@@ -319,8 +319,8 @@ public partial class ClueManager : uScriptLogic
     private void Relay_In_106()
     {
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_106.In();
-        bool a = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_106.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_106.Out;
+        if (test_0)
         {
             Relay_In_98();
         }
@@ -333,8 +333,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetFloat_Value_109 = ObjUpFinalHoldTime;
         logic_uScriptAct_SetFloat_uScriptAct_SetFloat_109.In(logic_uScriptAct_SetFloat_Value_109, out logic_uScriptAct_SetFloat_Target_109);
         local_HoldTime_System_Single = logic_uScriptAct_SetFloat_Target_109;
-        bool a = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_109.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_109.Out;
+        if (test_0)
         {
             Relay_In_117();
         }
@@ -345,8 +345,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetFloat_Value_112 = ObjUpHoldTime;
         logic_uScriptAct_SetFloat_uScriptAct_SetFloat_112.In(logic_uScriptAct_SetFloat_Value_112, out logic_uScriptAct_SetFloat_Target_112);
         local_HoldTime_System_Single = logic_uScriptAct_SetFloat_Target_112;
-        bool a = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_112.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_112.Out;
+        if (test_0)
         {
             Relay_In_12();
         }
@@ -408,14 +408,14 @@ public partial class ClueManager : uScriptLogic
         // and false goes straight to Relay_In_53.
         logic_uScriptCon_CompareBool_Bool_117 = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_116_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_117.In(logic_uScriptCon_CompareBool_Bool_117);
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_117.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_117.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_117.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_117.False;
+        if (test_0)
         {
             Relay_In_119();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_53();
         }
@@ -428,8 +428,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_Concatenate_Separator_119 = property_MyName_Detox_ScriptEditor_Parameter_MyName_118_Get_Refresh();
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_119.In(logic_uScriptAct_Concatenate_A_119, logic_uScriptAct_Concatenate_B_119, logic_uScriptAct_Concatenate_Separator_119, out logic_uScriptAct_Concatenate_Result_119);
         local_124_System_String = logic_uScriptAct_Concatenate_Result_119;
-        bool a = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_119.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_119.Out;
+        if (test_0)
         {
             Relay_In_123();
         }
@@ -441,14 +441,14 @@ public partial class ClueManager : uScriptLogic
         // parameter 126 before continuing to Relay_In_45.
         logic_uScriptCon_CompareBool_Bool_123 = property_Male_Detox_ScriptEditor_Parameter_Male_122_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_123.In(logic_uScriptCon_CompareBool_Bool_123);
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_123.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_123.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_123.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_123.False;
+        if (test_0)
         {
             Relay_In_125();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_127();
         }
@@ -469,8 +469,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_125.In(logic_uScriptAct_Concatenate_A_125, logic_uScriptAct_Concatenate_B_125, logic_uScriptAct_Concatenate_Separator_125, out logic_uScriptAct_Concatenate_Result_125);
         property_text_Detox_ScriptEditor_Parameter_text_126 = logic_uScriptAct_Concatenate_Result_125;
         property_text_Detox_ScriptEditor_Parameter_text_126_Set_Refresh();
-        bool a = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_125.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_125.Out;
+        if (test_0)
         {
             Relay_In_45();
         }
@@ -491,8 +491,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127.In(logic_uScriptAct_Concatenate_A_127, logic_uScriptAct_Concatenate_B_127, logic_uScriptAct_Concatenate_Separator_127, out logic_uScriptAct_Concatenate_Result_127);
         property_text_Detox_ScriptEditor_Parameter_text_126 = logic_uScriptAct_Concatenate_Result_127;
         property_text_Detox_ScriptEditor_Parameter_text_126_Set_Refresh();
-        bool a = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127.Out;
+        if (test_0)
         {
             Relay_In_45();
         }
@@ -505,14 +505,14 @@ public partial class ClueManager : uScriptLogic
         // or in a cutscene.
         logic_uScriptCon_CompareBool_Bool_129 = property_Paused_Detox_ScriptEditor_Parameter_Paused_128_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_129.In(logic_uScriptCon_CompareBool_Bool_129);
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_129.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_129.False;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_129.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_129.False;
+        if (test_0)
         {
             Relay_In_68();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_80();
         }
@@ -523,16 +523,16 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptCon_IntEquality_A_130 = TotFound;
         logic_uScriptCon_IntEquality_B_130 = RequiredInt;
         logic_uScriptCon_IntEquality_uScriptCon_IntEquality_130.In(logic_uScriptCon_IntEquality_A_130, logic_uScriptCon_IntEquality_B_130);
-        bool a = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_130.EqualTo;
+        bool test_0 = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_130.EqualTo;
         // An exact match goes on to the story-clue check. Any other count, above or below the
         // requirement, goes to Relay_In_66.
-        bool b = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_130.NotEqualTo;
-        if (a)
+        bool test_1 = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_130.NotEqualTo;
+        if (test_0)
         {
             Relay_In_133();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_66();
         }
@@ -542,17 +542,17 @@ public partial class ClueManager : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_133 = property_StoryClue_Detox_ScriptEditor_Parameter_StoryClue_132_Get_Refresh();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_133.In(logic_uScriptCon_CompareBool_Bool_133);
-        bool a = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_133.True;
-        bool b = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_133.False;
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_133.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_133.False;
         // If the story clue is already set, the training message is skipped. Otherwise the message
         // opens, and only its Out relay, Relay_Out_135, resumes the flow at the count comparison
         // in Relay_In_95.
-        if (a)
+        if (test_0)
         {
             Relay_In_66();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_135();
         }
@@ -589,8 +589,8 @@ public partial class ClueManager : uScriptLogic
             local_137_UnityEngine_GameObject_previous = local_137_UnityEngine_GameObject;
         }
 
-        bool a = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_138.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_138.Out;
+        if (test_0)
         {
             // The family story object is made interactive first and the career one second, in
             // Relay_In_139. Only after both does Relay_In_148 open the dark-clue message.
@@ -614,8 +614,8 @@ public partial class ClueManager : uScriptLogic
             local_145_UnityEngine_GameObject_previous = local_145_UnityEngine_GameObject;
         }
 
-        bool a = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_139.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_139.Out;
+        if (test_0)
         {
             Relay_True_140();
         }
@@ -626,8 +626,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetBool_uScriptAct_SetBool_140.True(out logic_uScriptAct_SetBool_Target_140);
         property_Interactive_Detox_ScriptEditor_Parameter_Interactive_141 = logic_uScriptAct_SetBool_Target_140;
         property_Interactive_Detox_ScriptEditor_Parameter_Interactive_141_Set_Refresh();
-        bool a = logic_uScriptAct_SetBool_uScriptAct_SetBool_140.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_140.Out;
+        if (test_0)
         {
             Relay_In_148();
         }
@@ -642,8 +642,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetBool_uScriptAct_SetBool_140.False(out logic_uScriptAct_SetBool_Target_140);
         property_Interactive_Detox_ScriptEditor_Parameter_Interactive_141 = logic_uScriptAct_SetBool_Target_140;
         property_Interactive_Detox_ScriptEditor_Parameter_Interactive_141_Set_Refresh();
-        bool a = logic_uScriptAct_SetBool_uScriptAct_SetBool_140.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_140.Out;
+        if (test_0)
         {
             Relay_In_148();
         }
@@ -654,8 +654,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetBool_uScriptAct_SetBool_142.True(out logic_uScriptAct_SetBool_Target_142);
         property_Interactive_Detox_ScriptEditor_Parameter_Interactive_136 = logic_uScriptAct_SetBool_Target_142;
         property_Interactive_Detox_ScriptEditor_Parameter_Interactive_136_Set_Refresh();
-        bool a = logic_uScriptAct_SetBool_uScriptAct_SetBool_142.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_142.Out;
+        if (test_0)
         {
             Relay_In_139();
         }
@@ -669,8 +669,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetBool_uScriptAct_SetBool_142.False(out logic_uScriptAct_SetBool_Target_142);
         property_Interactive_Detox_ScriptEditor_Parameter_Interactive_136 = logic_uScriptAct_SetBool_Target_142;
         property_Interactive_Detox_ScriptEditor_Parameter_Interactive_136_Set_Refresh();
-        bool a = logic_uScriptAct_SetBool_uScriptAct_SetBool_142.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_142.Out;
+        if (test_0)
         {
             Relay_In_139();
         }
@@ -688,14 +688,14 @@ public partial class ClueManager : uScriptLogic
         // settings from fields. If it is the same object, the flow goes on to the dark story
         // objects; if not, it goes to Relay_In_172.
         logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_146.In(logic_uScriptCon_CompareGameObjects_A_146, logic_uScriptCon_CompareGameObjects_B_146, logic_uScriptCon_CompareGameObjects_CompareByTag_146, logic_uScriptCon_CompareGameObjects_CompareByName_146, logic_uScriptCon_CompareGameObjects_ReportNull_146);
-        bool a = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_146.Same;
-        bool b = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_146.Different;
-        if (a)
+        bool test_0 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_146.Same;
+        bool test_1 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_146.Different;
+        if (test_0)
         {
             Relay_In_138();
         }
 
-        if (b)
+        if (test_1)
         {
             Relay_In_172();
         }
@@ -709,8 +709,8 @@ public partial class ClueManager : uScriptLogic
         logic_uScriptAct_SetString_uScriptAct_SetString_148.In(logic_uScriptAct_SetString_Value_148, logic_uScriptAct_SetString_ToUpperCase_148, logic_uScriptAct_SetString_ToLowerCase_148, logic_uScriptAct_SetString_TrimWhitespace_148, out logic_uScriptAct_SetString_Target_148);
         property_text_Detox_ScriptEditor_Parameter_text_147 = logic_uScriptAct_SetString_Target_148;
         property_text_Detox_ScriptEditor_Parameter_text_147_Set_Refresh();
-        bool a = logic_uScriptAct_SetString_uScriptAct_SetString_148.Out;
-        if (a)
+        bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_148.Out;
+        if (test_0)
         {
             Relay_Open_50();
         }
