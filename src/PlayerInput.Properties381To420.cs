@@ -8,19 +8,19 @@ public partial class PlayerInput : uScriptLogic
 		void property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_381_Set_Refresh ()
 		{
 						{
-								Narrative_Component targetScript  = null ;
+								Narrative_Component component  = null ;
 								// Unity overloads == for its objects, so a destroyed instance also
 								// counts as null here and the write is skipped instead of
 								// throwing.
 								if(null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_381 )
 								{
-										targetScript = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_381.GetComponent<Narrative_Component>() ;
+										component = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_381.GetComponent<Narrative_Component>() ;
 								}
 								// When no Narrative_Component is attached, the chapter value is
 								// dropped silently and nothing is logged.
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.CurrentChapter = property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_381  ;
+										component.CurrentChapter = property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_381  ;
 								}
 						}
 		}
@@ -28,14 +28,14 @@ public partial class PlayerInput : uScriptLogic
 		bool property_ObjScreenUp_Detox_ScriptEditor_Parameter_ObjScreenUp_383_Get_Refresh ()
 		{
 						{
-								Objectives_Component targetScript  = null ;
+								Objectives_Component component  = null ;
 								if(null != property_ObjScreenUp_Detox_ScriptEditor_Parameter_Instance_383 )
 								{
-										targetScript = property_ObjScreenUp_Detox_ScriptEditor_Parameter_Instance_383.GetComponent<Objectives_Component>() ;
+										component = property_ObjScreenUp_Detox_ScriptEditor_Parameter_Instance_383.GetComponent<Objectives_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.ObjScreenUp  ;
+										return component.ObjScreenUp  ;
 								}
 						}
 						// A missing instance or component yields false, the same value as a real
@@ -47,14 +47,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_ObjScreenUp_Detox_ScriptEditor_Parameter_ObjScreenUp_383_Set_Refresh ()
 		{
 						{
-								Objectives_Component targetScript  = null ;
+								Objectives_Component component  = null ;
 								if(null != property_ObjScreenUp_Detox_ScriptEditor_Parameter_Instance_383 )
 								{
-										targetScript = property_ObjScreenUp_Detox_ScriptEditor_Parameter_Instance_383.GetComponent<Objectives_Component>() ;
+										component = property_ObjScreenUp_Detox_ScriptEditor_Parameter_Instance_383.GetComponent<Objectives_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.ObjScreenUp = property_ObjScreenUp_Detox_ScriptEditor_Parameter_ObjScreenUp_383  ;
+										component.ObjScreenUp = property_ObjScreenUp_Detox_ScriptEditor_Parameter_ObjScreenUp_383  ;
 								}
 						}
 		}
@@ -62,14 +62,14 @@ public partial class PlayerInput : uScriptLogic
 		bool property_ChoiceCheck_Detox_ScriptEditor_Parameter_ChoiceCheck_386_Get_Refresh ()
 		{
 						{
-								MainMenu_Component targetScript  = null ;
+								MainMenu_Component component  = null ;
 								if(null != property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_386 )
 								{
-										targetScript = property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_386.GetComponent<MainMenu_Component>() ;
+										component = property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_386.GetComponent<MainMenu_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.ChoiceCheck  ;
+										return component.ChoiceCheck  ;
 								}
 						}
 						// A missing MainMenu_Component reads the same as an unset choice flag.
@@ -79,14 +79,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_ChoiceCheck_Detox_ScriptEditor_Parameter_ChoiceCheck_386_Set_Refresh ()
 		{
 						{
-								MainMenu_Component targetScript  = null ;
+								MainMenu_Component component  = null ;
 								if(null != property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_386 )
 								{
-										targetScript = property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_386.GetComponent<MainMenu_Component>() ;
+										component = property_ChoiceCheck_Detox_ScriptEditor_Parameter_Instance_386.GetComponent<MainMenu_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.ChoiceCheck = property_ChoiceCheck_Detox_ScriptEditor_Parameter_ChoiceCheck_386  ;
+										component.ChoiceCheck = property_ChoiceCheck_Detox_ScriptEditor_Parameter_ChoiceCheck_386  ;
 								}
 						}
 		}
@@ -94,14 +94,14 @@ public partial class PlayerInput : uScriptLogic
 		UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_392_Get_Refresh ()
 		{
 						{
-								PlayerInputUse_Component targetScript  = null ;
+								PlayerInputUse_Component component  = null ;
 								if(null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_392 )
 								{
-										targetScript = property_UseObj_Detox_ScriptEditor_Parameter_Instance_392.GetComponent<PlayerInputUse_Component>() ;
+										component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_392.GetComponent<PlayerInputUse_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.UseObj  ;
+										return component.UseObj  ;
 								}
 						}
 						// A missing instance or PlayerInputUse_Component gives null, which is the
@@ -112,14 +112,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_UseObj_Detox_ScriptEditor_Parameter_UseObj_392_Set_Refresh ()
 		{
 						{
-								PlayerInputUse_Component targetScript  = null ;
+								PlayerInputUse_Component component  = null ;
 								if(null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_392 )
 								{
-										targetScript = property_UseObj_Detox_ScriptEditor_Parameter_Instance_392.GetComponent<PlayerInputUse_Component>() ;
+										component = property_UseObj_Detox_ScriptEditor_Parameter_Instance_392.GetComponent<PlayerInputUse_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_392  ;
+										component.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_392  ;
 								}
 						}
 		}
@@ -127,17 +127,17 @@ public partial class PlayerInput : uScriptLogic
 		bool property_Readable_Detox_ScriptEditor_Parameter_Readable_396_Get_Refresh ()
 		{
 						{
-								StoryObject_Component targetScript  = null ;
+								StoryObject_Component component  = null ;
 								// These book accessors read from ChoiceObject rather than their
 								// own instance field, so they follow whichever object is currently
 								// chosen and retarget as soon as ChoiceObject is reassigned.
 								if(null != ChoiceObject )
 								{
-										targetScript = ChoiceObject.GetComponent<StoryObject_Component>() ;
+										component = ChoiceObject.GetComponent<StoryObject_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.Readable  ;
+										return component.Readable  ;
 								}
 						}
 						return default( bool );
@@ -146,14 +146,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_Readable_Detox_ScriptEditor_Parameter_Readable_396_Set_Refresh ()
 		{
 						{
-								StoryObject_Component targetScript  = null ;
+								StoryObject_Component component  = null ;
 								if(null != ChoiceObject )
 								{
-										targetScript = ChoiceObject.GetComponent<StoryObject_Component>() ;
+										component = ChoiceObject.GetComponent<StoryObject_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.Readable = property_Readable_Detox_ScriptEditor_Parameter_Readable_396  ;
+										component.Readable = property_Readable_Detox_ScriptEditor_Parameter_Readable_396  ;
 								}
 						}
 		}
@@ -161,18 +161,18 @@ public partial class PlayerInput : uScriptLogic
 		UnityEngine.Material property_ReadMat_Detox_ScriptEditor_Parameter_ReadMat_398_Get_Refresh ()
 		{
 						{
-								BookSetup_Component targetScript  = null ;
+								BookSetup_Component component  = null ;
 								// The material and its channel both come from the
 								// BookSetup_Component on ChoiceObject. An object with a
 								// StoryObject_Component but no BookSetup_Component still resolves
 								// Readable, while ReadMat gives null and ReadMatChan gives 0.
 								if(null != ChoiceObject )
 								{
-										targetScript = ChoiceObject.GetComponent<BookSetup_Component>() ;
+										component = ChoiceObject.GetComponent<BookSetup_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.ReadMat  ;
+										return component.ReadMat  ;
 								}
 						}
 						return default( UnityEngine.Material );
@@ -181,14 +181,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_ReadMat_Detox_ScriptEditor_Parameter_ReadMat_398_Set_Refresh ()
 		{
 						{
-								BookSetup_Component targetScript  = null ;
+								BookSetup_Component component  = null ;
 								if(null != ChoiceObject )
 								{
-										targetScript = ChoiceObject.GetComponent<BookSetup_Component>() ;
+										component = ChoiceObject.GetComponent<BookSetup_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.ReadMat = property_ReadMat_Detox_ScriptEditor_Parameter_ReadMat_398  ;
+										component.ReadMat = property_ReadMat_Detox_ScriptEditor_Parameter_ReadMat_398  ;
 								}
 						}
 		}
@@ -196,14 +196,14 @@ public partial class PlayerInput : uScriptLogic
 		int property_ReadMatChan_Detox_ScriptEditor_Parameter_ReadMatChan_399_Get_Refresh ()
 		{
 						{
-								BookSetup_Component targetScript  = null ;
+								BookSetup_Component component  = null ;
 								if(null != ChoiceObject )
 								{
-										targetScript = ChoiceObject.GetComponent<BookSetup_Component>() ;
+										component = ChoiceObject.GetComponent<BookSetup_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.ReadMatChan  ;
+										return component.ReadMatChan  ;
 								}
 						}
 						// A missing ChoiceObject or BookSetup_Component gives 0, which cannot be
@@ -214,14 +214,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_ReadMatChan_Detox_ScriptEditor_Parameter_ReadMatChan_399_Set_Refresh ()
 		{
 						{
-								BookSetup_Component targetScript  = null ;
+								BookSetup_Component component  = null ;
 								if(null != ChoiceObject )
 								{
-										targetScript = ChoiceObject.GetComponent<BookSetup_Component>() ;
+										component = ChoiceObject.GetComponent<BookSetup_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.ReadMatChan = property_ReadMatChan_Detox_ScriptEditor_Parameter_ReadMatChan_399  ;
+										component.ReadMatChan = property_ReadMatChan_Detox_ScriptEditor_Parameter_ReadMatChan_399  ;
 								}
 						}
 		}
@@ -229,14 +229,14 @@ public partial class PlayerInput : uScriptLogic
 		bool property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_402_Get_Refresh ()
 		{
 						{
-								MainMenu_Component targetScript  = null ;
+								MainMenu_Component component  = null ;
 								if(null != property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_402 )
 								{
-										targetScript = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_402.GetComponent<MainMenu_Component>() ;
+										component = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_402.GetComponent<MainMenu_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.PauseAllowed  ;
+										return component.PauseAllowed  ;
 								}
 						}
 						// A missing MainMenu_Component reads as pause not allowed.
@@ -246,14 +246,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_402_Set_Refresh ()
 		{
 						{
-								MainMenu_Component targetScript  = null ;
+								MainMenu_Component component  = null ;
 								if(null != property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_402 )
 								{
-										targetScript = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_402.GetComponent<MainMenu_Component>() ;
+										component = property_PauseAllowed_Detox_ScriptEditor_Parameter_Instance_402.GetComponent<MainMenu_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.PauseAllowed = property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_402  ;
+										component.PauseAllowed = property_PauseAllowed_Detox_ScriptEditor_Parameter_PauseAllowed_402  ;
 								}
 						}
 		}
@@ -261,14 +261,14 @@ public partial class PlayerInput : uScriptLogic
 		UnityEngine.KeyCode property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_411_Get_Refresh ()
 		{
 						{
-								Controls_Component targetScript  = null ;
+								Controls_Component component  = null ;
 								if(null != property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_411 )
 								{
-										targetScript = property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_411.GetComponent<Controls_Component>() ;
+										component = property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_411.GetComponent<Controls_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.KeyPoss  ;
+										return component.KeyPoss  ;
 								}
 						}
 						// default(KeyCode) is KeyCode.None, so a missing Controls_Component reads
@@ -279,14 +279,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_411_Set_Refresh ()
 		{
 						{
-								Controls_Component targetScript  = null ;
+								Controls_Component component  = null ;
 								if(null != property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_411 )
 								{
-										targetScript = property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_411.GetComponent<Controls_Component>() ;
+										component = property_KeyPoss_Detox_ScriptEditor_Parameter_Instance_411.GetComponent<Controls_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.KeyPoss = property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_411  ;
+										component.KeyPoss = property_KeyPoss_Detox_ScriptEditor_Parameter_KeyPoss_411  ;
 								}
 						}
 		}
@@ -294,14 +294,14 @@ public partial class PlayerInput : uScriptLogic
 		UnityEngine.KeyCode property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_412_Get_Refresh ()
 		{
 						{
-								Controls_Component targetScript  = null ;
+								Controls_Component component  = null ;
 								if(null != property_KeyExit_Detox_ScriptEditor_Parameter_Instance_412 )
 								{
-										targetScript = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_412.GetComponent<Controls_Component>() ;
+										component = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_412.GetComponent<Controls_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.KeyExit  ;
+										return component.KeyExit  ;
 								}
 						}
 						return default( UnityEngine.KeyCode );
@@ -310,14 +310,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_412_Set_Refresh ()
 		{
 						{
-								Controls_Component targetScript  = null ;
+								Controls_Component component  = null ;
 								if(null != property_KeyExit_Detox_ScriptEditor_Parameter_Instance_412 )
 								{
-										targetScript = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_412.GetComponent<Controls_Component>() ;
+										component = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_412.GetComponent<Controls_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.KeyExit = property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_412  ;
+										component.KeyExit = property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_412  ;
 								}
 						}
 		}
@@ -330,14 +330,14 @@ public partial class PlayerInput : uScriptLogic
 		UnityEngine.KeyCode property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_413_Get_Refresh ()
 		{
 						{
-								Controls_Component targetScript  = null ;
+								Controls_Component component  = null ;
 								if(null != property_KeyExit_Detox_ScriptEditor_Parameter_Instance_413 )
 								{
-										targetScript = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_413.GetComponent<Controls_Component>() ;
+										component = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_413.GetComponent<Controls_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.KeyExit  ;
+										return component.KeyExit  ;
 								}
 						}
 						return default( UnityEngine.KeyCode );
@@ -346,14 +346,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_413_Set_Refresh ()
 		{
 						{
-								Controls_Component targetScript  = null ;
+								Controls_Component component  = null ;
 								if(null != property_KeyExit_Detox_ScriptEditor_Parameter_Instance_413 )
 								{
-										targetScript = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_413.GetComponent<Controls_Component>() ;
+										component = property_KeyExit_Detox_ScriptEditor_Parameter_Instance_413.GetComponent<Controls_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.KeyExit = property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_413  ;
+										component.KeyExit = property_KeyExit_Detox_ScriptEditor_Parameter_KeyExit_413  ;
 								}
 						}
 		}
@@ -361,14 +361,14 @@ public partial class PlayerInput : uScriptLogic
 		UnityEngine.KeyCode property_KeyFor_Detox_ScriptEditor_Parameter_KeyFor_414_Get_Refresh ()
 		{
 						{
-								Controls_Component targetScript  = null ;
+								Controls_Component component  = null ;
 								if(null != property_KeyFor_Detox_ScriptEditor_Parameter_Instance_414 )
 								{
-										targetScript = property_KeyFor_Detox_ScriptEditor_Parameter_Instance_414.GetComponent<Controls_Component>() ;
+										component = property_KeyFor_Detox_ScriptEditor_Parameter_Instance_414.GetComponent<Controls_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										return targetScript.KeyFor  ;
+										return component.KeyFor  ;
 								}
 						}
 						return default( UnityEngine.KeyCode );
@@ -377,14 +377,14 @@ public partial class PlayerInput : uScriptLogic
 		void property_KeyFor_Detox_ScriptEditor_Parameter_KeyFor_414_Set_Refresh ()
 		{
 						{
-								Controls_Component targetScript  = null ;
+								Controls_Component component  = null ;
 								if(null != property_KeyFor_Detox_ScriptEditor_Parameter_Instance_414 )
 								{
-										targetScript = property_KeyFor_Detox_ScriptEditor_Parameter_Instance_414.GetComponent<Controls_Component>() ;
+										component = property_KeyFor_Detox_ScriptEditor_Parameter_Instance_414.GetComponent<Controls_Component>() ;
 								}
-								if ((null != targetScript ))
+								if ((null != component ))
 								{
-										targetScript.KeyFor = property_KeyFor_Detox_ScriptEditor_Parameter_KeyFor_414  ;
+										component.KeyFor = property_KeyFor_Detox_ScriptEditor_Parameter_KeyFor_414  ;
 								}
 						}
 		}
