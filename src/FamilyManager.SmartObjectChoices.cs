@@ -34,10 +34,10 @@ public partial class FamilyManager : uScriptLogic
           // used by later change checks.
           property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_139_previous = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_139;         
       }
-      bool bool_160 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_160.Out;
+      bool bool_Out_160 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_160.Out;
       // The next node runs only when the access node reports Out. If Out stays false, nothing
       // downstream of this pick runs.
-      if ( true == bool_160 )
+      if ( true == bool_Out_160 )
       {
          Relay_In_158();
       }
@@ -62,8 +62,8 @@ public partial class FamilyManager : uScriptLogic
       {
           property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_139_previous = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_139;         
       }
-      bool bool_160 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_160.Out;
-      if ( true == bool_160 )
+      bool bool_Out_160 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_160.Out;
+      if ( true == bool_Out_160 )
       {
          Relay_In_158();
       }
@@ -261,8 +261,8 @@ public partial class FamilyManager : uScriptLogic
       {
           property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143_previous = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143;         
       }
-      bool bool_141 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_181.Out;
-      if ( true == bool_141 )
+      bool bool_Out_181 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_181.Out;
+      if ( true == bool_Out_181 )
       {
          Relay_In_141();
       }
@@ -286,8 +286,8 @@ public partial class FamilyManager : uScriptLogic
       {
           property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143_previous = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143;         
       }
-      bool bool_141 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_181.Out;
-      if ( true == bool_141 )
+      bool bool_Out_181 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_181.Out;
+      if ( true == bool_Out_181 )
       {
          Relay_In_141();
       }
@@ -310,8 +310,8 @@ public partial class FamilyManager : uScriptLogic
       {
           property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143_previous = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143;         
       }
-      bool bool_141 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_181.Out;
-      if ( true == bool_141 )
+      bool bool_Out_181 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_181.Out;
+      if ( true == bool_Out_181 )
       {
          Relay_In_141();
       }
@@ -336,8 +336,8 @@ public partial class FamilyManager : uScriptLogic
       {
           property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143_previous = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_143;         
       }
-      bool bool_141 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_181.Out;
-      if ( true == bool_141 )
+      bool bool_Out_181 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_181.Out;
+      if ( true == bool_Out_181 )
       {
          Relay_In_141();
       }
@@ -405,8 +405,8 @@ public partial class FamilyManager : uScriptLogic
       }
       // Every access mode on this node ends at Relay_In_194, so all of Aldenia's branches join
       // there.
-      bool bool_194 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_188.Out;
-      if ( true == bool_194 )
+      bool bool_Out_188 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_188.Out;
+      if ( true == bool_Out_188 )
       {
          Relay_In_194();
       }
@@ -429,8 +429,8 @@ public partial class FamilyManager : uScriptLogic
       {
           property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_186_previous = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_186;         
       }
-      bool bool_194 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_188.Out;
-      if ( true == bool_194 )
+      bool bool_Out_188 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_188.Out;
+      if ( true == bool_Out_188 )
       {
          Relay_In_194();
       }
@@ -453,8 +453,8 @@ public partial class FamilyManager : uScriptLogic
       {
           property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_186_previous = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_186;         
       }
-      bool bool_194 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_188.Out;
-      if ( true == bool_194 )
+      bool bool_Out_188 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_188.Out;
+      if ( true == bool_Out_188 )
       {
          Relay_In_194();
       }
@@ -477,8 +477,8 @@ public partial class FamilyManager : uScriptLogic
       {
           property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_186_previous = property_FamilySmart_Detox_ScriptEditor_Parameter_FamilySmart_186;         
       }
-      bool bool_194 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_188.Out;
-      if ( true == bool_194 )
+      bool bool_Out_188 = logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_188.Out;
+      if ( true == bool_Out_188 )
       {
          Relay_In_194();
       }
