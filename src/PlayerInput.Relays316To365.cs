@@ -19,8 +19,8 @@ public partial class PlayerInput : uScriptLogic
       {
          local_HistStor_UnityEngine_GameObject_previous = local_HistStor_UnityEngine_GameObject;
       }
-      bool test_317 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_316.Out;
-      if (test_317 == true)
+      bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_316.Out;
+      if (test_0 == true)
       {
          Relay_In_318();
       }
@@ -46,8 +46,8 @@ public partial class PlayerInput : uScriptLogic
       {
          property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_320_previous = property_CharOpt_Detox_ScriptEditor_Parameter_CharOpt_320;
       }
-      bool test_319 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_318.Out;
-      if (test_319 == true)
+      bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_318.Out;
+      if (test_0 == true)
       {
          Relay_Play_322();
       }
@@ -73,8 +73,8 @@ public partial class PlayerInput : uScriptLogic
    private void Relay_SendCustomEvent_325()
    {
       this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_325.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_325, logic_uScriptAct_SendCustomEvent_sendGroup_325, logic_uScriptAct_SendCustomEvent_EventSender_325);
-      bool test_326 = logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_325.Out;
-      if (test_326 == true)
+      bool test_0 = logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_325.Out;
+      if (test_0 == true)
       {
          // Only the False entry is reached here. Interactive is therefore false before the object
          // leaves the list.
@@ -89,8 +89,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_SetBool_uScriptAct_SetBool_327.True(out logic_uScriptAct_SetBool_Target_327);
       property_Interactive_Detox_ScriptEditor_Parameter_Interactive_326 = logic_uScriptAct_SetBool_Target_327;
       property_Interactive_Detox_ScriptEditor_Parameter_Interactive_326_Set_Refresh();
-      bool test_329 = logic_uScriptAct_SetBool_uScriptAct_SetBool_327.Out;
-      if (test_329 == true)
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_327.Out;
+      if (test_0 == true)
       {
          Relay_RemoveFromList_330();
       }
@@ -101,8 +101,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_SetBool_uScriptAct_SetBool_327.False(out logic_uScriptAct_SetBool_Target_327);
       property_Interactive_Detox_ScriptEditor_Parameter_Interactive_326 = logic_uScriptAct_SetBool_Target_327;
       property_Interactive_Detox_ScriptEditor_Parameter_Interactive_326_Set_Refresh();
-      bool test_328 = logic_uScriptAct_SetBool_uScriptAct_SetBool_327.Out;
-      if (test_328 == true)
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_327.Out;
+      if (test_0 == true)
       {
          Relay_RemoveFromList_330();
       }
@@ -136,8 +136,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_330.AddToList(logic_uScriptAct_ModifyListGameObject_Target_330, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_330, out logic_uScriptAct_ModifyListGameObject_ListCount_330);
       property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_329 = logic_uScriptAct_ModifyListGameObject_GameObjectList_330;
       property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_329_Set_Refresh();
-      bool test_331 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_330.Out;
-      if (test_331 == true)
+      bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_330.Out;
+      if (test_0 == true)
       {
          // After the add reports Out, the chain also continues to emptying RunnerClues.
          Relay_EmptyList_361();
@@ -178,8 +178,8 @@ public partial class PlayerInput : uScriptLogic
       // to Frobbables and pushed with Set_Refresh before moving on.
       property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_329 = logic_uScriptAct_ModifyListGameObject_GameObjectList_330;
       property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_329_Set_Refresh();
-      bool test_332 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_330.Out;
-      if (test_332 == true)
+      bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_330.Out;
+      if (test_0 == true)
       {
          // After the Frobbables edit reports Out, the chain continues to emptying RunnerClues.
          Relay_EmptyList_361();
@@ -214,8 +214,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_330.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_330, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_330, out logic_uScriptAct_ModifyListGameObject_ListCount_330);
       property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_329 = logic_uScriptAct_ModifyListGameObject_GameObjectList_330;
       property_Frobbables_Detox_ScriptEditor_Parameter_Frobbables_329_Set_Refresh();
-      bool test_333 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_330.Out;
-      if (test_333 == true)
+      bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_330.Out;
+      if (test_0 == true)
       {
          Relay_EmptyList_361();
       }
@@ -228,8 +228,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_331 = MovSpeed;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Abs(logic_uScriptAct_FloatFunctions_input_331, out logic_uScriptAct_FloatFunctions_output_331);
       DiagSpeed = logic_uScriptAct_FloatFunctions_output_331;
-      bool test_335 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
-      if (test_335 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
+      if (test_0 == true)
       {
          Relay_In_135();
       }
@@ -240,8 +240,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_331 = MovSpeed;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Ceiling(logic_uScriptAct_FloatFunctions_input_331, out logic_uScriptAct_FloatFunctions_output_331);
       DiagSpeed = logic_uScriptAct_FloatFunctions_output_331;
-      bool test_337 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
-      if (test_337 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
+      if (test_0 == true)
       {
          Relay_In_135();
       }
@@ -252,8 +252,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_331 = MovSpeed;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Floor(logic_uScriptAct_FloatFunctions_input_331, out logic_uScriptAct_FloatFunctions_output_331);
       DiagSpeed = logic_uScriptAct_FloatFunctions_output_331;
-      bool test_134 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
-      if (test_134 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
+      if (test_0 == true)
       {
          Relay_In_135();
       }
@@ -264,8 +264,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_331 = MovSpeed;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Round(logic_uScriptAct_FloatFunctions_input_331, out logic_uScriptAct_FloatFunctions_output_331);
       DiagSpeed = logic_uScriptAct_FloatFunctions_output_331;
-      bool test_336 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
-      if (test_336 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
+      if (test_0 == true)
       {
          Relay_In_135();
       }
@@ -276,8 +276,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_331 = MovSpeed;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Sign(logic_uScriptAct_FloatFunctions_input_331, out logic_uScriptAct_FloatFunctions_output_331);
       DiagSpeed = logic_uScriptAct_FloatFunctions_output_331;
-      bool test_339 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
-      if (test_339 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
+      if (test_0 == true)
       {
          Relay_In_135();
       }
@@ -288,8 +288,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_331 = MovSpeed;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Sqrt(logic_uScriptAct_FloatFunctions_input_331, out logic_uScriptAct_FloatFunctions_output_331);
       DiagSpeed = logic_uScriptAct_FloatFunctions_output_331;
-      bool test_341 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
-      if (test_341 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_331.Out;
+      if (test_0 == true)
       {
          Relay_In_135();
       }
@@ -303,8 +303,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_AddFloat_v2_B_333 = local_334_System_Single;
       this.logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_333.In(logic_uScriptAct_AddFloat_v2_A_333, logic_uScriptAct_AddFloat_v2_B_333, out logic_uScriptAct_AddFloat_v2_FloatResult_333, out logic_uScriptAct_AddFloat_v2_IntResult_333);
       local_Hyp_System_Single = logic_uScriptAct_AddFloat_v2_FloatResult_333;
-      bool test_342 = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_333.Out;
-      if (test_342 == true)
+      bool test_0 = logic_uScriptAct_AddFloat_v2_uScriptAct_AddFloat_v2_333.Out;
+      if (test_0 == true)
       {
          Relay_In_341();
       }
@@ -318,8 +318,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_MultiplyFloat_v2_B_337 = Hor;
       this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_337.In(logic_uScriptAct_MultiplyFloat_v2_A_337, logic_uScriptAct_MultiplyFloat_v2_B_337, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_337, out logic_uScriptAct_MultiplyFloat_v2_IntResult_337);
       local_338_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_337;
-      bool test_340 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_337.Out;
-      if (test_340 == true)
+      bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_337.Out;
+      if (test_0 == true)
       {
          Relay_In_339();
       }
@@ -333,8 +333,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_MultiplyFloat_v2_B_339 = Ver;
       this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_339.In(logic_uScriptAct_MultiplyFloat_v2_A_339, logic_uScriptAct_MultiplyFloat_v2_B_339, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_339, out logic_uScriptAct_MultiplyFloat_v2_IntResult_339);
       local_334_System_Single = logic_uScriptAct_MultiplyFloat_v2_FloatResult_339;
-      bool test_335 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_339.Out;
-      if (test_335 == true)
+      bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_339.Out;
+      if (test_0 == true)
       {
          Relay_In_333();
       }
@@ -348,13 +348,13 @@ public partial class PlayerInput : uScriptLogic
       // HorAdj and then VerAdj.
       this.logic_uScriptCon_CompareFloat_A_341 = local_Hyp_System_Single;
       this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_341.In(logic_uScriptCon_CompareFloat_A_341, logic_uScriptCon_CompareFloat_B_341);
-      bool test_343 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_341.GreaterThan;
-      bool test_344 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_341.LessThanOrEqualTo;
-      if (test_343 == true)
+      bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_341.GreaterThan;
+      bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_341.LessThanOrEqualTo;
+      if (test_0 == true)
       {
          Relay_Sqrt_357();
       }
-      if (test_344 == true)
+      if (test_1 == true)
       {
          Relay_In_351();
       }
@@ -368,8 +368,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_DivideFloat_B_342 = local_359_System_Single;
       this.logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_342.In(logic_uScriptAct_DivideFloat_A_342, logic_uScriptAct_DivideFloat_B_342, out logic_uScriptAct_DivideFloat_FloatResult_342, out logic_uScriptAct_DivideFloat_IntResult_342);
       local_AdjustedSpeed_System_Single = logic_uScriptAct_DivideFloat_FloatResult_342;
-      bool test_345 = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_342.Out;
-      if (test_345 == true)
+      bool test_0 = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_342.Out;
+      if (test_0 == true)
       {
          Relay_In_346();
       }
@@ -383,8 +383,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_MultiplyFloat_v2_B_346 = Hor;
       this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_346.In(logic_uScriptAct_MultiplyFloat_v2_A_346, logic_uScriptAct_MultiplyFloat_v2_B_346, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_346, out logic_uScriptAct_MultiplyFloat_v2_IntResult_346);
       HorAdj = logic_uScriptAct_MultiplyFloat_v2_FloatResult_346;
-      bool test_348 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_346.Out;
-      if (test_348 == true)
+      bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_346.Out;
+      if (test_0 == true)
       {
          Relay_In_350();
       }
@@ -396,8 +396,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_MultiplyFloat_v2_B_350 = Ver;
       this.logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_350.In(logic_uScriptAct_MultiplyFloat_v2_A_350, logic_uScriptAct_MultiplyFloat_v2_B_350, out logic_uScriptAct_MultiplyFloat_v2_FloatResult_350, out logic_uScriptAct_MultiplyFloat_v2_IntResult_350);
       VerAdj = logic_uScriptAct_MultiplyFloat_v2_FloatResult_350;
-      bool test_352 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_350.Out;
-      if (test_352 == true)
+      bool test_0 = logic_uScriptAct_MultiplyFloat_v2_uScriptAct_MultiplyFloat_v2_350.Out;
+      if (test_0 == true)
       {
          Relay_In_192();
       }
@@ -410,8 +410,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_SetFloat_Value_351 = Hor;
       this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_351.In(logic_uScriptAct_SetFloat_Value_351, out logic_uScriptAct_SetFloat_Target_351);
       HorAdj = logic_uScriptAct_SetFloat_Target_351;
-      bool test_356 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_351.Out;
-      if (test_356 == true)
+      bool test_0 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_351.Out;
+      if (test_0 == true)
       {
          Relay_In_355();
       }
@@ -422,8 +422,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_SetFloat_Value_355 = Ver;
       this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_355.In(logic_uScriptAct_SetFloat_Value_355, out logic_uScriptAct_SetFloat_Target_355);
       VerAdj = logic_uScriptAct_SetFloat_Target_355;
-      bool test_353 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_355.Out;
-      if (test_353 == true)
+      bool test_0 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_355.Out;
+      if (test_0 == true)
       {
          Relay_In_192();
       }
@@ -437,8 +437,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_357 = local_Hyp_System_Single;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Abs(logic_uScriptAct_FloatFunctions_input_357, out logic_uScriptAct_FloatFunctions_output_357);
       local_359_System_Single = logic_uScriptAct_FloatFunctions_output_357;
-      bool test_359 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
-      if (test_359 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
+      if (test_0 == true)
       {
          Relay_In_342();
       }
@@ -449,8 +449,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_357 = local_Hyp_System_Single;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Ceiling(logic_uScriptAct_FloatFunctions_input_357, out logic_uScriptAct_FloatFunctions_output_357);
       local_359_System_Single = logic_uScriptAct_FloatFunctions_output_357;
-      bool test_360 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
-      if (test_360 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
+      if (test_0 == true)
       {
          Relay_In_342();
       }
@@ -461,8 +461,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_357 = local_Hyp_System_Single;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Floor(logic_uScriptAct_FloatFunctions_input_357, out logic_uScriptAct_FloatFunctions_output_357);
       local_359_System_Single = logic_uScriptAct_FloatFunctions_output_357;
-      bool test_363 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
-      if (test_363 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
+      if (test_0 == true)
       {
          Relay_In_342();
       }
@@ -473,8 +473,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_357 = local_Hyp_System_Single;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Round(logic_uScriptAct_FloatFunctions_input_357, out logic_uScriptAct_FloatFunctions_output_357);
       local_359_System_Single = logic_uScriptAct_FloatFunctions_output_357;
-      bool test_362 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
-      if (test_362 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
+      if (test_0 == true)
       {
          Relay_In_342();
       }
@@ -485,8 +485,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_357 = local_Hyp_System_Single;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Sign(logic_uScriptAct_FloatFunctions_input_357, out logic_uScriptAct_FloatFunctions_output_357);
       local_359_System_Single = logic_uScriptAct_FloatFunctions_output_357;
-      bool test_365 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
-      if (test_365 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
+      if (test_0 == true)
       {
          Relay_In_342();
       }
@@ -499,8 +499,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_FloatFunctions_input_357 = local_Hyp_System_Single;
       this.logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Sqrt(logic_uScriptAct_FloatFunctions_input_357, out logic_uScriptAct_FloatFunctions_output_357);
       local_359_System_Single = logic_uScriptAct_FloatFunctions_output_357;
-      bool test_373 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
-      if (test_373 == true)
+      bool test_0 = logic_uScriptAct_FloatFunctions_uScriptAct_FloatFunctions_357.Out;
+      if (test_0 == true)
       {
          Relay_In_342();
       }
@@ -524,8 +524,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_361.AddToList(logic_uScriptAct_ModifyListString_Target_361, ref logic_uScriptAct_ModifyListString_StringList_361, out logic_uScriptAct_ModifyListString_ListCount_361);
       property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_360 = logic_uScriptAct_ModifyListString_StringList_361;
       property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_360_Set_Refresh();
-      bool test_369 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_361.Out;
-      if (test_369 == true)
+      bool test_0 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_361.Out;
+      if (test_0 == true)
       {
          Relay_In_370();
       }
@@ -548,8 +548,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_361.RemoveFromList(logic_uScriptAct_ModifyListString_Target_361, ref logic_uScriptAct_ModifyListString_StringList_361, out logic_uScriptAct_ModifyListString_ListCount_361);
       property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_360 = logic_uScriptAct_ModifyListString_StringList_361;
       property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_360_Set_Refresh();
-      bool test_368 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_361.Out;
-      if (test_368 == true)
+      bool test_0 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_361.Out;
+      if (test_0 == true)
       {
          Relay_In_370();
       }
@@ -575,8 +575,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_361.EmptyList(logic_uScriptAct_ModifyListString_Target_361, ref logic_uScriptAct_ModifyListString_StringList_361, out logic_uScriptAct_ModifyListString_ListCount_361);
       property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_360 = logic_uScriptAct_ModifyListString_StringList_361;
       property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_360_Set_Refresh();
-      bool test_375 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_361.Out;
-      if (test_375 == true)
+      bool test_0 = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_361.Out;
+      if (test_0 == true)
       {
          Relay_In_370();
       }
@@ -590,8 +590,8 @@ public partial class PlayerInput : uScriptLogic
       this.logic_uScriptAct_SubtractInt_A_362 = property_ChapsCompleted_Detox_ScriptEditor_Parameter_ChapsCompleted_367_Get_Refresh();
       this.logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_362.In(logic_uScriptAct_SubtractInt_A_362, logic_uScriptAct_SubtractInt_B_362, out logic_uScriptAct_SubtractInt_IntResult_362, out logic_uScriptAct_SubtractInt_FloatResult_362);
       local_363_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_362;
-      bool test_364 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_362.Out;
-      if (test_364 == true)
+      bool test_0 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_362.Out;
+      if (test_0 == true)
       {
          Relay_In_365();
       }
@@ -619,8 +619,8 @@ public partial class PlayerInput : uScriptLogic
       // this chapter choice.
       property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_368 = logic_uScriptAct_ReplaceValueAtIndexInListString_ModifiedList_365;
       property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_368_Set_Refresh();
-      bool test_418 = logic_uScriptAct_ReplaceValueAtIndexInListString_uScriptAct_ReplaceValueAtIndexInListString_365.Out;
-      if (test_418 == true)
+      bool test_0 = logic_uScriptAct_ReplaceValueAtIndexInListString_uScriptAct_ReplaceValueAtIndexInListString_365.Out;
+      if (test_0 == true)
       {
          Relay_SaveTheGame_418();
       }
