@@ -523,9 +523,9 @@ public partial class Reading : uScriptLogic
 		
 		// The false branch also continues into Begin 162, so step 162 runs whether input was just
 		// enabled or disabled.
-		bool test_28 = logic_uScriptAct_SetBool_uScriptAct_SetBool_27.Out;
+		bool test_27 = logic_uScriptAct_SetBool_uScriptAct_SetBool_27.Out;
 		
-		if (test_28 == true)
+		if (test_27 == true)
 		{
 			Relay_Begin_162();
 		}

@@ -312,8 +312,8 @@ public partial class Reading : uScriptLogic
 	private void Relay_In_220() {
 		logic_uScriptCon_CompareBool_Bool_220 = property_VoiceOver_Detox_ScriptEditor_Parameter_VoiceOver_219_Get_Refresh();
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_220.In( logic_uScriptCon_CompareBool_Bool_220 );
-		bool test_229 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_220.True;
-		if ( true == test_229 ) {
+		bool test_301 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_220.True;
+		if ( true == test_301 ) {
 			Relay_In_301();
 			Relay_Lower_Volume_345();
 		}
