@@ -302,13 +302,13 @@ public partial class ActBreakBumpers : uScriptLogic
     private void Relay_First_3()
     {
       var local_79_System_Array_type = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_2_Get_Refresh();
-      int iArrayCount = 0;
-      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_3.Length != (iArrayCount + local_79_System_Array_type.Length) )
+      int index = 0;
+      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_3.Length != (index + local_79_System_Array_type.Length) )
       {
-         System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_3, iArrayCount + local_79_System_Array_type.Length);
+         System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_3, index + local_79_System_Array_type.Length);
       }
-      System.Array.Copy(local_79_System_Array_type, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_3, iArrayCount, local_79_System_Array_type.Length);
-      iArrayCount += local_79_System_Array_type.Length;
+      System.Array.Copy(local_79_System_Array_type, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_3, index, local_79_System_Array_type.Length);
+      index += local_79_System_Array_type.Length;
       logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_3.First( logic_uScriptAct_AccessListGameObject_GameObjectList_3
          , logic_uScriptAct_AccessListGameObject_Index_3
          , out logic_uScriptAct_AccessListGameObject_GameObj_3 );
@@ -334,13 +334,13 @@ public partial class ActBreakBumpers : uScriptLogic
    private void Relay_Last_3()
    {
       var local_81_System_Array_type = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_2_Get_Refresh();
-      int iArrayCount = 0;
-      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_3.Length != (iArrayCount + local_81_System_Array_type.Length) )
+      int index = 0;
+      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_3.Length != (index + local_81_System_Array_type.Length) )
       {
-         System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_3, iArrayCount + local_81_System_Array_type.Length);
+         System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_3, index + local_81_System_Array_type.Length);
       }
-      System.Array.Copy(local_81_System_Array_type, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_3, iArrayCount, local_81_System_Array_type.Length);
-      iArrayCount += local_81_System_Array_type.Length;
+      System.Array.Copy(local_81_System_Array_type, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_3, index, local_81_System_Array_type.Length);
+      index += local_81_System_Array_type.Length;
       logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_3.Last( logic_uScriptAct_AccessListGameObject_GameObjectList_3
          , logic_uScriptAct_AccessListGameObject_Index_3
          , out logic_uScriptAct_AccessListGameObject_GameObj_3 );
@@ -367,13 +367,13 @@ public partial class ActBreakBumpers : uScriptLogic
    private void Relay_Random_3()
    {
       var local_83_System_Array_type = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_2_Get_Refresh();
-      int iArrayCount = 0;
-      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_3.Length != (iArrayCount + local_83_System_Array_type.Length) )
+      int index = 0;
+      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_3.Length != (index + local_83_System_Array_type.Length) )
       {
-         System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_3, iArrayCount + local_83_System_Array_type.Length);
+         System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_3, index + local_83_System_Array_type.Length);
       }
-      System.Array.Copy(local_83_System_Array_type, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_3, iArrayCount, local_83_System_Array_type.Length);
-      iArrayCount += local_83_System_Array_type.Length;
+      System.Array.Copy(local_83_System_Array_type, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_3, index, local_83_System_Array_type.Length);
+      index += local_83_System_Array_type.Length;
       logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_3.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_3
          , logic_uScriptAct_AccessListGameObject_Index_3
          , out logic_uScriptAct_AccessListGameObject_GameObj_3 );
@@ -394,13 +394,13 @@ public partial class ActBreakBumpers : uScriptLogic
    private void Relay_AtIndex_3()
    {
       var local_85_System_Array_type = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_2_Get_Refresh();
-      int iArrayCount = 0;
-      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_3.Length != (iArrayCount + local_85_System_Array_type.Length) )
+      int index = 0;
+      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_3.Length != (index + local_85_System_Array_type.Length) )
       {
-         System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_3, iArrayCount + local_85_System_Array_type.Length);
+         System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_3, index + local_85_System_Array_type.Length);
       }
-      System.Array.Copy(local_85_System_Array_type, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_3, iArrayCount, local_85_System_Array_type.Length);
-      iArrayCount += local_85_System_Array_type.Length;
+      System.Array.Copy(local_85_System_Array_type, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_3, index, local_85_System_Array_type.Length);
+      index += local_85_System_Array_type.Length;
       logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_3.AtIndex( logic_uScriptAct_AccessListGameObject_GameObjectList_3
          , logic_uScriptAct_AccessListGameObject_Index_3
          , out logic_uScriptAct_AccessListGameObject_GameObj_3 );
@@ -579,16 +579,16 @@ public partial class ActBreakBumpers : uScriptLogic
       {
          // GameObject
          {
-            int iArrayCount = 0;
+            int index = 0;
             if ( (null == (object)local_Cam_UnityEngine_GameObject_previous || false == local_Cam_UnityEngine_GameObject_previous.Equals(local_Cam_UnityEngine_GameObject)) || m_RegisteredForEvents == false )
             {
                local_Cam_UnityEngine_GameObject_previous = local_Cam_UnityEngine_GameObject;
             }
-            if ( logic_uScriptAct_Toggle_Target_16.Length <= iArrayCount )
+            if ( logic_uScriptAct_Toggle_Target_16.Length <= index )
             {
-               System.Array.Resize(ref logic_uScriptAct_Toggle_Target_16,iArrayCount + 1);
+               System.Array.Resize(ref logic_uScriptAct_Toggle_Target_16,index + 1);
             }
-            logic_uScriptAct_Toggle_Target_16[iArrayCount++] = local_Cam_UnityEngine_GameObject;
+            logic_uScriptAct_Toggle_Target_16[index++] = local_Cam_UnityEngine_GameObject;
          }
          logic_uScriptAct_Toggle_uScriptAct_Toggle_16.TurnOn( logic_uScriptAct_Toggle_Target_16
             , logic_uScriptAct_Toggle_IgnoreChildren_16 );
@@ -600,16 +600,16 @@ public partial class ActBreakBumpers : uScriptLogic
       {
          // GameObject
          {
-            int iArrayCount = 0;
+            int index = 0;
             if ( (null == (object)local_Cam_UnityEngine_GameObject_previous || false == local_Cam_UnityEngine_GameObject_previous.Equals(local_Cam_UnityEngine_GameObject)) || m_RegisteredForEvents == false )
             {
                local_Cam_UnityEngine_GameObject_previous = local_Cam_UnityEngine_GameObject;
             }
-            if ( logic_uScriptAct_Toggle_Target_16.Length <= iArrayCount )
+            if ( logic_uScriptAct_Toggle_Target_16.Length <= index )
             {
-               System.Array.Resize(ref logic_uScriptAct_Toggle_Target_16,iArrayCount + 1);
+               System.Array.Resize(ref logic_uScriptAct_Toggle_Target_16,index + 1);
             }
-            logic_uScriptAct_Toggle_Target_16[iArrayCount++] = local_Cam_UnityEngine_GameObject;
+            logic_uScriptAct_Toggle_Target_16[index++] = local_Cam_UnityEngine_GameObject;
          }
          logic_uScriptAct_Toggle_uScriptAct_Toggle_16.TurnOff( logic_uScriptAct_Toggle_Target_16
             , logic_uScriptAct_Toggle_IgnoreChildren_16 );
@@ -621,16 +621,16 @@ public partial class ActBreakBumpers : uScriptLogic
       {
          // GameObject
          {
-            int iArrayCount = 0;
+            int index = 0;
             if ( (null == (object)local_Cam_UnityEngine_GameObject_previous || false == local_Cam_UnityEngine_GameObject_previous.Equals(local_Cam_UnityEngine_GameObject)) || m_RegisteredForEvents == false )
             {
                local_Cam_UnityEngine_GameObject_previous = local_Cam_UnityEngine_GameObject;
             }
-            if ( logic_uScriptAct_Toggle_Target_16.Length <= iArrayCount )
+            if ( logic_uScriptAct_Toggle_Target_16.Length <= index )
             {
-               System.Array.Resize(ref logic_uScriptAct_Toggle_Target_16,iArrayCount + 1);
+               System.Array.Resize(ref logic_uScriptAct_Toggle_Target_16,index + 1);
             }
-            logic_uScriptAct_Toggle_Target_16[iArrayCount++] = local_Cam_UnityEngine_GameObject;
+            logic_uScriptAct_Toggle_Target_16[index++] = local_Cam_UnityEngine_GameObject;
          }
          logic_uScriptAct_Toggle_uScriptAct_Toggle_16.Toggle( logic_uScriptAct_Toggle_Target_16
             , logic_uScriptAct_Toggle_IgnoreChildren_16 );

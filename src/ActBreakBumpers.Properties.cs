@@ -15,24 +15,24 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_2_Set_Refresh()
    {
-       ActBreak_Component tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_2 = null;
+       ActBreak_Component component = null;
        // Unity overloads != for its objects, so a destroyed GameObject compares equal to null
        // here. GetComponent is then never called on it.
        if( property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_2 != null )
        {
            // GetComponent returns the first ActBreak_Component on that object. If more than one is
            // attached, only that first one is written.
-           tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_2 = property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<ActBreak_Component>();
+           component = property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<ActBreak_Component>();
        }
        // This also uses Unity's overloaded comparison, so a missing or destroyed component skips
        // the assignment instead of throwing.
-       if( null != tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_2 )
+       if( null != component )
        {
            // The component receives a new array built from the graph variable, so the two never
            // share storage. Later edits to the graph's array do not reach the component unless
            // this setter runs again. The List constructor throws on a null collection, so the
            // graph variable must hold an array, even an empty one, before this runs.
-           tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_2.ActBreakCams = new System.Collections.Generic.List<UnityEngine.GameObject>(((UnityEngine.GameObject[])property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_2)).ToArray();
+           component.ActBreakCams = new System.Collections.Generic.List<UnityEngine.GameObject>(((UnityEngine.GameObject[])property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_2)).ToArray();
        }
    }
 
@@ -44,14 +44,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_alpha_Detox_ScriptEditor_Parameter_alpha_5_Get_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_5 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 = property_alpha_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 )
+       if( null != component )
        {
-           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5).alpha;
+           return (float)component.alpha;
        }
        // A fallback of 0 rather than an exception keeps the graph running when the binding is
        // empty. This pattern repeats in every float getter below.
@@ -65,14 +65,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_alpha_Detox_ScriptEditor_Parameter_alpha_5_Set_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_5 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 = property_alpha_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5 )
+       if( null != component )
        {
-           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_5).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_5;
+           component.alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_5;
        }
    }
 
@@ -83,14 +83,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_alpha_Detox_ScriptEditor_Parameter_alpha_6_Get_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_6 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 = property_alpha_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 )
+       if( null != component )
        {
-           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6).alpha;
+           return (float)component.alpha;
        }
        return (float)0;
    }
@@ -101,14 +101,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_alpha_Detox_ScriptEditor_Parameter_alpha_6_Set_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_6 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 = property_alpha_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6 )
+       if( null != component )
        {
-           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_6).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_6;
+           component.alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_6;
        }
    }
 
@@ -119,14 +119,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_WhiteFadeHoldTime_7_Get_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 = null;
+       Narrative_Component component = null;
        if( property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7 != null )
        {
-           tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 = property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
+           component = property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 )
+       if( null != component )
        {
-           return (float)((Narrative_Component)tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7).WhiteFadeHoldTime;
+           return (float)component.WhiteFadeHoldTime;
        }
        return (float)0;
    }
@@ -137,14 +137,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_WhiteFadeHoldTime_7_Set_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 = null;
+       Narrative_Component component = null;
        if( property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7 != null )
        {
-           tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 = property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
+           component = property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7 )
+       if( null != component )
        {
-           ((Narrative_Component)tempVar_property_Detox_WhiteFadeHoldTime_Detox_ScriptEditor_Method_7).WhiteFadeHoldTime = (float)property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_WhiteFadeHoldTime_7;
+           component.WhiteFadeHoldTime = (float)property_WhiteFadeHoldTime_Detox_ScriptEditor_Parameter_WhiteFadeHoldTime_7;
        }
    }
 
@@ -155,14 +155,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_TypeBackAlpha_Detox_ScriptEditor_Parameter_TypeBackAlpha_11_Get_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 = null;
+       Narrative_Component component = null;
        if( property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11 != null )
        {
-           tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 = property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
+           component = property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 )
+       if( null != component )
        {
-           return (float)((Narrative_Component)tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11).TypeBackAlpha;
+           return (float)component.TypeBackAlpha;
        }
        return (float)0;
    }
@@ -173,14 +173,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_TypeBackAlpha_Detox_ScriptEditor_Parameter_TypeBackAlpha_11_Set_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 = null;
+       Narrative_Component component = null;
        if( property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11 != null )
        {
-           tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 = property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
+           component = property_TypeBackAlpha_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11 )
+       if( null != component )
        {
-           ((Narrative_Component)tempVar_property_Detox_TypeBackAlpha_Detox_ScriptEditor_Method_11).TypeBackAlpha = (float)property_TypeBackAlpha_Detox_ScriptEditor_Parameter_TypeBackAlpha_11;
+           component.TypeBackAlpha = (float)property_TypeBackAlpha_Detox_ScriptEditor_Parameter_TypeBackAlpha_11;
        }
    }
 
@@ -192,14 +192,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_12_Get_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 )
+       if( null != component )
        {
-           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12).EndChapFadeTime;
+           return (float)component.EndChapFadeTime;
        }
        return (float)0;
    }
@@ -211,14 +211,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_12_Set_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12 )
+       if( null != component )
        {
-           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_12).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_12;
+           component.EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_12;
        }
    }
 
@@ -229,14 +229,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_14_Get_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 )
+       if( null != component )
        {
-           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14).EndChapFadeTime;
+           return (float)component.EndChapFadeTime;
        }
        return (float)0;
    }
@@ -247,14 +247,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_14_Set_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14 )
+       if( null != component )
        {
-           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_14).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_14;
+           component.EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_14;
        }
    }
 
@@ -265,14 +265,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_alpha_Detox_ScriptEditor_Parameter_alpha_15_Get_Refresh()
    {
-       UILabel tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 = null;
+       UILabel component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_15 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 = property_alpha_Detox_ScriptEditor_Parameter_Instance_15.GetComponent<UILabel>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_15.GetComponent<UILabel>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 )
+       if( null != component )
        {
-           return (float)((UILabel)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15).alpha;
+           return (float)component.alpha;
        }
        return (float)0;
    }
@@ -283,14 +283,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_alpha_Detox_ScriptEditor_Parameter_alpha_15_Set_Refresh()
    {
-       UILabel tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 = null;
+       UILabel component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_15 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 = property_alpha_Detox_ScriptEditor_Parameter_Instance_15.GetComponent<UILabel>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_15.GetComponent<UILabel>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15 )
+       if( null != component )
        {
-           ((UILabel)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_15).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_15;
+           component.alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_15;
        }
    }
 
@@ -300,14 +300,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_alpha_Detox_ScriptEditor_Parameter_alpha_17_Get_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_17 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 = property_alpha_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 )
+       if( null != component )
        {
-           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17).alpha;
+           return (float)component.alpha;
        }
        return (float)0;
    }
@@ -318,14 +318,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_alpha_Detox_ScriptEditor_Parameter_alpha_17_Set_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_17 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 = property_alpha_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_17.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17 )
+       if( null != component )
        {
-           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_17).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_17;
+           component.alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_17;
        }
    }
 
@@ -336,14 +336,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_20_Get_Refresh()
    {
-       PlayerInput_Component tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 = null;
+       PlayerInput_Component component = null;
        if( property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20 != null )
        {
-           tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 = property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<PlayerInput_Component>();
+           component = property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<PlayerInput_Component>();
        }
-       if( null != tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 )
+       if( null != component )
        {
-           return (float)((PlayerInput_Component)tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20).OrigFoV;
+           return (float)component.OrigFoV;
        }
        return (float)0;
    }
@@ -354,14 +354,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_20_Set_Refresh()
    {
-       PlayerInput_Component tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 = null;
+       PlayerInput_Component component = null;
        if( property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20 != null )
        {
-           tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 = property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<PlayerInput_Component>();
+           component = property_OrigFoV_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<PlayerInput_Component>();
        }
-       if( null != tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20 )
+       if( null != component )
        {
-           ((PlayerInput_Component)tempVar_property_Detox_OrigFoV_Detox_ScriptEditor_Method_20).OrigFoV = (float)property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_20;
+           component.OrigFoV = (float)property_OrigFoV_Detox_ScriptEditor_Parameter_OrigFoV_20;
        }
    }
 
@@ -372,14 +372,14 @@ public partial class ActBreakBumpers : uScriptLogic
    GameObject
    property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_21_Get_Refresh()
    {
-       ActBreak_Component tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 = null;
+       ActBreak_Component component = null;
        if( property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21 != null )
        {
-           tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 = property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<ActBreak_Component>();
+           component = property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<ActBreak_Component>();
        }
-       if( null != tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 )
+       if( null != component )
        {
-           return (GameObject)((ActBreak_Component)tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21).IntroCam;
+           return (GameObject)component.IntroCam;
        }
        return (GameObject)null;
    }
@@ -391,14 +391,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_21_Set_Refresh()
    {
-       ActBreak_Component tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 = null;
+       ActBreak_Component component = null;
        if( property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21 != null )
        {
-           tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 = property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<ActBreak_Component>();
+           component = property_IntroCam_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<ActBreak_Component>();
        }
-       if( null != tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21 )
+       if( null != component )
        {
-           ((ActBreak_Component)tempVar_property_Detox_IntroCam_Detox_ScriptEditor_Method_21).IntroCam = (GameObject)property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_21;
+           component.IntroCam = (GameObject)property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_21;
        }
    }
 
@@ -409,14 +409,14 @@ public partial class ActBreakBumpers : uScriptLogic
    GameObject
    property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_24_Get_Refresh()
    {
-       General_Component tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 = null;
+       General_Component component = null;
        if( property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24 != null )
        {
-           tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
+           component = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
        }
-       if( null != tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 )
+       if( null != component )
        {
-           return (GameObject)((General_Component)tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24).LastWrapCam;
+           return (GameObject)component.LastWrapCam;
        }
        return (GameObject)null;
    }
@@ -427,14 +427,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_24_Set_Refresh()
    {
-       General_Component tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 = null;
+       General_Component component = null;
        if( property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24 != null )
        {
-           tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
+           component = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
        }
-       if( null != tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24 )
+       if( null != component )
        {
-           ((General_Component)tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_24).LastWrapCam = (GameObject)property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_24;
+           component.LastWrapCam = (GameObject)property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_24;
        }
    }
 
@@ -444,14 +444,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_alpha_Detox_ScriptEditor_Parameter_alpha_26_Get_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_26 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 = property_alpha_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 )
+       if( null != component )
        {
-           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26).alpha;
+           return (float)component.alpha;
        }
        return (float)0;
    }
@@ -462,14 +462,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_alpha_Detox_ScriptEditor_Parameter_alpha_26_Set_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_26 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 = property_alpha_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26 )
+       if( null != component )
        {
-           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_26).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_26;
+           component.alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_26;
        }
    }
 
@@ -480,14 +480,14 @@ public partial class ActBreakBumpers : uScriptLogic
    String
    property_text_Detox_ScriptEditor_Parameter_text_27_Get_Refresh()
    {
-       UILabel tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 = null;
+       UILabel component = null;
        if( property_text_Detox_ScriptEditor_Parameter_Instance_27 != null )
        {
-           tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 = property_text_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<UILabel>();
+           component = property_text_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<UILabel>();
        }
-       if( null != tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 )
+       if( null != component )
        {
-           return (String)((UILabel)tempVar_property_Detox_text_Detox_ScriptEditor_Method_27).text;
+           return (String)component.text;
        }
        return (String)string.Empty;
    }
@@ -498,14 +498,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_text_Detox_ScriptEditor_Parameter_text_27_Set_Refresh()
    {
-       UILabel tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 = null;
+       UILabel component = null;
        if( property_text_Detox_ScriptEditor_Parameter_Instance_27 != null )
        {
-           tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 = property_text_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<UILabel>();
+           component = property_text_Detox_ScriptEditor_Parameter_Instance_27.GetComponent<UILabel>();
        }
-       if( null != tempVar_property_Detox_text_Detox_ScriptEditor_Method_27 )
+       if( null != component )
        {
-           ((UILabel)tempVar_property_Detox_text_Detox_ScriptEditor_Method_27).text = (String)property_text_Detox_ScriptEditor_Parameter_text_27;
+           component.text = (String)property_text_Detox_ScriptEditor_Parameter_text_27;
        }
    }
 
@@ -515,14 +515,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_alpha_Detox_ScriptEditor_Parameter_alpha_29_Get_Refresh()
    {
-       UILabel tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 = null;
+       UILabel component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_29 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 = property_alpha_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<UILabel>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<UILabel>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 )
+       if( null != component )
        {
-           return (float)((UILabel)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29).alpha;
+           return (float)component.alpha;
        }
        return (float)0;
    }
@@ -533,14 +533,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_alpha_Detox_ScriptEditor_Parameter_alpha_29_Set_Refresh()
    {
-       UILabel tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 = null;
+       UILabel component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_29 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 = property_alpha_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<UILabel>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<UILabel>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29 )
+       if( null != component )
        {
-           ((UILabel)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_29).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_29;
+           component.alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_29;
        }
    }
 
@@ -551,14 +551,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_30_Get_Refresh()
    {
-       Reading_Component tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 = null;
+       Reading_Component component = null;
        if( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30 != null )
        {
-           tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30.GetComponent<Reading_Component>();
+           component = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30.GetComponent<Reading_Component>();
        }
-       if( null != tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 )
+       if( null != component )
        {
-           return (float)((Reading_Component)tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30).TitleTypeMaxDelay;
+           return (float)component.TitleTypeMaxDelay;
        }
        return (float)0;
    }
@@ -570,14 +570,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_30_Set_Refresh()
    {
-       Reading_Component tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 = null;
+       Reading_Component component = null;
        if( property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30 != null )
        {
-           tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30.GetComponent<Reading_Component>();
+           component = property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_Instance_30.GetComponent<Reading_Component>();
        }
-       if( null != tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30 )
+       if( null != component )
        {
-           ((Reading_Component)tempVar_property_Detox_TitleTypeMaxDelay_Detox_ScriptEditor_Method_30).TitleTypeMaxDelay = (float)property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_30;
+           component.TitleTypeMaxDelay = (float)property_TitleTypeMaxDelay_Detox_ScriptEditor_Parameter_TitleTypeMaxDelay_30;
        }
    }
 
@@ -587,14 +587,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_alpha_Detox_ScriptEditor_Parameter_alpha_32_Get_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_32 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 = property_alpha_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 )
+       if( null != component )
        {
-           return (float)((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32).alpha;
+           return (float)component.alpha;
        }
        return (float)0;
    }
@@ -605,14 +605,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_alpha_Detox_ScriptEditor_Parameter_alpha_32_Set_Refresh()
    {
-       UISprite tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 = null;
+       UISprite component = null;
        if( property_alpha_Detox_ScriptEditor_Parameter_Instance_32 != null )
        {
-           tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 = property_alpha_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UISprite>();
+           component = property_alpha_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<UISprite>();
        }
-       if( null != tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32 )
+       if( null != component )
        {
-           ((UISprite)tempVar_property_Detox_alpha_Detox_ScriptEditor_Method_32).alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_32;
+           component.alpha = (float)property_alpha_Detox_ScriptEditor_Parameter_alpha_32;
        }
    }
 
@@ -622,14 +622,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_35_Get_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 )
+       if( null != component )
        {
-           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35).EndChapFadeTime;
+           return (float)component.EndChapFadeTime;
        }
        return (float)0;
    }
@@ -640,14 +640,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_35_Set_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_35.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35 )
+       if( null != component )
        {
-           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_35).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_35;
+           component.EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_35;
        }
    }
 
@@ -658,14 +658,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_WrapupTextPostDelay_36_Get_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 = null;
+       Narrative_Component component = null;
        if( property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36 != null )
        {
-           tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 = property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<Narrative_Component>();
+           component = property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 )
+       if( null != component )
        {
-           return (float)((Narrative_Component)tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36).WrapupTextPostDelay;
+           return (float)component.WrapupTextPostDelay;
        }
        return (float)0;
    }
@@ -676,14 +676,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_WrapupTextPostDelay_36_Set_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 = null;
+       Narrative_Component component = null;
        if( property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36 != null )
        {
-           tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 = property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<Narrative_Component>();
+           component = property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36 )
+       if( null != component )
        {
-           ((Narrative_Component)tempVar_property_Detox_WrapupTextPostDelay_Detox_ScriptEditor_Method_36).WrapupTextPostDelay = (float)property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_WrapupTextPostDelay_36;
+           component.WrapupTextPostDelay = (float)property_WrapupTextPostDelay_Detox_ScriptEditor_Parameter_WrapupTextPostDelay_36;
        }
    }
 
@@ -693,14 +693,14 @@ public partial class ActBreakBumpers : uScriptLogic
    String
    property_text_Detox_ScriptEditor_Parameter_text_37_Get_Refresh()
    {
-       UILabel tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 = null;
+       UILabel component = null;
        if( property_text_Detox_ScriptEditor_Parameter_Instance_37 != null )
        {
-           tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 = property_text_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UILabel>();
+           component = property_text_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UILabel>();
        }
-       if( null != tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 )
+       if( null != component )
        {
-           return (String)((UILabel)tempVar_property_Detox_text_Detox_ScriptEditor_Method_37).text;
+           return (String)component.text;
        }
        return (String)string.Empty;
    }
@@ -711,14 +711,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_text_Detox_ScriptEditor_Parameter_text_37_Set_Refresh()
    {
-       UILabel tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 = null;
+       UILabel component = null;
        if( property_text_Detox_ScriptEditor_Parameter_Instance_37 != null )
        {
-           tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 = property_text_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UILabel>();
+           component = property_text_Detox_ScriptEditor_Parameter_Instance_37.GetComponent<UILabel>();
        }
-       if( null != tempVar_property_Detox_text_Detox_ScriptEditor_Method_37 )
+       if( null != component )
        {
-           ((UILabel)tempVar_property_Detox_text_Detox_ScriptEditor_Method_37).text = (String)property_text_Detox_ScriptEditor_Parameter_text_37;
+           component.text = (String)property_text_Detox_ScriptEditor_Parameter_text_37;
        }
    }
 
@@ -728,14 +728,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_38_Get_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 )
+       if( null != component )
        {
-           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38).EndChapFadeTime;
+           return (float)component.EndChapFadeTime;
        }
        return (float)0;
    }
@@ -746,14 +746,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_38_Set_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_38.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38 )
+       if( null != component )
        {
-           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_38).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_38;
+           component.EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_38;
        }
    }
 
@@ -763,14 +763,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_39_Get_Refresh()
    {
-       Reading_Component tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 = null;
+       Reading_Component component = null;
        if( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39 != null )
        {
-           tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Reading_Component>();
+           component = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Reading_Component>();
        }
-       if( null != tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 )
+       if( null != component )
        {
-           return (float)((Reading_Component)tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39).TitleTypeMinDelay;
+           return (float)component.TitleTypeMinDelay;
        }
        return (float)0;
    }
@@ -782,14 +782,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_39_Set_Refresh()
    {
-       Reading_Component tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 = null;
+       Reading_Component component = null;
        if( property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39 != null )
        {
-           tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Reading_Component>();
+           component = property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Reading_Component>();
        }
-       if( null != tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39 )
+       if( null != component )
        {
-           ((Reading_Component)tempVar_property_Detox_TitleTypeMinDelay_Detox_ScriptEditor_Method_39).TitleTypeMinDelay = (float)property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_39;
+           component.TitleTypeMinDelay = (float)property_TitleTypeMinDelay_Detox_ScriptEditor_Parameter_TitleTypeMinDelay_39;
        }
    }
 
@@ -800,14 +800,14 @@ public partial class ActBreakBumpers : uScriptLogic
    GameObject
    property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40_Get_Refresh()
    {
-       General_Component tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 = null;
+       General_Component component = null;
        if( property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40 != null )
        {
-           tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<General_Component>();
+           component = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<General_Component>();
        }
-       if( null != tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 )
+       if( null != component )
        {
-           return (GameObject)((General_Component)tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40).LastWrapCam;
+           return (GameObject)component.LastWrapCam;
        }
        return (GameObject)null;
    }
@@ -818,14 +818,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40_Set_Refresh()
    {
-       General_Component tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 = null;
+       General_Component component = null;
        if( property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40 != null )
        {
-           tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<General_Component>();
+           component = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<General_Component>();
        }
-       if( null != tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40 )
+       if( null != component )
        {
-           ((General_Component)tempVar_property_Detox_LastWrapCam_Detox_ScriptEditor_Method_40).LastWrapCam = (GameObject)property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40;
+           component.LastWrapCam = (GameObject)property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40;
        }
    }
 
@@ -835,14 +835,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_41_Get_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 )
+       if( null != component )
        {
-           return (float)((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41).EndChapFadeTime;
+           return (float)component.EndChapFadeTime;
        }
        return (float)0;
    }
@@ -853,14 +853,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_41_Set_Refresh()
    {
-       Narrative_Component tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 = null;
+       Narrative_Component component = null;
        if( property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41 != null )
        {
-           tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<Narrative_Component>();
+           component = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<Narrative_Component>();
        }
-       if( null != tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41 )
+       if( null != component )
        {
-           ((Narrative_Component)tempVar_property_Detox_EndChapFadeTime_Detox_ScriptEditor_Method_41).EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_41;
+           component.EndChapFadeTime = (float)property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_41;
        }
    }
 
@@ -870,14 +870,14 @@ public partial class ActBreakBumpers : uScriptLogic
    float
    property_FullWordDelay_Detox_ScriptEditor_Parameter_FullWordDelay_42_Get_Refresh()
    {
-       Reading_Component tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 = null;
+       Reading_Component component = null;
        if( property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42 != null )
        {
-           tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 = property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Reading_Component>();
+           component = property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Reading_Component>();
        }
-       if( null != tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 )
+       if( null != component )
        {
-           return (float)((Reading_Component)tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42).FullWordDelay;
+           return (float)component.FullWordDelay;
        }
        return (float)0;
    }
@@ -888,14 +888,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_FullWordDelay_Detox_ScriptEditor_Parameter_FullWordDelay_42_Set_Refresh()
    {
-       Reading_Component tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 = null;
+       Reading_Component component = null;
        if( property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42 != null )
        {
-           tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 = property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Reading_Component>();
+           component = property_FullWordDelay_Detox_ScriptEditor_Parameter_Instance_42.GetComponent<Reading_Component>();
        }
-       if( null != tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42 )
+       if( null != component )
        {
-           ((Reading_Component)tempVar_property_Detox_FullWordDelay_Detox_ScriptEditor_Method_42).FullWordDelay = (float)property_FullWordDelay_Detox_ScriptEditor_Parameter_FullWordDelay_42;
+           component.FullWordDelay = (float)property_FullWordDelay_Detox_ScriptEditor_Parameter_FullWordDelay_42;
        }
    }
 
@@ -906,14 +906,14 @@ public partial class ActBreakBumpers : uScriptLogic
    String
    property_Intro_Detox_ScriptEditor_Parameter_Intro_46_Get_Refresh()
    {
-       ActBreak_Component tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 = null;
+       ActBreak_Component component = null;
        if( property_Intro_Detox_ScriptEditor_Parameter_Instance_46 != null )
        {
-           tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 = property_Intro_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<ActBreak_Component>();
+           component = property_Intro_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<ActBreak_Component>();
        }
-       if( null != tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 )
+       if( null != component )
        {
-           return (String)((ActBreak_Component)tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46).Intro;
+           return (String)component.Intro;
        }
        return (String)string.Empty;
    }
@@ -924,14 +924,14 @@ public partial class ActBreakBumpers : uScriptLogic
    void
    property_Intro_Detox_ScriptEditor_Parameter_Intro_46_Set_Refresh()
    {
-       ActBreak_Component tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 = null;
+       ActBreak_Component component = null;
        if( property_Intro_Detox_ScriptEditor_Parameter_Instance_46 != null )
        {
-           tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 = property_Intro_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<ActBreak_Component>();
+           component = property_Intro_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<ActBreak_Component>();
        }
-       if( null != tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46 )
+       if( null != component )
        {
-           ((ActBreak_Component)tempVar_property_Detox_Intro_Detox_ScriptEditor_Method_46).Intro = (String)property_Intro_Detox_ScriptEditor_Parameter_Intro_46;
+           component.Intro = (String)property_Intro_Detox_ScriptEditor_Parameter_Intro_46;
        }
    }
 
@@ -943,18 +943,18 @@ public partial class ActBreakBumpers : uScriptLogic
    GameObject[]
    property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh()
    {
-       ActBreak_Component tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_48 = null;
+       ActBreak_Component component = null;
        if( property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_48 != null )
        {
-           tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_48 = property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<ActBreak_Component>();
+           component = property_ActBreakCams_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<ActBreak_Component>();
        }
-       if( null != tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_48 )
+       if( null != component )
        {
            // Reading also copies, so the graph gets its own array. Changing its entries does not
            // alter ActBreakCams on the component until a setter pushes them back. The List
            // constructor throws if ActBreakCams on the component is null, so the component must
            // keep an array there, even an empty one.
-           return new System.Collections.Generic.List<UnityEngine.GameObject>(((UnityEngine.GameObject[])((ActBreak_Component)tempVar_property_Detox_ActBreakCams_Detox_ScriptEditor_Method_48).ActBreakCams)).ToArray();
+           return new System.Collections.Generic.List<UnityEngine.GameObject>(((UnityEngine.GameObject[])component.ActBreakCams)).ToArray();
        }
        // With no bound object or no ActBreak_Component, the result is an empty array and never
        // null. Callers can loop over it without a null check, but an empty result does not tell

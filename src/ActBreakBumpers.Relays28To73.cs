@@ -29,13 +29,13 @@ public partial class ActBreakBumpers : uScriptLogic
       {
          {
             GameObject
-               fvsfsObject =
+               camera =
                property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40;
             // Keeps the cached previous LastWrapCam in step with the value just read back. The
             // same rule applies as for the local camera.
-            if ( property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40_previous != fvsfsObject || m_RegisteredForEvents == false )
+            if ( property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40_previous != camera || m_RegisteredForEvents == false )
             {
-               property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40_previous = fvsfsObject;
+               property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_40_previous = camera;
             }
          }
       }
@@ -176,15 +176,15 @@ public partial class ActBreakBumpers : uScriptLogic
    /// </summary>
    private void Relay_First_47()
    {
-      GameObject[] temp_0 = null;
-      int temp_1 = 0;
-      temp_0 = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh();
-      // temp_1 is the write offset for concatenating inputs. With a single source it stays 0. For
+      GameObject[] source = null;
+      int index = 0;
+      source = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh();
+      // index is the write offset for concatenating inputs. With a single source it stays 0. For
       // example, 3 cameras give a list of length 0 + 3 = 3.
-      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_47.Length != temp_1 + temp_0.Length )
-        System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_47, temp_1 + temp_0.Length);
-      System.Array.Copy(temp_0, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_47, temp_1, temp_0.Length);
-      temp_1 += temp_0.Length;
+      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_47.Length != index + source.Length )
+        System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_47, index + source.Length);
+      System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_47, index, source.Length);
+      index += source.Length;
       this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_47.First(logic_uScriptAct_AccessListGameObject_GameObjectList_47, logic_uScriptAct_AccessListGameObject_Index_47, out logic_uScriptAct_AccessListGameObject_GameObj_47);
       local_51_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_47;
       if ( local_51_UnityEngine_GameObject_previous != local_51_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
@@ -200,13 +200,13 @@ public partial class ActBreakBumpers : uScriptLogic
 
    private void Relay_Last_47()
    {
-      GameObject[] temp_0 = null;
-      int temp_1 = 0;
-      temp_0 = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh();
-      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_47.Length != temp_1 + temp_0.Length )
-        System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_47, temp_1 + temp_0.Length);
-      System.Array.Copy(temp_0, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_47, temp_1, temp_0.Length);
-      temp_1 += temp_0.Length;
+      GameObject[] source = null;
+      int index = 0;
+      source = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh();
+      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_47.Length != index + source.Length )
+        System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_47, index + source.Length);
+      System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_47, index, source.Length);
+      index += source.Length;
       this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_47.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_47, logic_uScriptAct_AccessListGameObject_Index_47, out logic_uScriptAct_AccessListGameObject_GameObj_47);
       local_51_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_47;
       if ( local_51_UnityEngine_GameObject_previous != local_51_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
@@ -226,13 +226,13 @@ public partial class ActBreakBumpers : uScriptLogic
    /// </summary>
    private void Relay_Random_47()
    {
-      GameObject[] temp_0 = null;
-      int temp_1 = 0;
-      temp_0 = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh();
-      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_47.Length != temp_1 + temp_0.Length )
-        System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_47, temp_1 + temp_0.Length);
-      System.Array.Copy(temp_0, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_47, temp_1, temp_0.Length);
-      temp_1 += temp_0.Length;
+      GameObject[] source = null;
+      int index = 0;
+      source = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh();
+      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_47.Length != index + source.Length )
+        System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_47, index + source.Length);
+      System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_47, index, source.Length);
+      index += source.Length;
       this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_47.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_47, logic_uScriptAct_AccessListGameObject_Index_47, out logic_uScriptAct_AccessListGameObject_GameObj_47);
       local_51_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_47;
       if ( local_51_UnityEngine_GameObject_previous != local_51_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
@@ -248,13 +248,13 @@ public partial class ActBreakBumpers : uScriptLogic
 
    private void Relay_AtIndex_47()
    {
-      GameObject[] temp_0 = null;
-      int temp_1 = 0;
-      temp_0 = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh();
-      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_47.Length != temp_1 + temp_0.Length )
-        System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_47, temp_1 + temp_0.Length);
-      System.Array.Copy(temp_0, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_47, temp_1, temp_0.Length);
-      temp_1 += temp_0.Length;
+      GameObject[] source = null;
+      int index = 0;
+      source = property_ActBreakCams_Detox_ScriptEditor_Parameter_ActBreakCams_48_Get_Refresh();
+      if ( logic_uScriptAct_AccessListGameObject_GameObjectList_47.Length != index + source.Length )
+        System.Array.Resize(ref logic_uScriptAct_AccessListGameObject_GameObjectList_47, index + source.Length);
+      System.Array.Copy(source, 0, logic_uScriptAct_AccessListGameObject_GameObjectList_47, index, source.Length);
+      index += source.Length;
       this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_47.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_47, logic_uScriptAct_AccessListGameObject_Index_47, out logic_uScriptAct_AccessListGameObject_GameObj_47);
       local_51_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_47;
       if ( local_51_UnityEngine_GameObject_previous != local_51_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
@@ -279,11 +279,11 @@ public partial class ActBreakBumpers : uScriptLogic
       {
          {
             GameObject
-               fvsfsObject =
+               camera =
                property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_52;
-            if ( property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_52_previous != fvsfsObject || m_RegisteredForEvents == false )
+            if ( property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_52_previous != camera || m_RegisteredForEvents == false )
             {
-               property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_52_previous = fvsfsObject;
+               property_IntroCam_Detox_ScriptEditor_Parameter_IntroCam_52_previous = camera;
             }
          }
       }
@@ -372,8 +372,8 @@ public partial class ActBreakBumpers : uScriptLogic
    {
       if (Out != null)
       {
-         ActBreakBumpers.LogicEventArgs logic = new ActBreakBumpers.LogicEventArgs();
-         Out(this, logic);
+         ActBreakBumpers.LogicEventArgs eventArgs = new ActBreakBumpers.LogicEventArgs();
+         Out(this, eventArgs);
       }
    }
 
