@@ -26,23 +26,23 @@ public partial class ActBreakThoughts : uScriptLogic
          // The string goes into slot 0 even when the list is being emptied. This way all three
          // entry points of a node hand the action the same Target.
          this.logic_uScriptAct_ModifyListString_Target_121[index++] = this.local_66_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
          // The getter is called on every run rather than cached, so each run starts from what it
          // returns at that moment. If it returns null, the .Length check below throws before
          // anything is stored back.
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_120_Get_Refresh()));
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_120_Get_Refresh()));
          // StringList is sized to exactly match the source before copying. For example, a source
          // of 3 strings and a StringList of 5 resizes to 3, and all 3 are then copied over, so no
          // leftover tail survives. When the lengths already match, the existing array is reused
          // and simply overwritten.
-         if ((this.logic_uScriptAct_ModifyListString_StringList_121.Length != (arraySize + tmpObject.Length)))
+         if ((this.logic_uScriptAct_ModifyListString_StringList_121.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_121, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_121, (arraySize + source.Length));
          }
          // The copy starts at offset 0 because a single source array fills the whole list.
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_121)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_121)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          // StringList is passed by ref, so the action may leave a different array there, for
          // example one of another length. The write-back below uses whatever array it left.
          // ListCount is filled by the action but is not read in this method.
@@ -78,15 +78,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_122, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_122[index++] = this.local_79_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_122.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_122.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_122, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_122, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_122)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_122)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_122.AddToList(this.logic_uScriptAct_ModifyListString_Target_122, ref this.logic_uScriptAct_ModifyListString_StringList_122, out this.logic_uScriptAct_ModifyListString_ListCount_122);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123 = this.logic_uScriptAct_ModifyListString_StringList_122;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Set_Refresh();
@@ -115,15 +115,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_122, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_122[index++] = this.local_79_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_122.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_122.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_122, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_122, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_122)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_122)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_122.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_122, ref this.logic_uScriptAct_ModifyListString_StringList_122, out this.logic_uScriptAct_ModifyListString_ListCount_122);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123 = this.logic_uScriptAct_ModifyListString_StringList_122;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Set_Refresh();
@@ -149,15 +149,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_122, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_122[index++] = this.local_79_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_122.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_122.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_122, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_122, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_122)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_122)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_122.EmptyList(this.logic_uScriptAct_ModifyListString_Target_122, ref this.logic_uScriptAct_ModifyListString_StringList_122, out this.logic_uScriptAct_ModifyListString_ListCount_122);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123 = this.logic_uScriptAct_ModifyListString_StringList_122;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_123_Set_Refresh();
@@ -182,15 +182,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_124, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_124[index++] = this.local_64_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_124.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_124.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_124, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_124, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_124)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_124)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_124.AddToList(this.logic_uScriptAct_ModifyListString_Target_124, ref this.logic_uScriptAct_ModifyListString_StringList_124, out this.logic_uScriptAct_ModifyListString_ListCount_124);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125 = this.logic_uScriptAct_ModifyListString_StringList_124;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Set_Refresh();
@@ -215,15 +215,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_124, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_124[index++] = this.local_64_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_124.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_124.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_124, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_124, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_124)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_124)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_124.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_124, ref this.logic_uScriptAct_ModifyListString_StringList_124, out this.logic_uScriptAct_ModifyListString_ListCount_124);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125 = this.logic_uScriptAct_ModifyListString_StringList_124;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Set_Refresh();
@@ -248,15 +248,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_124, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_124[index++] = this.local_64_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_124.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_124.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_124, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_124, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_124)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_124)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_124.EmptyList(this.logic_uScriptAct_ModifyListString_Target_124, ref this.logic_uScriptAct_ModifyListString_StringList_124, out this.logic_uScriptAct_ModifyListString_ListCount_124);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125 = this.logic_uScriptAct_ModifyListString_StringList_124;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_125_Set_Refresh();
@@ -281,15 +281,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_126, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_126[index++] = this.local_69_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_126.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_126.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_126, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_126, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_126)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_126)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_126.AddToList(this.logic_uScriptAct_ModifyListString_Target_126, ref this.logic_uScriptAct_ModifyListString_StringList_126, out this.logic_uScriptAct_ModifyListString_ListCount_126);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127 = this.logic_uScriptAct_ModifyListString_StringList_126;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Set_Refresh();
@@ -314,15 +314,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_126, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_126[index++] = this.local_69_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_126.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_126.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_126, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_126, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_126)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_126)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_126.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_126, ref this.logic_uScriptAct_ModifyListString_StringList_126, out this.logic_uScriptAct_ModifyListString_ListCount_126);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127 = this.logic_uScriptAct_ModifyListString_StringList_126;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Set_Refresh();
@@ -347,15 +347,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_126, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_126[index++] = this.local_69_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_126.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_126.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_126, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_126, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_126)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_126)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_126.EmptyList(this.logic_uScriptAct_ModifyListString_Target_126, ref this.logic_uScriptAct_ModifyListString_StringList_126, out this.logic_uScriptAct_ModifyListString_ListCount_126);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127 = this.logic_uScriptAct_ModifyListString_StringList_126;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_127_Set_Refresh();
@@ -381,15 +381,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_128, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_128[index++] = this.local_93_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_128.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_128.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_128, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_128, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_128)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_128)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_128.AddToList(this.logic_uScriptAct_ModifyListString_Target_128, ref this.logic_uScriptAct_ModifyListString_StringList_128, out this.logic_uScriptAct_ModifyListString_ListCount_128);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129 = this.logic_uScriptAct_ModifyListString_StringList_128;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Set_Refresh();
@@ -416,15 +416,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_128, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_128[index++] = this.local_93_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_128.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_128.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_128, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_128, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_128)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_128)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_128.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_128, ref this.logic_uScriptAct_ModifyListString_StringList_128, out this.logic_uScriptAct_ModifyListString_ListCount_128);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129 = this.logic_uScriptAct_ModifyListString_StringList_128;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Set_Refresh();
@@ -449,15 +449,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_128, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_128[index++] = this.local_93_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_128.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_128.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_128, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_128, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_128)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_128)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_128.EmptyList(this.logic_uScriptAct_ModifyListString_Target_128, ref this.logic_uScriptAct_ModifyListString_StringList_128, out this.logic_uScriptAct_ModifyListString_ListCount_128);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129 = this.logic_uScriptAct_ModifyListString_StringList_128;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_129_Set_Refresh();
@@ -482,15 +482,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_130, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_130[index++] = this.local_100_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_130.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_130.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_130, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_130, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_130)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_130)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_130.AddToList(this.logic_uScriptAct_ModifyListString_Target_130, ref this.logic_uScriptAct_ModifyListString_StringList_130, out this.logic_uScriptAct_ModifyListString_ListCount_130);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131 = this.logic_uScriptAct_ModifyListString_StringList_130;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Set_Refresh();
@@ -515,15 +515,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_130, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_130[index++] = this.local_100_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_130.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_130.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_130, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_130, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_130)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_130)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_130.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_130, ref this.logic_uScriptAct_ModifyListString_StringList_130, out this.logic_uScriptAct_ModifyListString_ListCount_130);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131 = this.logic_uScriptAct_ModifyListString_StringList_130;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Set_Refresh();
@@ -548,15 +548,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_130, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_130[index++] = this.local_100_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_130.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_130.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_130, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_130, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_130)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_130)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_130.EmptyList(this.logic_uScriptAct_ModifyListString_Target_130, ref this.logic_uScriptAct_ModifyListString_StringList_130, out this.logic_uScriptAct_ModifyListString_ListCount_130);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131 = this.logic_uScriptAct_ModifyListString_StringList_130;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_131_Set_Refresh();
@@ -582,15 +582,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_133, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_133[index++] = this.local_87_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_133.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_133.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_133, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_133, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_133)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_133)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_133.AddToList(this.logic_uScriptAct_ModifyListString_Target_133, ref this.logic_uScriptAct_ModifyListString_StringList_133, out this.logic_uScriptAct_ModifyListString_ListCount_133);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132 = this.logic_uScriptAct_ModifyListString_StringList_133;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Set_Refresh();
@@ -615,15 +615,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_133, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_133[index++] = this.local_87_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_133.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_133.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_133, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_133, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_133)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_133)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_133.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_133, ref this.logic_uScriptAct_ModifyListString_StringList_133, out this.logic_uScriptAct_ModifyListString_ListCount_133);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132 = this.logic_uScriptAct_ModifyListString_StringList_133;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Set_Refresh();
@@ -648,15 +648,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_133, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_133[index++] = this.local_87_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_133.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_133.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_133, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_133, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_133)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_133)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_133.EmptyList(this.logic_uScriptAct_ModifyListString_Target_133, ref this.logic_uScriptAct_ModifyListString_StringList_133, out this.logic_uScriptAct_ModifyListString_ListCount_133);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132 = this.logic_uScriptAct_ModifyListString_StringList_133;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_132_Set_Refresh();
@@ -682,15 +682,15 @@ public partial class ActBreakThoughts : uScriptLogic
             System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_Target_135, (index + 1));
          }
          this.logic_uScriptAct_ModifyListString_Target_135[index++] = this.local_90_System_String;
-         System.Array tmpObject;
+         System.Array source;
          int arraySize = 0;
-         tmpObject = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_134_Get_Refresh()));
-         if ((this.logic_uScriptAct_ModifyListString_StringList_135.Length != (arraySize + tmpObject.Length)))
+         source = ((System.Array)(this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_134_Get_Refresh()));
+         if ((this.logic_uScriptAct_ModifyListString_StringList_135.Length != (arraySize + source.Length)))
          {
-            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_135, (arraySize + tmpObject.Length));
+            System.Array.Resize<System.String>(ref this.logic_uScriptAct_ModifyListString_StringList_135, (arraySize + source.Length));
          }
-         System.Array.Copy(((System.Array)(tmpObject)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_135)), arraySize, tmpObject.Length);
-         arraySize = (arraySize + tmpObject.Length);
+         System.Array.Copy(((System.Array)(source)), 0, ((System.Array)(this.logic_uScriptAct_ModifyListString_StringList_135)), arraySize, source.Length);
+         arraySize = (arraySize + source.Length);
          this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_135.AddToList(this.logic_uScriptAct_ModifyListString_Target_135, ref this.logic_uScriptAct_ModifyListString_StringList_135, out this.logic_uScriptAct_ModifyListString_ListCount_135);
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_134 = this.logic_uScriptAct_ModifyListString_StringList_135;
          this.property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_134_Set_Refresh();

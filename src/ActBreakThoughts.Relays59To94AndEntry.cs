@@ -12,19 +12,19 @@ public partial class ActBreakThoughts : uScriptLogic
         // The start index is always zero here, so the node's buffer ends up exactly as long as the
         // Dan list. The increment at the end of this method never feeds a later copy.
         int local_LISTSTARTINGINDEX_59 = 0;
-        System.Array copyFromArray_65;
-        copyFromArray_65 = (System.Array)(local_DanList_System_StringArray);
+        System.Array source;
+        source = (System.Array)(local_DanList_System_StringArray);
         // Resizing only on a length mismatch keeps the buffer exactly the size of the source.
         // Entries from an earlier, longer list can never linger past the end and be picked. A null
         // Dan list throws on .Length here, before any pick.
-        if (logic_uScriptAct_AccessListString_StringList_59.Length != local_LISTSTARTINGINDEX_59+copyFromArray_65.Length)
+        if (logic_uScriptAct_AccessListString_StringList_59.Length != local_LISTSTARTINGINDEX_59+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59+copyFromArray_65.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59+source.Length);
         }
         // The list is copied into this node's own buffer, so the pick reads a snapshot taken on
         // this call. An empty list resizes to zero and copies nothing.
-        System.Array.Copy(copyFromArray_65, 0, logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59, copyFromArray_65.Length);
-        local_LISTSTARTINGINDEX_59 += copyFromArray_65.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59, source.Length);
+        local_LISTSTARTINGINDEX_59 += source.Length;
         // The picked value is written to a field first and only then is the Out flag checked. So
         // the field keeps the last picked value even when nothing is added.
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_59.First( logic_uScriptAct_AccessListString_StringList_59, logic_uScriptAct_AccessListString_Index_59, out logic_uScriptAct_AccessListString_Value_59 );
@@ -45,14 +45,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Last_59()
     {
         int local_LISTSTARTINGINDEX_59 = 0;
-        System.Array copyFromArray_65;
-        copyFromArray_65 = (System.Array)(local_DanList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_59.Length != local_LISTSTARTINGINDEX_59+copyFromArray_65.Length)
+        System.Array source;
+        source = (System.Array)(local_DanList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_59.Length != local_LISTSTARTINGINDEX_59+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59+copyFromArray_65.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59+source.Length);
         }
-        System.Array.Copy(copyFromArray_65, 0, logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59, copyFromArray_65.Length);
-        local_LISTSTARTINGINDEX_59 += copyFromArray_65.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59, source.Length);
+        local_LISTSTARTINGINDEX_59 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_59.Last( logic_uScriptAct_AccessListString_StringList_59, logic_uScriptAct_AccessListString_Index_59, out logic_uScriptAct_AccessListString_Value_59 );
         local_57_System_String = logic_uScriptAct_AccessListString_Value_59;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_59.Out;
@@ -69,14 +69,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Random_59()
     {
         int local_LISTSTARTINGINDEX_59 = 0;
-        System.Array copyFromArray_65;
-        copyFromArray_65 = (System.Array)(local_DanList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_59.Length != local_LISTSTARTINGINDEX_59+copyFromArray_65.Length)
+        System.Array source;
+        source = (System.Array)(local_DanList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_59.Length != local_LISTSTARTINGINDEX_59+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59+copyFromArray_65.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59+source.Length);
         }
-        System.Array.Copy(copyFromArray_65, 0, logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59, copyFromArray_65.Length);
-        local_LISTSTARTINGINDEX_59 += copyFromArray_65.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59, source.Length);
+        local_LISTSTARTINGINDEX_59 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_59.Random( logic_uScriptAct_AccessListString_StringList_59, logic_uScriptAct_AccessListString_Index_59, out logic_uScriptAct_AccessListString_Value_59 );
         local_57_System_String = logic_uScriptAct_AccessListString_Value_59;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_59.Out;
@@ -93,14 +93,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_AtIndex_59()
     {
         int local_LISTSTARTINGINDEX_59 = 0;
-        System.Array copyFromArray_65;
-        copyFromArray_65 = (System.Array)(local_DanList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_59.Length != local_LISTSTARTINGINDEX_59+copyFromArray_65.Length)
+        System.Array source;
+        source = (System.Array)(local_DanList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_59.Length != local_LISTSTARTINGINDEX_59+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59+copyFromArray_65.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59+source.Length);
         }
-        System.Array.Copy(copyFromArray_65, 0, logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59, copyFromArray_65.Length);
-        local_LISTSTARTINGINDEX_59 += copyFromArray_65.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_59, local_LISTSTARTINGINDEX_59, source.Length);
+        local_LISTSTARTINGINDEX_59 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_59.AtIndex( logic_uScriptAct_AccessListString_StringList_59, logic_uScriptAct_AccessListString_Index_59, out logic_uScriptAct_AccessListString_Value_59 );
         local_57_System_String = logic_uScriptAct_AccessListString_Value_59;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_59.Out;
@@ -159,16 +159,16 @@ public partial class ActBreakThoughts : uScriptLogic
     {
         // The start index is always zero, so the buffer is sized to the Aldenia list alone.
         int local_LISTSTARTINGINDEX_67 = 0;
-        System.Array copyFromArray_73;
-        copyFromArray_73 = (System.Array)(local_AldeniaList_System_StringArray);
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
         // Resizing only on a mismatch keeps the buffer length equal to the Aldenia list's length. A
         // null Aldenia list throws on .Length here.
-        if (logic_uScriptAct_AccessListString_StringList_67.Length != local_LISTSTARTINGINDEX_67+copyFromArray_73.Length)
+        if (logic_uScriptAct_AccessListString_StringList_67.Length != local_LISTSTARTINGINDEX_67+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67+copyFromArray_73.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67+source.Length);
         }
-        System.Array.Copy(copyFromArray_73, 0, logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67, copyFromArray_73.Length);
-        local_LISTSTARTINGINDEX_67 += copyFromArray_73.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67, source.Length);
+        local_LISTSTARTINGINDEX_67 += source.Length;
         // The value is stored before Out is checked, so local_79 keeps the pick even if nothing is
         // added.
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_67.First( logic_uScriptAct_AccessListString_StringList_67, logic_uScriptAct_AccessListString_Index_67, out logic_uScriptAct_AccessListString_Value_67 );
@@ -188,14 +188,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Last_67()
     {
         int local_LISTSTARTINGINDEX_67 = 0;
-        System.Array copyFromArray_73;
-        copyFromArray_73 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_67.Length != local_LISTSTARTINGINDEX_67+copyFromArray_73.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_67.Length != local_LISTSTARTINGINDEX_67+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67+copyFromArray_73.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67+source.Length);
         }
-        System.Array.Copy(copyFromArray_73, 0, logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67, copyFromArray_73.Length);
-        local_LISTSTARTINGINDEX_67 += copyFromArray_73.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67, source.Length);
+        local_LISTSTARTINGINDEX_67 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_67.Last( logic_uScriptAct_AccessListString_StringList_67, logic_uScriptAct_AccessListString_Index_67, out logic_uScriptAct_AccessListString_Value_67 );
         local_79_System_String = logic_uScriptAct_AccessListString_Value_67;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_67.Out;
@@ -211,14 +211,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Random_67()
     {
         int local_LISTSTARTINGINDEX_67 = 0;
-        System.Array copyFromArray_73;
-        copyFromArray_73 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_67.Length != local_LISTSTARTINGINDEX_67+copyFromArray_73.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_67.Length != local_LISTSTARTINGINDEX_67+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67+copyFromArray_73.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67+source.Length);
         }
-        System.Array.Copy(copyFromArray_73, 0, logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67, copyFromArray_73.Length);
-        local_LISTSTARTINGINDEX_67 += copyFromArray_73.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67, source.Length);
+        local_LISTSTARTINGINDEX_67 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_67.Random( logic_uScriptAct_AccessListString_StringList_67, logic_uScriptAct_AccessListString_Index_67, out logic_uScriptAct_AccessListString_Value_67 );
         local_79_System_String = logic_uScriptAct_AccessListString_Value_67;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_67.Out;
@@ -235,14 +235,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_AtIndex_67()
     {
         int local_LISTSTARTINGINDEX_67 = 0;
-        System.Array copyFromArray_73;
-        copyFromArray_73 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_67.Length != local_LISTSTARTINGINDEX_67+copyFromArray_73.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_67.Length != local_LISTSTARTINGINDEX_67+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67+copyFromArray_73.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67+source.Length);
         }
-        System.Array.Copy(copyFromArray_73, 0, logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67, copyFromArray_73.Length);
-        local_LISTSTARTINGINDEX_67 += copyFromArray_73.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_67, local_LISTSTARTINGINDEX_67, source.Length);
+        local_LISTSTARTINGINDEX_67 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_67.AtIndex( logic_uScriptAct_AccessListString_StringList_67, logic_uScriptAct_AccessListString_Index_67, out logic_uScriptAct_AccessListString_Value_67 );
         local_79_System_String = logic_uScriptAct_AccessListString_Value_67;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_67.Out;
@@ -258,16 +258,16 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_First_68()
     {
         int local_LISTSTARTINGINDEX_68 = 0;
-        System.Array copyFromArray_74;
-        copyFromArray_74 = (System.Array)(local_AldeniaList_System_StringArray);
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
         // The buffer is kept exactly as long as the Aldenia list, so an index that was valid for an
         // older, longer list may no longer be.
-        if (logic_uScriptAct_AccessListString_StringList_68.Length != local_LISTSTARTINGINDEX_68+copyFromArray_74.Length)
+        if (logic_uScriptAct_AccessListString_StringList_68.Length != local_LISTSTARTINGINDEX_68+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68+copyFromArray_74.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68+source.Length);
         }
-        System.Array.Copy(copyFromArray_74, 0, logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68, copyFromArray_74.Length);
-        local_LISTSTARTINGINDEX_68 += copyFromArray_74.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68, source.Length);
+        local_LISTSTARTINGINDEX_68 += source.Length;
         // The pick lands in local_69 before Out is tested.
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_68.First( logic_uScriptAct_AccessListString_StringList_68, logic_uScriptAct_AccessListString_Index_68, out logic_uScriptAct_AccessListString_Value_68 );
         local_69_System_String = logic_uScriptAct_AccessListString_Value_68;
@@ -284,14 +284,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Last_68()
     {
         int local_LISTSTARTINGINDEX_68 = 0;
-        System.Array copyFromArray_74;
-        copyFromArray_74 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_68.Length != local_LISTSTARTINGINDEX_68+copyFromArray_74.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_68.Length != local_LISTSTARTINGINDEX_68+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68+copyFromArray_74.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68+source.Length);
         }
-        System.Array.Copy(copyFromArray_74, 0, logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68, copyFromArray_74.Length);
-        local_LISTSTARTINGINDEX_68 += copyFromArray_74.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68, source.Length);
+        local_LISTSTARTINGINDEX_68 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_68.Last( logic_uScriptAct_AccessListString_StringList_68, logic_uScriptAct_AccessListString_Index_68, out logic_uScriptAct_AccessListString_Value_68 );
         local_69_System_String = logic_uScriptAct_AccessListString_Value_68;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_68.Out;
@@ -307,14 +307,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Random_68()
     {
         int local_LISTSTARTINGINDEX_68 = 0;
-        System.Array copyFromArray_74;
-        copyFromArray_74 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_68.Length != local_LISTSTARTINGINDEX_68+copyFromArray_74.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_68.Length != local_LISTSTARTINGINDEX_68+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68+copyFromArray_74.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68+source.Length);
         }
-        System.Array.Copy(copyFromArray_74, 0, logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68, copyFromArray_74.Length);
-        local_LISTSTARTINGINDEX_68 += copyFromArray_74.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68, source.Length);
+        local_LISTSTARTINGINDEX_68 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_68.Random( logic_uScriptAct_AccessListString_StringList_68, logic_uScriptAct_AccessListString_Index_68, out logic_uScriptAct_AccessListString_Value_68 );
         local_69_System_String = logic_uScriptAct_AccessListString_Value_68;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_68.Out;
@@ -330,14 +330,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_AtIndex_68()
     {
         int local_LISTSTARTINGINDEX_68 = 0;
-        System.Array copyFromArray_74;
-        copyFromArray_74 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_68.Length != local_LISTSTARTINGINDEX_68+copyFromArray_74.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_68.Length != local_LISTSTARTINGINDEX_68+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68+copyFromArray_74.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68+source.Length);
         }
-        System.Array.Copy(copyFromArray_74, 0, logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68, copyFromArray_74.Length);
-        local_LISTSTARTINGINDEX_68 += copyFromArray_74.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_68, local_LISTSTARTINGINDEX_68, source.Length);
+        local_LISTSTARTINGINDEX_68 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_68.AtIndex( logic_uScriptAct_AccessListString_StringList_68, logic_uScriptAct_AccessListString_Index_68, out logic_uScriptAct_AccessListString_Value_68 );
         local_69_System_String = logic_uScriptAct_AccessListString_Value_68;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_68.Out;
@@ -365,15 +365,15 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_First_71()
     {
         int local_LISTSTARTINGINDEX_71 = 0;
-        System.Array copyFromArray_77;
-        copyFromArray_77 = (System.Array)(local_AldeniaList_System_StringArray);
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
         // Same sizing rule: the buffer length always matches the Aldenia list after this check.
-        if (logic_uScriptAct_AccessListString_StringList_71.Length != local_LISTSTARTINGINDEX_71+copyFromArray_77.Length)
+        if (logic_uScriptAct_AccessListString_StringList_71.Length != local_LISTSTARTINGINDEX_71+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71+copyFromArray_77.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71+source.Length);
         }
-        System.Array.Copy(copyFromArray_77, 0, logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71, copyFromArray_77.Length);
-        local_LISTSTARTINGINDEX_71 += copyFromArray_77.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71, source.Length);
+        local_LISTSTARTINGINDEX_71 += source.Length;
         // local_66 holds the picked line before Out decides whether it is added.
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_71.First( logic_uScriptAct_AccessListString_StringList_71, logic_uScriptAct_AccessListString_Index_71, out logic_uScriptAct_AccessListString_Value_71 );
         local_66_System_String = logic_uScriptAct_AccessListString_Value_71;
@@ -390,14 +390,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Last_71()
     {
         int local_LISTSTARTINGINDEX_71 = 0;
-        System.Array copyFromArray_77;
-        copyFromArray_77 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_71.Length != local_LISTSTARTINGINDEX_71+copyFromArray_77.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_71.Length != local_LISTSTARTINGINDEX_71+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71+copyFromArray_77.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71+source.Length);
         }
-        System.Array.Copy(copyFromArray_77, 0, logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71, copyFromArray_77.Length);
-        local_LISTSTARTINGINDEX_71 += copyFromArray_77.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71, source.Length);
+        local_LISTSTARTINGINDEX_71 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_71.Last( logic_uScriptAct_AccessListString_StringList_71, logic_uScriptAct_AccessListString_Index_71, out logic_uScriptAct_AccessListString_Value_71 );
         local_66_System_String = logic_uScriptAct_AccessListString_Value_71;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_71.Out;
@@ -413,14 +413,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Random_71()
     {
         int local_LISTSTARTINGINDEX_71 = 0;
-        System.Array copyFromArray_77;
-        copyFromArray_77 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_71.Length != local_LISTSTARTINGINDEX_71+copyFromArray_77.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_71.Length != local_LISTSTARTINGINDEX_71+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71+copyFromArray_77.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71+source.Length);
         }
-        System.Array.Copy(copyFromArray_77, 0, logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71, copyFromArray_77.Length);
-        local_LISTSTARTINGINDEX_71 += copyFromArray_77.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71, source.Length);
+        local_LISTSTARTINGINDEX_71 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_71.Random( logic_uScriptAct_AccessListString_StringList_71, logic_uScriptAct_AccessListString_Index_71, out logic_uScriptAct_AccessListString_Value_71 );
         local_66_System_String = logic_uScriptAct_AccessListString_Value_71;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_71.Out;
@@ -436,14 +436,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_AtIndex_71()
     {
         int local_LISTSTARTINGINDEX_71 = 0;
-        System.Array copyFromArray_77;
-        copyFromArray_77 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_71.Length != local_LISTSTARTINGINDEX_71+copyFromArray_77.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_71.Length != local_LISTSTARTINGINDEX_71+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71+copyFromArray_77.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71+source.Length);
         }
-        System.Array.Copy(copyFromArray_77, 0, logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71, copyFromArray_77.Length);
-        local_LISTSTARTINGINDEX_71 += copyFromArray_77.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_71, local_LISTSTARTINGINDEX_71, source.Length);
+        local_LISTSTARTINGINDEX_71 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_71.AtIndex( logic_uScriptAct_AccessListString_StringList_71, logic_uScriptAct_AccessListString_Index_71, out logic_uScriptAct_AccessListString_Value_71 );
         local_66_System_String = logic_uScriptAct_AccessListString_Value_71;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_71.Out;
@@ -483,15 +483,15 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_First_76()
     {
         int local_LISTSTARTINGINDEX_76 = 0;
-        System.Array copyFromArray_75;
-        copyFromArray_75 = (System.Array)(local_AldeniaList_System_StringArray);
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
         // The buffer is resized to the Aldenia list's exact length, and a null list throws here.
-        if (logic_uScriptAct_AccessListString_StringList_76.Length != local_LISTSTARTINGINDEX_76+copyFromArray_75.Length)
+        if (logic_uScriptAct_AccessListString_StringList_76.Length != local_LISTSTARTINGINDEX_76+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76+copyFromArray_75.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76+source.Length);
         }
-        System.Array.Copy(copyFromArray_75, 0, logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76, copyFromArray_75.Length);
-        local_LISTSTARTINGINDEX_76 += copyFromArray_75.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76, source.Length);
+        local_LISTSTARTINGINDEX_76 += source.Length;
         // local_64 receives the pick whether or not Out is then set.
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_76.First( logic_uScriptAct_AccessListString_StringList_76, logic_uScriptAct_AccessListString_Index_76, out logic_uScriptAct_AccessListString_Value_76 );
         local_64_System_String = logic_uScriptAct_AccessListString_Value_76;
@@ -508,14 +508,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Last_76()
     {
         int local_LISTSTARTINGINDEX_76 = 0;
-        System.Array copyFromArray_75;
-        copyFromArray_75 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_76.Length != local_LISTSTARTINGINDEX_76+copyFromArray_75.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_76.Length != local_LISTSTARTINGINDEX_76+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76+copyFromArray_75.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76+source.Length);
         }
-        System.Array.Copy(copyFromArray_75, 0, logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76, copyFromArray_75.Length);
-        local_LISTSTARTINGINDEX_76 += copyFromArray_75.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76, source.Length);
+        local_LISTSTARTINGINDEX_76 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_76.Last( logic_uScriptAct_AccessListString_StringList_76, logic_uScriptAct_AccessListString_Index_76, out logic_uScriptAct_AccessListString_Value_76 );
         local_64_System_String = logic_uScriptAct_AccessListString_Value_76;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_76.Out;
@@ -531,14 +531,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Random_76()
     {
         int local_LISTSTARTINGINDEX_76 = 0;
-        System.Array copyFromArray_75;
-        copyFromArray_75 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_76.Length != local_LISTSTARTINGINDEX_76+copyFromArray_75.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_76.Length != local_LISTSTARTINGINDEX_76+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76+copyFromArray_75.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76+source.Length);
         }
-        System.Array.Copy(copyFromArray_75, 0, logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76, copyFromArray_75.Length);
-        local_LISTSTARTINGINDEX_76 += copyFromArray_75.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76, source.Length);
+        local_LISTSTARTINGINDEX_76 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_76.Random( logic_uScriptAct_AccessListString_StringList_76, logic_uScriptAct_AccessListString_Index_76, out logic_uScriptAct_AccessListString_Value_76 );
         local_64_System_String = logic_uScriptAct_AccessListString_Value_76;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_76.Out;
@@ -554,14 +554,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_AtIndex_76()
     {
         int local_LISTSTARTINGINDEX_76 = 0;
-        System.Array copyFromArray_75;
-        copyFromArray_75 = (System.Array)(local_AldeniaList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_76.Length != local_LISTSTARTINGINDEX_76+copyFromArray_75.Length)
+        System.Array source;
+        source = (System.Array)(local_AldeniaList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_76.Length != local_LISTSTARTINGINDEX_76+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76+copyFromArray_75.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76+source.Length);
         }
-        System.Array.Copy(copyFromArray_75, 0, logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76, copyFromArray_75.Length);
-        local_LISTSTARTINGINDEX_76 += copyFromArray_75.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_76, local_LISTSTARTINGINDEX_76, source.Length);
+        local_LISTSTARTINGINDEX_76 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_76.AtIndex( logic_uScriptAct_AccessListString_StringList_76, logic_uScriptAct_AccessListString_Index_76, out logic_uScriptAct_AccessListString_Value_76 );
         local_64_System_String = logic_uScriptAct_AccessListString_Value_76;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_76.Out;
@@ -675,16 +675,16 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_First_92()
     {
         int local_LISTSTARTINGINDEX_92 = 0;
-        System.Array copyFromArray_96;
-        copyFromArray_96 = (System.Array)(local_TommyList_System_StringArray);
+        System.Array source;
+        source = (System.Array)(local_TommyList_System_StringArray);
         // The buffer is resized only on a mismatch, so it always matches the Tommy list's length.
         // A null Tommy list throws here.
-        if (logic_uScriptAct_AccessListString_StringList_92.Length != local_LISTSTARTINGINDEX_92+copyFromArray_96.Length)
+        if (logic_uScriptAct_AccessListString_StringList_92.Length != local_LISTSTARTINGINDEX_92+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92+copyFromArray_96.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92+source.Length);
         }
-        System.Array.Copy(copyFromArray_96, 0, logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92, copyFromArray_96.Length);
-        local_LISTSTARTINGINDEX_92 += copyFromArray_96.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92, source.Length);
+        local_LISTSTARTINGINDEX_92 += source.Length;
         // local_87 holds the pick before Out decides whether it is added.
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_92.First( logic_uScriptAct_AccessListString_StringList_92, logic_uScriptAct_AccessListString_Index_92, out logic_uScriptAct_AccessListString_Value_92 );
         local_87_System_String = logic_uScriptAct_AccessListString_Value_92;
@@ -701,14 +701,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Last_92()
     {
         int local_LISTSTARTINGINDEX_92 = 0;
-        System.Array copyFromArray_96;
-        copyFromArray_96 = (System.Array)(local_TommyList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_92.Length != local_LISTSTARTINGINDEX_92+copyFromArray_96.Length)
+        System.Array source;
+        source = (System.Array)(local_TommyList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_92.Length != local_LISTSTARTINGINDEX_92+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92+copyFromArray_96.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92+source.Length);
         }
-        System.Array.Copy(copyFromArray_96, 0, logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92, copyFromArray_96.Length);
-        local_LISTSTARTINGINDEX_92 += copyFromArray_96.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92, source.Length);
+        local_LISTSTARTINGINDEX_92 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_92.Last( logic_uScriptAct_AccessListString_StringList_92, logic_uScriptAct_AccessListString_Index_92, out logic_uScriptAct_AccessListString_Value_92 );
         local_87_System_String = logic_uScriptAct_AccessListString_Value_92;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_92.Out;
@@ -724,14 +724,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Random_92()
     {
         int local_LISTSTARTINGINDEX_92 = 0;
-        System.Array copyFromArray_96;
-        copyFromArray_96 = (System.Array)(local_TommyList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_92.Length != local_LISTSTARTINGINDEX_92+copyFromArray_96.Length)
+        System.Array source;
+        source = (System.Array)(local_TommyList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_92.Length != local_LISTSTARTINGINDEX_92+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92+copyFromArray_96.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92+source.Length);
         }
-        System.Array.Copy(copyFromArray_96, 0, logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92, copyFromArray_96.Length);
-        local_LISTSTARTINGINDEX_92 += copyFromArray_96.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92, source.Length);
+        local_LISTSTARTINGINDEX_92 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_92.Random( logic_uScriptAct_AccessListString_StringList_92, logic_uScriptAct_AccessListString_Index_92, out logic_uScriptAct_AccessListString_Value_92 );
         local_87_System_String = logic_uScriptAct_AccessListString_Value_92;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_92.Out;
@@ -747,14 +747,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_AtIndex_92()
     {
         int local_LISTSTARTINGINDEX_92 = 0;
-        System.Array copyFromArray_96;
-        copyFromArray_96 = (System.Array)(local_TommyList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_92.Length != local_LISTSTARTINGINDEX_92+copyFromArray_96.Length)
+        System.Array source;
+        source = (System.Array)(local_TommyList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_92.Length != local_LISTSTARTINGINDEX_92+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92+copyFromArray_96.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92+source.Length);
         }
-        System.Array.Copy(copyFromArray_96, 0, logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92, copyFromArray_96.Length);
-        local_LISTSTARTINGINDEX_92 += copyFromArray_96.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_92, local_LISTSTARTINGINDEX_92, source.Length);
+        local_LISTSTARTINGINDEX_92 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_92.AtIndex( logic_uScriptAct_AccessListString_StringList_92, logic_uScriptAct_AccessListString_Index_92, out logic_uScriptAct_AccessListString_Value_92 );
         local_87_System_String = logic_uScriptAct_AccessListString_Value_92;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_92.Out;
@@ -771,15 +771,15 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_First_94()
     {
         int local_LISTSTARTINGINDEX_94 = 0;
-        System.Array copyFromArray_100;
-        copyFromArray_100 = (System.Array)(local_TommyList_System_StringArray);
+        System.Array source;
+        source = (System.Array)(local_TommyList_System_StringArray);
         // The same sizing rule keeps this buffer equal in length to the Tommy list.
-        if (logic_uScriptAct_AccessListString_StringList_94.Length != local_LISTSTARTINGINDEX_94+copyFromArray_100.Length)
+        if (logic_uScriptAct_AccessListString_StringList_94.Length != local_LISTSTARTINGINDEX_94+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94+copyFromArray_100.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94+source.Length);
         }
-        System.Array.Copy(copyFromArray_100, 0, logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94, copyFromArray_100.Length);
-        local_LISTSTARTINGINDEX_94 += copyFromArray_100.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94, source.Length);
+        local_LISTSTARTINGINDEX_94 += source.Length;
         // local_93 receives the pick before Out is checked.
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_94.First( logic_uScriptAct_AccessListString_StringList_94, logic_uScriptAct_AccessListString_Index_94, out logic_uScriptAct_AccessListString_Value_94 );
         local_93_System_String = logic_uScriptAct_AccessListString_Value_94;
@@ -796,14 +796,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Last_94()
     {
         int local_LISTSTARTINGINDEX_94 = 0;
-        System.Array copyFromArray_100;
-        copyFromArray_100 = (System.Array)(local_TommyList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_94.Length != local_LISTSTARTINGINDEX_94+copyFromArray_100.Length)
+        System.Array source;
+        source = (System.Array)(local_TommyList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_94.Length != local_LISTSTARTINGINDEX_94+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94+copyFromArray_100.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94+source.Length);
         }
-        System.Array.Copy(copyFromArray_100, 0, logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94, copyFromArray_100.Length);
-        local_LISTSTARTINGINDEX_94 += copyFromArray_100.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94, source.Length);
+        local_LISTSTARTINGINDEX_94 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_94.Last( logic_uScriptAct_AccessListString_StringList_94, logic_uScriptAct_AccessListString_Index_94, out logic_uScriptAct_AccessListString_Value_94 );
         local_93_System_String = logic_uScriptAct_AccessListString_Value_94;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_94.Out;
@@ -819,14 +819,14 @@ public partial class ActBreakThoughts : uScriptLogic
     private void Relay_Random_94()
     {
         int local_LISTSTARTINGINDEX_94 = 0;
-        System.Array copyFromArray_100;
-        copyFromArray_100 = (System.Array)(local_TommyList_System_StringArray);
-        if (logic_uScriptAct_AccessListString_StringList_94.Length != local_LISTSTARTINGINDEX_94+copyFromArray_100.Length)
+        System.Array source;
+        source = (System.Array)(local_TommyList_System_StringArray);
+        if (logic_uScriptAct_AccessListString_StringList_94.Length != local_LISTSTARTINGINDEX_94+source.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94+copyFromArray_100.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94+source.Length);
         }
-        System.Array.Copy(copyFromArray_100, 0, logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94, copyFromArray_100.Length);
-        local_LISTSTARTINGINDEX_94 += copyFromArray_100.Length;
+        System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_94, local_LISTSTARTINGINDEX_94, source.Length);
+        local_LISTSTARTINGINDEX_94 += source.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_94.Random( logic_uScriptAct_AccessListString_StringList_94, logic_uScriptAct_AccessListString_Index_94, out logic_uScriptAct_AccessListString_Value_94 );
         local_93_System_String = logic_uScriptAct_AccessListString_Value_94;
         bool test_0 = logic_uScriptAct_AccessListString_uScriptAct_AccessListString_94.Out;

@@ -254,8 +254,8 @@ public partial class ActBreakThoughts : uScriptLogic
             // NullReferenceException. The check makes a finish with no listeners a silent no-op.
             if (null != this.Out)
             {
-                LogicEventArgs uScriptDebug_Args = new LogicEventArgs();
-                Out(this, uScriptDebug_Args);
+                LogicEventArgs eventArgs = new LogicEventArgs();
+                Out(this, eventArgs);
             }
             
         }
