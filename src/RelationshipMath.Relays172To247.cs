@@ -156,8 +156,8 @@ public partial class RelationshipMath : uScriptLogic
       //uScript_Master:Entry
       if (Normal_Out != null)
       {
-         RelationshipMath.LogicEventArgs uScript_Master_Entry_188_Fe5ZjWgIOEWmImVRBPH2Gg_arguments = new RelationshipMath.LogicEventArgs();
-         Normal_Out(this, uScript_Master_Entry_188_Fe5ZjWgIOEWmImVRBPH2Gg_arguments);
+         RelationshipMath.LogicEventArgs eventArgs = new RelationshipMath.LogicEventArgs();
+         Normal_Out(this, eventArgs);
       }
    }
 

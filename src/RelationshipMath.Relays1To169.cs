@@ -702,20 +702,20 @@ public partial class RelationshipMath : uScriptLogic
     void Relay_In_130()
         {
             {
-            System.Array val_0;
-            int count_1 = 0;
+            System.Array source;
+            int index = 0;
             
-            val_0 = this.property_RelAldenia_Detox_ScriptEditor_Parameter_RelAldenia_134_Get_Refresh();
+            source = this.property_RelAldenia_Detox_ScriptEditor_Parameter_RelAldenia_134_Get_Refresh();
             // The slot is resized only when its length differs from the source, so a list of the
-            // same size is overwritten in place. count_1 is 0 here, so the copy starts at the
+            // same size is overwritten in place. index is 0 here, so the copy starts at the
             // first element. It fills the whole slot, and no entries from an earlier, longer list
             // remain.
-            if (this.logic_uScriptAct_GetListSizeString_List_130.Length != count_1 + val_0.Length)
+            if (this.logic_uScriptAct_GetListSizeString_List_130.Length != index + source.Length)
                 {
-                System.Array.Resize(ref this.logic_uScriptAct_GetListSizeString_List_130, count_1 + val_0.Length);
+                System.Array.Resize(ref this.logic_uScriptAct_GetListSizeString_List_130, index + source.Length);
                 }
-            System.Array.Copy(val_0, 0, this.logic_uScriptAct_GetListSizeString_List_130, count_1, val_0.Length);
-            count_1 = count_1 + val_0.Length;
+            System.Array.Copy(source, 0, this.logic_uScriptAct_GetListSizeString_List_130, index, source.Length);
+            index = index + source.Length;
             
             }
         this.logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_130.In(this.logic_uScriptAct_GetListSizeString_List_130, out this.logic_uScriptAct_GetListSizeString_ListSize_130);
