@@ -13,22 +13,22 @@ public partial class ActBreakScenes : uScriptLogic
         // the node's own buffer, lets the node pick a line, stores the pick in a WrapPos or
         // WrapNeg property, and passes control on only when the node signals Out.
         System.Array array = local_DanList_System_StringArray;
-        // length is the write offset into the buffer. With one source list it is 0 for the copy,
+        // index is the write offset into the buffer. With one source list it is 0 for the copy,
         // so a list of 5 lines gives a 5-slot buffer filled at indexes 0 to 4.
-        int length = 0;
+        int index = 0;
         // The buffer is resized only when its size differs from the Dan list. Repeat calls with a
         // list of the same length reuse the array already there. Array.Resize keeps the old
         // elements, but the copy below overwrites every slot anyway. The buffer's Length is read
         // before any resize, so the buffer must already be non-null. The Dan list must be non-null
         // too, because its Length is read without a guard.
-        if(logic_uScriptAct_AccessListString_StringList_118.Length != length + array.Length)
+        if(logic_uScriptAct_AccessListString_StringList_118.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_118, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_118, index + array.Length);
         }
         // An empty Dan list shrinks the buffer to zero slots and copies nothing. The node then
         // picks from an empty buffer, and what it returns in that case is up to the node.
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_118, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_118, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_118.Random( logic_uScriptAct_AccessListString_StringList_118 , logic_uScriptAct_AccessListString_Index_118 , out logic_uScriptAct_AccessListString_Value_118 );
         // The pick is stored before Out is checked, so this property changes even when the flow
         // stops at this node.
@@ -54,13 +54,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AtIndex_118()
     {
         System.Array array = local_DanList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_118.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_118.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_118, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_118, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_118, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_118, index, array.Length );
+        index += array.Length;
         // The index is passed unchanged. The node decides how to treat one that is out of range
         // for the current buffer.
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_118.AtIndex( logic_uScriptAct_AccessListString_StringList_118 , logic_uScriptAct_AccessListString_Index_118 , out logic_uScriptAct_AccessListString_Value_118 );
@@ -81,15 +81,15 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_First_121()
     {
         System.Array array = local_DanList_System_StringArray;
-        int length = 0;
+        int index = 0;
         // Same size check as node 118. The buffer for node 121 and the Dan list must both be
         // non-null here.
-        if(logic_uScriptAct_AccessListString_StringList_121.Length != length + array.Length)
+        if(logic_uScriptAct_AccessListString_StringList_121.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_121, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_121, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_121, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_121, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_121.First( logic_uScriptAct_AccessListString_StringList_121 , logic_uScriptAct_AccessListString_Index_121 , out logic_uScriptAct_AccessListString_Value_121 );
         property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122 = logic_uScriptAct_AccessListString_Value_121;
         property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122_Set_Refresh();
@@ -108,13 +108,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Last_121()
     {
         System.Array array = local_DanList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_121.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_121.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_121, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_121, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_121, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_121, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_121.Last( logic_uScriptAct_AccessListString_StringList_121 , logic_uScriptAct_AccessListString_Index_121 , out logic_uScriptAct_AccessListString_Value_121 );
         property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122 = logic_uScriptAct_AccessListString_Value_121;
         property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122_Set_Refresh();
@@ -133,13 +133,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Random_121()
     {
         System.Array array = local_DanList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_121.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_121.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_121, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_121, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_121, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_121, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_121.Random( logic_uScriptAct_AccessListString_StringList_121 , logic_uScriptAct_AccessListString_Index_121 , out logic_uScriptAct_AccessListString_Value_121 );
         property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122 = logic_uScriptAct_AccessListString_Value_121;
         property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122_Set_Refresh();
@@ -158,13 +158,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AtIndex_121()
     {
         System.Array array = local_DanList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_121.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_121.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_121, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_121, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_121, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_121, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_121.AtIndex( logic_uScriptAct_AccessListString_StringList_121 , logic_uScriptAct_AccessListString_Index_121 , out logic_uScriptAct_AccessListString_Value_121 );
         property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122 = logic_uScriptAct_AccessListString_Value_121;
         property_WrapPos_Detox_ScriptEditor_Parameter_WrapPos_122_Set_Refresh();
@@ -267,15 +267,15 @@ public partial class ActBreakScenes : uScriptLogic
     {
         // The Aldenia list must be non-null. An empty one leaves this node's buffer at zero length.
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
+        int index = 0;
         // Node 133's buffer must be non-null before this check. Resizing happens only on a length
         // mismatch.
-        if(logic_uScriptAct_AccessListString_StringList_133.Length != length + array.Length)
+        if(logic_uScriptAct_AccessListString_StringList_133.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_133, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_133, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_133, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_133, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_133.First( logic_uScriptAct_AccessListString_StringList_133 , logic_uScriptAct_AccessListString_Index_133 , out logic_uScriptAct_AccessListString_Value_133 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134 = logic_uScriptAct_AccessListString_Value_133;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134_Set_Refresh();
@@ -294,13 +294,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Last_133()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_133.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_133.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_133, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_133, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_133, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_133, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_133.Last( logic_uScriptAct_AccessListString_StringList_133 , logic_uScriptAct_AccessListString_Index_133 , out logic_uScriptAct_AccessListString_Value_133 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134 = logic_uScriptAct_AccessListString_Value_133;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134_Set_Refresh();
@@ -319,13 +319,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Random_133()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_133.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_133.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_133, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_133, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_133, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_133, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_133.Random( logic_uScriptAct_AccessListString_StringList_133 , logic_uScriptAct_AccessListString_Index_133 , out logic_uScriptAct_AccessListString_Value_133 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134 = logic_uScriptAct_AccessListString_Value_133;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134_Set_Refresh();
@@ -344,13 +344,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AtIndex_133()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_133.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_133.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_133, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_133, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_133, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_133, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_133.AtIndex( logic_uScriptAct_AccessListString_StringList_133 , logic_uScriptAct_AccessListString_Index_133 , out logic_uScriptAct_AccessListString_Value_133 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134 = logic_uScriptAct_AccessListString_Value_133;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_134_Set_Refresh();
@@ -369,13 +369,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_First_139()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_139.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_139.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_139, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_139, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_139, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_139, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_139.First( logic_uScriptAct_AccessListString_StringList_139 , logic_uScriptAct_AccessListString_Index_139 , out logic_uScriptAct_AccessListString_Value_139 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138 = logic_uScriptAct_AccessListString_Value_139;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138_Set_Refresh();
@@ -393,13 +393,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Last_139()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_139.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_139.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_139, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_139, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_139, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_139, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_139.Last( logic_uScriptAct_AccessListString_StringList_139 , logic_uScriptAct_AccessListString_Index_139 , out logic_uScriptAct_AccessListString_Value_139 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138 = logic_uScriptAct_AccessListString_Value_139;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138_Set_Refresh();
@@ -418,13 +418,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Random_139()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_139.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_139.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_139, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_139, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_139, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_139, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_139.Random( logic_uScriptAct_AccessListString_StringList_139 , logic_uScriptAct_AccessListString_Index_139 , out logic_uScriptAct_AccessListString_Value_139 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138 = logic_uScriptAct_AccessListString_Value_139;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138_Set_Refresh();
@@ -443,13 +443,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AtIndex_139()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_139.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_139.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_139, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_139, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_139, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_139, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_139.AtIndex( logic_uScriptAct_AccessListString_StringList_139 , logic_uScriptAct_AccessListString_Index_139 , out logic_uScriptAct_AccessListString_Value_139 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138 = logic_uScriptAct_AccessListString_Value_139;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_138_Set_Refresh();
@@ -468,13 +468,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_First_141()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_141.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_141.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_141, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_141, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_141, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_141, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_141.First( logic_uScriptAct_AccessListString_StringList_141 , logic_uScriptAct_AccessListString_Index_141 , out logic_uScriptAct_AccessListString_Value_141 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142 = logic_uScriptAct_AccessListString_Value_141;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142_Set_Refresh();
@@ -492,13 +492,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Last_141()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_141.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_141.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_141, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_141, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_141, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_141, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_141.Last( logic_uScriptAct_AccessListString_StringList_141 , logic_uScriptAct_AccessListString_Index_141 , out logic_uScriptAct_AccessListString_Value_141 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142 = logic_uScriptAct_AccessListString_Value_141;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142_Set_Refresh();
@@ -516,13 +516,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Random_141()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_141.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_141.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_141, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_141, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_141, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_141, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_141.Random( logic_uScriptAct_AccessListString_StringList_141 , logic_uScriptAct_AccessListString_Index_141 , out logic_uScriptAct_AccessListString_Value_141 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142 = logic_uScriptAct_AccessListString_Value_141;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142_Set_Refresh();
@@ -540,13 +540,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AtIndex_141()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_141.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_141.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_141, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_141, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_141, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_141, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_141.AtIndex( logic_uScriptAct_AccessListString_StringList_141 , logic_uScriptAct_AccessListString_Index_141 , out logic_uScriptAct_AccessListString_Value_141 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142 = logic_uScriptAct_AccessListString_Value_141;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_142_Set_Refresh();
@@ -564,13 +564,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_First_144()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_144.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_144.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_144, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_144, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_144, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_144, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_144.First( logic_uScriptAct_AccessListString_StringList_144 , logic_uScriptAct_AccessListString_Index_144 , out logic_uScriptAct_AccessListString_Value_144 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145 = logic_uScriptAct_AccessListString_Value_144;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145_Set_Refresh();
@@ -588,13 +588,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Last_144()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_144.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_144.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_144, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_144, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_144, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_144, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_144.Last( logic_uScriptAct_AccessListString_StringList_144 , logic_uScriptAct_AccessListString_Index_144 , out logic_uScriptAct_AccessListString_Value_144 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145 = logic_uScriptAct_AccessListString_Value_144;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145_Set_Refresh();
@@ -612,13 +612,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Random_144()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_144.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_144.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_144, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_144, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_144, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_144, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_144.Random( logic_uScriptAct_AccessListString_StringList_144 , logic_uScriptAct_AccessListString_Index_144 , out logic_uScriptAct_AccessListString_Value_144 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145 = logic_uScriptAct_AccessListString_Value_144;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145_Set_Refresh();
@@ -636,13 +636,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AtIndex_144()
     {
         System.Array array = local_AldeniaList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_144.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_144.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_144, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_144, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_144, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_144, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_144.AtIndex( logic_uScriptAct_AccessListString_StringList_144 , logic_uScriptAct_AccessListString_Index_144 , out logic_uScriptAct_AccessListString_Value_144 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145 = logic_uScriptAct_AccessListString_Value_144;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_145_Set_Refresh();
@@ -662,13 +662,13 @@ public partial class ActBreakScenes : uScriptLogic
     {
         // An empty Tommy list leaves this buffer with zero slots before the pick.
         System.Array array = local_TommyList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_148.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_148.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_148, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_148, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_148, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_148, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_148.First( logic_uScriptAct_AccessListString_StringList_148 , logic_uScriptAct_AccessListString_Index_148 , out logic_uScriptAct_AccessListString_Value_148 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_169 = logic_uScriptAct_AccessListString_Value_148;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_169_Set_Refresh();
@@ -686,13 +686,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Last_148()
     {
         System.Array array = local_TommyList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_148.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_148.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_148, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_148, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_148, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_148, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_148.Last( logic_uScriptAct_AccessListString_StringList_148 , logic_uScriptAct_AccessListString_Index_148 , out logic_uScriptAct_AccessListString_Value_148 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_169 = logic_uScriptAct_AccessListString_Value_148;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_169_Set_Refresh();
@@ -711,13 +711,13 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_Random_148()
     {
         System.Array array = local_TommyList_System_StringArray;
-        int length = 0;
-        if(logic_uScriptAct_AccessListString_StringList_148.Length != length + array.Length)
+        int index = 0;
+        if(logic_uScriptAct_AccessListString_StringList_148.Length != index + array.Length)
         {
-            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_148, length + array.Length);
+            System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_148, index + array.Length);
         }
-        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_148, length, array.Length );
-        length += array.Length;
+        System.Array.Copy(array, 0, logic_uScriptAct_AccessListString_StringList_148, index, array.Length );
+        index += array.Length;
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_148.Random( logic_uScriptAct_AccessListString_StringList_148 , logic_uScriptAct_AccessListString_Index_148 , out logic_uScriptAct_AccessListString_Value_148 );
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_169 = logic_uScriptAct_AccessListString_Value_148;
         property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_169_Set_Refresh();

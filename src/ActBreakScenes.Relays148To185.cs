@@ -16,21 +16,21 @@ public partial class ActBreakScenes : uScriptLogic
 		{
 			// Typed as Array so Array.Copy can take it. Its element type must fit into a string
 			// array, or the copy throws.
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
 			// The node's list is resized to exactly the source length, never just grown. If the
 			// source has shrunk, old trailing entries are dropped. For example, 3 old entries and
 			// 5 source entries resize to 5; 5 old and 2 source resize to 2.
-			if ( logic_uScriptAct_AccessListString_StringList_148.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			if ( logic_uScriptAct_AccessListString_StringList_148.Length != index + source.Length )
 			{
 				// Array.Resize replaces the reference, which is why the field is passed by ref.
 				// Any other holder of the old array keeps the old contents.
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_148, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_148, index + source.Length);
 			}
 			// The copy overwrites every slot, starting at offset 0. An empty source gives a
 			// zero-length list, and the pick then runs on nothing.
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_148, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_148, index, source.Length);
+			index += source.Length;
 		}
 		// The picked value comes back through the out field. It is read on the next line whether
 		// or not Out fires.
@@ -59,14 +59,14 @@ public partial class ActBreakScenes : uScriptLogic
 		{
 			// Same exact-length sync as the other pickers: the node list always mirrors
 			// local_TommyList at call time.
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_149.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_149.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_149, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_149, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_149, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_149, index, source.Length);
+			index += source.Length;
 		}
 		// The index argument is passed here too, because every mode takes the same signature.
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_149.First( logic_uScriptAct_AccessListString_StringList_149, logic_uScriptAct_AccessListString_Index_149, out logic_uScriptAct_AccessListString_Value_149 );
@@ -89,14 +89,14 @@ public partial class ActBreakScenes : uScriptLogic
 		{
 			// The list is re-copied before every pick, so a pick never sees entries from an
 			// earlier call.
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_149.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_149.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_149, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_149, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_149, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_149, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_149.Last( logic_uScriptAct_AccessListString_StringList_149, logic_uScriptAct_AccessListString_Index_149, out logic_uScriptAct_AccessListString_Value_149 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_168 = logic_uScriptAct_AccessListString_Value_149;
@@ -116,14 +116,14 @@ public partial class ActBreakScenes : uScriptLogic
 		{
 			// The copy must finish before Random runs, or the pick draws from a stale or wrongly
 			// sized list.
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_149.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_149.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_149, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_149, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_149, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_149, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_149.Random( logic_uScriptAct_AccessListString_StringList_149, logic_uScriptAct_AccessListString_Index_149, out logic_uScriptAct_AccessListString_Value_149 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_168 = logic_uScriptAct_AccessListString_Value_149;
@@ -143,14 +143,14 @@ public partial class ActBreakScenes : uScriptLogic
 	{
 		{
 			// Re-sync from local_TommyList, done before the index is applied.
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_149.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_149.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_149, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_149, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_149, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_149, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_149.AtIndex( logic_uScriptAct_AccessListString_StringList_149, logic_uScriptAct_AccessListString_Index_149, out logic_uScriptAct_AccessListString_Value_149 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_168 = logic_uScriptAct_AccessListString_Value_149;
@@ -169,14 +169,14 @@ public partial class ActBreakScenes : uScriptLogic
 	{
 		{
 			// Exact-length copy, the same as node 149, with its own separate list field.
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_151.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_151.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_151, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_151, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_151, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_151, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_151.First( logic_uScriptAct_AccessListString_StringList_151, logic_uScriptAct_AccessListString_Index_151, out logic_uScriptAct_AccessListString_Value_151 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_166 = logic_uScriptAct_AccessListString_Value_151;
@@ -196,14 +196,14 @@ public partial class ActBreakScenes : uScriptLogic
 	private void Relay_Last_151()
 	{
 		{
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_151.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_151.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_151, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_151, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_151, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_151, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_151.Last( logic_uScriptAct_AccessListString_StringList_151, logic_uScriptAct_AccessListString_Index_151, out logic_uScriptAct_AccessListString_Value_151 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_166 = logic_uScriptAct_AccessListString_Value_151;
@@ -221,14 +221,14 @@ public partial class ActBreakScenes : uScriptLogic
 	private void Relay_Random_151()
 	{
 		{
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_151.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_151.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_151, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_151, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_151, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_151, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_151.Random( logic_uScriptAct_AccessListString_StringList_151, logic_uScriptAct_AccessListString_Index_151, out logic_uScriptAct_AccessListString_Value_151 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_166 = logic_uScriptAct_AccessListString_Value_151;
@@ -246,14 +246,14 @@ public partial class ActBreakScenes : uScriptLogic
 	private void Relay_AtIndex_151()
 	{
 		{
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_151.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_151.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_151, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_151, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_151, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_151, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_151.AtIndex( logic_uScriptAct_AccessListString_StringList_151, logic_uScriptAct_AccessListString_Index_151, out logic_uScriptAct_AccessListString_Value_151 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_166 = logic_uScriptAct_AccessListString_Value_151;
@@ -273,14 +273,14 @@ public partial class ActBreakScenes : uScriptLogic
 		{
 			// Each node keeps its own copy of the list, so resizing 153's array does not touch
 			// 149's or 151's.
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_153.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_153.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_153, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_153, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_153, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_153, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_153.First( logic_uScriptAct_AccessListString_StringList_153, logic_uScriptAct_AccessListString_Index_153, out logic_uScriptAct_AccessListString_Value_153 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_167 = logic_uScriptAct_AccessListString_Value_153;
@@ -298,14 +298,14 @@ public partial class ActBreakScenes : uScriptLogic
 	private void Relay_Last_153()
 	{
 		{
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_153.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_153.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_153, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_153, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_153, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_153, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_153.Last( logic_uScriptAct_AccessListString_StringList_153, logic_uScriptAct_AccessListString_Index_153, out logic_uScriptAct_AccessListString_Value_153 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_167 = logic_uScriptAct_AccessListString_Value_153;
@@ -323,14 +323,14 @@ public partial class ActBreakScenes : uScriptLogic
 	private void Relay_Random_153()
 	{
 		{
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_153.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_153.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_153, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_153, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_153, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_153, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_153.Random( logic_uScriptAct_AccessListString_StringList_153, logic_uScriptAct_AccessListString_Index_153, out logic_uScriptAct_AccessListString_Value_153 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_167 = logic_uScriptAct_AccessListString_Value_153;
@@ -348,14 +348,14 @@ public partial class ActBreakScenes : uScriptLogic
 	private void Relay_AtIndex_153()
 	{
 		{
-			Array LocalCopyForIndex0 = local_TommyList_System_StringArray;
-			int IndexCopyForIndex0 = 0;
-			if ( logic_uScriptAct_AccessListString_StringList_153.Length != IndexCopyForIndex0 + LocalCopyForIndex0.Length )
+			Array source = local_TommyList_System_StringArray;
+			int index = 0;
+			if ( logic_uScriptAct_AccessListString_StringList_153.Length != index + source.Length )
 			{
-				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_153, IndexCopyForIndex0 + LocalCopyForIndex0.Length);
+				System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_153, index + source.Length);
 			}
-			System.Array.Copy(LocalCopyForIndex0, 0, logic_uScriptAct_AccessListString_StringList_153, IndexCopyForIndex0, LocalCopyForIndex0.Length);
-			IndexCopyForIndex0 += LocalCopyForIndex0.Length;
+			System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_153, index, source.Length);
+			index += source.Length;
 		}
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_153.AtIndex( logic_uScriptAct_AccessListString_StringList_153, logic_uScriptAct_AccessListString_Index_153, out logic_uScriptAct_AccessListString_Value_153 );
 		property_WrapNeg_Detox_ScriptEditor_Parameter_WrapNeg_167 = logic_uScriptAct_AccessListString_Value_153;

@@ -12,39 +12,39 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_RemoveFromList_32()
     {
         {
-            System.Array tv8;
+            System.Array targetSource;
             {
                 // len starts at 0 and only one source is copied, so the buffer always ends up
                 // exactly as long as the editor text. For example, a buffer holding 5 stale
                 // entries and 3 new lines is resized to 3, then indices 0..2 are overwritten.
                 var len = 0;
-                tv8 = (System.Array) this.property_Act1TommyText_Detox_ScriptEditor_Parameter_Act1TommyText_12_Get_Refresh();
+                targetSource = (System.Array) this.property_Act1TommyText_Detox_ScriptEditor_Parameter_Act1TommyText_12_Get_Refresh();
                 // The buffer is resized only when its length differs, so an equal-length buffer is
                 // reused. The copy below still overwrites every element, so no line from an
                 // earlier run survives.
-                if (this.logic_uScriptAct_ModifyListString_Target_32.Length != (len + tv8.Length))
+                if (this.logic_uScriptAct_ModifyListString_Target_32.Length != (len + targetSource.Length))
                 {
                     // Array.Resize swaps in a new array, so the field itself is passed by ref. A
                     // local copy of the reference would keep the old size.
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_32, len + tv8.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_32, len + targetSource.Length);
                 }
                 // The copy length equals the buffer length after the resize, so it never overruns.
                 // An empty editor array gives a zero-length buffer and copies nothing.
-                System.Array.Copy(tv8, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_32, len, tv8.Length);
-                len += tv8.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_32, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv9;
+            System.Array listSource;
             {
                 // The character list is copied into the node's own buffer rather than handed over
                 // directly. The shared list only changes at the write-back after the op.
                 var len = 0;
-                tv9 = (System.Array) this.local_TommyList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_32.Length != (len + tv9.Length))
+                listSource = (System.Array) this.local_TommyList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_32.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_32, len + tv9.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_32, len + listSource.Length);
                 }
-                System.Array.Copy(tv9, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_32, len, tv9.Length);
-                len += tv9.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_32, len, listSource.Length);
+                len += listSource.Length;
             }
             // StringList goes by ref because the op may replace the array. ListCount is filled
             // here, but nothing in this method reads it.
@@ -71,27 +71,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_EmptyList_32()
     {
         {
-            System.Array tv12;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv12 = (System.Array) this.property_Act1TommyText_Detox_ScriptEditor_Parameter_Act1TommyText_12_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_32.Length != (len + tv12.Length))
+                targetSource = (System.Array) this.property_Act1TommyText_Detox_ScriptEditor_Parameter_Act1TommyText_12_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_32.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_32, len + tv12.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_32, len + targetSource.Length);
                 }
-                System.Array.Copy(tv12, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_32, len, tv12.Length);
-                len += tv12.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_32, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv13;
+            System.Array listSource;
             {
                 var len = 0;
-                tv13 = (System.Array) this.local_TommyList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_32.Length != (len + tv13.Length))
+                listSource = (System.Array) this.local_TommyList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_32.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_32, len + tv13.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_32, len + listSource.Length);
                 }
-                System.Array.Copy(tv13, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_32, len, tv13.Length);
-                len += tv13.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_32, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_32.EmptyList(this.logic_uScriptAct_ModifyListString_Target_32, ref this.logic_uScriptAct_ModifyListString_StringList_32, out this.logic_uScriptAct_ModifyListString_ListCount_32);
             // The emptied result becomes the shared Tommy list, so every later node that copies
@@ -113,27 +113,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AddToList_36()
     {
         {
-            System.Array tv146;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv146 = (System.Array) this.property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Act2AldeniaText_14_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_36.Length != (len + tv146.Length))
+                targetSource = (System.Array) this.property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Act2AldeniaText_14_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_36.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_36, len + tv146.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_36, len + targetSource.Length);
                 }
-                System.Array.Copy(tv146, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_36, len, tv146.Length);
-                len += tv146.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_36, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv147;
+            System.Array listSource;
             {
                 var len = 0;
-                tv147 = (System.Array) this.local_AldeniaList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_36.Length != (len + tv147.Length))
+                listSource = (System.Array) this.local_AldeniaList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_36.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_36, len + tv147.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_36, len + listSource.Length);
                 }
-                System.Array.Copy(tv147, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_36, len, tv147.Length);
-                len += tv147.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_36, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_36.AddToList(this.logic_uScriptAct_ModifyListString_Target_36, ref this.logic_uScriptAct_ModifyListString_StringList_36, out this.logic_uScriptAct_ModifyListString_ListCount_36);
             // The Aldenia list field is also what the Act 3 node 46 copies in, so lines added here
@@ -156,27 +156,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_RemoveFromList_36()
     {
         {
-            System.Array tv149;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv149 = (System.Array) this.property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Act2AldeniaText_14_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_36.Length != (len + tv149.Length))
+                targetSource = (System.Array) this.property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Act2AldeniaText_14_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_36.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_36, len + tv149.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_36, len + targetSource.Length);
                 }
-                System.Array.Copy(tv149, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_36, len, tv149.Length);
-                len += tv149.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_36, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv150;
+            System.Array listSource;
             {
                 var len = 0;
-                tv150 = (System.Array) this.local_AldeniaList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_36.Length != (len + tv150.Length))
+                listSource = (System.Array) this.local_AldeniaList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_36.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_36, len + tv150.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_36, len + listSource.Length);
                 }
-                System.Array.Copy(tv150, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_36, len, tv150.Length);
-                len += tv150.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_36, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_36.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_36, ref this.logic_uScriptAct_ModifyListString_StringList_36, out this.logic_uScriptAct_ModifyListString_ListCount_36);
             this.local_AldeniaList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_36;
@@ -194,27 +194,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_EmptyList_36()
     {
         {
-            System.Array tv152;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv152 = (System.Array) this.property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Act2AldeniaText_14_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_36.Length != (len + tv152.Length))
+                targetSource = (System.Array) this.property_Act2AldeniaText_Detox_ScriptEditor_Parameter_Act2AldeniaText_14_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_36.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_36, len + tv152.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_36, len + targetSource.Length);
                 }
-                System.Array.Copy(tv152, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_36, len, tv152.Length);
-                len += tv152.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_36, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv153;
+            System.Array listSource;
             {
                 var len = 0;
-                tv153 = (System.Array) this.local_AldeniaList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_36.Length != (len + tv153.Length))
+                listSource = (System.Array) this.local_AldeniaList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_36.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_36, len + tv153.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_36, len + listSource.Length);
                 }
-                System.Array.Copy(tv153, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_36, len, tv153.Length);
-                len += tv153.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_36, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_36.EmptyList(this.logic_uScriptAct_ModifyListString_Target_36, ref this.logic_uScriptAct_ModifyListString_StringList_36, out this.logic_uScriptAct_ModifyListString_ListCount_36);
             this.local_AldeniaList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_36;
@@ -233,27 +233,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AddToList_37()
     {
         {
-            System.Array tv158;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv158 = (System.Array) this.property_Act2TommyText_Detox_ScriptEditor_Parameter_Act2TommyText_15_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_37.Length != (len + tv158.Length))
+                targetSource = (System.Array) this.property_Act2TommyText_Detox_ScriptEditor_Parameter_Act2TommyText_15_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_37.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_37, len + tv158.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_37, len + targetSource.Length);
                 }
-                System.Array.Copy(tv158, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_37, len, tv158.Length);
-                len += tv158.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_37, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv159;
+            System.Array listSource;
             {
                 var len = 0;
-                tv159 = (System.Array) this.local_TommyList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_37.Length != (len + tv159.Length))
+                listSource = (System.Array) this.local_TommyList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_37.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_37, len + tv159.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_37, len + listSource.Length);
                 }
-                System.Array.Copy(tv159, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_37, len, tv159.Length);
-                len += tv159.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_37, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_37.AddToList(this.logic_uScriptAct_ModifyListString_Target_37, ref this.logic_uScriptAct_ModifyListString_StringList_37, out this.logic_uScriptAct_ModifyListString_ListCount_37);
             // The Tommy list field is shared by nodes 32, 37 and 47. This write-back is what the
@@ -274,27 +274,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_RemoveFromList_37()
     {
         {
-            System.Array tv161;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv161 = (System.Array) this.property_Act2TommyText_Detox_ScriptEditor_Parameter_Act2TommyText_15_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_37.Length != (len + tv161.Length))
+                targetSource = (System.Array) this.property_Act2TommyText_Detox_ScriptEditor_Parameter_Act2TommyText_15_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_37.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_37, len + tv161.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_37, len + targetSource.Length);
                 }
-                System.Array.Copy(tv161, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_37, len, tv161.Length);
-                len += tv161.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_37, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv162;
+            System.Array listSource;
             {
                 var len = 0;
-                tv162 = (System.Array) this.local_TommyList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_37.Length != (len + tv162.Length))
+                listSource = (System.Array) this.local_TommyList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_37.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_37, len + tv162.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_37, len + listSource.Length);
                 }
-                System.Array.Copy(tv162, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_37, len, tv162.Length);
-                len += tv162.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_37, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_37.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_37, ref this.logic_uScriptAct_ModifyListString_StringList_37, out this.logic_uScriptAct_ModifyListString_ListCount_37);
             this.local_TommyList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_37;
@@ -313,27 +313,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_EmptyList_37()
     {
         {
-            System.Array tv163;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv163 = (System.Array) this.property_Act2TommyText_Detox_ScriptEditor_Parameter_Act2TommyText_15_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_37.Length != (len + tv163.Length))
+                targetSource = (System.Array) this.property_Act2TommyText_Detox_ScriptEditor_Parameter_Act2TommyText_15_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_37.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_37, len + tv163.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_37, len + targetSource.Length);
                 }
-                System.Array.Copy(tv163, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_37, len, tv163.Length);
-                len += tv163.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_37, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv164;
+            System.Array listSource;
             {
                 var len = 0;
-                tv164 = (System.Array) this.local_TommyList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_37.Length != (len + tv164.Length))
+                listSource = (System.Array) this.local_TommyList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_37.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_37, len + tv164.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_37, len + listSource.Length);
                 }
-                System.Array.Copy(tv164, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_37, len, tv164.Length);
-                len += tv164.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_37, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_37.EmptyList(this.logic_uScriptAct_ModifyListString_Target_37, ref this.logic_uScriptAct_ModifyListString_StringList_37, out this.logic_uScriptAct_ModifyListString_ListCount_37);
             this.local_TommyList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_37;
@@ -353,27 +353,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AddToList_38()
     {
         {
-            System.Array tv169;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv169 = (System.Array) this.property_Act2DanText_Detox_ScriptEditor_Parameter_Act2DanText_13_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_38.Length != (len + tv169.Length))
+                targetSource = (System.Array) this.property_Act2DanText_Detox_ScriptEditor_Parameter_Act2DanText_13_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_38.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_38, len + tv169.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_38, len + targetSource.Length);
                 }
-                System.Array.Copy(tv169, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_38, len, tv169.Length);
-                len += tv169.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_38, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv170;
+            System.Array listSource;
             {
                 var len = 0;
-                tv170 = (System.Array) this.local_DanList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_38.Length != (len + tv170.Length))
+                listSource = (System.Array) this.local_DanList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_38.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_38, len + tv170.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_38, len + listSource.Length);
                 }
-                System.Array.Copy(tv170, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_38, len, tv170.Length);
-                len += tv170.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_38, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_38.AddToList(this.logic_uScriptAct_ModifyListString_Target_38, ref this.logic_uScriptAct_ModifyListString_StringList_38, out this.logic_uScriptAct_ModifyListString_ListCount_38);
             // The Dan list field is also what the Act 3 node 48 copies in.
@@ -393,27 +393,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_RemoveFromList_38()
     {
         {
-            System.Array tv172;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv172 = (System.Array) this.property_Act2DanText_Detox_ScriptEditor_Parameter_Act2DanText_13_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_38.Length != (len + tv172.Length))
+                targetSource = (System.Array) this.property_Act2DanText_Detox_ScriptEditor_Parameter_Act2DanText_13_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_38.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_38, len + tv172.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_38, len + targetSource.Length);
                 }
-                System.Array.Copy(tv172, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_38, len, tv172.Length);
-                len += tv172.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_38, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv173;
+            System.Array listSource;
             {
                 var len = 0;
-                tv173 = (System.Array) this.local_DanList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_38.Length != (len + tv173.Length))
+                listSource = (System.Array) this.local_DanList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_38.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_38, len + tv173.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_38, len + listSource.Length);
                 }
-                System.Array.Copy(tv173, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_38, len, tv173.Length);
-                len += tv173.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_38, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_38.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_38, ref this.logic_uScriptAct_ModifyListString_StringList_38, out this.logic_uScriptAct_ModifyListString_ListCount_38);
             this.local_DanList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_38;
@@ -431,27 +431,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_EmptyList_38()
     {
         {
-            System.Array tv175;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv175 = (System.Array) this.property_Act2DanText_Detox_ScriptEditor_Parameter_Act2DanText_13_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_38.Length != (len + tv175.Length))
+                targetSource = (System.Array) this.property_Act2DanText_Detox_ScriptEditor_Parameter_Act2DanText_13_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_38.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_38, len + tv175.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_38, len + targetSource.Length);
                 }
-                System.Array.Copy(tv175, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_38, len, tv175.Length);
-                len += tv175.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_38, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv176;
+            System.Array listSource;
             {
                 var len = 0;
-                tv176 = (System.Array) this.local_DanList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_38.Length != (len + tv176.Length))
+                listSource = (System.Array) this.local_DanList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_38.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_38, len + tv176.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_38, len + listSource.Length);
                 }
-                System.Array.Copy(tv176, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_38, len, tv176.Length);
-                len += tv176.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_38, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_38.EmptyList(this.logic_uScriptAct_ModifyListString_Target_38, ref this.logic_uScriptAct_ModifyListString_StringList_38, out this.logic_uScriptAct_ModifyListString_ListCount_38);
             this.local_DanList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_38;
@@ -524,27 +524,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AddToList_46()
     {
         {
-            System.Array tv203;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv203 = (System.Array) this.property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Act3AldeniaText_17_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_46.Length != (len + tv203.Length))
+                targetSource = (System.Array) this.property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Act3AldeniaText_17_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_46.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_46, len + tv203.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_46, len + targetSource.Length);
                 }
-                System.Array.Copy(tv203, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_46, len, tv203.Length);
-                len += tv203.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_46, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv204;
+            System.Array listSource;
             {
                 var len = 0;
-                tv204 = (System.Array) this.local_AldeniaList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_46.Length != (len + tv204.Length))
+                listSource = (System.Array) this.local_AldeniaList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_46.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_46, len + tv204.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_46, len + listSource.Length);
                 }
-                System.Array.Copy(tv204, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_46, len, tv204.Length);
-                len += tv204.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_46, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_46.AddToList(this.logic_uScriptAct_ModifyListString_Target_46, ref this.logic_uScriptAct_ModifyListString_StringList_46, out this.logic_uScriptAct_ModifyListString_ListCount_46);
             // After this line the shared Aldenia list holds the Act 3 result.
@@ -564,27 +564,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_RemoveFromList_46()
     {
         {
-            System.Array tv206;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv206 = (System.Array) this.property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Act3AldeniaText_17_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_46.Length != (len + tv206.Length))
+                targetSource = (System.Array) this.property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Act3AldeniaText_17_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_46.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_46, len + tv206.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_46, len + targetSource.Length);
                 }
-                System.Array.Copy(tv206, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_46, len, tv206.Length);
-                len += tv206.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_46, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv207;
+            System.Array listSource;
             {
                 var len = 0;
-                tv207 = (System.Array) this.local_AldeniaList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_46.Length != (len + tv207.Length))
+                listSource = (System.Array) this.local_AldeniaList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_46.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_46, len + tv207.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_46, len + listSource.Length);
                 }
-                System.Array.Copy(tv207, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_46, len, tv207.Length);
-                len += tv207.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_46, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_46.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_46, ref this.logic_uScriptAct_ModifyListString_StringList_46, out this.logic_uScriptAct_ModifyListString_ListCount_46);
             this.local_AldeniaList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_46;
@@ -602,27 +602,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_EmptyList_46()
     {
         {
-            System.Array tv209;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv209 = (System.Array) this.property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Act3AldeniaText_17_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_46.Length != (len + tv209.Length))
+                targetSource = (System.Array) this.property_Act3AldeniaText_Detox_ScriptEditor_Parameter_Act3AldeniaText_17_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_46.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_46, len + tv209.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_46, len + targetSource.Length);
                 }
-                System.Array.Copy(tv209, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_46, len, tv209.Length);
-                len += tv209.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_46, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv210;
+            System.Array listSource;
             {
                 var len = 0;
-                tv210 = (System.Array) this.local_AldeniaList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_46.Length != (len + tv210.Length))
+                listSource = (System.Array) this.local_AldeniaList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_46.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_46, len + tv210.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_46, len + listSource.Length);
                 }
-                System.Array.Copy(tv210, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_46, len, tv210.Length);
-                len += tv210.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_46, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_46.EmptyList(this.logic_uScriptAct_ModifyListString_Target_46, ref this.logic_uScriptAct_ModifyListString_StringList_46, out this.logic_uScriptAct_ModifyListString_ListCount_46);
             this.local_AldeniaList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_46;
@@ -641,27 +641,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AddToList_47()
     {
         {
-            System.Array tv215;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv215 = (System.Array) this.property_Act3TommyText_Detox_ScriptEditor_Parameter_Act3TommyText_18_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_47.Length != (len + tv215.Length))
+                targetSource = (System.Array) this.property_Act3TommyText_Detox_ScriptEditor_Parameter_Act3TommyText_18_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_47.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_47, len + tv215.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_47, len + targetSource.Length);
                 }
-                System.Array.Copy(tv215, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_47, len, tv215.Length);
-                len += tv215.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_47, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv216;
+            System.Array listSource;
             {
                 var len = 0;
-                tv216 = (System.Array) this.local_TommyList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_47.Length != (len + tv216.Length))
+                listSource = (System.Array) this.local_TommyList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_47.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_47, len + tv216.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_47, len + listSource.Length);
                 }
-                System.Array.Copy(tv216, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_47, len, tv216.Length);
-                len += tv216.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_47, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_47.AddToList(this.logic_uScriptAct_ModifyListString_Target_47, ref this.logic_uScriptAct_ModifyListString_StringList_47, out this.logic_uScriptAct_ModifyListString_ListCount_47);
             this.local_TommyList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_47;
@@ -680,27 +680,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_RemoveFromList_47()
     {
         {
-            System.Array tv218;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv218 = (System.Array) this.property_Act3TommyText_Detox_ScriptEditor_Parameter_Act3TommyText_18_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_47.Length != (len + tv218.Length))
+                targetSource = (System.Array) this.property_Act3TommyText_Detox_ScriptEditor_Parameter_Act3TommyText_18_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_47.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_47, len + tv218.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_47, len + targetSource.Length);
                 }
-                System.Array.Copy(tv218, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_47, len, tv218.Length);
-                len += tv218.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_47, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv219;
+            System.Array listSource;
             {
                 var len = 0;
-                tv219 = (System.Array) this.local_TommyList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_47.Length != (len + tv219.Length))
+                listSource = (System.Array) this.local_TommyList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_47.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_47, len + tv219.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_47, len + listSource.Length);
                 }
-                System.Array.Copy(tv219, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_47, len, tv219.Length);
-                len += tv219.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_47, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_47.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_47, ref this.logic_uScriptAct_ModifyListString_StringList_47, out this.logic_uScriptAct_ModifyListString_ListCount_47);
             this.local_TommyList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_47;
@@ -718,27 +718,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_EmptyList_47()
     {
         {
-            System.Array tv220;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv220 = (System.Array) this.property_Act3TommyText_Detox_ScriptEditor_Parameter_Act3TommyText_18_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_47.Length != (len + tv220.Length))
+                targetSource = (System.Array) this.property_Act3TommyText_Detox_ScriptEditor_Parameter_Act3TommyText_18_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_47.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_47, len + tv220.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_47, len + targetSource.Length);
                 }
-                System.Array.Copy(tv220, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_47, len, tv220.Length);
-                len += tv220.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_47, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv221;
+            System.Array listSource;
             {
                 var len = 0;
-                tv221 = (System.Array) this.local_TommyList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_47.Length != (len + tv221.Length))
+                listSource = (System.Array) this.local_TommyList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_47.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_47, len + tv221.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_47, len + listSource.Length);
                 }
-                System.Array.Copy(tv221, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_47, len, tv221.Length);
-                len += tv221.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_47, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_47.EmptyList(this.logic_uScriptAct_ModifyListString_Target_47, ref this.logic_uScriptAct_ModifyListString_StringList_47, out this.logic_uScriptAct_ModifyListString_ListCount_47);
             this.local_TommyList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_47;
@@ -757,27 +757,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_AddToList_48()
     {
         {
-            System.Array tv222;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv222 = (System.Array) this.property_Act3DanText_Detox_ScriptEditor_Parameter_Act3DanText_16_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_48.Length != (len + tv222.Length))
+                targetSource = (System.Array) this.property_Act3DanText_Detox_ScriptEditor_Parameter_Act3DanText_16_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_48.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_48, len + tv222.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_48, len + targetSource.Length);
                 }
-                System.Array.Copy(tv222, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_48, len, tv222.Length);
-                len += tv222.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_48, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv223;
+            System.Array listSource;
             {
                 var len = 0;
-                tv223 = (System.Array) this.local_DanList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_48.Length != (len + tv223.Length))
+                listSource = (System.Array) this.local_DanList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_48.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_48, len + tv223.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_48, len + listSource.Length);
                 }
-                System.Array.Copy(tv223, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_48, len, tv223.Length);
-                len += tv223.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_48, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_48.AddToList(this.logic_uScriptAct_ModifyListString_Target_48, ref this.logic_uScriptAct_ModifyListString_StringList_48, out this.logic_uScriptAct_ModifyListString_ListCount_48);
             this.local_DanList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_48;
@@ -795,27 +795,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_RemoveFromList_48()
     {
         {
-            System.Array tv224;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv224 = (System.Array) this.property_Act3DanText_Detox_ScriptEditor_Parameter_Act3DanText_16_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_48.Length != (len + tv224.Length))
+                targetSource = (System.Array) this.property_Act3DanText_Detox_ScriptEditor_Parameter_Act3DanText_16_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_48.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_48, len + tv224.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_48, len + targetSource.Length);
                 }
-                System.Array.Copy(tv224, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_48, len, tv224.Length);
-                len += tv224.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_48, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv225;
+            System.Array listSource;
             {
                 var len = 0;
-                tv225 = (System.Array) this.local_DanList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_48.Length != (len + tv225.Length))
+                listSource = (System.Array) this.local_DanList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_48.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_48, len + tv225.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_48, len + listSource.Length);
                 }
-                System.Array.Copy(tv225, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_48, len, tv225.Length);
-                len += tv225.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_48, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_48.RemoveFromList(this.logic_uScriptAct_ModifyListString_Target_48, ref this.logic_uScriptAct_ModifyListString_StringList_48, out this.logic_uScriptAct_ModifyListString_ListCount_48);
             this.local_DanList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_48;
@@ -833,27 +833,27 @@ public partial class ActBreakScenes : uScriptLogic
     private void Relay_EmptyList_48()
     {
         {
-            System.Array tv226;
+            System.Array targetSource;
             {
                 var len = 0;
-                tv226 = (System.Array) this.property_Act3DanText_Detox_ScriptEditor_Parameter_Act3DanText_16_Get_Refresh();
-                if (this.logic_uScriptAct_ModifyListString_Target_48.Length != (len + tv226.Length))
+                targetSource = (System.Array) this.property_Act3DanText_Detox_ScriptEditor_Parameter_Act3DanText_16_Get_Refresh();
+                if (this.logic_uScriptAct_ModifyListString_Target_48.Length != (len + targetSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_48, len + tv226.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_Target_48, len + targetSource.Length);
                 }
-                System.Array.Copy(tv226, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_48, len, tv226.Length);
-                len += tv226.Length;
+                System.Array.Copy(targetSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_Target_48, len, targetSource.Length);
+                len += targetSource.Length;
             }
-            System.Array tv227;
+            System.Array listSource;
             {
                 var len = 0;
-                tv227 = (System.Array) this.local_DanList_System_StringArray;
-                if (this.logic_uScriptAct_ModifyListString_StringList_48.Length != (len + tv227.Length))
+                listSource = (System.Array) this.local_DanList_System_StringArray;
+                if (this.logic_uScriptAct_ModifyListString_StringList_48.Length != (len + listSource.Length))
                 {
-                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_48, len + tv227.Length);
+                    System.Array.Resize(ref this.logic_uScriptAct_ModifyListString_StringList_48, len + listSource.Length);
                 }
-                System.Array.Copy(tv227, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_48, len, tv227.Length);
-                len += tv227.Length;
+                System.Array.Copy(listSource, 0, (System.Array) this.logic_uScriptAct_ModifyListString_StringList_48, len, listSource.Length);
+                len += listSource.Length;
             }
             this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_48.EmptyList(this.logic_uScriptAct_ModifyListString_Target_48, ref this.logic_uScriptAct_ModifyListString_StringList_48, out this.logic_uScriptAct_ModifyListString_ListCount_48);
             this.local_DanList_System_StringArray = (System.String[]) this.logic_uScriptAct_ModifyListString_StringList_48;
