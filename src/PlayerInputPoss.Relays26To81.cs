@@ -120,17 +120,17 @@ public partial class PlayerInputPoss : uScriptLogic
 	/// </summary>
 	private void Relay_Reset_33()
 	{
-		System.Array a;
-		int ai = 0;
+		System.Array source;
+		int index = 0;
 		
-		a = Possables;
+		source = Possables;
 		
 		// The buffer is resized only when its length differs from Possables, so it is reused while
 		// the count stays the same. The copy that follows overwrites every slot, and an empty
 		// Possables gives a zero-length buffer.
-		if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_33.Length != ai + a.Length ) { System.Array.Resize( ref logic_uScriptAct_ForEachListGameObject_GameObjectList_33, ai + a.Length ); }
-		System.Array.Copy( a , 0 , logic_uScriptAct_ForEachListGameObject_GameObjectList_33 , ai , a.Length );
-		ai += a.Length;
+		if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_33.Length != index + source.Length ) { System.Array.Resize( ref logic_uScriptAct_ForEachListGameObject_GameObjectList_33, index + source.Length ); }
+		System.Array.Copy( source , 0 , logic_uScriptAct_ForEachListGameObject_GameObjectList_33 , index , source.Length );
+		index += source.Length;
 		
 		logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_33.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_33, out logic_uScriptAct_ForEachListGameObject_go_33, out logic_uScriptAct_ForEachListGameObject_currentIndex_33 );
 		local_CurPoss_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_33;
@@ -163,14 +163,14 @@ public partial class PlayerInputPoss : uScriptLogic
 	/// </summary>
 	private void Relay_In_33()
 	{					
-		System.Array a;
-		int ai = 0;
+		System.Array source;
+		int index = 0;
 		
-		a = Possables;
+		source = Possables;
 		
-		if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_33.Length != ai + a.Length ) { System.Array.Resize( ref logic_uScriptAct_ForEachListGameObject_GameObjectList_33, ai + a.Length ); }
-		System.Array.Copy( a , 0 , logic_uScriptAct_ForEachListGameObject_GameObjectList_33 , ai , a.Length );
-		ai += a.Length;
+		if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_33.Length != index + source.Length ) { System.Array.Resize( ref logic_uScriptAct_ForEachListGameObject_GameObjectList_33, index + source.Length ); }
+		System.Array.Copy( source , 0 , logic_uScriptAct_ForEachListGameObject_GameObjectList_33 , index , source.Length );
+		index += source.Length;
 
 		logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_33.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_33, out logic_uScriptAct_ForEachListGameObject_go_33, out logic_uScriptAct_ForEachListGameObject_currentIndex_33 );
 		local_CurPoss_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_33;
@@ -560,16 +560,16 @@ public partial class PlayerInputPoss : uScriptLogic
 			if (logic_uScriptAct_ModifyListGameObject_Target_65.Length <= i) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_65, i + 1); }
 			logic_uScriptAct_ModifyListGameObject_Target_65[i++] = local_CurPoss_UnityEngine_GameObject;
 
-			System.Array a;
-			int ai = 0;
+			System.Array source;
+			int index = 0;
 
 			// The list is copied into the node's buffer before the change, and the result is
 			// written back to Possables. NumPossables takes the count the node returns.
-			a = Possables;
+			source = Possables;
 
-			if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_65.Length != ai + a.Length ) { System.Array.Resize( ref logic_uScriptAct_ModifyListGameObject_GameObjectList_65, ai + a.Length ); }
-			System.Array.Copy( a , 0 , logic_uScriptAct_ModifyListGameObject_GameObjectList_65 , ai , a.Length );
-			ai += a.Length;
+			if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_65.Length != index + source.Length ) { System.Array.Resize( ref logic_uScriptAct_ModifyListGameObject_GameObjectList_65, index + source.Length ); }
+			System.Array.Copy( source , 0 , logic_uScriptAct_ModifyListGameObject_GameObjectList_65 , index , source.Length );
+			index += source.Length;
 
 			logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_65.AddToList( logic_uScriptAct_ModifyListGameObject_Target_65,ref logic_uScriptAct_ModifyListGameObject_GameObjectList_65, out logic_uScriptAct_ModifyListGameObject_ListCount_65 );
 			Possables = logic_uScriptAct_ModifyListGameObject_GameObjectList_65;
@@ -600,14 +600,14 @@ public partial class PlayerInputPoss : uScriptLogic
 			if (logic_uScriptAct_ModifyListGameObject_Target_65.Length <= i) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_65, i + 1); }
 			logic_uScriptAct_ModifyListGameObject_Target_65[i++] = local_CurPoss_UnityEngine_GameObject;
 
-			System.Array a;
-			int ai = 0;
+			System.Array source;
+			int index = 0;
 
-			a = Possables;
+			source = Possables;
 
-			if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_65.Length != ai + a.Length ) { System.Array.Resize( ref logic_uScriptAct_ModifyListGameObject_GameObjectList_65, ai + a.Length ); }
-			System.Array.Copy( a , 0 , logic_uScriptAct_ModifyListGameObject_GameObjectList_65 , ai , a.Length );
-			ai += a.Length;
+			if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_65.Length != index + source.Length ) { System.Array.Resize( ref logic_uScriptAct_ModifyListGameObject_GameObjectList_65, index + source.Length ); }
+			System.Array.Copy( source , 0 , logic_uScriptAct_ModifyListGameObject_GameObjectList_65 , index , source.Length );
+			index += source.Length;
 
 			logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_65.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_65,ref logic_uScriptAct_ModifyListGameObject_GameObjectList_65, out logic_uScriptAct_ModifyListGameObject_ListCount_65 );
 			Possables = logic_uScriptAct_ModifyListGameObject_GameObjectList_65;
@@ -638,14 +638,14 @@ public partial class PlayerInputPoss : uScriptLogic
 			if (logic_uScriptAct_ModifyListGameObject_Target_65.Length <= i) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ModifyListGameObject_Target_65, i + 1); }
 			logic_uScriptAct_ModifyListGameObject_Target_65[i++] = local_CurPoss_UnityEngine_GameObject;
 
-			System.Array a;
-			int ai = 0;
+			System.Array source;
+			int index = 0;
 
-			a = Possables;
+			source = Possables;
 
-			if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_65.Length != ai + a.Length ) { System.Array.Resize( ref logic_uScriptAct_ModifyListGameObject_GameObjectList_65, ai + a.Length ); }
-			System.Array.Copy( a , 0 , logic_uScriptAct_ModifyListGameObject_GameObjectList_65 , ai , a.Length );
-			ai += a.Length;
+			if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_65.Length != index + source.Length ) { System.Array.Resize( ref logic_uScriptAct_ModifyListGameObject_GameObjectList_65, index + source.Length ); }
+			System.Array.Copy( source , 0 , logic_uScriptAct_ModifyListGameObject_GameObjectList_65 , index , source.Length );
+			index += source.Length;
 
 			logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_65.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_65,ref logic_uScriptAct_ModifyListGameObject_GameObjectList_65, out logic_uScriptAct_ModifyListGameObject_ListCount_65 );
 			Possables = logic_uScriptAct_ModifyListGameObject_GameObjectList_65;
