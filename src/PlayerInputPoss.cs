@@ -362,19 +362,19 @@ public partial class PlayerInputPoss : uScriptLogic
     /// </summary>
     private Vector3 property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_3_Get_Refresh()
     {
-        Common_Component component = null;
+        Common_Component common_Component = null;
         // Casting to UnityEngine.Object makes this use Unity's overloaded equality. A target that
         // has been destroyed but is still referenced then counts as null, so GetComponent is not
         // called on a dead object.
         if (null != (UnityEngine.Object)local_CurPoss_UnityEngine_GameObject)
         {
-            component = local_CurPoss_UnityEngine_GameObject.GetComponent<Common_Component>();
+            common_Component = local_CurPoss_UnityEngine_GameObject.GetComponent<Common_Component>();
         }
         // Both sides are cast so the comparison again goes through Unity's operator. A plain
         // reference check would pass for a destroyed component.
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)common_Component)
         {
-            return component.RaySpot;
+            return common_Component.RaySpot;
         }
         // The fallback is the zero vector. A caller cannot tell "no target or no Common_Component"
         // apart from a real RaySpot at the world origin.
@@ -388,17 +388,17 @@ public partial class PlayerInputPoss : uScriptLogic
     /// </summary>
     private void property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_3_Set_Refresh()
     {
-        Common_Component component = null;
+        Common_Component common_Component = null;
         // This applies the same destroyed-object check as the getter. The target can change
         // between the read and the write, so the value goes to whichever object is current at
         // write time.
         if (null != (UnityEngine.Object)local_CurPoss_UnityEngine_GameObject)
         {
-            component = local_CurPoss_UnityEngine_GameObject.GetComponent<Common_Component>();
+            common_Component = local_CurPoss_UnityEngine_GameObject.GetComponent<Common_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)common_Component)
         {
-            component.RaySpot = this.property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_3;
+            common_Component.RaySpot = this.property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_3;
         }
     }
     
@@ -409,14 +409,14 @@ public partial class PlayerInputPoss : uScriptLogic
     /// </summary>
     private Vector2 property_ScreenCenter_Detox_ScriptEditor_Parameter_ScreenCenter_23_Get_Refresh()
     {
-        Reading_Component component = null;
+        Reading_Component reading_Component = null;
         if (null != (UnityEngine.Object)this.property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_23)
         {
-            component = this.property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<Reading_Component>();
+            reading_Component = this.property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<Reading_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)reading_Component)
         {
-            return component.ScreenCenter;
+            return reading_Component.ScreenCenter;
         }
         return default(Vector2);
     }
@@ -427,14 +427,14 @@ public partial class PlayerInputPoss : uScriptLogic
     /// </summary>
     private void property_ScreenCenter_Detox_ScriptEditor_Parameter_ScreenCenter_23_Set_Refresh()
     {
-        Reading_Component component = null;
+        Reading_Component reading_Component = null;
         if (null != (UnityEngine.Object)this.property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_23)
         {
-            component = this.property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<Reading_Component>();
+            reading_Component = this.property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<Reading_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)reading_Component)
         {
-            component.ScreenCenter = this.property_ScreenCenter_Detox_ScriptEditor_Parameter_ScreenCenter_23;
+            reading_Component.ScreenCenter = this.property_ScreenCenter_Detox_ScriptEditor_Parameter_ScreenCenter_23;
         }
     }
     
@@ -444,16 +444,16 @@ public partial class PlayerInputPoss : uScriptLogic
     /// </summary>
     private Vector3 property_position_Detox_ScriptEditor_Parameter_position_24_Get_Refresh()
     {
-        Transform component = null;
+        Transform transform = null;
         if (null != (UnityEngine.Object)local_CurPoss_UnityEngine_GameObject)
         {
             // Every live GameObject has a Transform, so this lookup only comes back empty when the
             // target is null or destroyed.
-            component = local_CurPoss_UnityEngine_GameObject.GetComponent<Transform>();
+            transform = local_CurPoss_UnityEngine_GameObject.GetComponent<Transform>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)transform)
         {
-            return component.position;
+            return transform.position;
         }
         // The fallback is (0,0,0). A distance computed from this with no target measures to the
         // world origin, not to any object.
