@@ -9,19 +9,19 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_14_Set_Refresh()
    {
-      Memory_Component gcc_value = null;
+      Memory_Component memory = null;
       if (null != this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_14)
       {
          // GetComponent runs on every refresh with no caching, so a component added or removed at
          // runtime is picked up on the next call. With several Memory_Components, only the first
          // one found is written.
-         gcc_value = property_InMemory_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Memory_Component>();
+         memory = property_InMemory_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Memory_Component>();
       }
       // The cast sends the test through Unity's overloaded equality, so a component that was
       // destroyed but is still referenced counts as null and the write is skipped.
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)memory)
       {
-         gcc_value.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_14;
+         memory.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_14;
       }
    }
    /// <summary>
@@ -31,14 +31,14 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private bool property_Interactive_Detox_ScriptEditor_Parameter_Interactive_25_Get_Refresh()
    {
-      HumanAI_Component gcc_value = null;
+      HumanAI_Component humanAI = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<HumanAI_Component>();
+         humanAI = this.CurUse.GetComponent<HumanAI_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)humanAI)
       {
-         return gcc_value.Interactive;
+         return humanAI.Interactive;
       }
       return default(bool);
    }
@@ -48,14 +48,14 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_Interactive_Detox_ScriptEditor_Parameter_Interactive_25_Set_Refresh()
    {
-      HumanAI_Component gcc_value = null;
+      HumanAI_Component humanAI = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<HumanAI_Component>();
+         humanAI = this.CurUse.GetComponent<HumanAI_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)humanAI)
       {
-         gcc_value.Interactive = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_25;
+         humanAI.Interactive = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_25;
       }
    }
    /// <summary>
@@ -64,27 +64,27 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private bool property_PlayerFront_Detox_ScriptEditor_Parameter_PlayerFront_38_Get_Refresh()
    {
-      HumanAI_Component gcc_value = null;
+      HumanAI_Component humanAI = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<HumanAI_Component>();
+         humanAI = this.CurUse.GetComponent<HumanAI_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)humanAI)
       {
-         return gcc_value.PlayerFront;
+         return humanAI.PlayerFront;
       }
       return default(bool);
    }
    private void property_PlayerFront_Detox_ScriptEditor_Parameter_PlayerFront_38_Set_Refresh()
    {
-      HumanAI_Component gcc_value = null;
+      HumanAI_Component humanAI = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<HumanAI_Component>();
+         humanAI = this.CurUse.GetComponent<HumanAI_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)humanAI)
       {
-         gcc_value.PlayerFront = property_PlayerFront_Detox_ScriptEditor_Parameter_PlayerFront_38;
+         humanAI.PlayerFront = property_PlayerFront_Detox_ScriptEditor_Parameter_PlayerFront_38;
       }
    }
    /// <summary>
@@ -92,14 +92,14 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private UnityEngine.LayerMask property_MaskUseObjMem_Detox_ScriptEditor_Parameter_MaskUseObjMem_58_Get_Refresh()
    {
-      General_Component gcc_value = null;
+      General_Component general = null;
       if (null != this.property_MaskUseObjMem_Detox_ScriptEditor_Parameter_Instance_58)
       {
-         gcc_value = property_MaskUseObjMem_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<General_Component>();
+         general = property_MaskUseObjMem_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<General_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)general)
       {
-         return gcc_value.MaskUseObjMem;
+         return general.MaskUseObjMem;
       }
       // The fallback is an empty mask: value 0 sets no layer bits, so a physics query using it
       // matches nothing. For comparison, layer 8 alone would be 1 << 8 = 256.
@@ -107,14 +107,14 @@ public partial class PlayerInputUse : uScriptLogic
    }
    private void property_MaskUseObjMem_Detox_ScriptEditor_Parameter_MaskUseObjMem_58_Set_Refresh()
    {
-      General_Component gcc_value = null;
+      General_Component general = null;
       if (null != this.property_MaskUseObjMem_Detox_ScriptEditor_Parameter_Instance_58)
       {
-         gcc_value = property_MaskUseObjMem_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<General_Component>();
+         general = property_MaskUseObjMem_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<General_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)general)
       {
-         gcc_value.MaskUseObjMem = property_MaskUseObjMem_Detox_ScriptEditor_Parameter_MaskUseObjMem_58;
+         general.MaskUseObjMem = property_MaskUseObjMem_Detox_ScriptEditor_Parameter_MaskUseObjMem_58;
       }
    }
    /// <summary>
@@ -123,26 +123,26 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_ScreenCenter_Detox_ScriptEditor_Parameter_ScreenCenter_91_Set_Refresh()
    {
-      Reading_Component gcc_value = null;
+      Reading_Component reading = null;
       if (null != (UnityEngine.Object)this.property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_91)
       {
-         gcc_value = property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<Reading_Component>();
+         reading = property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<Reading_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)reading)
       {
-         gcc_value.ScreenCenter = property_ScreenCenter_Detox_ScriptEditor_Parameter_ScreenCenter_91;
+         reading.ScreenCenter = property_ScreenCenter_Detox_ScriptEditor_Parameter_ScreenCenter_91;
       }
    }
    private UnityEngine.Vector2 property_ScreenCenter_Detox_ScriptEditor_Parameter_ScreenCenter_91_Get_Refresh()
    {
-      Reading_Component gcc_value = null;
+      Reading_Component reading = null;
       if (null != (UnityEngine.Object)this.property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_91)
       {
-         gcc_value = property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<Reading_Component>();
+         reading = property_ScreenCenter_Detox_ScriptEditor_Parameter_Instance_91.GetComponent<Reading_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)reading)
       {
-         return gcc_value.ScreenCenter;
+         return reading.ScreenCenter;
       }
       // The fallback is (0, 0). In Unity screen coordinates that is the bottom-left corner, not
       // the middle of the screen.
@@ -150,14 +150,14 @@ public partial class PlayerInputUse : uScriptLogic
    }
    private void property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_104_Set_Refresh()
    {
-      Narrative_Component gcc_value = null;
+      Narrative_Component narrative = null;
       if (null != (UnityEngine.Object)this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_104)
       {
-         gcc_value = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<Narrative_Component>();
+         narrative = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<Narrative_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)narrative)
       {
-         gcc_value.Cutscene = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_104;
+         narrative.Cutscene = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_104;
       }
    }
    /// <summary>
@@ -165,14 +165,14 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private bool property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_104_Get_Refresh()
    {
-      Narrative_Component gcc_value = null;
+      Narrative_Component narrative = null;
       if (null != (UnityEngine.Object)this.property_Cutscene_Detox_ScriptEditor_Parameter_Instance_104)
       {
-         gcc_value = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<Narrative_Component>();
+         narrative = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<Narrative_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)narrative)
       {
-         return gcc_value.Cutscene;
+         return narrative.Cutscene;
       }
       return default(bool);
    }
@@ -182,26 +182,26 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_Interactive_Detox_ScriptEditor_Parameter_Interactive_105_Set_Refresh()
    {
-      StoryObject_Component gcc_value = null;
+      StoryObject_Component storyObject = null;
       if (null != (UnityEngine.Object)this.local_UseInst_UnityEngine_GameObject)
       {
-         gcc_value = this.local_UseInst_UnityEngine_GameObject.GetComponent<StoryObject_Component>();
+         storyObject = this.local_UseInst_UnityEngine_GameObject.GetComponent<StoryObject_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)storyObject)
       {
-         gcc_value.Interactive = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_105;
+         storyObject.Interactive = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_105;
       }
    }
    private bool property_Interactive_Detox_ScriptEditor_Parameter_Interactive_105_Get_Refresh()
    {
-      StoryObject_Component gcc_value = null;
+      StoryObject_Component storyObject = null;
       if (null != (UnityEngine.Object)this.local_UseInst_UnityEngine_GameObject)
       {
-         gcc_value = this.local_UseInst_UnityEngine_GameObject.GetComponent<StoryObject_Component>();
+         storyObject = this.local_UseInst_UnityEngine_GameObject.GetComponent<StoryObject_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)storyObject)
       {
-         return gcc_value.Interactive;
+         return storyObject.Interactive;
       }
       return default(bool);
    }
@@ -211,26 +211,26 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_position_Detox_ScriptEditor_Parameter_position_106_Set_Refresh()
    {
-      UnityEngine.Transform gcc_value = null;
+      UnityEngine.Transform transform = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<UnityEngine.Transform>();
+         transform = this.CurUse.GetComponent<UnityEngine.Transform>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)transform)
       {
-         gcc_value.position = property_position_Detox_ScriptEditor_Parameter_position_106;
+         transform.position = property_position_Detox_ScriptEditor_Parameter_position_106;
       }
    }
    private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_106_Get_Refresh()
    {
-      UnityEngine.Transform gcc_value = null;
+      UnityEngine.Transform transform = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<UnityEngine.Transform>();
+         transform = this.CurUse.GetComponent<UnityEngine.Transform>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)transform)
       {
-         return gcc_value.position;
+         return transform.position;
       }
       // With no target this returns the world origin, which looks the same as a target standing
       // exactly at (0, 0, 0).
@@ -238,14 +238,14 @@ public partial class PlayerInputUse : uScriptLogic
    }
    private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_107_Set_Refresh()
    {
-      Memory_Component gcc_value = null;
+      Memory_Component memory = null;
       if (null != this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_107)
       {
-         gcc_value = property_InMemory_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<Memory_Component>();
+         memory = property_InMemory_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<Memory_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)memory)
       {
-         gcc_value.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_107;
+         memory.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_107;
       }
    }
    /// <summary>
@@ -254,14 +254,14 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_107_Get_Refresh()
    {
-      Memory_Component gcc_value = null;
+      Memory_Component memory = null;
       if (null != this.property_InMemory_Detox_ScriptEditor_Parameter_Instance_107)
       {
-         gcc_value = property_InMemory_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<Memory_Component>();
+         memory = property_InMemory_Detox_ScriptEditor_Parameter_Instance_107.GetComponent<Memory_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)memory)
       {
-         return gcc_value.InMemory;
+         return memory.InMemory;
       }
       return default(bool);
    }
@@ -271,39 +271,39 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_Visible_Detox_ScriptEditor_Parameter_Visible_108_Set_Refresh()
    {
-      PlayerScript_Component gcc_value = null;
+      PlayerScript_Component playerScript = null;
       if (null != this.property_Visible_Detox_ScriptEditor_Parameter_Instance_108)
       {
-         gcc_value = property_Visible_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<PlayerScript_Component>();
+         playerScript = property_Visible_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<PlayerScript_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerScript)
       {
-         gcc_value.Visible = property_Visible_Detox_ScriptEditor_Parameter_Visible_108;
+         playerScript.Visible = property_Visible_Detox_ScriptEditor_Parameter_Visible_108;
       }
    }
    private bool property_Visible_Detox_ScriptEditor_Parameter_Visible_108_Get_Refresh()
    {
-      PlayerScript_Component gcc_value = null;
+      PlayerScript_Component playerScript = null;
       if (null != this.property_Visible_Detox_ScriptEditor_Parameter_Instance_108)
       {
-         gcc_value = property_Visible_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<PlayerScript_Component>();
+         playerScript = property_Visible_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<PlayerScript_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerScript)
       {
-         return gcc_value.Visible;
+         return playerScript.Visible;
       }
       return default(bool);
    }
    private void property_Eyes_Detox_ScriptEditor_Parameter_Eyes_116_Set_Refresh()
    {
-      HumanAI_Component gcc_value = null;
+      HumanAI_Component humanAI = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<HumanAI_Component>();
+         humanAI = this.CurUse.GetComponent<HumanAI_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)humanAI)
       {
-         gcc_value.Eyes = property_Eyes_Detox_ScriptEditor_Parameter_Eyes_116;
+         humanAI.Eyes = property_Eyes_Detox_ScriptEditor_Parameter_Eyes_116;
       }
    }
    /// <summary>
@@ -312,14 +312,14 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_Eyes_Detox_ScriptEditor_Parameter_Eyes_116_Get_Refresh()
    {
-      HumanAI_Component gcc_value = null;
+      HumanAI_Component humanAI = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<HumanAI_Component>();
+         humanAI = this.CurUse.GetComponent<HumanAI_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)humanAI)
       {
-         return gcc_value.Eyes;
+         return humanAI.Eyes;
       }
       return default(UnityEngine.GameObject);
    }
@@ -330,26 +330,26 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_121_Set_Refresh()
    {
-      General_Component gcc_value = null;
+      General_Component general = null;
       if (null != this.property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_121)
       {
-         gcc_value = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
+         general = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)general)
       {
-         gcc_value.MaskUseObj = property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_121;
+         general.MaskUseObj = property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_121;
       }
    }
    private UnityEngine.LayerMask property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_121_Get_Refresh()
    {
-      General_Component gcc_value = null;
+      General_Component general = null;
       if (null != this.property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_121)
       {
-         gcc_value = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
+         general = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)general)
       {
-         return gcc_value.MaskUseObj;
+         return general.MaskUseObj;
       }
       return (UnityEngine.LayerMask)0;
    }
@@ -359,51 +359,51 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_PossObj_Detox_ScriptEditor_Parameter_PossObj_122_Set_Refresh()
    {
-      PlayerInputPoss_Component gcc_value = null;
+      PlayerInputPoss_Component playerInputPoss = null;
       if (null != (UnityEngine.Object)this.property_PossObj_Detox_ScriptEditor_Parameter_Instance_122)
       {
-         gcc_value = property_PossObj_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<PlayerInputPoss_Component>();
+         playerInputPoss = property_PossObj_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<PlayerInputPoss_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerInputPoss)
       {
-         gcc_value.PossObj = property_PossObj_Detox_ScriptEditor_Parameter_PossObj_122;
+         playerInputPoss.PossObj = property_PossObj_Detox_ScriptEditor_Parameter_PossObj_122;
       }
    }
    private UnityEngine.GameObject property_PossObj_Detox_ScriptEditor_Parameter_PossObj_122_Get_Refresh()
    {
-      PlayerInputPoss_Component gcc_value = null;
+      PlayerInputPoss_Component playerInputPoss = null;
       if (null != (UnityEngine.Object)this.property_PossObj_Detox_ScriptEditor_Parameter_Instance_122)
       {
-         gcc_value = property_PossObj_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<PlayerInputPoss_Component>();
+         playerInputPoss = property_PossObj_Detox_ScriptEditor_Parameter_Instance_122.GetComponent<PlayerInputPoss_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerInputPoss)
       {
-         return gcc_value.PossObj;
+         return playerInputPoss.PossObj;
       }
       return default(UnityEngine.GameObject);
    }
    private void property_PossObj_Detox_ScriptEditor_Parameter_PossObj_123_Set_Refresh()
    {
-      PlayerInputPoss_Component gcc_value = null;
+      PlayerInputPoss_Component playerInputPoss = null;
       if (null != (UnityEngine.Object)this.property_PossObj_Detox_ScriptEditor_Parameter_Instance_123)
       {
-         gcc_value = property_PossObj_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<PlayerInputPoss_Component>();
+         playerInputPoss = property_PossObj_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<PlayerInputPoss_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerInputPoss)
       {
-         gcc_value.PossObj = property_PossObj_Detox_ScriptEditor_Parameter_PossObj_123;
+         playerInputPoss.PossObj = property_PossObj_Detox_ScriptEditor_Parameter_PossObj_123;
       }
    }
    private UnityEngine.GameObject property_PossObj_Detox_ScriptEditor_Parameter_PossObj_123_Get_Refresh()
    {
-      PlayerInputPoss_Component gcc_value = null;
+      PlayerInputPoss_Component playerInputPoss = null;
       if (null != (UnityEngine.Object)this.property_PossObj_Detox_ScriptEditor_Parameter_Instance_123)
       {
-         gcc_value = property_PossObj_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<PlayerInputPoss_Component>();
+         playerInputPoss = property_PossObj_Detox_ScriptEditor_Parameter_Instance_123.GetComponent<PlayerInputPoss_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerInputPoss)
       {
-         return gcc_value.PossObj;
+         return playerInputPoss.PossObj;
       }
       return default(UnityEngine.GameObject);
    }
@@ -412,26 +412,26 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_125_Set_Refresh()
    {
-      PlayerInput_Component gcc_value = null;
+      PlayerInput_Component playerInput = null;
       if (null != (UnityEngine.Object)this.property_ValidObj_Detox_ScriptEditor_Parameter_Instance_125)
       {
-         gcc_value = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<PlayerInput_Component>();
+         playerInput = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<PlayerInput_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerInput)
       {
-         gcc_value.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_125;
+         playerInput.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_125;
       }
    }
    private bool property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_125_Get_Refresh()
    {
-      PlayerInput_Component gcc_value = null;
+      PlayerInput_Component playerInput = null;
       if (null != (UnityEngine.Object)this.property_ValidObj_Detox_ScriptEditor_Parameter_Instance_125)
       {
-         gcc_value = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<PlayerInput_Component>();
+         playerInput = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_125.GetComponent<PlayerInput_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerInput)
       {
-         return gcc_value.ValidObj;
+         return playerInput.ValidObj;
       }
       return default(bool);
    }
@@ -441,51 +441,51 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_134_Set_Refresh()
    {
-      PlayerInput_Component gcc_value = null;
+      PlayerInput_Component playerInput = null;
       if (null != (UnityEngine.Object)this.property_Possessing_Detox_ScriptEditor_Parameter_Instance_134)
       {
-         gcc_value = property_Possessing_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<PlayerInput_Component>();
+         playerInput = property_Possessing_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<PlayerInput_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerInput)
       {
-         gcc_value.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_134;
+         playerInput.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_134;
       }
    }
    private bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_134_Get_Refresh()
    {
-      PlayerInput_Component gcc_value = null;
+      PlayerInput_Component playerInput = null;
       if (null != (UnityEngine.Object)this.property_Possessing_Detox_ScriptEditor_Parameter_Instance_134)
       {
-         gcc_value = property_Possessing_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<PlayerInput_Component>();
+         playerInput = property_Possessing_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<PlayerInput_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)playerInput)
       {
-         return gcc_value.Possessing;
+         return playerInput.Possessing;
       }
       return default(bool);
    }
    private void property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_142_Set_Refresh()
    {
-      General_Component gcc_value = null;
+      General_Component general = null;
       if (null != this.property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_142)
       {
-         gcc_value = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<General_Component>();
+         general = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<General_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)general)
       {
-         gcc_value.MaskUseObj = property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_142;
+         general.MaskUseObj = property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_142;
       }
    }
    private UnityEngine.LayerMask property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_142_Get_Refresh()
    {
-      General_Component gcc_value = null;
+      General_Component general = null;
       if (null != this.property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_142)
       {
-         gcc_value = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<General_Component>();
+         general = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<General_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)general)
       {
-         return gcc_value.MaskUseObj;
+         return general.MaskUseObj;
       }
       return (UnityEngine.LayerMask)0;
    }
@@ -495,26 +495,26 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_143_Set_Refresh()
    {
-      Common_Component gcc_value = null;
+      Common_Component common = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<Common_Component>();
+         common = this.CurUse.GetComponent<Common_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)common)
       {
-         gcc_value.RaySpot = property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_143;
+         common.RaySpot = property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_143;
       }
    }
    private UnityEngine.Vector3 property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_143_Get_Refresh()
    {
-      Common_Component gcc_value = null;
+      Common_Component common = null;
       if (null != (UnityEngine.Object)this.CurUse)
       {
-         gcc_value = this.CurUse.GetComponent<Common_Component>();
+         common = this.CurUse.GetComponent<Common_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)common)
       {
-         return gcc_value.RaySpot;
+         return common.RaySpot;
       }
       // A zero vector here can mean either no target or a ray spot at the origin.
       return new UnityEngine.Vector3();
@@ -525,26 +525,26 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private void property_Geo_Detox_ScriptEditor_Parameter_Geo_145_Set_Refresh()
    {
-      HumanAI_Component gcc_value = null;
+      HumanAI_Component humanAI = null;
       if (null != (UnityEngine.Object)this.local_Checkee_UnityEngine_GameObject)
       {
-         gcc_value = this.local_Checkee_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = this.local_Checkee_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)humanAI)
       {
-         gcc_value.Geo = property_Geo_Detox_ScriptEditor_Parameter_Geo_145;
+         humanAI.Geo = property_Geo_Detox_ScriptEditor_Parameter_Geo_145;
       }
    }
    private UnityEngine.GameObject property_Geo_Detox_ScriptEditor_Parameter_Geo_145_Get_Refresh()
    {
-      HumanAI_Component gcc_value = null;
+      HumanAI_Component humanAI = null;
       if (null != (UnityEngine.Object)this.local_Checkee_UnityEngine_GameObject)
       {
-         gcc_value = this.local_Checkee_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = this.local_Checkee_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)humanAI)
       {
-         return gcc_value.Geo;
+         return humanAI.Geo;
       }
       return default(UnityEngine.GameObject);
    }
@@ -554,14 +554,14 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private bool property_isVisible_Detox_ScriptEditor_Parameter_isVisible_161_Get_Refresh()
    {
-      UnityEngine.SkinnedMeshRenderer gcc_value = null;
+      UnityEngine.SkinnedMeshRenderer skinnedMeshRenderer = null;
       if (null != (UnityEngine.Object)this.local_Checkee_UnityEngine_GameObject)
       {
-         gcc_value = this.local_Checkee_UnityEngine_GameObject.GetComponent<UnityEngine.SkinnedMeshRenderer>();
+         skinnedMeshRenderer = this.local_Checkee_UnityEngine_GameObject.GetComponent<UnityEngine.SkinnedMeshRenderer>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)skinnedMeshRenderer)
       {
-         return gcc_value.isVisible;
+         return skinnedMeshRenderer.isVisible;
       }
       return default(bool);
    }
@@ -572,14 +572,14 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private bool property_isVisible_Detox_ScriptEditor_Parameter_isVisible_171_Get_Refresh()
    {
-      UnityEngine.MeshRenderer gcc_value = null;
+      UnityEngine.MeshRenderer meshRenderer = null;
       if (null != (UnityEngine.Object)this.local_Checkee_UnityEngine_GameObject)
       {
-         gcc_value = this.local_Checkee_UnityEngine_GameObject.GetComponent<UnityEngine.MeshRenderer>();
+         meshRenderer = this.local_Checkee_UnityEngine_GameObject.GetComponent<UnityEngine.MeshRenderer>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)meshRenderer)
       {
-         return gcc_value.isVisible;
+         return meshRenderer.isVisible;
       }
       return default(bool);
    }
@@ -589,27 +589,27 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private UnityEngine.LayerMask property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_175_Get_Refresh()
    {
-      General_Component gcc_value = null;
+      General_Component general = null;
       if (null != this.property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_175)
       {
-         gcc_value = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<General_Component>();
+         general = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<General_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)general)
       {
-         return gcc_value.MaskUseObj;
+         return general.MaskUseObj;
       }
       return (UnityEngine.LayerMask)0;
    }
    private void property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_175_Set_Refresh()
    {
-      General_Component gcc_value = null;
+      General_Component general = null;
       if (null != this.property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_175)
       {
-         gcc_value = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<General_Component>();
+         general = property_MaskUseObj_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<General_Component>();
       }
-      if (null != (UnityEngine.Object)gcc_value)
+      if (null != (UnityEngine.Object)general)
       {
-         gcc_value.MaskUseObj = property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_175;
+         general.MaskUseObj = property_MaskUseObj_Detox_ScriptEditor_Parameter_MaskUseObj_175;
       }
    }
 }

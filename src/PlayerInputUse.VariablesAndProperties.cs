@@ -383,21 +383,21 @@ public partial class PlayerInputUse : uScriptLogic
    /// </summary>
    private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_14_Get_Refresh()
    {
-        Memory_Component cs = null;
+        Memory_Component memory = null;
         // The cast makes Unity's overloaded equality run instead of a plain reference check. A
         // destroyed object then compares equal to null, and GetComponent is never called on it.
         if ( (UnityEngine.Object)property_InMemory_Detox_ScriptEditor_Parameter_Instance_14 != (UnityEngine.Object)null )
         {
             // The component is looked up again on each call, so calling this every frame costs one
             // GetComponent per frame.
-            cs = property_InMemory_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Memory_Component>();
+            memory = property_InMemory_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Memory_Component>();
         }
         // The check goes through UnityEngine.Object for the same reason as above. When the
         // component is absent, GetComponent yields null, or in the editor an object that compares
         // equal to null, and reading InMemory from either would throw.
-        if ( (UnityEngine.Object)null != (UnityEngine.Object)cs )
+        if ( (UnityEngine.Object)null != (UnityEngine.Object)memory )
         {
-            return cs.InMemory;
+            return memory.InMemory;
         }
         // An object without a Memory_Component counts as not in memory; no error is raised.
         return false;
