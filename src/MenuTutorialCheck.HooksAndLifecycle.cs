@@ -255,8 +255,8 @@ public partial class MenuTutorialCheck : uScriptLogic
             }
         }
         {
-            bool __validate = (null != owner_Connection_16 as UnityEngine.Object);
-            if (__validate)
+            bool hasOwner = (null != owner_Connection_16 as UnityEngine.Object);
+            if (hasOwner)
             {
                 {
                     uScript_Global component = owner_Connection_16.GetComponent<uScript_Global>();

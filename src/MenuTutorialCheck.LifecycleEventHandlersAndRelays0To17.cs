@@ -495,7 +495,7 @@ Relay_ToggleOut_1()
 void
  Relay_TurnOn_1()
 {
-int count_0 = 0;
+int index = 0;
 property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8 = 
 property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Get_Refresh();
 // The previous value is refreshed when the camera changed or when event registration is not yet in
@@ -508,15 +508,15 @@ property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_previous = property_Menu
 // The target array is reused across calls and only ever grown, never shrunk; slot 0 is overwritten
 // each time so exactly one camera reference is written per call, but any extra slots left from a
 // larger earlier size would still be passed to TurnOn.
-if (logic_uScriptAct_Toggle_Target_1.Length <= count_0) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_1, count_0 + 1); };
-logic_uScriptAct_Toggle_Target_1[count_0++] = (UnityEngine.GameObject)property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Get_Refresh();
+if (logic_uScriptAct_Toggle_Target_1.Length <= index) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_1, index + 1); };
+logic_uScriptAct_Toggle_Target_1[index++] = (UnityEngine.GameObject)property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Get_Refresh();
 logic_uScriptAct_Toggle_uScriptAct_Toggle_1. TurnOn( logic_uScriptAct_Toggle_Target_1, logic_uScriptAct_Toggle_IgnoreChildren_1 );
 }
 
 void
  Relay_TurnOff_1()
 {
-int count_0 = 0;
+int index = 0;
 // The camera is read twice, once for change tracking and once to fill the target slot, so both
 // reads see the same property source.
 property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8 = 
@@ -525,23 +525,23 @@ if ( property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_previous != propert
 {
 property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_previous = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8;
 }
-if (logic_uScriptAct_Toggle_Target_1.Length <= count_0) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_1, count_0 + 1); };
-logic_uScriptAct_Toggle_Target_1[count_0++] = (UnityEngine.GameObject)property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Get_Refresh();
+if (logic_uScriptAct_Toggle_Target_1.Length <= index) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_1, index + 1); };
+logic_uScriptAct_Toggle_Target_1[index++] = (UnityEngine.GameObject)property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Get_Refresh();
 logic_uScriptAct_Toggle_uScriptAct_Toggle_1. TurnOff( logic_uScriptAct_Toggle_Target_1, logic_uScriptAct_Toggle_IgnoreChildren_1 );
 }
 
 void
  Relay_Toggle_1()
 {
-int count_0 = 0;
+int index = 0;
 property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8 = 
 property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Get_Refresh();
 if ( property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_previous != property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8 ||!m_RegisteredForEvents )
 {
 property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_previous = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8;
 }
-if (logic_uScriptAct_Toggle_Target_1.Length <= count_0) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_1, count_0 + 1); };
-logic_uScriptAct_Toggle_Target_1[count_0++] = (UnityEngine.GameObject)property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Get_Refresh();
+if (logic_uScriptAct_Toggle_Target_1.Length <= index) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_1, index + 1); };
+logic_uScriptAct_Toggle_Target_1[index++] = (UnityEngine.GameObject)property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Get_Refresh();
 logic_uScriptAct_Toggle_uScriptAct_Toggle_1. Toggle( logic_uScriptAct_Toggle_Target_1, logic_uScriptAct_Toggle_IgnoreChildren_1 );
 }
 
@@ -683,11 +683,11 @@ Relay_ToggleOut_17()
 void
  Relay_TurnOn_17()
 {
-int count_0 = 0;
-if (logic_uScriptAct_Toggle_Target_17.Length <= count_0) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_17, count_0 + 1); };
+int index = 0;
+if (logic_uScriptAct_Toggle_Target_17.Length <= index) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_17, index + 1); };
 // The owner object is the single toggle target, written into slot 0 of a reused array that only
 // grows.
-logic_uScriptAct_Toggle_Target_17[count_0++] = (UnityEngine.GameObject)owner_Connection_16;
+logic_uScriptAct_Toggle_Target_17[index++] = (UnityEngine.GameObject)owner_Connection_16;
 logic_uScriptAct_Toggle_uScriptAct_Toggle_17. TurnOn( logic_uScriptAct_Toggle_Target_17, logic_uScriptAct_Toggle_IgnoreChildren_17 );
 // Node 127 follows both turning on and turning off, once the toggle reports Out.
 bool test_0 = logic_uScriptAct_Toggle_uScriptAct_Toggle_17. Out;
@@ -700,9 +700,9 @@ Relay_In_127 ();
 void
  Relay_TurnOff_17()
 {
-int count_0 = 0;
-if (logic_uScriptAct_Toggle_Target_17.Length <= count_0) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_17, count_0 + 1); };
-logic_uScriptAct_Toggle_Target_17[count_0++] = (UnityEngine.GameObject)owner_Connection_16;
+int index = 0;
+if (logic_uScriptAct_Toggle_Target_17.Length <= index) { System.Array.Resize(ref logic_uScriptAct_Toggle_Target_17, index + 1); };
+logic_uScriptAct_Toggle_Target_17[index++] = (UnityEngine.GameObject)owner_Connection_16;
 logic_uScriptAct_Toggle_uScriptAct_Toggle_17. TurnOff( logic_uScriptAct_Toggle_Target_17, logic_uScriptAct_Toggle_IgnoreChildren_17 );
 bool test_0 = logic_uScriptAct_Toggle_uScriptAct_Toggle_17. Out;
 if ( test_0 == true )

@@ -12,17 +12,17 @@ public partial class MenuTutorialCheck : uScriptLogic
 
 private bool property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_104_Get_Refresh()
     {
-      MainMenu_Component dataobj = null;
+      MainMenu_Component mainMenu = null;
 // Unity's overloaded null test also treats a destroyed GameObject as null, so a torn-down object
 // falls through to the default.
 if (null != property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_104)
 {
     // Looked up on every refresh, so a component added or removed at runtime is picked up.
-    dataobj = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<MainMenu_Component>();
+    mainMenu = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<MainMenu_Component>();
 }
-        if (null != dataobj)
+        if (null != mainMenu)
         {
-            return dataobj.StartingNewGame;
+            return mainMenu.StartingNewGame;
         }
         // False when the instance or component is missing, so a caller can't tell an absent
         // component from a false flag.
@@ -30,91 +30,91 @@ if (null != property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_104)
 }
 private void property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_104_Set_Refresh()
     {
-      MainMenu_Component dataobj = null;
+      MainMenu_Component mainMenu = null;
 if (null != property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_104)
 {
-    dataobj = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<MainMenu_Component>();
+    mainMenu = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_104.GetComponent<MainMenu_Component>();
 }
         // With no instance or component, the write is skipped without any error.
-        if (null != dataobj)
+        if (null != mainMenu)
         {
-             dataobj.StartingNewGame = property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_104;
+             mainMenu.StartingNewGame = property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_104;
         }
 }
 private bool property_IntroStarted_Detox_ScriptEditor_Parameter_IntroStarted_106_Get_Refresh()
     {
-      IntroScripting_Component dataobj = null;
+      IntroScripting_Component introScripting = null;
 if (null != property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_106)
 {
-    dataobj = property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<IntroScripting_Component>();
+    introScripting = property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<IntroScripting_Component>();
 }
-        if (null != dataobj)
+        if (null != introScripting)
         {
-            return dataobj.IntroStarted;
+            return introScripting.IntroStarted;
         }
         return default(bool);
 }
 private void property_IntroStarted_Detox_ScriptEditor_Parameter_IntroStarted_106_Set_Refresh()
     {
-      IntroScripting_Component dataobj = null;
+      IntroScripting_Component introScripting = null;
 if (null != property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_106)
 {
-    dataobj = property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<IntroScripting_Component>();
+    introScripting = property_IntroStarted_Detox_ScriptEditor_Parameter_Instance_106.GetComponent<IntroScripting_Component>();
 }
-        if (null != dataobj)
+        if (null != introScripting)
         {
-             dataobj.IntroStarted = property_IntroStarted_Detox_ScriptEditor_Parameter_IntroStarted_106;
+             introScripting.IntroStarted = property_IntroStarted_Detox_ScriptEditor_Parameter_IntroStarted_106;
         }
 }
 private bool property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_108_Get_Refresh()
     {
-      IntroScripting_Component dataobj = null;
+      IntroScripting_Component introScripting = null;
 if (null != property_IntroDone_Detox_ScriptEditor_Parameter_Instance_108)
 {
-    dataobj = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<IntroScripting_Component>();
+    introScripting = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<IntroScripting_Component>();
 }
-        if (null != dataobj)
+        if (null != introScripting)
         {
-            return dataobj.IntroDone;
+            return introScripting.IntroDone;
         }
         return default(bool);
 }
 private void property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_108_Set_Refresh()
     {
-      IntroScripting_Component dataobj = null;
+      IntroScripting_Component introScripting = null;
 if (null != property_IntroDone_Detox_ScriptEditor_Parameter_Instance_108)
 {
-    dataobj = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<IntroScripting_Component>();
+    introScripting = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_108.GetComponent<IntroScripting_Component>();
 }
-        if (null != dataobj)
+        if (null != introScripting)
         {
-             dataobj.IntroDone = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_108;
+             introScripting.IntroDone = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_108;
         }
 }
 private UnityEngine.GameObject property_StoryProps_Detox_ScriptEditor_Parameter_StoryProps_114_Get_Refresh()
     {
-      IntroScripting_Component dataobj = null;
+      IntroScripting_Component introScripting = null;
 if (null != property_StoryProps_Detox_ScriptEditor_Parameter_Instance_114)
 {
-    dataobj = property_StoryProps_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<IntroScripting_Component>();
+    introScripting = property_StoryProps_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<IntroScripting_Component>();
 }
-        if (null != dataobj)
+        if (null != introScripting)
         {
-            return dataobj.StoryProps;
+            return introScripting.StoryProps;
         }
         // Null when the instance or component is missing.
         return default(UnityEngine.GameObject);
 }
 private void property_StoryProps_Detox_ScriptEditor_Parameter_StoryProps_114_Set_Refresh()
     {
-      IntroScripting_Component dataobj = null;
+      IntroScripting_Component introScripting = null;
 if (null != property_StoryProps_Detox_ScriptEditor_Parameter_Instance_114)
 {
-    dataobj = property_StoryProps_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<IntroScripting_Component>();
+    introScripting = property_StoryProps_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<IntroScripting_Component>();
 }
-        if (null != dataobj)
+        if (null != introScripting)
         {
-             dataobj.StoryProps = property_StoryProps_Detox_ScriptEditor_Parameter_StoryProps_114;
+             introScripting.StoryProps = property_StoryProps_Detox_ScriptEditor_Parameter_StoryProps_114;
         }
 }
 /// <summary>
@@ -122,79 +122,79 @@ if (null != property_StoryProps_Detox_ScriptEditor_Parameter_Instance_114)
 /// </summary>
 private bool property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_115_Get_Refresh()
     {
-      MainMenu_Component dataobj = null;
+      MainMenu_Component mainMenu = null;
 if (null != property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_115)
 {
-    dataobj = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<MainMenu_Component>();
+    mainMenu = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<MainMenu_Component>();
 }
-        if (null != dataobj)
+        if (null != mainMenu)
         {
-            return dataobj.StartingNewGame;
+            return mainMenu.StartingNewGame;
         }
         return default(bool);
 }
 private void property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_115_Set_Refresh()
     {
-      MainMenu_Component dataobj = null;
+      MainMenu_Component mainMenu = null;
 if (null != property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_115)
 {
-    dataobj = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<MainMenu_Component>();
+    mainMenu = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_115.GetComponent<MainMenu_Component>();
 }
-        if (null != dataobj)
+        if (null != mainMenu)
         {
-             dataobj.StartingNewGame = property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_115;
+             mainMenu.StartingNewGame = property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_115;
         }
 }
 private bool property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_122_Get_Refresh()
     {
-      EasySaveHelper dataobj = null;
+      EasySaveHelper easySaveHelper = null;
 // Looks up the helper on the local ESLoc object rather than an instance parameter. If that local
 // is unassigned, reads give false and writes are dropped.
 if (null != local_ESLoc_UnityEngine_GameObject)
 {
-    dataobj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+    easySaveHelper = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
 }
-        if (null != dataobj)
+        if (null != easySaveHelper)
         {
-            return dataobj.newGameBypass;
+            return easySaveHelper.newGameBypass;
         }
         return default(bool);
 }
 private void property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_122_Set_Refresh()
     {
-      EasySaveHelper dataobj = null;
+      EasySaveHelper easySaveHelper = null;
 if (null != local_ESLoc_UnityEngine_GameObject)
 {
-    dataobj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+    easySaveHelper = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
 }
-        if (null != dataobj)
+        if (null != easySaveHelper)
         {
-             dataobj.newGameBypass = property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_122;
+             easySaveHelper.newGameBypass = property_newGameBypass_Detox_ScriptEditor_Parameter_newGameBypass_122;
         }
 }
 private bool property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_123_Get_Refresh()
     {
-      EasySaveHelper dataobj = null;
+      EasySaveHelper easySaveHelper = null;
 if (null != local_ESLoc_UnityEngine_GameObject)
 {
-    dataobj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+    easySaveHelper = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
 }
-        if (null != dataobj)
+        if (null != easySaveHelper)
         {
-            return dataobj.newGameBypassTutorial;
+            return easySaveHelper.newGameBypassTutorial;
         }
         return default(bool);
 }
 private void property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_123_Set_Refresh()
     {
-      EasySaveHelper dataobj = null;
+      EasySaveHelper easySaveHelper = null;
 if (null != local_ESLoc_UnityEngine_GameObject)
 {
-    dataobj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+    easySaveHelper = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
 }
-        if (null != dataobj)
+        if (null != easySaveHelper)
         {
-             dataobj.newGameBypassTutorial = property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_123;
+             easySaveHelper.newGameBypassTutorial = property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_123;
         }
 }
 /// <summary>
@@ -203,58 +203,58 @@ if (null != local_ESLoc_UnityEngine_GameObject)
 /// </summary>
 private bool property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_124_Get_Refresh()
     {
-      EasySaveHelper dataobj = null;
+      EasySaveHelper easySaveHelper = null;
 if (null != local_ESLoc_UnityEngine_GameObject)
 {
-    dataobj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+    easySaveHelper = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
 }
-        if (null != dataobj)
+        if (null != easySaveHelper)
         {
-            return dataobj.newGameBypassTutorial;
+            return easySaveHelper.newGameBypassTutorial;
         }
         return default(bool);
 }
 private void property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_124_Set_Refresh()
     {
-      EasySaveHelper dataobj = null;
+      EasySaveHelper easySaveHelper = null;
 if (null != local_ESLoc_UnityEngine_GameObject)
 {
-    dataobj = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
+    easySaveHelper = local_ESLoc_UnityEngine_GameObject.GetComponent<EasySaveHelper>();
 }
-        if (null != dataobj)
+        if (null != easySaveHelper)
         {
-             dataobj.newGameBypassTutorial = property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_124;
+             easySaveHelper.newGameBypassTutorial = property_newGameBypassTutorial_Detox_ScriptEditor_Parameter_newGameBypassTutorial_124;
         }
 }
 private UnityEngine.GameObject[] property_PrologueHideObjs_Detox_ScriptEditor_Parameter_PrologueHideObjs_113_Get_Refresh()
     {
-      IntroScripting_Component dataobj = null;
+      IntroScripting_Component introScripting = null;
 if (null != property_PrologueHideObjs_Detox_ScriptEditor_Parameter_Instance_113)
 {
-    dataobj = property_PrologueHideObjs_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<IntroScripting_Component>();
+    introScripting = property_PrologueHideObjs_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<IntroScripting_Component>();
 }
-        if (null != dataobj)
+        if (null != introScripting)
         {
             // Copies into a new array so callers that edit the result don't change the component's
             // own array. PrologueHideObjs must not be null here, since the List constructor throws
             // on null.
-            return new List<UnityEngine.GameObject>(dataobj.PrologueHideObjs).ToArray();
+            return new List<UnityEngine.GameObject>(introScripting.PrologueHideObjs).ToArray();
         }
         // A missing instance or component gives an empty array, never null.
         return new UnityEngine.GameObject[0];
 }
 private void property_PrologueHideObjs_Detox_ScriptEditor_Parameter_PrologueHideObjs_113_Set_Refresh()
     {
-      IntroScripting_Component dataobj = null;
+      IntroScripting_Component introScripting = null;
 if (null != property_PrologueHideObjs_Detox_ScriptEditor_Parameter_Instance_113)
 {
-    dataobj = property_PrologueHideObjs_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<IntroScripting_Component>();
+    introScripting = property_PrologueHideObjs_Detox_ScriptEditor_Parameter_Instance_113.GetComponent<IntroScripting_Component>();
 }
-        if (null != dataobj)
+        if (null != introScripting)
         {
              // Copies so that later edits to the parameter array don't reach the component. The
              // parameter must not be null, or the List constructor throws.
-             dataobj.PrologueHideObjs = new List<UnityEngine.GameObject>(property_PrologueHideObjs_Detox_ScriptEditor_Parameter_PrologueHideObjs_113).ToArray();
+             introScripting.PrologueHideObjs = new List<UnityEngine.GameObject>(property_PrologueHideObjs_Detox_ScriptEditor_Parameter_PrologueHideObjs_113).ToArray();
         }
 }
 private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_128_Get_Refresh()
@@ -267,349 +267,349 @@ private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter
 // The music fade acts on the AudioSource of the menu camera that MenuCam_8 last read.
 private float property_volume_Detox_ScriptEditor_Parameter_volume_43_Get_Refresh()
 {
-    AudioSource dataobj = null;
+    AudioSource audioSource = null;
     if (null != property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8)
     {
-        dataobj = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8.GetComponent<AudioSource>();
+        audioSource = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8.GetComponent<AudioSource>();
     }
-    if (null != dataobj)
+    if (null != audioSource)
     {
-        return dataobj.volume;
+        return audioSource.volume;
     }
     return 0f;
 }
 private void property_volume_Detox_ScriptEditor_Parameter_volume_43_Set_Refresh()
 {
-    AudioSource dataobj = null;
+    AudioSource audioSource = null;
     if (null != property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8)
     {
-        dataobj = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8.GetComponent<AudioSource>();
+        audioSource = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8.GetComponent<AudioSource>();
     }
-    if (null != dataobj)
+    if (null != audioSource)
     {
-        dataobj.volume = property_volume_Detox_ScriptEditor_Parameter_volume_43;
+        audioSource.volume = property_volume_Detox_ScriptEditor_Parameter_volume_43;
     }
 }
 private float property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_40_Get_Refresh()
 {
-    MainMenu_Component dataobj = null;
+    MainMenu_Component mainMenu = null;
     if (null != property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_40)
     {
-        dataobj = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<MainMenu_Component>();
+        mainMenu = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_40.GetComponent<MainMenu_Component>();
     }
-    if (null != dataobj)
+    if (null != mainMenu)
     {
-        return dataobj.StartupFadeTime;
+        return mainMenu.StartupFadeTime;
     }
     return 0f;
 }
 private bool property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_41_Get_Refresh()
 {
-    MainMenu_Component dataobj = null;
+    MainMenu_Component mainMenu = null;
     if (null != property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_41)
     {
-        dataobj = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<MainMenu_Component>();
+        mainMenu = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<MainMenu_Component>();
     }
-    if (null != dataobj)
+    if (null != mainMenu)
     {
-        return dataobj.StartingNewGame;
+        return mainMenu.StartingNewGame;
     }
     return false;
 }
 private void property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_45_Set_Refresh()
 {
-    MainMenu_Component dataobj = null;
+    MainMenu_Component mainMenu = null;
     if (null != property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_45)
     {
-        dataobj = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<MainMenu_Component>();
+        mainMenu = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_45.GetComponent<MainMenu_Component>();
     }
-    if (null != dataobj)
+    if (null != mainMenu)
     {
-        dataobj.MainMenuUp = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_45;
+        mainMenu.MainMenuUp = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_45;
     }
 }
 private bool property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_46_Get_Refresh()
 {
-    IntroScripting_Component dataobj = null;
+    IntroScripting_Component introScripting = null;
     if (null != property_IntroDone_Detox_ScriptEditor_Parameter_Instance_46)
     {
-        dataobj = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<IntroScripting_Component>();
+        introScripting = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_46.GetComponent<IntroScripting_Component>();
     }
-    if (null != dataobj)
+    if (null != introScripting)
     {
-        return dataobj.IntroDone;
+        return introScripting.IntroDone;
     }
     return false;
 }
 private bool property_IntroLoaded_Detox_ScriptEditor_Parameter_IntroLoaded_50_Get_Refresh()
 {
-    IntroScripting_Component dataobj = null;
+    IntroScripting_Component introScripting = null;
     if (null != property_IntroLoaded_Detox_ScriptEditor_Parameter_Instance_50)
     {
-        dataobj = property_IntroLoaded_Detox_ScriptEditor_Parameter_Instance_50.GetComponent<IntroScripting_Component>();
+        introScripting = property_IntroLoaded_Detox_ScriptEditor_Parameter_Instance_50.GetComponent<IntroScripting_Component>();
     }
-    if (null != dataobj)
+    if (null != introScripting)
     {
-        return dataobj.IntroLoaded;
+        return introScripting.IntroLoaded;
     }
     return false;
 }
 private void property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_51_Set_Refresh()
 {
-    IntroScripting_Component dataobj = null;
+    IntroScripting_Component introScripting = null;
     if (null != property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_51)
     {
-        dataobj = property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<IntroScripting_Component>();
+        introScripting = property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_51.GetComponent<IntroScripting_Component>();
     }
-    if (null != dataobj)
+    if (null != introScripting)
     {
-        dataobj.IntroFadesDone = property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_51;
+        introScripting.IntroFadesDone = property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_51;
     }
 }
 private void property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_52_Set_Refresh()
 {
-    IntroScripting_Component dataobj = null;
+    IntroScripting_Component introScripting = null;
     if (null != property_IntroDone_Detox_ScriptEditor_Parameter_Instance_52)
     {
-        dataobj = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_52.GetComponent<IntroScripting_Component>();
+        introScripting = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_52.GetComponent<IntroScripting_Component>();
     }
-    if (null != dataobj)
+    if (null != introScripting)
     {
-        dataobj.IntroDone = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_52;
+        introScripting.IntroDone = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_52;
     }
 }
 // Books of the current chapter object that node 64 put into local_62.
 private UnityEngine.GameObject[] property_Books_Detox_ScriptEditor_Parameter_Books_58_Get_Refresh()
 {
-    Chapter_Component dataobj = null;
+    Chapter_Component chapter = null;
     if (null != local_62_UnityEngine_GameObject)
     {
-        dataobj = local_62_UnityEngine_GameObject.GetComponent<Chapter_Component>();
+        chapter = local_62_UnityEngine_GameObject.GetComponent<Chapter_Component>();
     }
-    if (null != dataobj)
+    if (null != chapter)
     {
-        return new List<UnityEngine.GameObject>(dataobj.Books).ToArray();
+        return new List<UnityEngine.GameObject>(chapter.Books).ToArray();
     }
     return new UnityEngine.GameObject[0];
 }
 private UnityEngine.GameObject property_CurrentChapter_Detox_ScriptEditor_Parameter_CurrentChapter_59_Get_Refresh()
 {
-    Narrative_Component dataobj = null;
+    Narrative_Component narrative = null;
     if (null != property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_59)
     {
-        dataobj = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<Narrative_Component>();
+        narrative = property_CurrentChapter_Detox_ScriptEditor_Parameter_Instance_59.GetComponent<Narrative_Component>();
     }
-    if (null != dataobj)
+    if (null != narrative)
     {
-        return dataobj.CurrentChapter;
+        return narrative.CurrentChapter;
     }
     return null;
 }
 private void property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_68_Set_Refresh()
 {
-    HumanAI_Component dataobj = null;
+    HumanAI_Component humanAI = null;
     if (null != property_OffScreen_Detox_ScriptEditor_Parameter_Instance_68)
     {
-        dataobj = property_OffScreen_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<HumanAI_Component>();
+        humanAI = property_OffScreen_Detox_ScriptEditor_Parameter_Instance_68.GetComponent<HumanAI_Component>();
     }
-    if (null != dataobj)
+    if (null != humanAI)
     {
-        dataobj.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_68;
+        humanAI.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_68;
     }
 }
 private void property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_73_Set_Refresh()
 {
-    HumanAI_Component dataobj = null;
+    HumanAI_Component humanAI = null;
     if (null != property_OffScreen_Detox_ScriptEditor_Parameter_Instance_73)
     {
-        dataobj = property_OffScreen_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<HumanAI_Component>();
+        humanAI = property_OffScreen_Detox_ScriptEditor_Parameter_Instance_73.GetComponent<HumanAI_Component>();
     }
-    if (null != dataobj)
+    if (null != humanAI)
     {
-        dataobj.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_73;
+        humanAI.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_73;
     }
 }
 private void property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_76_Set_Refresh()
 {
-    HumanAI_Component dataobj = null;
+    HumanAI_Component humanAI = null;
     if (null != property_OffScreen_Detox_ScriptEditor_Parameter_Instance_76)
     {
-        dataobj = property_OffScreen_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<HumanAI_Component>();
+        humanAI = property_OffScreen_Detox_ScriptEditor_Parameter_Instance_76.GetComponent<HumanAI_Component>();
     }
-    if (null != dataobj)
+    if (null != humanAI)
     {
-        dataobj.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_76;
+        humanAI.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_76;
     }
 }
 private void property_Disabled_Detox_ScriptEditor_Parameter_Disabled_69_Set_Refresh()
 {
-    HumanAI_Component dataobj = null;
+    HumanAI_Component humanAI = null;
     if (null != property_Disabled_Detox_ScriptEditor_Parameter_Instance_69)
     {
-        dataobj = property_Disabled_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<HumanAI_Component>();
+        humanAI = property_Disabled_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<HumanAI_Component>();
     }
-    if (null != dataobj)
+    if (null != humanAI)
     {
-        dataobj.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_69;
+        humanAI.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_69;
     }
 }
 private void property_Disabled_Detox_ScriptEditor_Parameter_Disabled_72_Set_Refresh()
 {
-    HumanAI_Component dataobj = null;
+    HumanAI_Component humanAI = null;
     if (null != property_Disabled_Detox_ScriptEditor_Parameter_Instance_72)
     {
-        dataobj = property_Disabled_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<HumanAI_Component>();
+        humanAI = property_Disabled_Detox_ScriptEditor_Parameter_Instance_72.GetComponent<HumanAI_Component>();
     }
-    if (null != dataobj)
+    if (null != humanAI)
     {
-        dataobj.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_72;
+        humanAI.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_72;
     }
 }
 private void property_Disabled_Detox_ScriptEditor_Parameter_Disabled_75_Set_Refresh()
 {
-    HumanAI_Component dataobj = null;
+    HumanAI_Component humanAI = null;
     if (null != property_Disabled_Detox_ScriptEditor_Parameter_Instance_75)
     {
-        dataobj = property_Disabled_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<HumanAI_Component>();
+        humanAI = property_Disabled_Detox_ScriptEditor_Parameter_Instance_75.GetComponent<HumanAI_Component>();
     }
-    if (null != dataobj)
+    if (null != humanAI)
     {
-        dataobj.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_75;
+        humanAI.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_75;
     }
 }
 private void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_70_Set_Refresh()
 {
-    HumanAI_Component dataobj = null;
+    HumanAI_Component humanAI = null;
     if (null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_70)
     {
-        dataobj = property_CanSee_Detox_ScriptEditor_Parameter_Instance_70.GetComponent<HumanAI_Component>();
+        humanAI = property_CanSee_Detox_ScriptEditor_Parameter_Instance_70.GetComponent<HumanAI_Component>();
     }
-    if (null != dataobj)
+    if (null != humanAI)
     {
-        dataobj.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_70;
+        humanAI.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_70;
     }
 }
 private void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_71_Set_Refresh()
 {
-    HumanAI_Component dataobj = null;
+    HumanAI_Component humanAI = null;
     if (null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_71)
     {
-        dataobj = property_CanSee_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<HumanAI_Component>();
+        humanAI = property_CanSee_Detox_ScriptEditor_Parameter_Instance_71.GetComponent<HumanAI_Component>();
     }
-    if (null != dataobj)
+    if (null != humanAI)
     {
-        dataobj.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_71;
+        humanAI.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_71;
     }
 }
 private void property_CanSee_Detox_ScriptEditor_Parameter_CanSee_74_Set_Refresh()
 {
-    HumanAI_Component dataobj = null;
+    HumanAI_Component humanAI = null;
     if (null != property_CanSee_Detox_ScriptEditor_Parameter_Instance_74)
     {
-        dataobj = property_CanSee_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<HumanAI_Component>();
+        humanAI = property_CanSee_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<HumanAI_Component>();
     }
-    if (null != dataobj)
+    if (null != humanAI)
     {
-        dataobj.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_74;
+        humanAI.CanSee = property_CanSee_Detox_ScriptEditor_Parameter_CanSee_74;
     }
 }
 private void property_PossEnabled_Detox_ScriptEditor_Parameter_PossEnabled_79_Set_Refresh()
 {
-    PlayerInputPoss_Component dataobj = null;
+    PlayerInputPoss_Component playerInputPoss = null;
     if (null != property_PossEnabled_Detox_ScriptEditor_Parameter_Instance_79)
     {
-        dataobj = property_PossEnabled_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<PlayerInputPoss_Component>();
+        playerInputPoss = property_PossEnabled_Detox_ScriptEditor_Parameter_Instance_79.GetComponent<PlayerInputPoss_Component>();
     }
-    if (null != dataobj)
+    if (null != playerInputPoss)
     {
-        dataobj.PossEnabled = property_PossEnabled_Detox_ScriptEditor_Parameter_PossEnabled_79;
+        playerInputPoss.PossEnabled = property_PossEnabled_Detox_ScriptEditor_Parameter_PossEnabled_79;
     }
 }
 private void property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_85_Set_Refresh()
 {
-    IntroScripting_Component dataobj = null;
+    IntroScripting_Component introScripting = null;
     if (null != property_IntroDone_Detox_ScriptEditor_Parameter_Instance_85)
     {
-        dataobj = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<IntroScripting_Component>();
+        introScripting = property_IntroDone_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<IntroScripting_Component>();
     }
-    if (null != dataobj)
+    if (null != introScripting)
     {
-        dataobj.IntroDone = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_85;
+        introScripting.IntroDone = property_IntroDone_Detox_ScriptEditor_Parameter_IntroDone_85;
     }
 }
 private void property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_87_Set_Refresh()
 {
-    IntroScripting_Component dataobj = null;
+    IntroScripting_Component introScripting = null;
     if (null != property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_87)
     {
-        dataobj = property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<IntroScripting_Component>();
+        introScripting = property_IntroFadesDone_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<IntroScripting_Component>();
     }
-    if (null != dataobj)
+    if (null != introScripting)
     {
-        dataobj.IntroFadesDone = property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_87;
+        introScripting.IntroFadesDone = property_IntroFadesDone_Detox_ScriptEditor_Parameter_IntroFadesDone_87;
     }
 }
 private bool property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_90_Get_Refresh()
 {
-    MainMenu_Component dataobj = null;
+    MainMenu_Component mainMenu = null;
     if (null != property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_90)
     {
-        dataobj = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<MainMenu_Component>();
+        mainMenu = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_90.GetComponent<MainMenu_Component>();
     }
-    if (null != dataobj)
+    if (null != mainMenu)
     {
-        return dataobj.StartingNewGame;
+        return mainMenu.StartingNewGame;
     }
     return false;
 }
 // GhostImage of the book that the loop of node 63 put into local_57.
 private bool property_GhostImage_Detox_ScriptEditor_Parameter_GhostImage_96_Get_Refresh()
 {
-    BookSetup_Component dataobj = null;
+    BookSetup_Component bookSetup = null;
     if (null != local_57_UnityEngine_GameObject)
     {
-        dataobj = local_57_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
+        bookSetup = local_57_UnityEngine_GameObject.GetComponent<BookSetup_Component>();
     }
-    if (null != dataobj)
+    if (null != bookSetup)
     {
-        return dataobj.GhostImage;
+        return bookSetup.GhostImage;
     }
     return false;
 }
 private void property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_99_Set_Refresh()
 {
-    IntroCoreLoop_Component dataobj = null;
+    IntroCoreLoop_Component introCoreLoop = null;
     if (null != property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_99)
     {
-        dataobj = property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<IntroCoreLoop_Component>();
+        introCoreLoop = property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_99.GetComponent<IntroCoreLoop_Component>();
     }
-    if (null != dataobj)
+    if (null != introCoreLoop)
     {
-        dataobj.CoreLoopDone = property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_99;
+        introCoreLoop.CoreLoopDone = property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_99;
     }
 }
 private void property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_100_Set_Refresh()
 {
-    IntroCoreLoop_Component dataobj = null;
+    IntroCoreLoop_Component introCoreLoop = null;
     if (null != property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_100)
     {
-        dataobj = property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_100.GetComponent<IntroCoreLoop_Component>();
+        introCoreLoop = property_CoreLoopDone_Detox_ScriptEditor_Parameter_Instance_100.GetComponent<IntroCoreLoop_Component>();
     }
-    if (null != dataobj)
+    if (null != introCoreLoop)
     {
-        dataobj.CoreLoopDone = property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_100;
+        introCoreLoop.CoreLoopDone = property_CoreLoopDone_Detox_ScriptEditor_Parameter_CoreLoopDone_100;
     }
 }
 private void property_alpha_Detox_ScriptEditor_Parameter_alpha_102_Set_Refresh()
 {
-    UIPanel dataobj = null;
+    UIPanel panel = null;
     if (null != property_alpha_Detox_ScriptEditor_Parameter_Instance_102)
     {
-        dataobj = property_alpha_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<UIPanel>();
+        panel = property_alpha_Detox_ScriptEditor_Parameter_Instance_102.GetComponent<UIPanel>();
     }
-    if (null != dataobj)
+    if (null != panel)
     {
-        dataobj.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_102;
+        panel.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_102;
     }
 }
 

@@ -257,9 +257,9 @@ public partial class MenuTutorialCheck : uScriptLogic
     /// </summary>
     private void Relay_Reset_32()
     {
-        int iter0 = 0;
-        GameObject[] test = (GameObject[])property_HumanList_Detox_ScriptEditor_Parameter_HumanList_33_Get_Refresh();
-        if (logic_uScriptAct_ForEachListGameObject_GameObjectList_32.Length != iter0 + test.Length) { System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_32, iter0 + test.Length); } System.Array.Copy( (System.Array) test, 0, (System.Array) logic_uScriptAct_ForEachListGameObject_GameObjectList_32, iter0, test.Length ); iter0 += test.Length;
+        int index = 0;
+        GameObject[] source = (GameObject[])property_HumanList_Detox_ScriptEditor_Parameter_HumanList_33_Get_Refresh();
+        if (logic_uScriptAct_ForEachListGameObject_GameObjectList_32.Length != index + source.Length) { System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_32, index + source.Length); } System.Array.Copy( (System.Array) source, 0, (System.Array) logic_uScriptAct_ForEachListGameObject_GameObjectList_32, index, source.Length ); index += source.Length;
         logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_32.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_32, out logic_uScriptAct_ForEachListGameObject_go_32, out logic_uScriptAct_ForEachListGameObject_currentIndex_32 );
         local_34_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_ForEachListGameObject_go_32;;
         
@@ -291,12 +291,12 @@ public partial class MenuTutorialCheck : uScriptLogic
     /// </summary>
     private void Relay_In_32()
     {
-        int iter0 = 0;
-        GameObject[] test = (GameObject[])property_HumanList_Detox_ScriptEditor_Parameter_HumanList_33_Get_Refresh();
+        int index = 0;
+        GameObject[] source = (GameObject[])property_HumanList_Detox_ScriptEditor_Parameter_HumanList_33_Get_Refresh();
         // HumanList is read again on every pass, so the loop sees any change made to the list
         // between humans. The node's array is resized only when the lengths differ and is then
-        // overwritten in place. A null HumanList throws here at test.Length.
-        if (logic_uScriptAct_ForEachListGameObject_GameObjectList_32.Length != iter0 + test.Length) { System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_32, iter0 + test.Length); } System.Array.Copy( (System.Array) test, 0, (System.Array) logic_uScriptAct_ForEachListGameObject_GameObjectList_32, iter0, test.Length ); iter0 += test.Length;
+        // overwritten in place. A null HumanList throws here at source.Length.
+        if (logic_uScriptAct_ForEachListGameObject_GameObjectList_32.Length != index + source.Length) { System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_32, index + source.Length); } System.Array.Copy( (System.Array) source, 0, (System.Array) logic_uScriptAct_ForEachListGameObject_GameObjectList_32, index, source.Length ); index += source.Length;
         logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_32.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_32, out logic_uScriptAct_ForEachListGameObject_go_32, out logic_uScriptAct_ForEachListGameObject_currentIndex_32 );
         local_34_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_ForEachListGameObject_go_32;;
         

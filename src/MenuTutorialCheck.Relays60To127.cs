@@ -84,32 +84,32 @@ public partial class MenuTutorialCheck : uScriptLogic
    /// </summary>
    private void Relay_Reset_63()
    {
-      System.Array val_183 = property_Books_Detox_ScriptEditor_Parameter_Books_58_Get_Refresh();
+      System.Array source = property_Books_Detox_ScriptEditor_Parameter_Books_58_Get_Refresh();
       int index = 0;
       // The list is resized to exactly the Books length, larger or smaller, so no entries from an
       // earlier, longer Books array are left for the iterator. For example, 5 old slots and 3
       // books give a list of 3.
-      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_63.Length != (index + val_183.Length) )
+      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_63.Length != (index + source.Length) )
       {
-         System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_63, index + val_183.Length);
+         System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_63, index + source.Length);
       }
-      System.Array.Copy(val_183, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_63, index, val_183.Length);
-      index += val_183.Length;
+      System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_63, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_63, out logic_uScriptAct_ForEachListGameObject_go_63, out logic_uScriptAct_ForEachListGameObject_currentIndex_63 );
       local_57_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_63;
       if(local_57_UnityEngine_GameObject_previous != local_57_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
          local_57_UnityEngine_GameObject_previous = local_57_UnityEngine_GameObject;
       }
-      bool bool_160 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.Done;
-      bool bool_161 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.Iteration;
+      bool done = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.Done;
+      bool iteration = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.Iteration;
       // Done is relayed before Iteration. If both are set on one call, the finishing chain through
       // node 98 starts before the current book is handled.
-      if (true == bool_160)
+      if (true == done)
       {
          Relay_In_98();
       }
-      if (true == bool_161)
+      if (true == iteration)
       {
          Relay_In_97();
       }
@@ -121,16 +121,16 @@ public partial class MenuTutorialCheck : uScriptLogic
       // StartingNewGame_104 ends up as IntroStarted OR IntroDone. Started true gives true. Started
       // false with Done true gives true. Both false gives false. Every path then continues to
       // Relay_False_53.
-      System.Array val_184 = property_Books_Detox_ScriptEditor_Parameter_Books_58_Get_Refresh();
+      System.Array source = property_Books_Detox_ScriptEditor_Parameter_Books_58_Get_Refresh();
       int index = 0;
       // As in Relay_Reset_63, the list is made exactly as long as Books before copying, so an
       // empty Books array gives an empty list.
-      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_63.Length != (index + val_184.Length) )
+      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_63.Length != (index + source.Length) )
       {
-         System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_63, index + val_184.Length);
+         System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_63, index + source.Length);
       }
-      System.Array.Copy(val_184, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_63, index, val_184.Length);
-      index += val_184.Length;
+      System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_63, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_63, out logic_uScriptAct_ForEachListGameObject_go_63, out logic_uScriptAct_ForEachListGameObject_currentIndex_63 );
       // The current book is stored in local_57 before branching, because the toggle relays of node
       // 60 read it from there rather than from the iterator.
@@ -139,15 +139,15 @@ public partial class MenuTutorialCheck : uScriptLogic
       {
          local_57_UnityEngine_GameObject_previous = local_57_UnityEngine_GameObject;
       }
-      bool bool_158 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.Done;
-      bool bool_159 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.Iteration;
+      bool done = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.Done;
+      bool iteration = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_63.Iteration;
       // Done is checked first here as well, so the finishing chain can run ahead of the last
       // Iteration relay.
-      if (true == bool_158)
+      if (true == done)
       {
          Relay_In_98();
       }
-      if (true == bool_159)
+      if (true == iteration)
       {
          Relay_In_97();
       }
@@ -172,8 +172,8 @@ public partial class MenuTutorialCheck : uScriptLogic
       {
          local_62_UnityEngine_GameObject_previous = local_62_UnityEngine_GameObject;
       }
-      bool bool_54 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_64.Out;
-      if (true == bool_54)
+      bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_64.Out;
+      if (true == test_0)
       {
          Relay_In_63();
       }
@@ -751,15 +751,15 @@ public partial class MenuTutorialCheck : uScriptLogic
          }
          logic_uScriptAct_Toggle_Target_112[index++] = property_StoryProps_Detox_ScriptEditor_Parameter_StoryProps_114_Get_Refresh();
       }
-      System.Array val_187 = property_PrologueHideObjs_Detox_ScriptEditor_Parameter_PrologueHideObjs_113_Get_Refresh();
+      System.Array source = property_PrologueHideObjs_Detox_ScriptEditor_Parameter_PrologueHideObjs_113_Get_Refresh();
       // The target array is resized to exactly 1 + the PrologueHideObjs length. For example, 4
       // hide objects give 5 targets, and with none only StoryProps is toggled.
-      if(logic_uScriptAct_Toggle_Target_112.Length != (index + val_187.Length) )
+      if(logic_uScriptAct_Toggle_Target_112.Length != (index + source.Length) )
       {
-         System.Array.Resize(ref logic_uScriptAct_Toggle_Target_112, index + val_187.Length);
+         System.Array.Resize(ref logic_uScriptAct_Toggle_Target_112, index + source.Length);
       }
-      System.Array.Copy(val_187, 0, logic_uScriptAct_Toggle_Target_112, index, val_187.Length);
-      index += val_187.Length;
+      System.Array.Copy(source, 0, logic_uScriptAct_Toggle_Target_112, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_112.TurnOn( logic_uScriptAct_Toggle_Target_112, logic_uScriptAct_Toggle_IgnoreChildren_112 );
       return;
    }
@@ -781,13 +781,13 @@ public partial class MenuTutorialCheck : uScriptLogic
          }
          logic_uScriptAct_Toggle_Target_112[index++] = property_StoryProps_Detox_ScriptEditor_Parameter_StoryProps_114_Get_Refresh();
       }
-      System.Array val_186 = property_PrologueHideObjs_Detox_ScriptEditor_Parameter_PrologueHideObjs_113_Get_Refresh();
-      if(logic_uScriptAct_Toggle_Target_112.Length != (index + val_186.Length) )
+      System.Array source = property_PrologueHideObjs_Detox_ScriptEditor_Parameter_PrologueHideObjs_113_Get_Refresh();
+      if(logic_uScriptAct_Toggle_Target_112.Length != (index + source.Length) )
       {
-         System.Array.Resize(ref logic_uScriptAct_Toggle_Target_112, index + val_186.Length);
+         System.Array.Resize(ref logic_uScriptAct_Toggle_Target_112, index + source.Length);
       }
-      System.Array.Copy(val_186, 0, logic_uScriptAct_Toggle_Target_112, index, val_186.Length);
-      index += val_186.Length;
+      System.Array.Copy(source, 0, logic_uScriptAct_Toggle_Target_112, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_112.TurnOff( logic_uScriptAct_Toggle_Target_112, logic_uScriptAct_Toggle_IgnoreChildren_112 );
       return;
    }

@@ -285,18 +285,18 @@ public partial class MenuTutorialCheck : uScriptLogic
    /// the same member.
    /// </summary>
    private float property_alpha_Detox_ScriptEditor_Parameter_alpha_4_Get_Refresh() {
-       UISprite a = null;
+       UISprite sprite = null;
        // Both sides are cast to UnityEngine.Object so Unity's overloaded equality is used. A
        // destroyed object then compares equal to null and is skipped, which a plain reference
        // check would not do. Every getter and setter below relies on the same casts.
        if ((UnityEngine.Object)property_alpha_Detox_ScriptEditor_Parameter_Instance_4 != (UnityEngine.Object)null)
        {
-          a = property_alpha_Detox_ScriptEditor_Parameter_Instance_4.GetComponent<UISprite>();
+          sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_4.GetComponent<UISprite>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)sprite)
        {
-          return a.alpha;
+          return sprite.alpha;
        }
    
        // A missing instance or sprite reads as alpha 0, fully transparent, with no error. A broken
@@ -305,30 +305,30 @@ public partial class MenuTutorialCheck : uScriptLogic
    }
    
    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_4_Set_Refresh() {
-       UISprite a = null;
+       UISprite sprite = null;
        if ((UnityEngine.Object)property_alpha_Detox_ScriptEditor_Parameter_Instance_4 != (UnityEngine.Object)null)
        {
-          a = property_alpha_Detox_ScriptEditor_Parameter_Instance_4.GetComponent<UISprite>();
+          sprite = property_alpha_Detox_ScriptEditor_Parameter_Instance_4.GetComponent<UISprite>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)sprite)
        {
           // The write is dropped silently when the instance or sprite is missing. Nothing reports
           // the lost value.
-          a.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_4;
+          sprite.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_4;
        }
    }
    
    private UnityEngine.GameObject property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Get_Refresh() {
-       MainMenu_Component a = null;
+       MainMenu_Component mainMenu = null;
        if ((UnityEngine.Object)property_MenuCam_Detox_ScriptEditor_Parameter_Instance_8 != (UnityEngine.Object)null)
        {
-          a = property_MenuCam_Detox_ScriptEditor_Parameter_Instance_8.GetComponent<MainMenu_Component>();
+          mainMenu = property_MenuCam_Detox_ScriptEditor_Parameter_Instance_8.GetComponent<MainMenu_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)mainMenu)
        {
-          return a.MenuCam;
+          return mainMenu.MenuCam;
        }
    
        // Null here means either no instance or no MainMenu_Component on it. Callers can't tell
@@ -337,28 +337,28 @@ public partial class MenuTutorialCheck : uScriptLogic
    }
    
    private void property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8_Set_Refresh() {
-       MainMenu_Component a = null;
+       MainMenu_Component mainMenu = null;
        if ((UnityEngine.Object)property_MenuCam_Detox_ScriptEditor_Parameter_Instance_8 != (UnityEngine.Object)null)
        {
-          a = property_MenuCam_Detox_ScriptEditor_Parameter_Instance_8.GetComponent<MainMenu_Component>();
+          mainMenu = property_MenuCam_Detox_ScriptEditor_Parameter_Instance_8.GetComponent<MainMenu_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)mainMenu)
        {
-          a.MenuCam = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8;
+          mainMenu.MenuCam = property_MenuCam_Detox_ScriptEditor_Parameter_MenuCam_8;
        }
    }
    
    private float property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_14_Get_Refresh() {
-       MainMenu_Component a = null;
+       MainMenu_Component mainMenu = null;
        if ((UnityEngine.Object)property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_14 != (UnityEngine.Object)null)
        {
-          a = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<MainMenu_Component>();
+          mainMenu = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<MainMenu_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)mainMenu)
        {
-          return a.StartupFadeTime;
+          return mainMenu.StartupFadeTime;
        }
    
        // A missing component gives a fade time of 0, not an error.
@@ -366,15 +366,15 @@ public partial class MenuTutorialCheck : uScriptLogic
    }
    
    private void property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_14_Set_Refresh() {
-       MainMenu_Component a = null;
+       MainMenu_Component mainMenu = null;
        if ((UnityEngine.Object)property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_14 != (UnityEngine.Object)null)
        {
-          a = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<MainMenu_Component>();
+          mainMenu = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<MainMenu_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)mainMenu)
        {
-          a.StartupFadeTime = property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_14;
+          mainMenu.StartupFadeTime = property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_14;
        }
    }
    
@@ -383,30 +383,30 @@ public partial class MenuTutorialCheck : uScriptLogic
    /// applies to every widget under the panel, not to one sprite.
    /// </summary>
    private float property_alpha_Detox_ScriptEditor_Parameter_alpha_19_Get_Refresh() {
-       UIPanel a = null;
+       UIPanel panel = null;
        if ((UnityEngine.Object)property_alpha_Detox_ScriptEditor_Parameter_Instance_19 != (UnityEngine.Object)null)
        {
-          a = property_alpha_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<UIPanel>();
+          panel = property_alpha_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<UIPanel>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)panel)
        {
-          return a.alpha;
+          return panel.alpha;
        }
    
        return 0f;
    }
    
    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_19_Set_Refresh() {
-       UIPanel a = null;
+       UIPanel panel = null;
        if ((UnityEngine.Object)property_alpha_Detox_ScriptEditor_Parameter_Instance_19 != (UnityEngine.Object)null)
        {
-          a = property_alpha_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<UIPanel>();
+          panel = property_alpha_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<UIPanel>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)panel)
        {
-          a.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_19;
+          panel.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_19;
        }
    }
    
@@ -415,43 +415,43 @@ public partial class MenuTutorialCheck : uScriptLogic
    /// assigned separately, so pointing them at different objects gives two different fade times.
    /// </summary>
    private float property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_20_Get_Refresh() {
-       MainMenu_Component a = null;
+       MainMenu_Component mainMenu = null;
        if ((UnityEngine.Object)property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_20 != (UnityEngine.Object)null)
        {
-          a = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<MainMenu_Component>();
+          mainMenu = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<MainMenu_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)mainMenu)
        {
-          return a.StartupFadeTime;
+          return mainMenu.StartupFadeTime;
        }
    
        return 0f;
    }
    
    private void property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_20_Set_Refresh() {
-       MainMenu_Component a = null;
+       MainMenu_Component mainMenu = null;
        if ((UnityEngine.Object)property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_20 != (UnityEngine.Object)null)
        {
-          a = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<MainMenu_Component>();
+          mainMenu = property_StartupFadeTime_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<MainMenu_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)mainMenu)
        {
-          a.StartupFadeTime = property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_20;
+          mainMenu.StartupFadeTime = property_StartupFadeTime_Detox_ScriptEditor_Parameter_StartupFadeTime_20;
        }
    }
    
    private bool property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_29_Get_Refresh() {
-       MainMenu_Component a = null;
+       MainMenu_Component mainMenu = null;
        if ((UnityEngine.Object)property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_29 != (UnityEngine.Object)null)
        {
-          a = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<MainMenu_Component>();
+          mainMenu = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<MainMenu_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)mainMenu)
        {
-          return a.StartingNewGame;
+          return mainMenu.StartingNewGame;
        }
    
        // A missing instance or component reads as false. The graph then behaves as if no new game
@@ -460,32 +460,32 @@ public partial class MenuTutorialCheck : uScriptLogic
    }
    
    private void property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_29_Set_Refresh() {
-       MainMenu_Component a = null;
+       MainMenu_Component mainMenu = null;
        if ((UnityEngine.Object)property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_29 != (UnityEngine.Object)null)
        {
-          a = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<MainMenu_Component>();
+          mainMenu = property_StartingNewGame_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<MainMenu_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)mainMenu)
        {
-          a.StartingNewGame = property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_29;
+          mainMenu.StartingNewGame = property_StartingNewGame_Detox_ScriptEditor_Parameter_StartingNewGame_29;
        }
    }
    
    private UnityEngine.GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_33_Get_Refresh() {
-       Narrative_Component a = null;
+       Narrative_Component narrative = null;
        if ((UnityEngine.Object)property_HumanList_Detox_ScriptEditor_Parameter_Instance_33 != (UnityEngine.Object)null)
        {
-          a = property_HumanList_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<Narrative_Component>();
+          narrative = property_HumanList_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<Narrative_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)narrative)
        {
           // A fresh array is built from a.HumanList, so changing the returned array never changes
           // the component's list, and later changes to the list don't show up in an array already
           // returned. If a.HumanList is null, the List constructor throws ArgumentNullException
           // instead of returning an empty array.
-          return new System.Collections.Generic.List<UnityEngine.GameObject>(a.HumanList).ToArray();
+          return new System.Collections.Generic.List<UnityEngine.GameObject>(narrative.HumanList).ToArray();
        }
    
        // With no instance or no Narrative_Component, callers get an empty array, never null. A
@@ -494,18 +494,18 @@ public partial class MenuTutorialCheck : uScriptLogic
    }
    
    private void property_HumanList_Detox_ScriptEditor_Parameter_HumanList_33_Set_Refresh() {
-       Narrative_Component a = null;
+       Narrative_Component narrative = null;
        if ((UnityEngine.Object)property_HumanList_Detox_ScriptEditor_Parameter_Instance_33 != (UnityEngine.Object)null)
        {
-          a = property_HumanList_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<Narrative_Component>();
+          narrative = property_HumanList_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<Narrative_Component>();
        }
    
-       if ((UnityEngine.Object)null != (UnityEngine.Object)a)
+       if ((UnityEngine.Object)null != (UnityEngine.Object)narrative)
        {
           // The component gets its own copy, not this field's array. Later writes to the field
           // only reach the component through another Set_Refresh. A null field makes the List
           // constructor throw. The field starts as an empty array, so keep it non-null.
-          a.HumanList = new System.Collections.Generic.List<UnityEngine.GameObject>(property_HumanList_Detox_ScriptEditor_Parameter_HumanList_33).ToArray();
+          narrative.HumanList = new System.Collections.Generic.List<UnityEngine.GameObject>(property_HumanList_Detox_ScriptEditor_Parameter_HumanList_33).ToArray();
        }
    }
 }
