@@ -13,22 +13,22 @@ public partial class Controls : uScriptLogic {
 
         {//[uScript] Combines all list input nodes into a list, and sets it as the target list for the set list access node.
 
-            System.Array tA_0;
-            int tC_0 = 0;
+            System.Array source;
+            int index = 0;
 
-            tA_0 = UserControls;
+            source = UserControls;
             // Sizes the node array to exactly the source length before copying. Array.Copy would
             // throw if the source were longer, and if it were shorter, stale strings from an
             // earlier, longer list would stay at the end. An empty UserControls leaves a
             // zero-length array, and a null one throws on .Length.
-            if (logic_uScriptAct_AccessListString_StringList_43.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_43, tC_0 + tA_0.Length);
+            if (logic_uScriptAct_AccessListString_StringList_43.Length != index + source.Length) {
+                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_43, index + source.Length);
             }
 
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_43, tC_0, tA_0.Length);
-            // tC_0 is the write offset for further list inputs. With one input it ends equal to
+            Array.Copy((System.Array)source, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_43, index, source.Length);
+            // index is the write offset for further list inputs. With one input it ends equal to
             // UserControls.Length and is not read again.
-            tC_0 += tA_0.Length;
+            index += source.Length;
         }
 
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_43.Random(logic_uScriptAct_AccessListString_StringList_43, logic_uScriptAct_AccessListString_Index_43, out logic_uScriptAct_AccessListString_Value_43);
@@ -50,16 +50,16 @@ public partial class Controls : uScriptLogic {
 
         {//[uScript] Combines all list input nodes into a list, and sets it as the target list for the set list access node.
 
-            System.Array tA_0;
-            int tC_0 = 0;
+            System.Array source;
+            int index = 0;
 
-            tA_0 = UserControls;
-            if (logic_uScriptAct_AccessListString_StringList_43.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_43, tC_0 + tA_0.Length);
+            source = UserControls;
+            if (logic_uScriptAct_AccessListString_StringList_43.Length != index + source.Length) {
+                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_43, index + source.Length);
             }
 
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_43, tC_0, tA_0.Length);
-            tC_0 += tA_0.Length;
+            Array.Copy((System.Array)source, 0, (System.Array)logic_uScriptAct_AccessListString_StringList_43, index, source.Length);
+            index += source.Length;
         }
 
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_43.AtIndex(logic_uScriptAct_AccessListString_StringList_43, logic_uScriptAct_AccessListString_Index_43, out logic_uScriptAct_AccessListString_Value_43);
@@ -81,32 +81,32 @@ public partial class Controls : uScriptLogic {
 
         {//[uScript] Combines all list input nodes into a list, and sets it as the target list for the set list access node.
 
-            System.Array tA_0;
-            int tC_0 = 0;
+            System.Array source;
+            int index = 0;
 
-            tA_0 = DefaultControls;
+            source = DefaultControls;
             // The item array is resized to match DefaultControls for the same reason as the list
             // copy: Array.Copy needs room, and leftover items must not be added again.
-            if (logic_uScriptAct_ModifyListString_Target_45.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_uScriptAct_ModifyListString_Target_45, tC_0 + tA_0.Length);
+            if (logic_uScriptAct_ModifyListString_Target_45.Length != index + source.Length) {
+                System.Array.Resize(ref logic_uScriptAct_ModifyListString_Target_45, index + source.Length);
             }
 
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_ModifyListString_Target_45, tC_0, tA_0.Length);
-            tC_0 += tA_0.Length;
+            Array.Copy((System.Array)source, 0, (System.Array)logic_uScriptAct_ModifyListString_Target_45, index, source.Length);
+            index += source.Length;
         }
 
         {//[uScript] Combines all list input nodes into a list, and sets it as the input to the list access node.
 
-            System.Array tA_0;
-            int tC_0 = 0;
+            System.Array source;
+            int index = 0;
 
-            tA_0 = UserControls;
-            if (logic_uScriptAct_ModifyListString_StringList_45.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_45, tC_0 + tA_0.Length);
+            source = UserControls;
+            if (logic_uScriptAct_ModifyListString_StringList_45.Length != index + source.Length) {
+                System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_45, index + source.Length);
             }
 
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_45, tC_0, tA_0.Length);
-            tC_0 += tA_0.Length;
+            Array.Copy((System.Array)source, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_45, index, source.Length);
+            index += source.Length;
         }
 
         // The list is passed by ref and may come back as a different array. For that reason
@@ -130,30 +130,30 @@ public partial class Controls : uScriptLogic {
 
         {//[uScript] Combines all list input nodes into a list, and sets it as the target list for the set list access node.
 
-            System.Array tA_0;
-            int tC_0 = 0;
+            System.Array source;
+            int index = 0;
 
-            tA_0 = DefaultControls;
-            if (logic_uScriptAct_ModifyListString_Target_45.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_uScriptAct_ModifyListString_Target_45, tC_0 + tA_0.Length);
+            source = DefaultControls;
+            if (logic_uScriptAct_ModifyListString_Target_45.Length != index + source.Length) {
+                System.Array.Resize(ref logic_uScriptAct_ModifyListString_Target_45, index + source.Length);
             }
 
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_ModifyListString_Target_45, tC_0, tA_0.Length);
-            tC_0 += tA_0.Length;
+            Array.Copy((System.Array)source, 0, (System.Array)logic_uScriptAct_ModifyListString_Target_45, index, source.Length);
+            index += source.Length;
         }
 
         {//[uScript] Combines all list input nodes into a list, and sets it as the input to the list access node.
 
-            System.Array tA_0;
-            int tC_0 = 0;
+            System.Array source;
+            int index = 0;
 
-            tA_0 = UserControls;
-            if (logic_uScriptAct_ModifyListString_StringList_45.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_45, tC_0 + tA_0.Length);
+            source = UserControls;
+            if (logic_uScriptAct_ModifyListString_StringList_45.Length != index + source.Length) {
+                System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_45, index + source.Length);
             }
 
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_45, tC_0, tA_0.Length);
-            tC_0 += tA_0.Length;
+            Array.Copy((System.Array)source, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_45, index, source.Length);
+            index += source.Length;
         }
 
         logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_45.RemoveFromList(logic_uScriptAct_ModifyListString_Target_45, ref logic_uScriptAct_ModifyListString_StringList_45, out logic_uScriptAct_ModifyListString_ListCount_45);
@@ -174,30 +174,30 @@ public partial class Controls : uScriptLogic {
 
         {//[uScript] Combines all list input nodes into a list, and sets it as the target list for the set list access node.
 
-            System.Array tA_0;
-            int tC_0 = 0;
+            System.Array source;
+            int index = 0;
 
-            tA_0 = DefaultControls;
-            if (logic_uScriptAct_ModifyListString_Target_45.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_uScriptAct_ModifyListString_Target_45, tC_0 + tA_0.Length);
+            source = DefaultControls;
+            if (logic_uScriptAct_ModifyListString_Target_45.Length != index + source.Length) {
+                System.Array.Resize(ref logic_uScriptAct_ModifyListString_Target_45, index + source.Length);
             }
 
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_ModifyListString_Target_45, tC_0, tA_0.Length);
-            tC_0 += tA_0.Length;
+            Array.Copy((System.Array)source, 0, (System.Array)logic_uScriptAct_ModifyListString_Target_45, index, source.Length);
+            index += source.Length;
         }
 
         {//[uScript] Combines all list input nodes into a list, and sets it as the input to the list access node.
 
-            System.Array tA_0;
-            int tC_0 = 0;
+            System.Array source;
+            int index = 0;
 
-            tA_0 = UserControls;
-            if (logic_uScriptAct_ModifyListString_StringList_45.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_45, tC_0 + tA_0.Length);
+            source = UserControls;
+            if (logic_uScriptAct_ModifyListString_StringList_45.Length != index + source.Length) {
+                System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_45, index + source.Length);
             }
 
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_45, tC_0, tA_0.Length);
-            tC_0 += tA_0.Length;
+            Array.Copy((System.Array)source, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_45, index, source.Length);
+            index += source.Length;
         }
 
         logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_45.EmptyList(logic_uScriptAct_ModifyListString_Target_45, ref logic_uScriptAct_ModifyListString_StringList_45, out logic_uScriptAct_ModifyListString_ListCount_45);
@@ -1081,14 +1081,14 @@ public partial class Controls : uScriptLogic {
 
     private void Relay_EmptyList_189() {
         {
-            System.Array tA_0;
-            int tC_0 = 0;
-            tA_0 = UserControls;
-            if (logic_uScriptAct_ModifyListString_StringList_189.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_189, tC_0 + tA_0.Length);
+            System.Array source;
+            int index = 0;
+            source = UserControls;
+            if (logic_uScriptAct_ModifyListString_StringList_189.Length != index + source.Length) {
+                System.Array.Resize(ref logic_uScriptAct_ModifyListString_StringList_189, index + source.Length);
             }
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_189, tC_0, tA_0.Length);
-            tC_0 += tA_0.Length;
+            Array.Copy((System.Array)source, 0, (System.Array)logic_uScriptAct_ModifyListString_StringList_189, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_189.EmptyList(logic_uScriptAct_ModifyListString_Target_189, ref logic_uScriptAct_ModifyListString_StringList_189, out logic_uScriptAct_ModifyListString_ListCount_189);
         UserControls = logic_uScriptAct_ModifyListString_StringList_189;
@@ -1164,14 +1164,14 @@ public partial class Controls : uScriptLogic {
     /// </summary>
     private void Relay_In_203() {
         {
-            System.Array tA_0;
-            int tC_0 = 0;
-            tA_0 = UserControls;
-            if (logic_SaveStringListSettings_String_List_203.Length != tC_0 + tA_0.Length) {
-                System.Array.Resize(ref logic_SaveStringListSettings_String_List_203, tC_0 + tA_0.Length);
+            System.Array source;
+            int index = 0;
+            source = UserControls;
+            if (logic_SaveStringListSettings_String_List_203.Length != index + source.Length) {
+                System.Array.Resize(ref logic_SaveStringListSettings_String_List_203, index + source.Length);
             }
-            Array.Copy((System.Array)tA_0, 0, (System.Array)logic_SaveStringListSettings_String_List_203, tC_0, tA_0.Length);
-            tC_0 += tA_0.Length;
+            Array.Copy((System.Array)source, 0, (System.Array)logic_SaveStringListSettings_String_List_203, index, source.Length);
+            index += source.Length;
         }
         logic_SaveStringListSettings_SaveStringListSettings_203.In(logic_SaveStringListSettings_Key_Name_203, logic_SaveStringListSettings_String_List_203);
     }

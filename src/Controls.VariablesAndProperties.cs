@@ -381,14 +381,14 @@ public partial class Controls : uScriptLogic
    /// </summary>
    bool property_ControlsReady_Detox_ScriptEditor_Parameter_ControlsReady_2_Get_Refresh( )
    {
-      SaveAndLoad_Component c = null;
+      SaveAndLoad_Component accessTarget = null;
       // The cast to UnityEngine.Object makes the comparison use Unity's null check. That check
       // also treats a destroyed object as null, which a plain reference test would not.
       if( (UnityEngine.Object)property_ControlsReady_Detox_ScriptEditor_Parameter_Instance_2 != (UnityEngine.Object)null )
-          c = property_ControlsReady_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<SaveAndLoad_Component>( ) as SaveAndLoad_Component;
-      if ( null != (UnityEngine.Object) c )
+          accessTarget = property_ControlsReady_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<SaveAndLoad_Component>( ) as SaveAndLoad_Component;
+      if ( null != (UnityEngine.Object) accessTarget )
       {
-         return c.ControlsReady;
+         return accessTarget.ControlsReady;
       }
       return (System.Boolean)false;
    }
@@ -399,12 +399,12 @@ public partial class Controls : uScriptLogic
    /// </summary>
    void property_ControlsReady_Detox_ScriptEditor_Parameter_ControlsReady_2_Set_Refresh( )
    {
-      SaveAndLoad_Component c = null;
+      SaveAndLoad_Component accessTarget = null;
       if( (UnityEngine.Object)property_ControlsReady_Detox_ScriptEditor_Parameter_Instance_2 != (UnityEngine.Object)null )
-          c = property_ControlsReady_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<SaveAndLoad_Component>( ) as SaveAndLoad_Component;
-      if ( null != (UnityEngine.Object) c )
+          accessTarget = property_ControlsReady_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<SaveAndLoad_Component>( ) as SaveAndLoad_Component;
+      if ( null != (UnityEngine.Object) accessTarget )
       {
-         c.ControlsReady = property_ControlsReady_Detox_ScriptEditor_Parameter_ControlsReady_2;
+         accessTarget.ControlsReady = property_ControlsReady_Detox_ScriptEditor_Parameter_ControlsReady_2;
       }
    }
    /// <summary>
@@ -413,12 +413,12 @@ public partial class Controls : uScriptLogic
    /// </summary>
    float property_Hor_Detox_ScriptEditor_Parameter_Hor_57_Get_Refresh( )
    {
-      PlayerInput_Component c = null;
+      PlayerInput_Component accessTarget = null;
       if( (UnityEngine.Object)property_Hor_Detox_ScriptEditor_Parameter_Instance_57 != (UnityEngine.Object)null )
-          c = property_Hor_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<PlayerInput_Component>( ) as PlayerInput_Component;
-      if ( null != (UnityEngine.Object) c )
+          accessTarget = property_Hor_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<PlayerInput_Component>( ) as PlayerInput_Component;
+      if ( null != (UnityEngine.Object) accessTarget )
       {
-         return c.Hor;
+         return accessTarget.Hor;
       }
       return (System.Single)0;
    }
