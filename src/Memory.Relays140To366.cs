@@ -198,15 +198,15 @@ public partial class Memory : uScriptLogic
       {
          int index = 0;
          {
-            System.Array __listvar151 = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_149_Get_Refresh();
+            System.Array source = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_149_Get_Refresh();
             {
             // The working array is resized to exactly the HumanList length, growing or shrinking,
             // then filled from slot 0. A list of 3 gives an array of 3 and index ends at 3. An
             // empty list gives a zero-length array.
-            if (logic_uScriptAct_ForEachListGameObject_GameObjectList_148.Length != index + __listvar151.Length)
-               System.Array.Resize<GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_148, index + __listvar151.Length);
-            System.Array.Copy(__listvar151, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_148, index, __listvar151.Length);
-            index += __listvar151.Length;
+            if (logic_uScriptAct_ForEachListGameObject_GameObjectList_148.Length != index + source.Length)
+               System.Array.Resize<GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_148, index + source.Length);
+            System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_148, index, source.Length);
+            index += source.Length;
             }
          }
       }
@@ -244,12 +244,12 @@ public partial class Memory : uScriptLogic
       {
          int index = 0;
          {
-            System.Array __listvar151 = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_149_Get_Refresh();
+            System.Array source = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_149_Get_Refresh();
             {
-            if (logic_uScriptAct_ForEachListGameObject_GameObjectList_148.Length != index + __listvar151.Length)
-               System.Array.Resize<GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_148, index + __listvar151.Length);
-            System.Array.Copy(__listvar151, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_148, index, __listvar151.Length);
-            index += __listvar151.Length;
+            if (logic_uScriptAct_ForEachListGameObject_GameObjectList_148.Length != index + source.Length)
+               System.Array.Resize<GameObject>(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_148, index + source.Length);
+            System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_148, index, source.Length);
+            index += source.Length;
             }
          }
       }

@@ -57,15 +57,15 @@ public partial class Memory : uScriptLogic
             {
                // This is the same copy as in Relay_In_20, so a Reset sees the list as it is now,
                // not as it was when the walk began.
-               System.Array a;
-               int b = 0;
-               a = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_21_Get_Refresh();
-               if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_20.Length != b + a.Length)
+               System.Array source;
+               int index = 0;
+               source = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_21_Get_Refresh();
+               if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_20.Length != index + source.Length)
                {
-                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_20, b + a.Length);
+                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index + source.Length);
                }
-               System.Array.Copy(a, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_20, b, a.Length);
-               b += a.Length;
+               System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index, source.Length);
+               index += source.Length;
             }
             // Reset restarts the iterator and, when Iteration is set, reveals the first item
             // immediately. It does not wait for a later In to do so.
@@ -91,15 +91,15 @@ public partial class Memory : uScriptLogic
                // resized only when its length differs, so it always matches the list exactly. For
                // example, a list that shrinks from 5 to 3 leaves a 3-slot array with no stale
                // tail. An empty list gives a zero-length array.
-               System.Array a;
-               int b = 0;
-               a = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_21_Get_Refresh();
-               if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_20.Length != b + a.Length)
+               System.Array source;
+               int index = 0;
+               source = property_HumanList_Detox_ScriptEditor_Parameter_HumanList_21_Get_Refresh();
+               if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_20.Length != index + source.Length)
                {
-                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_20, b + a.Length);
+                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index + source.Length);
                }
-               System.Array.Copy(a, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_20, b, a.Length);
-               b += a.Length;
+               System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index, source.Length);
+               index += source.Length;
             }
             // In advances the iterator over the copied array. Iteration is read afterwards to
             // decide whether there is a current item to reveal.
@@ -410,31 +410,31 @@ public partial class Memory : uScriptLogic
       {
             // The Target array is grown to at least one slot, and only slot 0 is written, with
             // Char. The list operation therefore acts on Char.
-            int a = 0;
+            int index = 0;
             {
                if ( Char_previous != Char || m_RegisteredForEvents == false)
                {
                   Char_previous = Char;                  
                }
-               if ( logic_uScriptAct_ModifyListGameObject_Target_42.Length <= a )
+               if ( logic_uScriptAct_ModifyListGameObject_Target_42.Length <= index )
                {
-                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_Target_42, a + 1);
+                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_Target_42, index + 1);
                }
-               logic_uScriptAct_ModifyListGameObject_Target_42[a++] = Char;
+               logic_uScriptAct_ModifyListGameObject_Target_42[index++] = Char;
             }
             {
-               System.Array b;
-               int c = 0;
+               System.Array source;
+               int index_1 = 0;
                // Possables is copied into the work array, which is sized to match it exactly. The
                // modified result is then written back and pushed with Set_Refresh. Without that
                // write-back the parameter would keep its old contents.
-               b = property_Possables_Detox_ScriptEditor_Parameter_Possables_79_Get_Refresh();
-               if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_42.Length != c + b.Length)
+               source = property_Possables_Detox_ScriptEditor_Parameter_Possables_79_Get_Refresh();
+               if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_42.Length != index_1 + source.Length)
                {
-                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_42, c + b.Length);
+                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_42, index_1 + source.Length);
                }
-               System.Array.Copy(b, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_42, c, b.Length);
-               c += b.Length;
+               System.Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_42, index_1, source.Length);
+               index_1 += source.Length;
             }
             /// add value(s) to the list             
             logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_42.AddToList(logic_uScriptAct_ModifyListGameObject_Target_42, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_42, out logic_uScriptAct_ModifyListGameObject_ListCount_42);
@@ -453,28 +453,28 @@ public partial class Memory : uScriptLogic
       /// List (GameObject) -> Modify
       private void Relay_RemoveFromList_42()
       {
-            int a = 0;
+            int index = 0;
             {
                if ( Char_previous != Char || m_RegisteredForEvents == false)
                {
                   Char_previous = Char;                  
                }
-               if ( logic_uScriptAct_ModifyListGameObject_Target_42.Length <= a )
+               if ( logic_uScriptAct_ModifyListGameObject_Target_42.Length <= index )
                {
-                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_Target_42, a + 1);
+                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_Target_42, index + 1);
                }
-               logic_uScriptAct_ModifyListGameObject_Target_42[a++] = Char;
+               logic_uScriptAct_ModifyListGameObject_Target_42[index++] = Char;
             }
             {
-               System.Array b;
-               int c = 0;
-               b = property_Possables_Detox_ScriptEditor_Parameter_Possables_79_Get_Refresh();
-               if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_42.Length != c + b.Length)
+               System.Array source;
+               int index_1 = 0;
+               source = property_Possables_Detox_ScriptEditor_Parameter_Possables_79_Get_Refresh();
+               if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_42.Length != index_1 + source.Length)
                {
-                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_42, c + b.Length);
+                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_42, index_1 + source.Length);
                }
-               System.Array.Copy(b, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_42, c, b.Length);
-               c += b.Length;
+               System.Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_42, index_1, source.Length);
+               index_1 += source.Length;
             }
             /// remove value(s) from the list             
             logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_42.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_42, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_42, out logic_uScriptAct_ModifyListGameObject_ListCount_42);
@@ -491,28 +491,28 @@ public partial class Memory : uScriptLogic
       {
             // EmptyList still loads Char as its target. The copy of Possables above is also made
             // before the list is emptied.
-            int a = 0;
+            int index = 0;
             {
                if ( Char_previous != Char || m_RegisteredForEvents == false)
                {
                   Char_previous = Char;                  
                }
-               if ( logic_uScriptAct_ModifyListGameObject_Target_42.Length <= a )
+               if ( logic_uScriptAct_ModifyListGameObject_Target_42.Length <= index )
                {
-                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_Target_42, a + 1);
+                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_Target_42, index + 1);
                }
-               logic_uScriptAct_ModifyListGameObject_Target_42[a++] = Char;
+               logic_uScriptAct_ModifyListGameObject_Target_42[index++] = Char;
             }
             {
-               System.Array b;
-               int c = 0;
-               b = property_Possables_Detox_ScriptEditor_Parameter_Possables_79_Get_Refresh();
-               if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_42.Length != c + b.Length)
+               System.Array source;
+               int index_1 = 0;
+               source = property_Possables_Detox_ScriptEditor_Parameter_Possables_79_Get_Refresh();
+               if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_42.Length != index_1 + source.Length)
                {
-                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_42, c + b.Length);
+                  System.Array.Resize< UnityEngine.GameObject >(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_42, index_1 + source.Length);
                }
-               System.Array.Copy(b, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_42, c, b.Length);
-               c += b.Length;
+               System.Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_42, index_1, source.Length);
+               index_1 += source.Length;
             }
             /// empty the list.             
             logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_42.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_42, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_42, out logic_uScriptAct_ModifyListGameObject_ListCount_42);
