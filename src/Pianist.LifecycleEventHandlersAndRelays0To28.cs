@@ -285,21 +285,21 @@ public partial class Pianist : uScriptLogic
     /// continues to removal from the list.
     /// </summary>
     private void Relay_First_0() {
-        System.Array tmp_5_UnityEngine_GameObject;
-        int tmp_5_index = (int)0;
+        System.Array source;
+        int index = (int)0;
         // The parameter getter is re-read on every call, so edits to the list made elsewhere are
         // picked up before each access.
-        tmp_5_UnityEngine_GameObject = property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Get_Refresh();
+        source = property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Get_Refresh();
         // The node's working array is resized to match the source length exactly and then
         // overwritten by the copy. For example, a 5-element source shrinks a 7-slot buffer to 5,
         // so no stale entries remain past the end.
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_0.Length != tmp_5_index+tmp_5_UnityEngine_GameObject.Length) {
-            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_0, tmp_5_index+tmp_5_UnityEngine_GameObject.Length);
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_0.Length != index+source.Length) {
+            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_0, index+source.Length);
         }
         // Copies the source into the node buffer rather than passing the source array itself. Any
         // mutation the node makes to its buffer therefore does not reach the parameter's array.
-        System.Array.Copy(tmp_5_UnityEngine_GameObject, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_0, tmp_5_index, tmp_5_UnityEngine_GameObject.Length);
-        tmp_5_index += tmp_5_UnityEngine_GameObject.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_0, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_0.First(logic_uScriptAct_AccessListGameObject_GameObjectList_0, logic_uScriptAct_AccessListGameObject_Index_0, out logic_uScriptAct_AccessListGameObject_GameObj_0);
         CurScale = logic_uScriptAct_AccessListGameObject_GameObj_0;
         // The branch body only updates the previous-value tracker. It runs when CurScale changed,
@@ -321,14 +321,14 @@ public partial class Pianist : uScriptLogic
     /// Same flow as Relay_First_0, but it takes the last element of the scale list.
     /// </summary>
     private void Relay_Last_0() {
-        System.Array tmp_5_UnityEngine_GameObject;
-        int tmp_5_index = (int)0;
-        tmp_5_UnityEngine_GameObject = property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Get_Refresh();
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_0.Length != tmp_5_index+tmp_5_UnityEngine_GameObject.Length) {
-            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_0, tmp_5_index+tmp_5_UnityEngine_GameObject.Length);
+        System.Array source;
+        int index = (int)0;
+        source = property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Get_Refresh();
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_0.Length != index+source.Length) {
+            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_0, index+source.Length);
         }
-        System.Array.Copy(tmp_5_UnityEngine_GameObject, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_0, tmp_5_index, tmp_5_UnityEngine_GameObject.Length);
-        tmp_5_index += tmp_5_UnityEngine_GameObject.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_0, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_0.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_0, logic_uScriptAct_AccessListGameObject_Index_0, out logic_uScriptAct_AccessListGameObject_GameObj_0);
         CurScale = logic_uScriptAct_AccessListGameObject_GameObj_0;
         if ( (UnityEngine.Object)CurScale_previous != (UnityEngine.Object)CurScale || m_RegisteredForEvents == false )
@@ -347,14 +347,14 @@ public partial class Pianist : uScriptLogic
     /// yield different CurScale values.
     /// </summary>
     private void Relay_Random_0() {
-        System.Array tmp_5_UnityEngine_GameObject;
-        int tmp_5_index = (int)0;
-        tmp_5_UnityEngine_GameObject = property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Get_Refresh();
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_0.Length != tmp_5_index+tmp_5_UnityEngine_GameObject.Length) {
-            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_0, tmp_5_index+tmp_5_UnityEngine_GameObject.Length);
+        System.Array source;
+        int index = (int)0;
+        source = property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Get_Refresh();
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_0.Length != index+source.Length) {
+            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_0, index+source.Length);
         }
-        System.Array.Copy(tmp_5_UnityEngine_GameObject, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_0, tmp_5_index, tmp_5_UnityEngine_GameObject.Length);
-        tmp_5_index += tmp_5_UnityEngine_GameObject.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_0, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_0.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_0, logic_uScriptAct_AccessListGameObject_Index_0, out logic_uScriptAct_AccessListGameObject_GameObj_0);
         CurScale = logic_uScriptAct_AccessListGameObject_GameObj_0;
         if ( (UnityEngine.Object)CurScale_previous != (UnityEngine.Object)CurScale || m_RegisteredForEvents == false )
@@ -373,14 +373,14 @@ public partial class Pianist : uScriptLogic
     /// index is not set in this method, so it must be assigned beforehand.
     /// </summary>
     private void Relay_AtIndex_0() {
-        System.Array tmp_5_UnityEngine_GameObject;
-        int tmp_5_index = (int)0;
-        tmp_5_UnityEngine_GameObject = property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Get_Refresh();
-        if (logic_uScriptAct_AccessListGameObject_GameObjectList_0.Length != tmp_5_index+tmp_5_UnityEngine_GameObject.Length) {
-            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_0, tmp_5_index+tmp_5_UnityEngine_GameObject.Length);
+        System.Array source;
+        int index = (int)0;
+        source = property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Get_Refresh();
+        if (logic_uScriptAct_AccessListGameObject_GameObjectList_0.Length != index+source.Length) {
+            System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_AccessListGameObject_GameObjectList_0, index+source.Length);
         }
-        System.Array.Copy(tmp_5_UnityEngine_GameObject, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_0, tmp_5_index, tmp_5_UnityEngine_GameObject.Length);
-        tmp_5_index += tmp_5_UnityEngine_GameObject.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListGameObject_GameObjectList_0, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_0.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_0, logic_uScriptAct_AccessListGameObject_Index_0, out logic_uScriptAct_AccessListGameObject_GameObj_0);
         CurScale = logic_uScriptAct_AccessListGameObject_GameObj_0;
         if ( (UnityEngine.Object)CurScale_previous != (UnityEngine.Object)CurScale || m_RegisteredForEvents == false )
@@ -399,14 +399,14 @@ public partial class Pianist : uScriptLogic
     /// array. The result replaces ScaleNotes wholesale.
     /// </summary>
     private void Relay_AddToList_3() {
-        System.Array tmp_5_UnityEngine_AudioClip;
-        int tmp_5_index = (int)0;
-        tmp_5_UnityEngine_AudioClip = ScaleNotes;
-        if (logic_uScriptAct_ModifyListAudioClip_List_3.Length != tmp_5_index+tmp_5_UnityEngine_AudioClip.Length) {
-            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_3, tmp_5_index+tmp_5_UnityEngine_AudioClip.Length);
+        System.Array source;
+        int index = (int)0;
+        source = ScaleNotes;
+        if (logic_uScriptAct_ModifyListAudioClip_List_3.Length != index+source.Length) {
+            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_3, index+source.Length);
         }
-        System.Array.Copy(tmp_5_UnityEngine_AudioClip, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_3, tmp_5_index, tmp_5_UnityEngine_AudioClip.Length);
-        tmp_5_index += tmp_5_UnityEngine_AudioClip.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_3, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_ModifyListAudioClip_uScriptAct_ModifyListAudioClip_3.AddToList(logic_uScriptAct_ModifyListAudioClip_Target_3, ref logic_uScriptAct_ModifyListAudioClip_List_3, out logic_uScriptAct_ModifyListAudioClip_ListCount_3);
         // ScaleNotes is reassigned to the node's buffer. After this, the field and the node share
         // one array until the next resize reallocates it.
@@ -422,14 +422,14 @@ public partial class Pianist : uScriptLogic
     /// ScaleNotes.
     /// </summary>
     private void Relay_RemoveFromList_3() {
-        System.Array tmp_5_UnityEngine_AudioClip;
-        int tmp_5_index = (int)0;
-        tmp_5_UnityEngine_AudioClip = ScaleNotes;
-        if (logic_uScriptAct_ModifyListAudioClip_List_3.Length != tmp_5_index+tmp_5_UnityEngine_AudioClip.Length) {
-            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_3, tmp_5_index+tmp_5_UnityEngine_AudioClip.Length);
+        System.Array source;
+        int index = (int)0;
+        source = ScaleNotes;
+        if (logic_uScriptAct_ModifyListAudioClip_List_3.Length != index+source.Length) {
+            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_3, index+source.Length);
         }
-        System.Array.Copy(tmp_5_UnityEngine_AudioClip, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_3, tmp_5_index, tmp_5_UnityEngine_AudioClip.Length);
-        tmp_5_index += tmp_5_UnityEngine_AudioClip.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_3, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_ModifyListAudioClip_uScriptAct_ModifyListAudioClip_3.RemoveFromList(logic_uScriptAct_ModifyListAudioClip_Target_3, ref logic_uScriptAct_ModifyListAudioClip_List_3, out logic_uScriptAct_ModifyListAudioClip_ListCount_3);
         ScaleNotes = logic_uScriptAct_ModifyListAudioClip_List_3;
         bool test_3 = logic_uScriptAct_ModifyListAudioClip_uScriptAct_ModifyListAudioClip_3.Out;
@@ -443,14 +443,14 @@ public partial class Pianist : uScriptLogic
     /// current contents before clearing.
     /// </summary>
     private void Relay_EmptyList_3() {
-        System.Array tmp_5_UnityEngine_AudioClip;
-        int tmp_5_index = (int)0;
-        tmp_5_UnityEngine_AudioClip = ScaleNotes;
-        if (logic_uScriptAct_ModifyListAudioClip_List_3.Length != tmp_5_index+tmp_5_UnityEngine_AudioClip.Length) {
-            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_3, tmp_5_index+tmp_5_UnityEngine_AudioClip.Length);
+        System.Array source;
+        int index = (int)0;
+        source = ScaleNotes;
+        if (logic_uScriptAct_ModifyListAudioClip_List_3.Length != index+source.Length) {
+            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_3, index+source.Length);
         }
-        System.Array.Copy(tmp_5_UnityEngine_AudioClip, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_3, tmp_5_index, tmp_5_UnityEngine_AudioClip.Length);
-        tmp_5_index += tmp_5_UnityEngine_AudioClip.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_3, index, source.Length);
+        index += source.Length;
         logic_uScriptAct_ModifyListAudioClip_uScriptAct_ModifyListAudioClip_3.EmptyList(logic_uScriptAct_ModifyListAudioClip_Target_3, ref logic_uScriptAct_ModifyListAudioClip_List_3, out logic_uScriptAct_ModifyListAudioClip_ListCount_3);
         ScaleNotes = logic_uScriptAct_ModifyListAudioClip_List_3;
         bool test_3 = logic_uScriptAct_ModifyListAudioClip_uScriptAct_ModifyListAudioClip_3.Out;
@@ -464,24 +464,24 @@ public partial class Pianist : uScriptLogic
     /// ScaleSize.
     /// </summary>
     private void Relay_AddToList_7() {
-        int tmp_28_index = (int)0;
+        int index = (int)0;
         // Ensures the Target array has at least one slot before writing index 0. An empty Target
         // would otherwise throw on the assignment.
-        if (logic_uScriptAct_ModifyListAudioClip_Target_7.Length <= (tmp_28_index))
+        if (logic_uScriptAct_ModifyListAudioClip_Target_7.Length <= (index))
         {
-            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_Target_7, (tmp_28_index) + 1);
+            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_Target_7, (index) + 1);
         }
         // Only slot 0 is written. If Target was already longer, entries after the first are left
         // as they were and still take part in the add.
-        logic_uScriptAct_ModifyListAudioClip_Target_7[tmp_28_index++] = local_6_UnityEngine_AudioClip;
-        System.Array tmp_28_UnityEngine_AudioClip;
-        int tmp_28_index0 = (int)0;
-        tmp_28_UnityEngine_AudioClip = ScaleNotes;
-        if (logic_uScriptAct_ModifyListAudioClip_List_7.Length != tmp_28_index0+tmp_28_UnityEngine_AudioClip.Length) {
-            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_7, tmp_28_index0+tmp_28_UnityEngine_AudioClip.Length);
+        logic_uScriptAct_ModifyListAudioClip_Target_7[index++] = local_6_UnityEngine_AudioClip;
+        System.Array source;
+        int index_1 = (int)0;
+        source = ScaleNotes;
+        if (logic_uScriptAct_ModifyListAudioClip_List_7.Length != index_1+source.Length) {
+            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_7, index_1+source.Length);
         }
-        System.Array.Copy(tmp_28_UnityEngine_AudioClip, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_7, tmp_28_index0, tmp_28_UnityEngine_AudioClip.Length);
-        tmp_28_index0 += tmp_28_UnityEngine_AudioClip.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_7, index_1, source.Length);
+        index_1 += source.Length;
         logic_uScriptAct_ModifyListAudioClip_uScriptAct_ModifyListAudioClip_7.AddToList(logic_uScriptAct_ModifyListAudioClip_Target_7, ref logic_uScriptAct_ModifyListAudioClip_List_7, out logic_uScriptAct_ModifyListAudioClip_ListCount_7);
         ScaleNotes = logic_uScriptAct_ModifyListAudioClip_List_7;
         // ScaleSize follows the list count after every change through node 7. Later random picks
@@ -497,20 +497,20 @@ public partial class Pianist : uScriptLogic
     /// Removes the local clip from ScaleNotes and refreshes ScaleSize from the resulting count.
     /// </summary>
     private void Relay_RemoveFromList_7() {
-        int tmp_28_index = (int)0;
-        if (logic_uScriptAct_ModifyListAudioClip_Target_7.Length <= (tmp_28_index))
+        int index = (int)0;
+        if (logic_uScriptAct_ModifyListAudioClip_Target_7.Length <= (index))
         {
-            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_Target_7, (tmp_28_index) + 1);
+            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_Target_7, (index) + 1);
         }
-        logic_uScriptAct_ModifyListAudioClip_Target_7[tmp_28_index++] = local_6_UnityEngine_AudioClip;
-        System.Array tmp_28_UnityEngine_AudioClip;
-        int tmp_28_index0 = (int)0;
-        tmp_28_UnityEngine_AudioClip = ScaleNotes;
-        if (logic_uScriptAct_ModifyListAudioClip_List_7.Length != tmp_28_index0+tmp_28_UnityEngine_AudioClip.Length) {
-            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_7, tmp_28_index0+tmp_28_UnityEngine_AudioClip.Length);
+        logic_uScriptAct_ModifyListAudioClip_Target_7[index++] = local_6_UnityEngine_AudioClip;
+        System.Array source;
+        int index_1 = (int)0;
+        source = ScaleNotes;
+        if (logic_uScriptAct_ModifyListAudioClip_List_7.Length != index_1+source.Length) {
+            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_7, index_1+source.Length);
         }
-        System.Array.Copy(tmp_28_UnityEngine_AudioClip, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_7, tmp_28_index0, tmp_28_UnityEngine_AudioClip.Length);
-        tmp_28_index0 += tmp_28_UnityEngine_AudioClip.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_7, index_1, source.Length);
+        index_1 += source.Length;
         logic_uScriptAct_ModifyListAudioClip_uScriptAct_ModifyListAudioClip_7.RemoveFromList(logic_uScriptAct_ModifyListAudioClip_Target_7, ref logic_uScriptAct_ModifyListAudioClip_List_7, out logic_uScriptAct_ModifyListAudioClip_ListCount_7);
         ScaleNotes = logic_uScriptAct_ModifyListAudioClip_List_7;
         ScaleSize = logic_uScriptAct_ModifyListAudioClip_ListCount_7;
@@ -524,20 +524,20 @@ public partial class Pianist : uScriptLogic
     /// Clears ScaleNotes through node 7 and resets ScaleSize from the node's reported count.
     /// </summary>
     private void Relay_EmptyList_7() {
-        int tmp_28_index = (int)0;
-        if (logic_uScriptAct_ModifyListAudioClip_Target_7.Length <= (tmp_28_index))
+        int index = (int)0;
+        if (logic_uScriptAct_ModifyListAudioClip_Target_7.Length <= (index))
         {
-            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_Target_7, (tmp_28_index) + 1);
+            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_Target_7, (index) + 1);
         }
-        logic_uScriptAct_ModifyListAudioClip_Target_7[tmp_28_index++] = local_6_UnityEngine_AudioClip;
-        System.Array tmp_28_UnityEngine_AudioClip;
-        int tmp_28_index0 = (int)0;
-        tmp_28_UnityEngine_AudioClip = ScaleNotes;
-        if (logic_uScriptAct_ModifyListAudioClip_List_7.Length != tmp_28_index0+tmp_28_UnityEngine_AudioClip.Length) {
-            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_7, tmp_28_index0+tmp_28_UnityEngine_AudioClip.Length);
+        logic_uScriptAct_ModifyListAudioClip_Target_7[index++] = local_6_UnityEngine_AudioClip;
+        System.Array source;
+        int index_1 = (int)0;
+        source = ScaleNotes;
+        if (logic_uScriptAct_ModifyListAudioClip_List_7.Length != index_1+source.Length) {
+            System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_ModifyListAudioClip_List_7, index_1+source.Length);
         }
-        System.Array.Copy(tmp_28_UnityEngine_AudioClip, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_7, tmp_28_index0, tmp_28_UnityEngine_AudioClip.Length);
-        tmp_28_index0 += tmp_28_UnityEngine_AudioClip.Length;
+        System.Array.Copy(source, 0, (System.Array)logic_uScriptAct_ModifyListAudioClip_List_7, index_1, source.Length);
+        index_1 += source.Length;
         logic_uScriptAct_ModifyListAudioClip_uScriptAct_ModifyListAudioClip_7.EmptyList(logic_uScriptAct_ModifyListAudioClip_Target_7, ref logic_uScriptAct_ModifyListAudioClip_List_7, out logic_uScriptAct_ModifyListAudioClip_ListCount_7);
         ScaleNotes = logic_uScriptAct_ModifyListAudioClip_List_7;
         ScaleSize = logic_uScriptAct_ModifyListAudioClip_ListCount_7;

@@ -9,16 +9,16 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private string[] property_Notes_Detox_ScriptEditor_Parameter_Notes_2_Get_Refresh()
    {
-      Scale_Component item = null;
+      Scale_Component scale = null;
       if ((CurScale != null))
       {
-         item = CurScale.GetComponent<Scale_Component>();
+         scale = CurScale.GetComponent<Scale_Component>();
       }
-      if ((null != item))
+      if ((null != scale))
       {
          // Copying through a list means changes to the returned array do not reach the component's
          // own array.
-         return new List<string>(item.Notes ).ToArray();
+         return new List<string>(scale.Notes ).ToArray();
       }
       return new string[ 0 ];
    }
@@ -29,16 +29,16 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_Notes_Detox_ScriptEditor_Parameter_Notes_2_Set_Refresh()
    {
-      Scale_Component item = null;
+      Scale_Component scale = null;
       if ((CurScale != null))
       {
-         item = CurScale.GetComponent<Scale_Component>();
+         scale = CurScale.GetComponent<Scale_Component>();
       }
-      if ((null != item))
+      if ((null != scale))
       {
          // Copying keeps the component from sharing the local array, so later edits to the local
          // value need another set call.
-         item.Notes = new List<string>( property_Notes_Detox_ScriptEditor_Parameter_Notes_2 ).ToArray();
+         scale.Notes = new List<string>( property_Notes_Detox_ScriptEditor_Parameter_Notes_2 ).ToArray();
       }
    }
    
@@ -48,14 +48,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private GameObject[] property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Get_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_ScaleList_Detox_ScriptEditor_Parameter_Instance_85))
       {
-         item = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<LoadSFX_Component>();
+         loadSFX = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         return new List<GameObject>(item.ScaleList ).ToArray();
+         return new List<GameObject>(loadSFX.ScaleList ).ToArray();
       }
       return new GameObject[ 0 ];
    }
@@ -66,14 +66,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85_Set_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_ScaleList_Detox_ScriptEditor_Parameter_Instance_85))
       {
-         item = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<LoadSFX_Component>();
+         loadSFX = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         item.ScaleList = new List<GameObject>( property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85 ).ToArray();
+         loadSFX.ScaleList = new List<GameObject>( property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_85 ).ToArray();
       }
    }
    
@@ -83,14 +83,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private bool property_AudioReady_Detox_ScriptEditor_Parameter_AudioReady_86_Get_Refresh()
    {
-      SaveAndLoad_Component item = null;
+      SaveAndLoad_Component saveAndLoad = null;
       if ((null != property_AudioReady_Detox_ScriptEditor_Parameter_Instance_86))
       {
-         item = property_AudioReady_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<SaveAndLoad_Component>();
+         saveAndLoad = property_AudioReady_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<SaveAndLoad_Component>();
       }
-      if ((null != item))
+      if ((null != saveAndLoad))
       {
-         return item.AudioReady;
+         return saveAndLoad.AudioReady;
       }
       return false;
    }
@@ -100,14 +100,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_AudioReady_Detox_ScriptEditor_Parameter_AudioReady_86_Set_Refresh()
    {
-      SaveAndLoad_Component item = null;
+      SaveAndLoad_Component saveAndLoad = null;
       if ((null != property_AudioReady_Detox_ScriptEditor_Parameter_Instance_86))
       {
-         item = property_AudioReady_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<SaveAndLoad_Component>();
+         saveAndLoad = property_AudioReady_Detox_ScriptEditor_Parameter_Instance_86.GetComponent<SaveAndLoad_Component>();
       }
-      if ((null != item))
+      if ((null != saveAndLoad))
       {
-         item.AudioReady = property_AudioReady_Detox_ScriptEditor_Parameter_AudioReady_86;
+         saveAndLoad.AudioReady = property_AudioReady_Detox_ScriptEditor_Parameter_AudioReady_86;
       }
    }
    
@@ -117,14 +117,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private GameObject[] property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_163_Get_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_ScaleList_Detox_ScriptEditor_Parameter_Instance_163))
       {
-         item = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<LoadSFX_Component>();
+         loadSFX = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         return new List<GameObject>(item.ScaleList ).ToArray();
+         return new List<GameObject>(loadSFX.ScaleList ).ToArray();
       }
       return new GameObject[ 0 ];
    }
@@ -135,14 +135,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_163_Set_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_ScaleList_Detox_ScriptEditor_Parameter_Instance_163))
       {
-         item = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<LoadSFX_Component>();
+         loadSFX = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_163.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         item.ScaleList = new List<GameObject>( property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_163 ).ToArray();
+         loadSFX.ScaleList = new List<GameObject>( property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_163 ).ToArray();
       }
    }
    
@@ -151,14 +151,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private GameObject[] property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_173_Get_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_ScaleList_Detox_ScriptEditor_Parameter_Instance_173))
       {
-         item = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<LoadSFX_Component>();
+         loadSFX = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         return new List<GameObject>(item.ScaleList ).ToArray();
+         return new List<GameObject>(loadSFX.ScaleList ).ToArray();
       }
       return new GameObject[ 0 ];
    }
@@ -168,14 +168,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_173_Set_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_ScaleList_Detox_ScriptEditor_Parameter_Instance_173))
       {
-         item = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<LoadSFX_Component>();
+         loadSFX = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_173.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         item.ScaleList = new List<GameObject>( property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_173 ).ToArray();
+         loadSFX.ScaleList = new List<GameObject>( property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_173 ).ToArray();
       }
    }
    
@@ -184,14 +184,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private GameObject[] property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_177_Get_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_ScaleList_Detox_ScriptEditor_Parameter_Instance_177))
       {
-         item = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<LoadSFX_Component>();
+         loadSFX = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         return new List<GameObject>(item.ScaleList ).ToArray();
+         return new List<GameObject>(loadSFX.ScaleList ).ToArray();
       }
       return new GameObject[ 0 ];
    }
@@ -201,14 +201,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_177_Set_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_ScaleList_Detox_ScriptEditor_Parameter_Instance_177))
       {
-         item = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<LoadSFX_Component>();
+         loadSFX = property_ScaleList_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         item.ScaleList = new List<GameObject>( property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_177 ).ToArray();
+         loadSFX.ScaleList = new List<GameObject>( property_ScaleList_Detox_ScriptEditor_Parameter_ScaleList_177 ).ToArray();
       }
    }
    
@@ -217,14 +217,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private string[] property_NotePaths_Detox_ScriptEditor_Parameter_NotePaths_201_Get_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_NotePaths_Detox_ScriptEditor_Parameter_Instance_201))
       {
-         item = property_NotePaths_Detox_ScriptEditor_Parameter_Instance_201.GetComponent<LoadSFX_Component>();
+         loadSFX = property_NotePaths_Detox_ScriptEditor_Parameter_Instance_201.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         return new List<string>(item.NotePaths ).ToArray();
+         return new List<string>(loadSFX.NotePaths ).ToArray();
       }
       return new string[ 0 ];
    }
@@ -234,14 +234,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_NotePaths_Detox_ScriptEditor_Parameter_NotePaths_201_Set_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_NotePaths_Detox_ScriptEditor_Parameter_Instance_201))
       {
-         item = property_NotePaths_Detox_ScriptEditor_Parameter_Instance_201.GetComponent<LoadSFX_Component>();
+         loadSFX = property_NotePaths_Detox_ScriptEditor_Parameter_Instance_201.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         item.NotePaths = new List<string>( property_NotePaths_Detox_ScriptEditor_Parameter_NotePaths_201 ).ToArray();
+         loadSFX.NotePaths = new List<string>( property_NotePaths_Detox_ScriptEditor_Parameter_NotePaths_201 ).ToArray();
       }
    }
    
@@ -251,14 +251,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private AudioClip[] property_Keyboard_Detox_ScriptEditor_Parameter_Keyboard_208_Get_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_Keyboard_Detox_ScriptEditor_Parameter_Instance_208))
       {
-         item = property_Keyboard_Detox_ScriptEditor_Parameter_Instance_208.GetComponent<LoadSFX_Component>();
+         loadSFX = property_Keyboard_Detox_ScriptEditor_Parameter_Instance_208.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         return new List<AudioClip>(item.Keyboard ).ToArray();
+         return new List<AudioClip>(loadSFX.Keyboard ).ToArray();
       }
       return new AudioClip[ 0 ];
    }
@@ -269,14 +269,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_Keyboard_Detox_ScriptEditor_Parameter_Keyboard_208_Set_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_Keyboard_Detox_ScriptEditor_Parameter_Instance_208))
       {
-         item = property_Keyboard_Detox_ScriptEditor_Parameter_Instance_208.GetComponent<LoadSFX_Component>();
+         loadSFX = property_Keyboard_Detox_ScriptEditor_Parameter_Instance_208.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         item.Keyboard = new List<AudioClip>( property_Keyboard_Detox_ScriptEditor_Parameter_Keyboard_208 ).ToArray();
+         loadSFX.Keyboard = new List<AudioClip>( property_Keyboard_Detox_ScriptEditor_Parameter_Keyboard_208 ).ToArray();
       }
    }
    
@@ -285,14 +285,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private int property_KeyboardSize_Detox_ScriptEditor_Parameter_KeyboardSize_211_Get_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_KeyboardSize_Detox_ScriptEditor_Parameter_Instance_211))
       {
-         item = property_KeyboardSize_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<LoadSFX_Component>();
+         loadSFX = property_KeyboardSize_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         return item.KeyboardSize;
+         return loadSFX.KeyboardSize;
       }
       return 0;
    }
@@ -302,14 +302,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_KeyboardSize_Detox_ScriptEditor_Parameter_KeyboardSize_211_Set_Refresh()
    {
-      LoadSFX_Component item = null;
+      LoadSFX_Component loadSFX = null;
       if ((null != property_KeyboardSize_Detox_ScriptEditor_Parameter_Instance_211))
       {
-         item = property_KeyboardSize_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<LoadSFX_Component>();
+         loadSFX = property_KeyboardSize_Detox_ScriptEditor_Parameter_Instance_211.GetComponent<LoadSFX_Component>();
       }
-      if ((null != item))
+      if ((null != loadSFX))
       {
-         item.KeyboardSize = property_KeyboardSize_Detox_ScriptEditor_Parameter_KeyboardSize_211;
+         loadSFX.KeyboardSize = property_KeyboardSize_Detox_ScriptEditor_Parameter_KeyboardSize_211;
       }
    }
    
@@ -318,14 +318,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private float property_MemAttackTime_Detox_ScriptEditor_Parameter_MemAttackTime_300_Get_Refresh()
    {
-      Memory_Component item = null;
+      Memory_Component memory = null;
       if ((null != property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_300))
       {
-         item = property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_300.GetComponent<Memory_Component>();
+         memory = property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_300.GetComponent<Memory_Component>();
       }
-      if ((null != item))
+      if ((null != memory))
       {
-         return item.MemAttackTime;
+         return memory.MemAttackTime;
       }
       return 0.0f;
    }
@@ -335,14 +335,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_MemAttackTime_Detox_ScriptEditor_Parameter_MemAttackTime_300_Set_Refresh()
    {
-      Memory_Component item = null;
+      Memory_Component memory = null;
       if ((null != property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_300))
       {
-         item = property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_300.GetComponent<Memory_Component>();
+         memory = property_MemAttackTime_Detox_ScriptEditor_Parameter_Instance_300.GetComponent<Memory_Component>();
       }
-      if ((null != item))
+      if ((null != memory))
       {
-         item.MemAttackTime = property_MemAttackTime_Detox_ScriptEditor_Parameter_MemAttackTime_300;
+         memory.MemAttackTime = property_MemAttackTime_Detox_ScriptEditor_Parameter_MemAttackTime_300;
       }
    }
    
@@ -351,14 +351,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private bool property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_308_Get_Refresh()
    {
-      SaveAndLoad_Component item = null;
+      SaveAndLoad_Component saveAndLoad = null;
       if ((null != property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_308))
       {
-         item = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<SaveAndLoad_Component>();
+         saveAndLoad = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<SaveAndLoad_Component>();
       }
-      if ((null != item))
+      if ((null != saveAndLoad))
       {
-         return item.LoadingComplete;
+         return saveAndLoad.LoadingComplete;
       }
       return false;
    }
@@ -368,14 +368,14 @@ public partial class Pianist : uScriptLogic
    /// </summary>
    private void property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_308_Set_Refresh()
    {
-      SaveAndLoad_Component item = null;
+      SaveAndLoad_Component saveAndLoad = null;
       if ((null != property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_308))
       {
-         item = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<SaveAndLoad_Component>();
+         saveAndLoad = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_308.GetComponent<SaveAndLoad_Component>();
       }
-      if ((null != item))
+      if ((null != saveAndLoad))
       {
-         item.LoadingComplete = property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_308;
+         saveAndLoad.LoadingComplete = property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_308;
       }
    }
    
@@ -533,19 +533,19 @@ public partial class Pianist : uScriptLogic
          owner_Connection_310 = parentGameObject;
          if (null != owner_Connection_310)
          {
-            uScript_CustomEvent startVar = owner_Connection_310.GetComponent<uScript_CustomEvent>();
+            uScript_CustomEvent component = owner_Connection_310.GetComponent<uScript_CustomEvent>();
             // A missing event component is added to the parent object so the handler always has a
             // source; several slots below share that one component and add their own handlers to
             // it.
-            if (null == startVar)
+            if (null == component)
             {
-               startVar = owner_Connection_310.AddComponent<uScript_CustomEvent>();
+               component = owner_Connection_310.AddComponent<uScript_CustomEvent>();
             }
             // After the add, the component is non-null in practice; the check only guards the
             // subscription.
-            if (null != startVar)
+            if (null != component)
             {
-               startVar.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_101);
+               component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_101);
             }
          }
       }
@@ -554,14 +554,14 @@ public partial class Pianist : uScriptLogic
          owner_Connection_311 = parentGameObject;
          if (null != owner_Connection_311)
          {
-            uScript_CustomEvent startVar = owner_Connection_311.GetComponent<uScript_CustomEvent>();
-            if (null == startVar)
+            uScript_CustomEvent component = owner_Connection_311.GetComponent<uScript_CustomEvent>();
+            if (null == component)
             {
-               startVar = owner_Connection_311.AddComponent<uScript_CustomEvent>();
+               component = owner_Connection_311.AddComponent<uScript_CustomEvent>();
             }
-            if (null != startVar)
+            if (null != component)
             {
-               startVar.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_216);
+               component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_216);
             }
          }
       }
@@ -570,14 +570,14 @@ public partial class Pianist : uScriptLogic
          owner_Connection_312 = parentGameObject;
          if (null != owner_Connection_312)
          {
-            uScript_CustomEvent startVar = owner_Connection_312.GetComponent<uScript_CustomEvent>();
-            if (null == startVar)
+            uScript_CustomEvent component = owner_Connection_312.GetComponent<uScript_CustomEvent>();
+            if (null == component)
             {
-               startVar = owner_Connection_312.AddComponent<uScript_CustomEvent>();
+               component = owner_Connection_312.AddComponent<uScript_CustomEvent>();
             }
-            if (null != startVar)
+            if (null != component)
             {
-               startVar.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_291);
+               component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_291);
             }
          }
       }
@@ -588,14 +588,14 @@ public partial class Pianist : uScriptLogic
          {
             // This slot uses the game-object variant of the custom event, so its handler receives
             // a different event type from the other custom event slots.
-            uScript_CustomEventGameObject startVar = owner_Connection_313.GetComponent<uScript_CustomEventGameObject>();
-            if (null == startVar)
+            uScript_CustomEventGameObject component = owner_Connection_313.GetComponent<uScript_CustomEventGameObject>();
+            if (null == component)
             {
-               startVar = owner_Connection_313.AddComponent<uScript_CustomEventGameObject>();
+               component = owner_Connection_313.AddComponent<uScript_CustomEventGameObject>();
             }
-            if (null != startVar)
+            if (null != component)
             {
-               startVar.OnCustomEventGameObject += new uScript_CustomEventGameObject.uScriptEventHandler(Instance_OnCustomEventGameObject_293);
+               component.OnCustomEventGameObject += new uScript_CustomEventGameObject.uScriptEventHandler(Instance_OnCustomEventGameObject_293);
             }
          }
       }
@@ -604,14 +604,14 @@ public partial class Pianist : uScriptLogic
          owner_Connection_314 = parentGameObject;
          if (null != owner_Connection_314)
          {
-            uScript_CustomEvent startVar = owner_Connection_314.GetComponent<uScript_CustomEvent>();
-            if (null == startVar)
+            uScript_CustomEvent component = owner_Connection_314.GetComponent<uScript_CustomEvent>();
+            if (null == component)
             {
-               startVar = owner_Connection_314.AddComponent<uScript_CustomEvent>();
+               component = owner_Connection_314.AddComponent<uScript_CustomEvent>();
             }
-            if (null != startVar)
+            if (null != component)
             {
-               startVar.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_275);
+               component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_275);
             }
          }
       }
@@ -622,15 +622,15 @@ public partial class Pianist : uScriptLogic
          {
             // The global component supplies both start and late start, and both handlers are
             // attached in one step so neither can be registered without the other.
-            uScript_Global startVar = owner_Connection_315.GetComponent<uScript_Global>();
-            if (null == startVar)
+            uScript_Global component = owner_Connection_315.GetComponent<uScript_Global>();
+            if (null == component)
             {
-               startVar = owner_Connection_315.AddComponent<uScript_Global>();
+               component = owner_Connection_315.AddComponent<uScript_Global>();
             }
-            if (null != startVar)
+            if (null != component)
             {
-               startVar.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_57);
-               startVar.uScriptLateStart += new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_57);
+               component.uScriptStart += new uScript_Global.uScriptEventHandler(Instance_uScriptStart_57);
+               component.uScriptLateStart += new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_57);
             }
          }
       }
@@ -639,14 +639,14 @@ public partial class Pianist : uScriptLogic
          owner_Connection_316 = parentGameObject;
          if (null != owner_Connection_316)
          {
-            uScript_CustomEvent startVar = owner_Connection_316.GetComponent<uScript_CustomEvent>();
-            if (null == startVar)
+            uScript_CustomEvent component = owner_Connection_316.GetComponent<uScript_CustomEvent>();
+            if (null == component)
             {
-               startVar = owner_Connection_316.AddComponent<uScript_CustomEvent>();
+               component = owner_Connection_316.AddComponent<uScript_CustomEvent>();
             }
-            if (null != startVar)
+            if (null != component)
             {
-               startVar.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_221);
+               component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(Instance_OnCustomEvent_221);
             }
          }
       }

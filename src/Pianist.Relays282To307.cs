@@ -8,8 +8,8 @@ public partial class Pianist : uScriptLogic
 		// RunUp takes the random result even if Out is false, so it changes before the check
 		// below.
 		this.RunUp = this.logic_uScriptAct_SetRandomBool_TargetBool_282;
-		bool fact_Out_290 = this.logic_uScriptAct_SetRandomBool_uScriptAct_SetRandomBool_282.Out;
-		if (fact_Out_290 == true)
+		bool test_0 = this.logic_uScriptAct_SetRandomBool_uScriptAct_SetRandomBool_282.Out;
+		if (test_0 == true)
 		{
 			this.Relay_In_226();
 		}
@@ -19,8 +19,8 @@ public partial class Pianist : uScriptLogic
 	{
 		this.logic_uScriptCon_CompareBool_Bool_284 = this.Wrap;
 		this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_284.In(this.logic_uScriptCon_CompareBool_Bool_284);
-		bool fact_True_285 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_284.True;
-		if (fact_True_285 == true)
+		bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_284.True;
+		if (test_0 == true)
 		{
 			// A true Wrap writes the log line; a false one does nothing.
 			this.Relay_In_286();
@@ -40,8 +40,8 @@ public partial class Pianist : uScriptLogic
 		this.logic_uScriptAct_SetRandomFloat_Max_290 = this.JumpChanceMax;
 		this.logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_290.In(this.logic_uScriptAct_SetRandomFloat_Min_290, this.logic_uScriptAct_SetRandomFloat_Max_290, out this.logic_uScriptAct_SetRandomFloat_TargetFloat_290);
 		this.JumpChance = this.logic_uScriptAct_SetRandomFloat_TargetFloat_290;
-		bool fact_Out_302 = this.logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_290.Out;
-		if (fact_Out_302 == true)
+		bool test_0 = this.logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_290.Out;
+		if (test_0 == true)
 		{
 			this.Relay_In_162();
 		}
@@ -63,8 +63,8 @@ public partial class Pianist : uScriptLogic
 	{
 		this.logic_uScriptCon_CompareString_A_295 = this.local_294_System_String;
 		this.logic_uScriptCon_CompareString_uScriptCon_CompareString_295.In(this.logic_uScriptCon_CompareString_A_295, this.logic_uScriptCon_CompareString_B_295);
-		bool fact_Same_298 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_295.Same;
-		if (fact_Same_298 == true)
+		bool test_0 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_295.Same;
+		if (test_0 == true)
 		{
 			// A matching game-object event goes straight to the false branch, so playing stops at
 			// once with no delay.
@@ -76,8 +76,8 @@ public partial class Pianist : uScriptLogic
 	{
 		this.logic_uScriptCon_CompareString_A_296 = this.local_292_System_String;
 		this.logic_uScriptCon_CompareString_uScriptCon_CompareString_296.In(this.logic_uScriptCon_CompareString_A_296, this.logic_uScriptCon_CompareString_B_296);
-		bool fact_Same_299 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_296.Same;
-		if (fact_Same_299 == true)
+		bool test_0 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_296.Same;
+		if (test_0 == true)
 		{
 			// A matching plain custom event only arms the delay; playing is set true later, once
 			// the delay reports AfterDelay.
@@ -89,8 +89,8 @@ public partial class Pianist : uScriptLogic
 	{
 		this.logic_uScriptAct_SetBool_uScriptAct_SetBool_298.True(out this.logic_uScriptAct_SetBool_Target_298);
 		this.Playing = this.logic_uScriptAct_SetBool_Target_298;
-		bool fact_SetTrue_310 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_298.SetTrue;
-		if (fact_SetTrue_310 == true)
+		bool test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_298.SetTrue;
+		if (test_0 == true)
 		{
 			this.Relay_In_27();
 		}
@@ -102,8 +102,8 @@ public partial class Pianist : uScriptLogic
 		this.Playing = this.logic_uScriptAct_SetBool_Target_298;
 		// False also reports through SetTrue, so turning playing off still passes on to
 		// Relay_In_27 whenever that output is set.
-		bool fact_SetTrue_310 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_298.SetTrue;
-		if (fact_SetTrue_310 == true)
+		bool test_0 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_298.SetTrue;
+		if (test_0 == true)
 		{
 			this.Relay_In_27();
 		}
@@ -118,8 +118,8 @@ public partial class Pianist : uScriptLogic
 		// This flag marks the delay as running so Relay_DrivenDelay_299 keeps polling it on later
 		// updates.
 		this.logic_uScriptAct_Delay_DrivenDelay_299 = true;
-		bool fact_AfterDelay_303 = this.logic_uScriptAct_Delay_uScriptAct_Delay_299.AfterDelay;
-		if (fact_AfterDelay_303 == true)
+		bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_299.AfterDelay;
+		if (test_0 == true)
 		{
 			this.Relay_True_298();
 		}
@@ -132,8 +132,8 @@ public partial class Pianist : uScriptLogic
 		this.logic_uScriptAct_Delay_Duration_299 = this.property_MemAttackTime_Detox_ScriptEditor_Parameter_MemAttackTime_300_Get_Refresh();
 		this.logic_uScriptAct_Delay_uScriptAct_Delay_299.Stop(this.logic_uScriptAct_Delay_Duration_299, this.logic_uScriptAct_Delay_SingleFrame_299);
 		this.logic_uScriptAct_Delay_DrivenDelay_299 = true;
-		bool fact_AfterDelay_303 = this.logic_uScriptAct_Delay_uScriptAct_Delay_299.AfterDelay;
-		if (fact_AfterDelay_303 == true)
+		bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_299.AfterDelay;
+		if (test_0 == true)
 		{
 			this.Relay_True_298();
 		}
@@ -157,8 +157,8 @@ public partial class Pianist : uScriptLogic
 		this.logic_uScriptAct_SetRandomFloat_Max_304 = this.RunComboChanceMax;
 		this.logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_304.In(this.logic_uScriptAct_SetRandomFloat_Min_304, this.logic_uScriptAct_SetRandomFloat_Max_304, out this.logic_uScriptAct_SetRandomFloat_TargetFloat_304);
 		this.RunComboChance = this.logic_uScriptAct_SetRandomFloat_TargetFloat_304;
-		bool fact_Out_315 = this.logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_304.Out;
-		if (fact_Out_315 == true)
+		bool test_0 = this.logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_304.Out;
+		if (test_0 == true)
 		{
 			// The run-combo chance is rolled before the jump chance, and each roll moves on only
 			// through its Out signal.
@@ -170,9 +170,9 @@ public partial class Pianist : uScriptLogic
 	{
 		this.logic_uScriptCon_CompareBool_Bool_305 = this.Bounce;
 		this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_305.In(this.logic_uScriptCon_CompareBool_Bool_305);
-		bool fact_False_306 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_305.False;
+		bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_305.False;
 		// Only a false Bounce goes on; a true Bounce ends this path here.
-		if (fact_False_306 == true)
+		if (test_0 == true)
 		{
 			this.Relay_True_95();
 		}
