@@ -8,18 +8,18 @@ public partial class HumanBark : uScriptLogic {
     /// is not up.
     /// </summary>
     private bool property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_114_Get_Refresh() {
-         MainMenu_Component result = null;
+         MainMenu_Component mainMenu = null;
          if (null != property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_114)
          {
              // GetComponent runs again on every refresh and nothing is cached. A component added
              // or removed at runtime shows up on the next call.
-             result = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<MainMenu_Component>();
+             mainMenu = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<MainMenu_Component>();
          }
          // GetComponent gives null when the object has no such component. Unity's overloaded
          // comparison also treats a destroyed component as null here.
-         if (null != result)
+         if (null != mainMenu)
          {
-             return result.MainMenuUp;
+             return mainMenu.MainMenuUp;
          }
         return default(bool);
     }
@@ -30,14 +30,14 @@ public partial class HumanBark : uScriptLogic {
     /// both exist.
     /// </summary>
     private void property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_114_Set_Refresh() {
-         MainMenu_Component result = null;
+         MainMenu_Component mainMenu = null;
          if (null != property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_114)
          {
-             result = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<MainMenu_Component>();
+             mainMenu = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<MainMenu_Component>();
          }
-         if (null != result)
+         if (null != mainMenu)
          {
-             result.MainMenuUp = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_114;
+             mainMenu.MainMenuUp = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_114;
          }
     }
     
@@ -46,16 +46,16 @@ public partial class HumanBark : uScriptLogic {
     /// returned clip has to cope with a null clip.
     /// </summary>
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_121_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          // This comparison has a GameObject operand, so it uses Unity's overloaded operator. A
          // Dude that has been destroyed is skipped just like one that was never assigned.
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
@@ -65,17 +65,17 @@ public partial class HumanBark : uScriptLogic {
     /// parameter 121 changes what parameter 187 returns on its next Get.
     /// </summary>
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_121_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
              // All twelve BarkClip parameters (121, 124, 134, 141, 144, 150, 156, 162, 169, 176,
              // 182, 187) write this one BarkClip field on the Dude's Barks_Component. Whichever
              // Set runs last decides the clip and overwrites what the others stored.
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_121;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_121;
          }
     }
     
@@ -84,27 +84,27 @@ public partial class HumanBark : uScriptLogic {
     /// clips, so all BarkClip getters return the same value at any moment.
     /// </summary>
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_124_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_124_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_124;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_124;
          }
     }
     
@@ -113,19 +113,19 @@ public partial class HumanBark : uScriptLogic {
     /// with equal contents.
     /// </summary>
     private AudioClip[] property_FlickerGiveUp_Detox_ScriptEditor_Parameter_FlickerGiveUp_129_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
              // The copy through a List gives the graph its own array. If FlickerGiveUp holds 3
              // clips, the result is a new 3-element array holding the same 3 clip references.
              // Replacing element 0 in it leaves the component's array unchanged, but the clips
              // themselves are shared. If FlickerGiveUp is null, the List constructor throws
              // ArgumentNullException and the empty-array fallback below is not reached.
-             return new System.Collections.Generic.List<AudioClip>(result.FlickerGiveUp).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.FlickerGiveUp).ToArray();
          }
         // A missing Dude or component gives a zero-length array rather than null, so Length checks
         // and loops in the graph need no null test. Each call allocates a new empty array.
@@ -133,43 +133,43 @@ public partial class HumanBark : uScriptLogic {
     }
     
     private void property_FlickerGiveUp_Detox_ScriptEditor_Parameter_FlickerGiveUp_129_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
              // The component gets a fresh array on the way in, too. Later edits to the graph
              // variable's elements reach the component only at the next Set. If the graph variable
              // is null, the List constructor throws here and the component keeps its previous
              // array.
-             result.FlickerGiveUp = new System.Collections.Generic.List<AudioClip>(property_FlickerGiveUp_Detox_ScriptEditor_Parameter_FlickerGiveUp_129).ToArray();
+             barks.FlickerGiveUp = new System.Collections.Generic.List<AudioClip>(property_FlickerGiveUp_Detox_ScriptEditor_Parameter_FlickerGiveUp_129).ToArray();
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_134_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_134_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_134;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_134;
          }
     }
     
@@ -178,29 +178,29 @@ public partial class HumanBark : uScriptLogic {
     /// component is missing.
     /// </summary>
     private AudioClip[] property_GhostGreeting_Detox_ScriptEditor_Parameter_GhostGreeting_135_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.GhostGreeting).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.GhostGreeting).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_GhostGreeting_Detox_ScriptEditor_Parameter_GhostGreeting_135_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
              // Replaces the whole GhostGreeting array. Clips left out of the graph variable are
              // dropped from the component; they are not merged.
-             result.GhostGreeting = new System.Collections.Generic.List<AudioClip>(property_GhostGreeting_Detox_ScriptEditor_Parameter_GhostGreeting_135).ToArray();
+             barks.GhostGreeting = new System.Collections.Generic.List<AudioClip>(property_GhostGreeting_Detox_ScriptEditor_Parameter_GhostGreeting_135).ToArray();
          }
     }
     
@@ -208,131 +208,131 @@ public partial class HumanBark : uScriptLogic {
     /// GhostReply is a separate field from GhostGreeting. Copying one never changes the other.
     /// </summary>
     private AudioClip[] property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.GhostReply).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.GhostReply).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.GhostReply = new System.Collections.Generic.List<AudioClip>(property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136).ToArray();
+             barks.GhostReply = new System.Collections.Generic.List<AudioClip>(property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136).ToArray();
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_141_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_141_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_141;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_141;
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_144_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_144_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_144;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_144;
          }
     }
     
     private AudioClip[] property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
              // With an empty Laugh array on the component, the result is also zero-length, so an
              // empty result alone does not show whether the Dude or component exists.
-             return new System.Collections.Generic.List<AudioClip>(result.Laugh).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.Laugh).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
              // A zero-length graph array clears Laugh on the component instead of leaving it as it
              // was.
-             result.Laugh = new System.Collections.Generic.List<AudioClip>(property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147).ToArray();
+             barks.Laugh = new System.Collections.Generic.List<AudioClip>(property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147).ToArray();
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_150_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_150_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_150;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_150;
          }
     }
     
@@ -341,52 +341,52 @@ public partial class HumanBark : uScriptLogic {
     /// order the graph sees.
     /// </summary>
     private AudioClip[] property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.Notice).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.Notice).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.Notice = new System.Collections.Generic.List<AudioClip>(property_Notice_Detox_ScriptEditor_Parameter_Notice_153).ToArray();
+             barks.Notice = new System.Collections.Generic.List<AudioClip>(property_Notice_Detox_ScriptEditor_Parameter_Notice_153).ToArray();
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_156_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_156_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_156;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_156;
          }
     }
     
@@ -395,52 +395,52 @@ public partial class HumanBark : uScriptLogic {
     /// without touching the component's array.
     /// </summary>
     private AudioClip[] property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.Reacquire).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.Reacquire).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.Reacquire = new System.Collections.Generic.List<AudioClip>(property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159).ToArray();
+             barks.Reacquire = new System.Collections.Generic.List<AudioClip>(property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159).ToArray();
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_162_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_162_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_162;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_162;
          }
     }
     
@@ -448,52 +448,52 @@ public partial class HumanBark : uScriptLogic {
     /// Serious follows the same copy rule. A missing Dude or component gives zero clips, not null.
     /// </summary>
     private AudioClip[] property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.Serious).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.Serious).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.Serious = new System.Collections.Generic.List<AudioClip>(property_Serious_Detox_ScriptEditor_Parameter_Serious_165).ToArray();
+             barks.Serious = new System.Collections.Generic.List<AudioClip>(property_Serious_Detox_ScriptEditor_Parameter_Serious_165).ToArray();
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_169_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_169_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_169;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_169;
          }
     }
     
@@ -502,52 +502,52 @@ public partial class HumanBark : uScriptLogic {
     /// copy.
     /// </summary>
     private AudioClip[] property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.Thinking).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.Thinking).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.Thinking = new System.Collections.Generic.List<AudioClip>(property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171).ToArray();
+             barks.Thinking = new System.Collections.Generic.List<AudioClip>(property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171).ToArray();
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_176_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_176_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_176;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_176;
          }
     }
     
@@ -556,52 +556,52 @@ public partial class HumanBark : uScriptLogic {
     /// null.
     /// </summary>
     private AudioClip[] property_Typing_Detox_ScriptEditor_Parameter_Typing_177_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.Typing).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.Typing).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_Typing_Detox_ScriptEditor_Parameter_Typing_177_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.Typing = new System.Collections.Generic.List<AudioClip>(property_Typing_Detox_ScriptEditor_Parameter_Typing_177).ToArray();
+             barks.Typing = new System.Collections.Generic.List<AudioClip>(property_Typing_Detox_ScriptEditor_Parameter_Typing_177).ToArray();
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_182_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_182_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_182;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_182;
          }
     }
     
@@ -609,52 +609,52 @@ public partial class HumanBark : uScriptLogic {
     /// Writing follows the same copy rule, returning a snapshot taken at the time of the call.
     /// </summary>
     private AudioClip[] property_Writing_Detox_ScriptEditor_Parameter_Writing_183_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.Writing).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.Writing).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_Writing_Detox_ScriptEditor_Parameter_Writing_183_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.Writing = new System.Collections.Generic.List<AudioClip>(property_Writing_Detox_ScriptEditor_Parameter_Writing_183).ToArray();
+             barks.Writing = new System.Collections.Generic.List<AudioClip>(property_Writing_Detox_ScriptEditor_Parameter_Writing_183).ToArray();
          }
     }
     
     private AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_187_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return result.BarkClip;
+             return barks.BarkClip;
          }
         return default(AudioClip);
     }
     
     private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_187_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_187;
+             barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_187;
          }
     }
     
@@ -663,27 +663,27 @@ public partial class HumanBark : uScriptLogic {
     /// reflected in the returned array.
     /// </summary>
     private AudioClip[] property_Reading_Detox_ScriptEditor_Parameter_Reading_189_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.Reading).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.Reading).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_Reading_Detox_ScriptEditor_Parameter_Reading_189_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             result.Reading = new System.Collections.Generic.List<AudioClip>(property_Reading_Detox_ScriptEditor_Parameter_Reading_189).ToArray();
+             barks.Reading = new System.Collections.Generic.List<AudioClip>(property_Reading_Detox_ScriptEditor_Parameter_Reading_189).ToArray();
          }
     }
     
@@ -692,56 +692,56 @@ public partial class HumanBark : uScriptLogic {
     /// was.
     /// </summary>
     private AudioClip[] property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.SearchGroup).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.SearchGroup).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
              // Replaces the whole SearchGroup array with a copy of the graph variable. Its length
              // after the call equals the graph array's length.
-             result.SearchGroup = new System.Collections.Generic.List<AudioClip>(property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190).ToArray();
+             barks.SearchGroup = new System.Collections.Generic.List<AudioClip>(property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190).ToArray();
          }
     }
     
     private AudioClip[] property_SearchGroupAgain_Detox_ScriptEditor_Parameter_SearchGroupAgain_191_Get_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
-             return new System.Collections.Generic.List<AudioClip>(result.SearchGroupAgain).ToArray();
+             return new System.Collections.Generic.List<AudioClip>(barks.SearchGroupAgain).ToArray();
          }
         return new AudioClip[0];
     }
     
     private void property_SearchGroupAgain_Detox_ScriptEditor_Parameter_SearchGroupAgain_191_Set_Refresh() {
-         Barks_Component result = null;
+         Barks_Component barks = null;
          if (null != local_Dude_UnityEngine_GameObject)
          {
-             result = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
+             barks = local_Dude_UnityEngine_GameObject.GetComponent<Barks_Component>();
          }
-         if (null != result)
+         if (null != barks)
          {
              // Only SearchGroupAgain is replaced here. SearchGroup keeps whatever was last written
              // to it.
-             result.SearchGroupAgain = new System.Collections.Generic.List<AudioClip>(property_SearchGroupAgain_Detox_ScriptEditor_Parameter_SearchGroupAgain_191).ToArray();
+             barks.SearchGroupAgain = new System.Collections.Generic.List<AudioClip>(property_SearchGroupAgain_Detox_ScriptEditor_Parameter_SearchGroupAgain_191).ToArray();
          }
     }
 

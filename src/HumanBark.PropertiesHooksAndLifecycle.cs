@@ -11,19 +11,19 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip[] property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
          // Copying through a List gives the graph its own array, so changes to the returned array
          // do not reach the component until the matching Set_Refresh writes it back. The List
          // constructor throws ArgumentNullException if the component's field is null, so the field
          // must hold an array, even an empty one.
-         return new List<UnityEngine.AudioClip>(temp_Get_Refresh.SearchGroupWhat).ToArray();
+         return new List<UnityEngine.AudioClip>(barks.SearchGroupWhat).ToArray();
       }
       else
       {
@@ -39,17 +39,17 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private void property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
          // The component receives a new array, so later edits to the graph-side array stay local
          // until the next Set_Refresh.
-         temp_Set_Refresh.SearchGroupWhat = new List<UnityEngine.AudioClip>(property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192).ToArray();
+         barks.SearchGroupWhat = new List<UnityEngine.AudioClip>(property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192).ToArray();
       }
    }
    
@@ -60,15 +60,15 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_194_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
-         return temp_Get_Refresh.BarkClip;
+         return barks.BarkClip;
       }
       else
       {
@@ -80,15 +80,15 @@ public partial class HumanBark : uScriptLogic
    
    private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_194_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
-         temp_Set_Refresh.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_194;
+         barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_194;
       }
    }
    
@@ -98,15 +98,15 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip[] property_Painting_Detox_ScriptEditor_Parameter_Painting_198_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
-         return new List<UnityEngine.AudioClip>(temp_Get_Refresh.Painting).ToArray();
+         return new List<UnityEngine.AudioClip>(barks.Painting).ToArray();
       }
       else
       {
@@ -116,16 +116,16 @@ public partial class HumanBark : uScriptLogic
    
    private void property_Painting_Detox_ScriptEditor_Parameter_Painting_198_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
          // Writes a copy, so the component and the graph never share one Painting array.
-         temp_Set_Refresh.Painting = new List<UnityEngine.AudioClip>(property_Painting_Detox_ScriptEditor_Parameter_Painting_198).ToArray();
+         barks.Painting = new List<UnityEngine.AudioClip>(property_Painting_Detox_ScriptEditor_Parameter_Painting_198).ToArray();
       }
    }
    
@@ -135,15 +135,15 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_200_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
-         return temp_Get_Refresh.BarkClip;
+         return barks.BarkClip;
       }
       else
       {
@@ -153,29 +153,29 @@ public partial class HumanBark : uScriptLogic
    
    private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_200_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
-         temp_Set_Refresh.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_200;
+         barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_200;
       }
    }
    
    private UnityEngine.AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_207_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
-         return temp_Get_Refresh.BarkClip;
+         return barks.BarkClip;
       }
       else
       {
@@ -185,15 +185,15 @@ public partial class HumanBark : uScriptLogic
    
    private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_207_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
-         temp_Set_Refresh.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_207;
+         barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_207;
       }
    }
    
@@ -203,15 +203,15 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip[] property_SpottedAgain_Detox_ScriptEditor_Parameter_SpottedAgain_209_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
-         return new List<UnityEngine.AudioClip>(temp_Get_Refresh.SpottedAgain).ToArray();
+         return new List<UnityEngine.AudioClip>(barks.SpottedAgain).ToArray();
       }
       else
       {
@@ -221,29 +221,29 @@ public partial class HumanBark : uScriptLogic
    
    private void property_SpottedAgain_Detox_ScriptEditor_Parameter_SpottedAgain_209_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
-         temp_Set_Refresh.SpottedAgain = new List<UnityEngine.AudioClip>(property_SpottedAgain_Detox_ScriptEditor_Parameter_SpottedAgain_209).ToArray();
+         barks.SpottedAgain = new List<UnityEngine.AudioClip>(property_SpottedAgain_Detox_ScriptEditor_Parameter_SpottedAgain_209).ToArray();
       }
    }
    
    private UnityEngine.AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_212_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
-         return temp_Get_Refresh.BarkClip;
+         return barks.BarkClip;
       }
       else
       {
@@ -253,15 +253,15 @@ public partial class HumanBark : uScriptLogic
    
    private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_212_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
-         temp_Set_Refresh.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_212;
+         barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_212;
       }
    }
    
@@ -271,15 +271,15 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip[] property_Cars_Detox_ScriptEditor_Parameter_Cars_215_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
-         return new List<UnityEngine.AudioClip>(temp_Get_Refresh.Cars).ToArray();
+         return new List<UnityEngine.AudioClip>(barks.Cars).ToArray();
       }
       else
       {
@@ -289,29 +289,29 @@ public partial class HumanBark : uScriptLogic
    
    private void property_Cars_Detox_ScriptEditor_Parameter_Cars_215_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
-         temp_Set_Refresh.Cars = new List<UnityEngine.AudioClip>(property_Cars_Detox_ScriptEditor_Parameter_Cars_215).ToArray();
+         barks.Cars = new List<UnityEngine.AudioClip>(property_Cars_Detox_ScriptEditor_Parameter_Cars_215).ToArray();
       }
    }
    
    private UnityEngine.AudioClip property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_218_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
-         return temp_Get_Refresh.BarkClip;
+         return barks.BarkClip;
       }
       else
       {
@@ -321,15 +321,15 @@ public partial class HumanBark : uScriptLogic
    
    private void property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_218_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
-         temp_Set_Refresh.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_218;
+         barks.BarkClip = property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_218;
       }
    }
    
@@ -338,15 +338,15 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip[] property_Rocket_Detox_ScriptEditor_Parameter_Rocket_221_Get_Refresh()
    {
-      Barks_Component temp_Get_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != barks)
       {
-         return new List<UnityEngine.AudioClip>(temp_Get_Refresh.Rocket).ToArray();
+         return new List<UnityEngine.AudioClip>(barks.Rocket).ToArray();
       }
       else
       {
@@ -356,15 +356,15 @@ public partial class HumanBark : uScriptLogic
    
    private void property_Rocket_Detox_ScriptEditor_Parameter_Rocket_221_Set_Refresh()
    {
-      Barks_Component temp_Set_Refresh = null;
+      Barks_Component barks = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
+         barks = (Barks_Component)local_Dude_UnityEngine_GameObject.GetComponent(typeof(Barks_Component));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != barks)
       {
-         temp_Set_Refresh.Rocket = new List<UnityEngine.AudioClip>(property_Rocket_Detox_ScriptEditor_Parameter_Rocket_221).ToArray();
+         barks.Rocket = new List<UnityEngine.AudioClip>(property_Rocket_Detox_ScriptEditor_Parameter_Rocket_221).ToArray();
       }
    }
    
@@ -374,15 +374,15 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private UnityEngine.AudioClip property_clip_Detox_ScriptEditor_Parameter_clip_223_Get_Refresh()
    {
-      UnityEngine.AudioSource temp_Get_Refresh = null;
+      UnityEngine.AudioSource audioSource = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Get_Refresh = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
+         audioSource = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
       }
       
-      if (null != temp_Get_Refresh)
+      if (null != audioSource)
       {
-         return temp_Get_Refresh.clip;
+         return audioSource.clip;
       }
       else
       {
@@ -398,33 +398,32 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private void property_clip_Detox_ScriptEditor_Parameter_clip_223_Set_Refresh()
    {
-      UnityEngine.AudioSource temp_Set_Refresh = null;
+      UnityEngine.AudioSource audioSource = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
+         audioSource = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != audioSource)
       {
-         temp_Set_Refresh.clip = property_clip_Detox_ScriptEditor_Parameter_clip_223;
+         audioSource.clip = property_clip_Detox_ScriptEditor_Parameter_clip_223;
       }
    }
    
    /// <summary>
-   /// The local is named temp_Set_Refresh even though this is a getter. It only holds the
-   /// AudioSource being read.
+   /// The local audioSource only holds the AudioSource being read.
    /// </summary>
    private System.Boolean property_isPlaying_Detox_ScriptEditor_Parameter_isPlaying_225_Get_Refresh()
    {
-      UnityEngine.AudioSource temp_Set_Refresh = null;
+      UnityEngine.AudioSource audioSource = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
+         audioSource = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != audioSource)
       {
-         return temp_Set_Refresh.isPlaying;
+         return audioSource.isPlaying;
       }
       else
       {
@@ -440,15 +439,15 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private System.Int32 property_timeSamples_Detox_ScriptEditor_Parameter_timeSamples_232_Get_Refresh()
    {
-      UnityEngine.AudioSource temp_Set_Refresh = null;
+      UnityEngine.AudioSource audioSource = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
+         audioSource = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != audioSource)
       {
-         return temp_Set_Refresh.timeSamples;
+         return audioSource.timeSamples;
       }
       else
       {
@@ -463,15 +462,15 @@ public partial class HumanBark : uScriptLogic
    /// </summary>
    private void property_timeSamples_Detox_ScriptEditor_Parameter_timeSamples_232_Set_Refresh()
    {
-      UnityEngine.AudioSource temp_Set_Refresh = null;
+      UnityEngine.AudioSource audioSource = null;
       if (( null != local_Dude_UnityEngine_GameObject ))
       {
-         temp_Set_Refresh = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
+         audioSource = (UnityEngine.AudioSource)local_Dude_UnityEngine_GameObject.GetComponent(typeof(UnityEngine.AudioSource));
       }
       
-      if (null != temp_Set_Refresh)
+      if (null != audioSource)
       {
-         temp_Set_Refresh.timeSamples = property_timeSamples_Detox_ScriptEditor_Parameter_timeSamples_232;
+         audioSource.timeSamples = property_timeSamples_Detox_ScriptEditor_Parameter_timeSamples_232;
       }
    }
 

@@ -13,25 +13,25 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_140()
     {
         {
-            System.Array fromInstance141;
+            System.Array source;
             // The offset starts at 0, so the list mirrors the source one to one instead of
             // appending to what it held before.
-            int startIndex141 = 0;
+            int index = 0;
             // The set is read on every call rather than once, so each pick starts from the
             // property's current contents.
-            fromInstance141 = property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136_Get_Refresh();
+            source = property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136_Get_Refresh();
             // The list keeps its array when the length already matches and is resized only when it
             // differs, so it always ends with the source's length. For example, a source of 3
             // clips and a list of 5 leaves a list of 3.
-            if (logic_uScriptAct_AccessListAudioClip_List_140.Length != startIndex141 + fromInstance141.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_140.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_140, startIndex141 + fromInstance141.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_140, index + source.Length);
             }
             // The whole source is copied over the list from index 0. After the resize this leaves
             // no clip from an earlier, longer set, and a source with zero clips leaves an empty
             // list.
-            Array.Copy(fromInstance141, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_140, startIndex141, fromInstance141.Length);
-            startIndex141 += fromInstance141.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_140, index, source.Length);
+            index += source.Length;
         }
         // The index field is passed to every accessor, this Last pick included. The picked clip
         // comes back through the out value before Out is tested.
@@ -55,15 +55,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_140()
     {
         {
-            System.Array fromInstance155;
-            int startIndex155 = 0;
-            fromInstance155 = property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_140.Length != startIndex155 + fromInstance155.Length)
+            System.Array source;
+            int index = 0;
+            source = property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_140.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_140, startIndex155 + fromInstance155.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_140, index + source.Length);
             }
-            Array.Copy(fromInstance155, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_140, startIndex155, fromInstance155.Length);
-            startIndex155 += fromInstance155.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_140, index, source.Length);
+            index += source.Length;
         }
         // The Index_140 field is passed here as well. The random choice itself is made by the
         // accessor.
@@ -83,15 +83,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_140()
     {
         {
-            System.Array fromInstance157;
-            int startIndex157 = 0;
-            fromInstance157 = property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_140.Length != startIndex157 + fromInstance157.Length)
+            System.Array source;
+            int index = 0;
+            source = property_GhostReply_Detox_ScriptEditor_Parameter_GhostReply_136_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_140.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_140, startIndex157 + fromInstance157.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_140, index + source.Length);
             }
-            Array.Copy(fromInstance157, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_140, startIndex157, fromInstance157.Length);
-            startIndex157 += fromInstance157.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_140, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_140.AtIndex(logic_uScriptAct_AccessListAudioClip_List_140, logic_uScriptAct_AccessListAudioClip_Index_140, out logic_uScriptAct_AccessListAudioClip_Value_140);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_141 = logic_uScriptAct_AccessListAudioClip_Value_140;
@@ -134,17 +134,17 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_146()
     {
         {
-            System.Array fromInstance148;
-            int startIndex148 = 0;
+            System.Array source;
+            int index = 0;
             // The laugh set is copied into List_146, which the four laugh entry points share, so
             // every laugh pick sees the same rebuilt list.
-            fromInstance148 = property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_146.Length != startIndex148 + fromInstance148.Length)
+            source = property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_146.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_146, startIndex148 + fromInstance148.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_146, index + source.Length);
             }
-            Array.Copy(fromInstance148, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_146, startIndex148, fromInstance148.Length);
-            startIndex148 += fromInstance148.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_146, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_146.First(logic_uScriptAct_AccessListAudioClip_List_146, logic_uScriptAct_AccessListAudioClip_Index_146, out logic_uScriptAct_AccessListAudioClip_Value_146);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_144 = logic_uScriptAct_AccessListAudioClip_Value_146;
@@ -161,15 +161,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_146()
     {
         {
-            System.Array fromInstance148;
-            int startIndex148 = 0;
-            fromInstance148 = property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_146.Length != startIndex148 + fromInstance148.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_146.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_146, startIndex148 + fromInstance148.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_146, index + source.Length);
             }
-            Array.Copy(fromInstance148, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_146, startIndex148, fromInstance148.Length);
-            startIndex148 += fromInstance148.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_146, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_146.Last(logic_uScriptAct_AccessListAudioClip_List_146, logic_uScriptAct_AccessListAudioClip_Index_146, out logic_uScriptAct_AccessListAudioClip_Value_146);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_144 = logic_uScriptAct_AccessListAudioClip_Value_146;
@@ -186,15 +186,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_146()
     {
         {
-            System.Array fromInstance162;
-            int startIndex162 = 0;
-            fromInstance162 = property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_146.Length != startIndex162 + fromInstance162.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_146.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_146, startIndex162 + fromInstance162.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_146, index + source.Length);
             }
-            Array.Copy(fromInstance162, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_146, startIndex162, fromInstance162.Length);
-            startIndex162 += fromInstance162.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_146, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_146.Random(logic_uScriptAct_AccessListAudioClip_List_146, logic_uScriptAct_AccessListAudioClip_Index_146, out logic_uScriptAct_AccessListAudioClip_Value_146);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_144 = logic_uScriptAct_AccessListAudioClip_Value_146;
@@ -211,15 +211,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_146()
     {
         {
-            System.Array fromInstance164;
-            int startIndex164 = 0;
-            fromInstance164 = property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_146.Length != startIndex164 + fromInstance164.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Laugh_Detox_ScriptEditor_Parameter_Laugh_147_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_146.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_146, startIndex164 + fromInstance164.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_146, index + source.Length);
             }
-            Array.Copy(fromInstance164, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_146, startIndex164, fromInstance164.Length);
-            startIndex164 += fromInstance164.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_146, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_146.AtIndex(logic_uScriptAct_AccessListAudioClip_List_146, logic_uScriptAct_AccessListAudioClip_Index_146, out logic_uScriptAct_AccessListAudioClip_Value_146);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_144 = logic_uScriptAct_AccessListAudioClip_Value_146;
@@ -261,17 +261,17 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_152()
     {
         {
-            System.Array fromInstance154;
-            int startIndex154 = 0;
+            System.Array source;
+            int index = 0;
             // The notice set is the only source of List_152, so an empty notice set leaves the
             // accessor an empty list.
-            fromInstance154 = property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_152.Length != startIndex154 + fromInstance154.Length)
+            source = property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_152.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_152, startIndex154 + fromInstance154.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_152, index + source.Length);
             }
-            Array.Copy(fromInstance154, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_152, startIndex154, fromInstance154.Length);
-            startIndex154 += fromInstance154.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_152, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_152.First(logic_uScriptAct_AccessListAudioClip_List_152, logic_uScriptAct_AccessListAudioClip_Index_152, out logic_uScriptAct_AccessListAudioClip_Value_152);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_150 = logic_uScriptAct_AccessListAudioClip_Value_152;
@@ -288,15 +288,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_152()
     {
         {
-            System.Array fromInstance154;
-            int startIndex154 = 0;
-            fromInstance154 = property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_152.Length != startIndex154 + fromInstance154.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_152.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_152, startIndex154 + fromInstance154.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_152, index + source.Length);
             }
-            Array.Copy(fromInstance154, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_152, startIndex154, fromInstance154.Length);
-            startIndex154 += fromInstance154.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_152, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_152.Last(logic_uScriptAct_AccessListAudioClip_List_152, logic_uScriptAct_AccessListAudioClip_Index_152, out logic_uScriptAct_AccessListAudioClip_Value_152);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_150 = logic_uScriptAct_AccessListAudioClip_Value_152;
@@ -313,15 +313,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_152()
     {
         {
-            System.Array fromInstance162;
-            int startIndex162 = 0;
-            fromInstance162 = property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_152.Length != startIndex162 + fromInstance162.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_152.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_152, startIndex162 + fromInstance162.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_152, index + source.Length);
             }
-            Array.Copy(fromInstance162, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_152, startIndex162, fromInstance162.Length);
-            startIndex162 += fromInstance162.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_152, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_152.Random(logic_uScriptAct_AccessListAudioClip_List_152, logic_uScriptAct_AccessListAudioClip_Index_152, out logic_uScriptAct_AccessListAudioClip_Value_152);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_150 = logic_uScriptAct_AccessListAudioClip_Value_152;
@@ -338,15 +338,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_152()
     {
         {
-            System.Array fromInstance170;
-            int startIndex170 = 0;
-            fromInstance170 = property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_152.Length != startIndex170 + fromInstance170.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Notice_Detox_ScriptEditor_Parameter_Notice_153_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_152.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_152, startIndex170 + fromInstance170.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_152, index + source.Length);
             }
-            Array.Copy(fromInstance170, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_152, startIndex170, fromInstance170.Length);
-            startIndex170 += fromInstance170.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_152, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_152.AtIndex(logic_uScriptAct_AccessListAudioClip_List_152, logic_uScriptAct_AccessListAudioClip_Index_152, out logic_uScriptAct_AccessListAudioClip_Value_152);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_150 = logic_uScriptAct_AccessListAudioClip_Value_152;
@@ -386,17 +386,17 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_158()
     {
         {
-            System.Array fromInstance160;
-            int startIndex160 = 0;
+            System.Array source;
+            int index = 0;
             // The reacquire set is copied into List_158, which First, Last, Random and AtIndex of
             // node 158 share.
-            fromInstance160 = property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_158.Length != startIndex160 + fromInstance160.Length)
+            source = property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_158.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_158, startIndex160 + fromInstance160.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_158, index + source.Length);
             }
-            Array.Copy(fromInstance160, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_158, startIndex160, fromInstance160.Length);
-            startIndex160 += fromInstance160.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_158, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_158.First(logic_uScriptAct_AccessListAudioClip_List_158, logic_uScriptAct_AccessListAudioClip_Index_158, out logic_uScriptAct_AccessListAudioClip_Value_158);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_156 = logic_uScriptAct_AccessListAudioClip_Value_158;
@@ -415,15 +415,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_158()
     {
         {
-            System.Array fromInstance160;
-            int startIndex160 = 0;
-            fromInstance160 = property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_158.Length != startIndex160 + fromInstance160.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_158.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_158, startIndex160 + fromInstance160.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_158, index + source.Length);
             }
-            Array.Copy(fromInstance160, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_158, startIndex160, fromInstance160.Length);
-            startIndex160 += fromInstance160.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_158, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_158.Last(logic_uScriptAct_AccessListAudioClip_List_158, logic_uScriptAct_AccessListAudioClip_Index_158, out logic_uScriptAct_AccessListAudioClip_Value_158);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_156 = logic_uScriptAct_AccessListAudioClip_Value_158;
@@ -440,15 +440,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_158()
     {
         {
-            System.Array fromInstance162;
-            int startIndex162 = 0;
-            fromInstance162 = property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_158.Length != startIndex162 + fromInstance162.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_158.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_158, startIndex162 + fromInstance162.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_158, index + source.Length);
             }
-            Array.Copy(fromInstance162, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_158, startIndex162, fromInstance162.Length);
-            startIndex162 += fromInstance162.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_158, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_158.Random(logic_uScriptAct_AccessListAudioClip_List_158, logic_uScriptAct_AccessListAudioClip_Index_158, out logic_uScriptAct_AccessListAudioClip_Value_158);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_156 = logic_uScriptAct_AccessListAudioClip_Value_158;
@@ -465,15 +465,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_158()
     {
         {
-            System.Array fromInstance166;
-            int startIndex166 = 0;
-            fromInstance166 = property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_158.Length != startIndex166 + fromInstance166.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Reacquire_Detox_ScriptEditor_Parameter_Reacquire_159_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_158.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_158, startIndex166 + fromInstance166.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_158, index + source.Length);
             }
-            Array.Copy(fromInstance166, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_158, startIndex166, fromInstance166.Length);
-            startIndex166 += fromInstance166.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_158, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_158.AtIndex(logic_uScriptAct_AccessListAudioClip_List_158, logic_uScriptAct_AccessListAudioClip_Index_158, out logic_uScriptAct_AccessListAudioClip_Value_158);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_156 = logic_uScriptAct_AccessListAudioClip_Value_158;
@@ -515,17 +515,17 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_161()
     {
         {
-            System.Array fromInstance163;
-            int startIndex163 = 0;
+            System.Array source;
+            int index = 0;
             // The serious set comes from the Serious_165 property, while the clip goes to
             // BarkClip_162 and the list is List_161.
-            fromInstance163 = property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_161.Length != startIndex163 + fromInstance163.Length)
+            source = property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_161.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_161, startIndex163 + fromInstance163.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_161, index + source.Length);
             }
-            Array.Copy(fromInstance163, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_161, startIndex163, fromInstance163.Length);
-            startIndex163 += fromInstance163.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_161, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_161.First(logic_uScriptAct_AccessListAudioClip_List_161, logic_uScriptAct_AccessListAudioClip_Index_161, out logic_uScriptAct_AccessListAudioClip_Value_161);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_162 = logic_uScriptAct_AccessListAudioClip_Value_161;
@@ -544,15 +544,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_161()
     {
         {
-            System.Array fromInstance163;
-            int startIndex163 = 0;
-            fromInstance163 = property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_161.Length != startIndex163 + fromInstance163.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_161.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_161, startIndex163 + fromInstance163.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_161, index + source.Length);
             }
-            Array.Copy(fromInstance163, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_161, startIndex163, fromInstance163.Length);
-            startIndex163 += fromInstance163.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_161, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_161.Last(logic_uScriptAct_AccessListAudioClip_List_161, logic_uScriptAct_AccessListAudioClip_Index_161, out logic_uScriptAct_AccessListAudioClip_Value_161);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_162 = logic_uScriptAct_AccessListAudioClip_Value_161;
@@ -569,15 +569,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_161()
     {
         {
-            System.Array fromInstance163;
-            int startIndex163 = 0;
-            fromInstance163 = property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_161.Length != startIndex163 + fromInstance163.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_161.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_161, startIndex163 + fromInstance163.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_161, index + source.Length);
             }
-            Array.Copy(fromInstance163, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_161, startIndex163, fromInstance163.Length);
-            startIndex163 += fromInstance163.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_161, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_161.Random(logic_uScriptAct_AccessListAudioClip_List_161, logic_uScriptAct_AccessListAudioClip_Index_161, out logic_uScriptAct_AccessListAudioClip_Value_161);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_162 = logic_uScriptAct_AccessListAudioClip_Value_161;
@@ -594,15 +594,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_161()
     {
         {
-            System.Array fromInstance163;
-            int startIndex163 = 0;
-            fromInstance163 = property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_161.Length != startIndex163 + fromInstance163.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Serious_Detox_ScriptEditor_Parameter_Serious_165_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_161.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_161, startIndex163 + fromInstance163.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_161, index + source.Length);
             }
-            Array.Copy(fromInstance163, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_161, startIndex163, fromInstance163.Length);
-            startIndex163 += fromInstance163.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_161, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_161.AtIndex(logic_uScriptAct_AccessListAudioClip_List_161, logic_uScriptAct_AccessListAudioClip_Index_161, out logic_uScriptAct_AccessListAudioClip_Value_161);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_162 = logic_uScriptAct_AccessListAudioClip_Value_161;
@@ -620,17 +620,17 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_168()
     {
         {
-            System.Array fromInstance172;
-            int startIndex172 = 0;
+            System.Array source;
+            int index = 0;
             // The thinking set comes from Thinking_171 and is copied into List_168, which the four
             // thinking entry points share.
-            fromInstance172 = property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_168.Length != startIndex172 + fromInstance172.Length)
+            source = property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_168.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_168, startIndex172 + fromInstance172.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_168, index + source.Length);
             }
-            Array.Copy(fromInstance172, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_168, startIndex172, fromInstance172.Length);
-            startIndex172 += fromInstance172.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_168, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_168.First(logic_uScriptAct_AccessListAudioClip_List_168, logic_uScriptAct_AccessListAudioClip_Index_168, out logic_uScriptAct_AccessListAudioClip_Value_168);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_169 = logic_uScriptAct_AccessListAudioClip_Value_168;
@@ -648,15 +648,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_168()
     {
         {
-            System.Array fromInstance172;
-            int startIndex172 = 0;
-            fromInstance172 = property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_168.Length != startIndex172 + fromInstance172.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_168.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_168, startIndex172 + fromInstance172.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_168, index + source.Length);
             }
-            Array.Copy(fromInstance172, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_168, startIndex172, fromInstance172.Length);
-            startIndex172 += fromInstance172.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_168, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_168.Last(logic_uScriptAct_AccessListAudioClip_List_168, logic_uScriptAct_AccessListAudioClip_Index_168, out logic_uScriptAct_AccessListAudioClip_Value_168);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_169 = logic_uScriptAct_AccessListAudioClip_Value_168;
@@ -673,15 +673,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_168()
     {
         {
-            System.Array fromInstance172;
-            int startIndex172 = 0;
-            fromInstance172 = property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_168.Length != startIndex172 + fromInstance172.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_168.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_168, startIndex172 + fromInstance172.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_168, index + source.Length);
             }
-            Array.Copy(fromInstance172, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_168, startIndex172, fromInstance172.Length);
-            startIndex172 += fromInstance172.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_168, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_168.Random(logic_uScriptAct_AccessListAudioClip_List_168, logic_uScriptAct_AccessListAudioClip_Index_168, out logic_uScriptAct_AccessListAudioClip_Value_168);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_169 = logic_uScriptAct_AccessListAudioClip_Value_168;
@@ -699,15 +699,15 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_168()
     {
         {
-            System.Array fromInstance172;
-            int startIndex172 = 0;
-            fromInstance172 = property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Get_Refresh();
-            if (logic_uScriptAct_AccessListAudioClip_List_168.Length != startIndex172 + fromInstance172.Length)
+            System.Array source;
+            int index = 0;
+            source = property_Thinking_Detox_ScriptEditor_Parameter_Thinking_171_Get_Refresh();
+            if (logic_uScriptAct_AccessListAudioClip_List_168.Length != index + source.Length)
             {
-                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_168, startIndex172 + fromInstance172.Length);
+                Array.Resize(ref logic_uScriptAct_AccessListAudioClip_List_168, index + source.Length);
             }
-            Array.Copy(fromInstance172, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_168, startIndex172, fromInstance172.Length);
-            startIndex172 += fromInstance172.Length;
+            Array.Copy(source, 0, (System.Array)logic_uScriptAct_AccessListAudioClip_List_168, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_168.AtIndex(logic_uScriptAct_AccessListAudioClip_List_168, logic_uScriptAct_AccessListAudioClip_Index_168, out logic_uScriptAct_AccessListAudioClip_Value_168);
         property_BarkClip_Detox_ScriptEditor_Parameter_BarkClip_169 = logic_uScriptAct_AccessListAudioClip_Value_168;

@@ -16,28 +16,28 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_64 ()
     {
         { 
-            System.Array _LostLoS_65temp_0;
-            int _LostLoS_65tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The getter is read fresh on each call rather than cached. A null result throws on
             // the Length read below, before any copy happens, so the property must hold an array,
             // even an empty one.
-            _LostLoS_65temp_0 = property_LostLoS_Detox_ScriptEditor_Parameter_LostLoS_65_Get_Refresh();
+            source = property_LostLoS_Detox_ScriptEditor_Parameter_LostLoS_65_Get_Refresh();
             // The node list is made to match the source length exactly, with the write offset
             // starting at zero. For example, a source of 3 clips and a list of 5 gives a list of
             // 3, and a source of 5 with a list of 5 skips the resize and reuses the existing
             // array.
-            if (logic_uScriptAct_AccessListAudioClip_List_64.Length != _LostLoS_65tempIndex_0 + _LostLoS_65temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_64.Length != index + source.Length)
             {
                 // Resizing keeps the leading elements and truncates or pads with null. The Copy
                 // below then overwrites every slot, so no stale clip from an earlier, longer list
                 // survives.
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_64, _LostLoS_65tempIndex_0 + _LostLoS_65temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_64, index + source.Length);
             }
             // The source is an untyped System.Array. Every element must be assignable to
             // AudioClip, or Array.Copy throws instead of filling the list. An empty source copies
             // nothing and leaves a zero-length list.
-            System.Array.Copy(_LostLoS_65temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_64, _LostLoS_65tempIndex_0, _LostLoS_65temp_0.Length);
-            _LostLoS_65tempIndex_0 += _LostLoS_65temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_64, index, source.Length);
+            index += source.Length;
         }
         // The Index field is passed even in First mode. The selected clip comes back through the
         // Value field, which is read on the next line.
@@ -64,19 +64,19 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_64 ()
     {
         { 
-            System.Array _LostLoS_65temp_0;
-            int _LostLoS_65tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _LostLoS_65temp_0 = property_LostLoS_Detox_ScriptEditor_Parameter_LostLoS_65_Get_Refresh();
+            source = property_LostLoS_Detox_ScriptEditor_Parameter_LostLoS_65_Get_Refresh();
             // The list length is matched to the source. For example, 2 source clips shrink a
             // 4-slot list to 2 before copying.
-            if (logic_uScriptAct_AccessListAudioClip_List_64.Length != _LostLoS_65tempIndex_0 + _LostLoS_65temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_64.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_64, _LostLoS_65tempIndex_0 + _LostLoS_65temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_64, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_LostLoS_65temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_64, _LostLoS_65tempIndex_0, _LostLoS_65temp_0.Length);
-            _LostLoS_65tempIndex_0 += _LostLoS_65temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_64, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_64.Last(logic_uScriptAct_AccessListAudioClip_List_64, logic_uScriptAct_AccessListAudioClip_Index_64, out logic_uScriptAct_AccessListAudioClip_Value_64);
         // Set the value of the variable.
@@ -99,19 +99,19 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_64 ()
     {
         { 
-            System.Array _LostLoS_65temp_0;
-            int _LostLoS_65tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _LostLoS_65temp_0 = property_LostLoS_Detox_ScriptEditor_Parameter_LostLoS_65_Get_Refresh();
+            source = property_LostLoS_Detox_ScriptEditor_Parameter_LostLoS_65_Get_Refresh();
             // The length is synced to the source, and the resize is skipped when the sizes already
             // match.
-            if (logic_uScriptAct_AccessListAudioClip_List_64.Length != _LostLoS_65tempIndex_0 + _LostLoS_65temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_64.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_64, _LostLoS_65tempIndex_0 + _LostLoS_65temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_64, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_LostLoS_65temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_64, _LostLoS_65tempIndex_0, _LostLoS_65temp_0.Length);
-            _LostLoS_65tempIndex_0 += _LostLoS_65temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_64, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_64.Random(logic_uScriptAct_AccessListAudioClip_List_64, logic_uScriptAct_AccessListAudioClip_Index_64, out logic_uScriptAct_AccessListAudioClip_Value_64);
         // Set the value of the variable.
@@ -134,19 +134,19 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_64 ()
     {
         { 
-            System.Array _LostLoS_65temp_0;
-            int _LostLoS_65tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _LostLoS_65temp_0 = property_LostLoS_Detox_ScriptEditor_Parameter_LostLoS_65_Get_Refresh();
+            source = property_LostLoS_Detox_ScriptEditor_Parameter_LostLoS_65_Get_Refresh();
             // The list is synced to the source length. For example, if a source of 3 replaces one
             // of 6, an index of 4 now lies past the end of the list.
-            if (logic_uScriptAct_AccessListAudioClip_List_64.Length != _LostLoS_65tempIndex_0 + _LostLoS_65temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_64.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_64, _LostLoS_65tempIndex_0 + _LostLoS_65temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_64, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_LostLoS_65temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_64, _LostLoS_65tempIndex_0, _LostLoS_65temp_0.Length);
-            _LostLoS_65tempIndex_0 += _LostLoS_65temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_64, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_64.AtIndex(logic_uScriptAct_AccessListAudioClip_List_64, logic_uScriptAct_AccessListAudioClip_Index_64, out logic_uScriptAct_AccessListAudioClip_Value_64);
         // Set the value of the variable.
@@ -169,21 +169,21 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_66 ()
     {
         { 
-            System.Array _SearchGroup_190temp_0;
-            int _SearchGroup_190tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The SearchGroup property is re-read every call, and a null array throws on the
             // Length check.
-            _SearchGroup_190temp_0 = property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Get_Refresh();
+            source = property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Get_Refresh();
             // The list is resized only when the lengths differ, so it always ends up the same
             // length as the source.
-            if (logic_uScriptAct_AccessListAudioClip_List_66.Length != _SearchGroup_190tempIndex_0 + _SearchGroup_190temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_66.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_66, _SearchGroup_190tempIndex_0 + _SearchGroup_190temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_66, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws. An empty source
             // leaves an empty list.
-            System.Array.Copy(_SearchGroup_190temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_66, _SearchGroup_190tempIndex_0, _SearchGroup_190temp_0.Length);
-            _SearchGroup_190tempIndex_0 += _SearchGroup_190temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_66, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_66.First(logic_uScriptAct_AccessListAudioClip_List_66, logic_uScriptAct_AccessListAudioClip_Index_66, out logic_uScriptAct_AccessListAudioClip_Value_66);
         // Set the value of the variable.
@@ -206,18 +206,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_66 ()
     {
         { 
-            System.Array _SearchGroup_190temp_0;
-            int _SearchGroup_190tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchGroup_190temp_0 = property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Get_Refresh();
+            source = property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_66.Length != _SearchGroup_190tempIndex_0 + _SearchGroup_190temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_66.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_66, _SearchGroup_190tempIndex_0 + _SearchGroup_190temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_66, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchGroup_190temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_66, _SearchGroup_190tempIndex_0, _SearchGroup_190temp_0.Length);
-            _SearchGroup_190tempIndex_0 += _SearchGroup_190temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_66, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_66.Last(logic_uScriptAct_AccessListAudioClip_List_66, logic_uScriptAct_AccessListAudioClip_Index_66, out logic_uScriptAct_AccessListAudioClip_Value_66);
         // Set the value of the variable.
@@ -239,18 +239,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_66 ()
     {
         { 
-            System.Array _SearchGroup_190temp_0;
-            int _SearchGroup_190tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchGroup_190temp_0 = property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Get_Refresh();
+            source = property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_66.Length != _SearchGroup_190tempIndex_0 + _SearchGroup_190temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_66.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_66, _SearchGroup_190tempIndex_0 + _SearchGroup_190temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_66, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchGroup_190temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_66, _SearchGroup_190tempIndex_0, _SearchGroup_190temp_0.Length);
-            _SearchGroup_190tempIndex_0 += _SearchGroup_190temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_66, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_66.Random(logic_uScriptAct_AccessListAudioClip_List_66, logic_uScriptAct_AccessListAudioClip_Index_66, out logic_uScriptAct_AccessListAudioClip_Value_66);
         // Set the value of the variable.
@@ -272,18 +272,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_66 ()
     {
         { 
-            System.Array _SearchGroup_190temp_0;
-            int _SearchGroup_190tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchGroup_190temp_0 = property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Get_Refresh();
+            source = property_SearchGroup_Detox_ScriptEditor_Parameter_SearchGroup_190_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_66.Length != _SearchGroup_190tempIndex_0 + _SearchGroup_190temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_66.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_66, _SearchGroup_190tempIndex_0 + _SearchGroup_190temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_66, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchGroup_190temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_66, _SearchGroup_190tempIndex_0, _SearchGroup_190temp_0.Length);
-            _SearchGroup_190tempIndex_0 += _SearchGroup_190temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_66, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_66.AtIndex(logic_uScriptAct_AccessListAudioClip_List_66, logic_uScriptAct_AccessListAudioClip_Index_66, out logic_uScriptAct_AccessListAudioClip_Value_66);
         // Set the value of the variable.
@@ -305,18 +305,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_67 ()
     {
         { 
-            System.Array _SearchGroupWhat_192temp_0;
-            int _SearchGroupWhat_192tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchGroupWhat_192temp_0 = property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Get_Refresh();
+            source = property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_67.Length != _SearchGroupWhat_192tempIndex_0 + _SearchGroupWhat_192temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_67.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_67, _SearchGroupWhat_192tempIndex_0 + _SearchGroupWhat_192temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_67, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchGroupWhat_192temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_67, _SearchGroupWhat_192tempIndex_0, _SearchGroupWhat_192temp_0.Length);
-            _SearchGroupWhat_192tempIndex_0 += _SearchGroupWhat_192temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_67, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_67.First(logic_uScriptAct_AccessListAudioClip_List_67, logic_uScriptAct_AccessListAudioClip_Index_67, out logic_uScriptAct_AccessListAudioClip_Value_67);
         // Set the value of the variable.
@@ -338,18 +338,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_67 ()
     {
         { 
-            System.Array _SearchGroupWhat_192temp_0;
-            int _SearchGroupWhat_192tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchGroupWhat_192temp_0 = property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Get_Refresh();
+            source = property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_67.Length != _SearchGroupWhat_192tempIndex_0 + _SearchGroupWhat_192temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_67.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_67, _SearchGroupWhat_192tempIndex_0 + _SearchGroupWhat_192temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_67, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchGroupWhat_192temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_67, _SearchGroupWhat_192tempIndex_0, _SearchGroupWhat_192temp_0.Length);
-            _SearchGroupWhat_192tempIndex_0 += _SearchGroupWhat_192temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_67, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_67.Last(logic_uScriptAct_AccessListAudioClip_List_67, logic_uScriptAct_AccessListAudioClip_Index_67, out logic_uScriptAct_AccessListAudioClip_Value_67);
         // Set the value of the variable.
@@ -371,18 +371,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_67 ()
     {
         { 
-            System.Array _SearchGroupWhat_192temp_0;
-            int _SearchGroupWhat_192tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchGroupWhat_192temp_0 = property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Get_Refresh();
+            source = property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_67.Length != _SearchGroupWhat_192tempIndex_0 + _SearchGroupWhat_192temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_67.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_67, _SearchGroupWhat_192tempIndex_0 + _SearchGroupWhat_192temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_67, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchGroupWhat_192temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_67, _SearchGroupWhat_192tempIndex_0, _SearchGroupWhat_192temp_0.Length);
-            _SearchGroupWhat_192tempIndex_0 += _SearchGroupWhat_192temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_67, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_67.Random(logic_uScriptAct_AccessListAudioClip_List_67, logic_uScriptAct_AccessListAudioClip_Index_67, out logic_uScriptAct_AccessListAudioClip_Value_67);
         // Set the value of the variable.
@@ -404,18 +404,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_67 ()
     {
         { 
-            System.Array _SearchGroupWhat_192temp_0;
-            int _SearchGroupWhat_192tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchGroupWhat_192temp_0 = property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Get_Refresh();
+            source = property_SearchGroupWhat_Detox_ScriptEditor_Parameter_SearchGroupWhat_192_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_67.Length != _SearchGroupWhat_192tempIndex_0 + _SearchGroupWhat_192temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_67.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_67, _SearchGroupWhat_192tempIndex_0 + _SearchGroupWhat_192temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_67, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchGroupWhat_192temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_67, _SearchGroupWhat_192tempIndex_0, _SearchGroupWhat_192temp_0.Length);
-            _SearchGroupWhat_192tempIndex_0 += _SearchGroupWhat_192temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_67, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_67.AtIndex(logic_uScriptAct_AccessListAudioClip_List_67, logic_uScriptAct_AccessListAudioClip_Index_67, out logic_uScriptAct_AccessListAudioClip_Value_67);
         // Set the value of the variable.
@@ -437,18 +437,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_68 ()
     {
         { 
-            System.Array _SearchSolo_69temp_0;
-            int _SearchSolo_69tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchSolo_69temp_0 = property_SearchSolo_Detox_ScriptEditor_Parameter_SearchSolo_69_Get_Refresh();
+            source = property_SearchSolo_Detox_ScriptEditor_Parameter_SearchSolo_69_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_68.Length != _SearchSolo_69tempIndex_0 + _SearchSolo_69temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_68.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_68, _SearchSolo_69tempIndex_0 + _SearchSolo_69temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_68, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchSolo_69temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_68, _SearchSolo_69tempIndex_0, _SearchSolo_69temp_0.Length);
-            _SearchSolo_69tempIndex_0 += _SearchSolo_69temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_68, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_68.First(logic_uScriptAct_AccessListAudioClip_List_68, logic_uScriptAct_AccessListAudioClip_Index_68, out logic_uScriptAct_AccessListAudioClip_Value_68);
         // Set the value of the variable.
@@ -470,18 +470,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_68 ()
     {
         { 
-            System.Array _SearchSolo_69temp_0;
-            int _SearchSolo_69tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchSolo_69temp_0 = property_SearchSolo_Detox_ScriptEditor_Parameter_SearchSolo_69_Get_Refresh();
+            source = property_SearchSolo_Detox_ScriptEditor_Parameter_SearchSolo_69_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_68.Length != _SearchSolo_69tempIndex_0 + _SearchSolo_69temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_68.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_68, _SearchSolo_69tempIndex_0 + _SearchSolo_69temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_68, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchSolo_69temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_68, _SearchSolo_69tempIndex_0, _SearchSolo_69temp_0.Length);
-            _SearchSolo_69tempIndex_0 += _SearchSolo_69temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_68, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_68.Last(logic_uScriptAct_AccessListAudioClip_List_68, logic_uScriptAct_AccessListAudioClip_Index_68, out logic_uScriptAct_AccessListAudioClip_Value_68);
         // Set the value of the variable.
@@ -503,18 +503,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_68 ()
     {
         { 
-            System.Array _SearchSolo_69temp_0;
-            int _SearchSolo_69tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchSolo_69temp_0 = property_SearchSolo_Detox_ScriptEditor_Parameter_SearchSolo_69_Get_Refresh();
+            source = property_SearchSolo_Detox_ScriptEditor_Parameter_SearchSolo_69_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_68.Length != _SearchSolo_69tempIndex_0 + _SearchSolo_69temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_68.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_68, _SearchSolo_69tempIndex_0 + _SearchSolo_69temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_68, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchSolo_69temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_68, _SearchSolo_69tempIndex_0, _SearchSolo_69temp_0.Length);
-            _SearchSolo_69tempIndex_0 += _SearchSolo_69temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_68, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_68.Random(logic_uScriptAct_AccessListAudioClip_List_68, logic_uScriptAct_AccessListAudioClip_Index_68, out logic_uScriptAct_AccessListAudioClip_Value_68);
         // Set the value of the variable.
@@ -535,18 +535,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_68 ()
     {
         { 
-            System.Array _SearchSolo_69temp_0;
-            int _SearchSolo_69tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _SearchSolo_69temp_0 = property_SearchSolo_Detox_ScriptEditor_Parameter_SearchSolo_69_Get_Refresh();
+            source = property_SearchSolo_Detox_ScriptEditor_Parameter_SearchSolo_69_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_68.Length != _SearchSolo_69tempIndex_0 + _SearchSolo_69temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_68.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_68, _SearchSolo_69tempIndex_0 + _SearchSolo_69temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_68, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_SearchSolo_69temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_68, _SearchSolo_69tempIndex_0, _SearchSolo_69temp_0.Length);
-            _SearchSolo_69tempIndex_0 += _SearchSolo_69temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_68, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_68.AtIndex(logic_uScriptAct_AccessListAudioClip_List_68, logic_uScriptAct_AccessListAudioClip_Index_68, out logic_uScriptAct_AccessListAudioClip_Value_68);
         // Set the value of the variable.
@@ -568,18 +568,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_70 ()
     {
         { 
-            System.Array _Spotted_71temp_0;
-            int _Spotted_71tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _Spotted_71temp_0 = property_Spotted_Detox_ScriptEditor_Parameter_Spotted_71_Get_Refresh();
+            source = property_Spotted_Detox_ScriptEditor_Parameter_Spotted_71_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_70.Length != _Spotted_71tempIndex_0 + _Spotted_71temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_70.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_70, _Spotted_71tempIndex_0 + _Spotted_71temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_70, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_Spotted_71temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_70, _Spotted_71tempIndex_0, _Spotted_71temp_0.Length);
-            _Spotted_71tempIndex_0 += _Spotted_71temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_70, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_70.First(logic_uScriptAct_AccessListAudioClip_List_70, logic_uScriptAct_AccessListAudioClip_Index_70, out logic_uScriptAct_AccessListAudioClip_Value_70);
         // Set the value of the variable.
@@ -601,18 +601,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_70 ()
     {
         { 
-            System.Array _Spotted_71temp_0;
-            int _Spotted_71tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _Spotted_71temp_0 = property_Spotted_Detox_ScriptEditor_Parameter_Spotted_71_Get_Refresh();
+            source = property_Spotted_Detox_ScriptEditor_Parameter_Spotted_71_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_70.Length != _Spotted_71tempIndex_0 + _Spotted_71temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_70.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_70, _Spotted_71tempIndex_0 + _Spotted_71temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_70, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_Spotted_71temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_70, _Spotted_71tempIndex_0, _Spotted_71temp_0.Length);
-            _Spotted_71tempIndex_0 += _Spotted_71temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_70, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_70.Last(logic_uScriptAct_AccessListAudioClip_List_70, logic_uScriptAct_AccessListAudioClip_Index_70, out logic_uScriptAct_AccessListAudioClip_Value_70);
         // Set the value of the variable.
@@ -634,18 +634,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_70 ()
     {
         { 
-            System.Array _Spotted_71temp_0;
-            int _Spotted_71tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _Spotted_71temp_0 = property_Spotted_Detox_ScriptEditor_Parameter_Spotted_71_Get_Refresh();
+            source = property_Spotted_Detox_ScriptEditor_Parameter_Spotted_71_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_70.Length != _Spotted_71tempIndex_0 + _Spotted_71temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_70.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_70, _Spotted_71tempIndex_0 + _Spotted_71temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_70, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_Spotted_71temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_70, _Spotted_71tempIndex_0, _Spotted_71temp_0.Length);
-            _Spotted_71tempIndex_0 += _Spotted_71temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_70, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_70.Random(logic_uScriptAct_AccessListAudioClip_List_70, logic_uScriptAct_AccessListAudioClip_Index_70, out logic_uScriptAct_AccessListAudioClip_Value_70);
         // Set the value of the variable.
@@ -666,18 +666,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_70 ()
     {
         { 
-            System.Array _Spotted_71temp_0;
-            int _Spotted_71tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _Spotted_71temp_0 = property_Spotted_Detox_ScriptEditor_Parameter_Spotted_71_Get_Refresh();
+            source = property_Spotted_Detox_ScriptEditor_Parameter_Spotted_71_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_70.Length != _Spotted_71tempIndex_0 + _Spotted_71temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_70.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_70, _Spotted_71tempIndex_0 + _Spotted_71temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_70, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_Spotted_71temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_70, _Spotted_71tempIndex_0, _Spotted_71temp_0.Length);
-            _Spotted_71tempIndex_0 += _Spotted_71temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_70, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_70.AtIndex(logic_uScriptAct_AccessListAudioClip_List_70, logic_uScriptAct_AccessListAudioClip_Index_70, out logic_uScriptAct_AccessListAudioClip_Value_70);
         // Set the value of the variable.
@@ -699,18 +699,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_First_72 ()
     {
         { 
-            System.Array _TommyWatchCall_73temp_0;
-            int _TommyWatchCall_73tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _TommyWatchCall_73temp_0 = property_TommyWatchCall_Detox_ScriptEditor_Parameter_TommyWatchCall_73_Get_Refresh();
+            source = property_TommyWatchCall_Detox_ScriptEditor_Parameter_TommyWatchCall_73_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_72.Length != _TommyWatchCall_73tempIndex_0 + _TommyWatchCall_73temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_72.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_72, _TommyWatchCall_73tempIndex_0 + _TommyWatchCall_73temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_72, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_TommyWatchCall_73temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_72, _TommyWatchCall_73tempIndex_0, _TommyWatchCall_73temp_0.Length);
-            _TommyWatchCall_73tempIndex_0 += _TommyWatchCall_73temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_72, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_72.First(logic_uScriptAct_AccessListAudioClip_List_72, logic_uScriptAct_AccessListAudioClip_Index_72, out logic_uScriptAct_AccessListAudioClip_Value_72);
         // Set the value of the variable.
@@ -732,18 +732,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Last_72 ()
     {
         { 
-            System.Array _TommyWatchCall_73temp_0;
-            int _TommyWatchCall_73tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _TommyWatchCall_73temp_0 = property_TommyWatchCall_Detox_ScriptEditor_Parameter_TommyWatchCall_73_Get_Refresh();
+            source = property_TommyWatchCall_Detox_ScriptEditor_Parameter_TommyWatchCall_73_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_72.Length != _TommyWatchCall_73tempIndex_0 + _TommyWatchCall_73temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_72.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_72, _TommyWatchCall_73tempIndex_0 + _TommyWatchCall_73temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_72, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_TommyWatchCall_73temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_72, _TommyWatchCall_73tempIndex_0, _TommyWatchCall_73temp_0.Length);
-            _TommyWatchCall_73tempIndex_0 += _TommyWatchCall_73temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_72, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_72.Last(logic_uScriptAct_AccessListAudioClip_List_72, logic_uScriptAct_AccessListAudioClip_Index_72, out logic_uScriptAct_AccessListAudioClip_Value_72);
         // Set the value of the variable.
@@ -765,18 +765,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_Random_72 ()
     {
         { 
-            System.Array _TommyWatchCall_73temp_0;
-            int _TommyWatchCall_73tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _TommyWatchCall_73temp_0 = property_TommyWatchCall_Detox_ScriptEditor_Parameter_TommyWatchCall_73_Get_Refresh();
+            source = property_TommyWatchCall_Detox_ScriptEditor_Parameter_TommyWatchCall_73_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_72.Length != _TommyWatchCall_73tempIndex_0 + _TommyWatchCall_73temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_72.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_72, _TommyWatchCall_73tempIndex_0 + _TommyWatchCall_73temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_72, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_TommyWatchCall_73temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_72, _TommyWatchCall_73tempIndex_0, _TommyWatchCall_73temp_0.Length);
-            _TommyWatchCall_73tempIndex_0 += _TommyWatchCall_73temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_72, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_72.Random(logic_uScriptAct_AccessListAudioClip_List_72, logic_uScriptAct_AccessListAudioClip_Index_72, out logic_uScriptAct_AccessListAudioClip_Value_72);
         // Set the value of the variable.
@@ -798,18 +798,18 @@ public partial class HumanBark : uScriptLogic
     private void Relay_AtIndex_72 ()
     {
         { 
-            System.Array _TommyWatchCall_73temp_0;
-            int _TommyWatchCall_73tempIndex_0 = 0;
+            System.Array source;
+            int index = 0;
             // The property is re-read every call, and a null array throws on the Length check.
-            _TommyWatchCall_73temp_0 = property_TommyWatchCall_Detox_ScriptEditor_Parameter_TommyWatchCall_73_Get_Refresh();
+            source = property_TommyWatchCall_Detox_ScriptEditor_Parameter_TommyWatchCall_73_Get_Refresh();
             // The list is synced to the source length before selection.
-            if (logic_uScriptAct_AccessListAudioClip_List_72.Length != _TommyWatchCall_73tempIndex_0 + _TommyWatchCall_73temp_0.Length)
+            if (logic_uScriptAct_AccessListAudioClip_List_72.Length != index + source.Length)
             {
-                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_72, _TommyWatchCall_73tempIndex_0 + _TommyWatchCall_73temp_0.Length);
+                System.Array.Resize<UnityEngine.AudioClip>(ref logic_uScriptAct_AccessListAudioClip_List_72, index + source.Length);
             }
             // Element types must be AudioClip-compatible, or the copy throws.
-            System.Array.Copy(_TommyWatchCall_73temp_0, 0, logic_uScriptAct_AccessListAudioClip_List_72, _TommyWatchCall_73tempIndex_0, _TommyWatchCall_73temp_0.Length);
-            _TommyWatchCall_73tempIndex_0 += _TommyWatchCall_73temp_0.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListAudioClip_List_72, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListAudioClip_uScriptAct_AccessListAudioClip_72.AtIndex(logic_uScriptAct_AccessListAudioClip_List_72, logic_uScriptAct_AccessListAudioClip_Index_72, out logic_uScriptAct_AccessListAudioClip_Value_72);
         // Set the value of the variable.

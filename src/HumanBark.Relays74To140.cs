@@ -181,7 +181,7 @@ public partial class HumanBark : uScriptLogic
     {
         // The handler is checked for null because an event with no subscribers must not be
         // invoked. New empty args are built on each raise.
-        if ( null != Immediate ) { LogicEventArgs svent_args = new LogicEventArgs(); Immediate( this, svent_args ); }
+        if ( null != Immediate ) { LogicEventArgs eventArgs = new LogicEventArgs(); Immediate( this, eventArgs ); }
     }
 
     private void Relay_In_91()
