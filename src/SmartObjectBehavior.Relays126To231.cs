@@ -100,19 +100,19 @@ public partial class SmartObjectBehavior : uScriptLogic
     /// </summary>
     private void Relay_First_140()
     {
-        System.Array bindTarget;
-        int bindIndex;
-        bindIndex = 0;
-        bindTarget = this.property_AltAnims_Detox_ScriptEditor_Parameter_AltAnims_138_Get_Refresh();
+        System.Array source;
+        int index;
+        index = 0;
+        source = this.property_AltAnims_Detox_ScriptEditor_Parameter_AltAnims_138_Get_Refresh();
         // The working list is reused between calls and is resized only when its length differs
         // from AltAnims. Array.Copy then overwrites every slot, so no stale names from an earlier
         // run survive. For example, a 5-entry list followed by a 3-entry AltAnims shrinks to 3
         // before the copy. An empty AltAnims leaves a zero-length list.
-        if(logic_uScriptAct_AccessListString_StringList_140.Length != bindIndex + bindTarget.Length) {
-            Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_140, bindIndex + bindTarget.Length);
+        if(logic_uScriptAct_AccessListString_StringList_140.Length != index + source.Length) {
+            Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_140, index + source.Length);
         }
-        Array.Copy(bindTarget, 0, logic_uScriptAct_AccessListString_StringList_140, bindIndex, bindTarget.Length);
-        bindIndex += bindTarget.Length;
+        Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_140, index, source.Length);
+        index += source.Length;
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_140.First(logic_uScriptAct_AccessListString_StringList_140, logic_uScriptAct_AccessListString_Index_140, out logic_uScriptAct_AccessListString_Value_140);
         // local_An is written before the flag relay runs, so everything after Relay_True_150 sees
         // both the chosen name and local_Alt set.
@@ -127,15 +127,15 @@ public partial class SmartObjectBehavior : uScriptLogic
     
     private void Relay_Last_140()
     {
-        System.Array bindTarget;
-        int bindIndex;
-        bindIndex = 0;
-        bindTarget = this.property_AltAnims_Detox_ScriptEditor_Parameter_AltAnims_138_Get_Refresh();
-        if(logic_uScriptAct_AccessListString_StringList_140.Length != bindIndex + bindTarget.Length) {
-            Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_140, bindIndex + bindTarget.Length);
+        System.Array source;
+        int index;
+        index = 0;
+        source = this.property_AltAnims_Detox_ScriptEditor_Parameter_AltAnims_138_Get_Refresh();
+        if(logic_uScriptAct_AccessListString_StringList_140.Length != index + source.Length) {
+            Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_140, index + source.Length);
         }
-        Array.Copy(bindTarget, 0, logic_uScriptAct_AccessListString_StringList_140, bindIndex, bindTarget.Length);
-        bindIndex += bindTarget.Length;
+        Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_140, index, source.Length);
+        index += source.Length;
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_140.Last(logic_uScriptAct_AccessListString_StringList_140, logic_uScriptAct_AccessListString_Index_140, out logic_uScriptAct_AccessListString_Value_140);
         this.local_An_System_String = logic_uScriptAct_AccessListString_Value_140;
         bool local_141_System_Boolean_previous = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_140.Out;
@@ -148,15 +148,15 @@ public partial class SmartObjectBehavior : uScriptLogic
     
     private void Relay_Random_140()
     {
-        System.Array bindTarget;
-        int bindIndex;
-        bindIndex = 0;
-        bindTarget = this.property_AltAnims_Detox_ScriptEditor_Parameter_AltAnims_138_Get_Refresh();
-        if(logic_uScriptAct_AccessListString_StringList_140.Length != bindIndex + bindTarget.Length) {
-            Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_140, bindIndex + bindTarget.Length);
+        System.Array source;
+        int index;
+        index = 0;
+        source = this.property_AltAnims_Detox_ScriptEditor_Parameter_AltAnims_138_Get_Refresh();
+        if(logic_uScriptAct_AccessListString_StringList_140.Length != index + source.Length) {
+            Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_140, index + source.Length);
         }
-        Array.Copy(bindTarget, 0, logic_uScriptAct_AccessListString_StringList_140, bindIndex, bindTarget.Length);
-        bindIndex += bindTarget.Length;
+        Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_140, index, source.Length);
+        index += source.Length;
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_140.Random(logic_uScriptAct_AccessListString_StringList_140, logic_uScriptAct_AccessListString_Index_140, out logic_uScriptAct_AccessListString_Value_140);
         this.local_An_System_String = logic_uScriptAct_AccessListString_Value_140;
         bool local_141_System_Boolean_previous = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_140.Out;
@@ -169,15 +169,15 @@ public partial class SmartObjectBehavior : uScriptLogic
     
     private void Relay_AtIndex_140()
     {
-        System.Array bindTarget;
-        int bindIndex;
-        bindIndex = 0;
-        bindTarget = this.property_AltAnims_Detox_ScriptEditor_Parameter_AltAnims_138_Get_Refresh();
-        if(logic_uScriptAct_AccessListString_StringList_140.Length != bindIndex + bindTarget.Length) {
-            Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_140, bindIndex + bindTarget.Length);
+        System.Array source;
+        int index;
+        index = 0;
+        source = this.property_AltAnims_Detox_ScriptEditor_Parameter_AltAnims_138_Get_Refresh();
+        if(logic_uScriptAct_AccessListString_StringList_140.Length != index + source.Length) {
+            Array.Resize(ref this.logic_uScriptAct_AccessListString_StringList_140, index + source.Length);
         }
-        Array.Copy(bindTarget, 0, logic_uScriptAct_AccessListString_StringList_140, bindIndex, bindTarget.Length);
-        bindIndex += bindTarget.Length;
+        Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_140, index, source.Length);
+        index += source.Length;
         this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_140.AtIndex(logic_uScriptAct_AccessListString_StringList_140, logic_uScriptAct_AccessListString_Index_140, out logic_uScriptAct_AccessListString_Value_140);
         this.local_An_System_String = logic_uScriptAct_AccessListString_Value_140;
         bool local_141_System_Boolean_previous = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_140.Out;

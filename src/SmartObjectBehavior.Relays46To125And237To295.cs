@@ -12,16 +12,16 @@ public partial class SmartObjectBehavior : uScriptLogic
     void Relay_First_46()
     {
         {
-            System.Array Out_1;
-            int Index_1 = 0;
+            System.Array source;
+            int index = 0;
             
-            Out_1 = property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_143_Get_Refresh();
-            if (logic_uScriptAct_AccessListString_StringList_46.Length != Index_1 + Out_1.Length)
+            source = property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_143_Get_Refresh();
+            if (logic_uScriptAct_AccessListString_StringList_46.Length != index + source.Length)
             {
-                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_46, Index_1 + Out_1.Length);
+                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_46, index + source.Length);
             }
-            System.Array.Copy(Out_1, 0, logic_uScriptAct_AccessListString_StringList_46, Index_1, Out_1.Length);
-            Index_1 += Out_1.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_46, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_46.First( logic_uScriptAct_AccessListString_StringList_46, logic_uScriptAct_AccessListString_Index_46, out logic_uScriptAct_AccessListString_Value_46 );
         // The value is copied before Out is checked, so local_47 is overwritten even when playback
@@ -38,16 +38,16 @@ public partial class SmartObjectBehavior : uScriptLogic
     void Relay_Last_46()
     {
         {
-            System.Array Out_1;
-            int Index_1 = 0;
+            System.Array source;
+            int index = 0;
             
-            Out_1 = property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_143_Get_Refresh();
-            if (logic_uScriptAct_AccessListString_StringList_46.Length != Index_1 + Out_1.Length)
+            source = property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_143_Get_Refresh();
+            if (logic_uScriptAct_AccessListString_StringList_46.Length != index + source.Length)
             {
-                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_46, Index_1 + Out_1.Length);
+                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_46, index + source.Length);
             }
-            System.Array.Copy(Out_1, 0, logic_uScriptAct_AccessListString_StringList_46, Index_1, Out_1.Length);
-            Index_1 += Out_1.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_46, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_46.Last( logic_uScriptAct_AccessListString_StringList_46, logic_uScriptAct_AccessListString_Index_46, out logic_uScriptAct_AccessListString_Value_46 );
         local_47_System_String = logic_uScriptAct_AccessListString_Value_46;
@@ -60,19 +60,19 @@ public partial class SmartObjectBehavior : uScriptLogic
     void Relay_Random_46()
     {
         {
-            System.Array Out_1;
-            int Index_1 = 0;
+            System.Array source;
+            int index = 0;
             
-            Out_1 = property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_143_Get_Refresh();
-            if (logic_uScriptAct_AccessListString_StringList_46.Length != Index_1 + Out_1.Length)
+            source = property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_143_Get_Refresh();
+            if (logic_uScriptAct_AccessListString_StringList_46.Length != index + source.Length)
             {
-                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_46, Index_1 + Out_1.Length);
+                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_46, index + source.Length);
             }
             // The wait is the clip length minus the blend time, so the next step starts as the
             // crossfade out of this clip would begin. For example, a 2.0 s clip with a 0.5 s blend
             // gives 1.5 s before the clamp.
-            System.Array.Copy(Out_1, 0, logic_uScriptAct_AccessListString_StringList_46, Index_1, Out_1.Length);
-            Index_1 += Out_1.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_46, index, source.Length);
+            index += source.Length;
         }
         // The clamp keeps the wait within this node's Min and Max. A blend time longer than the
         // clip would otherwise give a negative delay.
@@ -87,16 +87,16 @@ public partial class SmartObjectBehavior : uScriptLogic
     void Relay_AtIndex_46()
     {
         {
-            System.Array Out_1;
-            int Index_1 = 0;
+            System.Array source;
+            int index = 0;
             
-            Out_1 = property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_143_Get_Refresh();
-            if (logic_uScriptAct_AccessListString_StringList_46.Length != Index_1 + Out_1.Length)
+            source = property_MainAnims_Detox_ScriptEditor_Parameter_MainAnims_143_Get_Refresh();
+            if (logic_uScriptAct_AccessListString_StringList_46.Length != index + source.Length)
             {
-                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_46, Index_1 + Out_1.Length);
+                System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_46, index + source.Length);
             }
-            System.Array.Copy(Out_1, 0, logic_uScriptAct_AccessListString_StringList_46, Index_1, Out_1.Length);
-            Index_1 += Out_1.Length;
+            System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_46, index, source.Length);
+            index += source.Length;
         }
         logic_uScriptAct_AccessListString_uScriptAct_AccessListString_46.AtIndex( logic_uScriptAct_AccessListString_StringList_46, logic_uScriptAct_AccessListString_Index_46, out logic_uScriptAct_AccessListString_Value_46 );
         local_47_System_String = logic_uScriptAct_AccessListString_Value_46;
@@ -408,12 +408,12 @@ public partial class SmartObjectBehavior : uScriptLogic
     /// </summary>
     void Relay_In_88()
     {
-        int Index_0 = 0;
-        if (logic_uScriptAct_Log_Target_88.Length <= Index_0 )
+        int index = 0;
+        if (logic_uScriptAct_Log_Target_88.Length <= index )
         {
-            Array.Resize(ref logic_uScriptAct_Log_Target_88, Index_0 + 1 );
+            Array.Resize(ref logic_uScriptAct_Log_Target_88, index + 1 );
         }
-        logic_uScriptAct_Log_Target_88[Index_0++] = property_MyName_Detox_ScriptEditor_Parameter_MyName_89_Get_Refresh();
+        logic_uScriptAct_Log_Target_88[index++] = property_MyName_Detox_ScriptEditor_Parameter_MyName_89_Get_Refresh();
         logic_uScriptAct_Log_uScriptAct_Log_88.In( logic_uScriptAct_Log_Prefix_88, logic_uScriptAct_Log_Target_88, logic_uScriptAct_Log_Postfix_88 );
     }
 
