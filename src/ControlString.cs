@@ -40,7 +40,7 @@ public class ControlString : uScriptLogic
 		}
 		if (key >= KeyCode.Alpha0 && key <= KeyCode.Alpha9)
 		{
-			return ((int)(key - KeyCode.Alpha0)).ToString();
+			return (key - KeyCode.Alpha0).ToString();
 		}
 		return key.ToString();
 	}
