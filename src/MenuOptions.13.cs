@@ -37,7 +37,7 @@ public partial class MenuOptions : uScriptLogic
 
    private bool property_fullScreen_Detox_ScriptEditor_Parameter_fullScreen_16_Get_Refresh()
    {
-      return (bool)UnityEngine.Screen.fullScreen;
+      return UnityEngine.Screen.fullScreen;
    }
 
    private void property_text_Detox_ScriptEditor_Parameter_text_21_Set_Refresh()
@@ -663,12 +663,12 @@ public partial class MenuOptions : uScriptLogic
 
    private bool property_fullScreen_Detox_ScriptEditor_Parameter_fullScreen_279_Get_Refresh()
    {
-      return (bool)UnityEngine.Screen.fullScreen;
+      return UnityEngine.Screen.fullScreen;
    }
 
    private bool property_fullScreen_Detox_ScriptEditor_Parameter_fullScreen_282_Get_Refresh()
    {
-      return (bool)UnityEngine.Screen.fullScreen;
+      return UnityEngine.Screen.fullScreen;
    }
 
    private void property_ScreenWidth_Detox_ScriptEditor_Parameter_ScreenWidth_285_Set_Refresh()
@@ -940,22 +940,22 @@ public partial class MenuOptions : uScriptLogic
 
    private void property_antiAliasing_Detox_ScriptEditor_Parameter_antiAliasing_416_Set_Refresh()
    {
-      UnityEngine.QualitySettings.antiAliasing = (int)property_antiAliasing_Detox_ScriptEditor_Parameter_antiAliasing_416;
+      UnityEngine.QualitySettings.antiAliasing = property_antiAliasing_Detox_ScriptEditor_Parameter_antiAliasing_416;
    }
 
    private void property_vSyncCount_Detox_ScriptEditor_Parameter_vSyncCount_417_Set_Refresh()
    {
-      UnityEngine.QualitySettings.vSyncCount = (int)property_vSyncCount_Detox_ScriptEditor_Parameter_vSyncCount_417;
+      UnityEngine.QualitySettings.vSyncCount = property_vSyncCount_Detox_ScriptEditor_Parameter_vSyncCount_417;
    }
 
    private void property_vSyncCount_Detox_ScriptEditor_Parameter_vSyncCount_420_Set_Refresh()
    {
-      UnityEngine.QualitySettings.vSyncCount = (int)property_vSyncCount_Detox_ScriptEditor_Parameter_vSyncCount_420;
+      UnityEngine.QualitySettings.vSyncCount = property_vSyncCount_Detox_ScriptEditor_Parameter_vSyncCount_420;
    }
 
    private int property_antiAliasing_Detox_ScriptEditor_Parameter_antiAliasing_422_Get_Refresh()
    {
-      return (int)UnityEngine.QualitySettings.antiAliasing;
+      return UnityEngine.QualitySettings.antiAliasing;
    }
 
    private int property_MinHeight_Detox_ScriptEditor_Parameter_MinHeight_426_Get_Refresh()
@@ -972,11 +972,11 @@ public partial class MenuOptions : uScriptLogic
 
    private UnityEngine.GameObject property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_467_Get_Refresh()
    {
-      return (UnityEngine.GameObject)GlobalObjects.ESHelperObj;
+      return GlobalObjects.ESHelperObj;
    }
 
    private bool property_fullScreen_Detox_ScriptEditor_Parameter_fullScreen_473_Get_Refresh()
    {
-      return (bool)UnityEngine.Screen.fullScreen;
+      return UnityEngine.Screen.fullScreen;
    }
 }
