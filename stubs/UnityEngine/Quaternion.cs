@@ -71,7 +71,7 @@ namespace UnityEngine
 				}
 				else
 				{
-					ex = m12 < 0f ? (float)Math.PI / 2f : -(float)Math.PI / 2f;
+					ex = m12 < 0f ? Mathf.PI / 2f : -Mathf.PI / 2f;
 					ey = (float)Math.Atan2(-m20, m00);
 					ez = 0f;
 				}
