@@ -1074,8 +1074,7 @@ public static class Scenes
 	/// </summary>
 	static void BuildDarkEnding(GameObject master)
 	{
-		GameObject dark = Chapter("Chapters/DarkEnding");
-		dark.GetComponent<Chapter_Component>().ChapterName = "The End";
+		Chapter("Chapters/DarkEnding").GetComponent<Chapter_Component>().ChapterName = "The End";
 		Book("Chapters/DarkEnding", "DarkEndingNotepad", new Vector3(-4f, 1f, 6f), "Dan", GameObject.Find("Label-Notepad"), "A page of notes, torn out.");
 		GameObject.Find("DanCouch").AddComponent<HumanChapterData_Component>();
 		Make("Family", typeof(HumanChapterData_Component));
