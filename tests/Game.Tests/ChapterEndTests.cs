@@ -104,8 +104,7 @@ public class ChapterEndTests
 		// What the Narrative sends once its white fade (306) is full.
 		new uScriptAct_SendCustomEvent().SendCustomEvent("LoadNewLevel", uScriptCustomEvent.SendGroup.All, master);
 		// Its other listeners act on it first: a human draws a fresh outfit, which the save then holds.
-		HumanOutfit outfit = GameObject.Find("Aldenia").GetComponent<HumanOutfit_Component>().ExposedVariables;
-		int drawn = outfit.CurOutfit;
+		int drawn = GameObject.Find("Aldenia").GetComponent<HumanOutfit_Component>().ExposedVariables.CurOutfit;
 		Engine.Run(400);
 
 		Assert.Equal("House_Gameplay", Engine.CurrentScene);

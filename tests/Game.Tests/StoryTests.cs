@@ -162,8 +162,7 @@ public class StoryTests
 		Engine.Run(300);
 		Assert.True(master.GetComponent<SaveAndLoad_Component>().CurChapterReady);
 		Assert.True(GameObject.Find("DanCouch") != null);
-		GameObject next = GameObject.Find("Vacation-DanStoryObject");
-		Assert.Null(next);
+		Assert.Null(GameObject.Find("Vacation-DanStoryObject"));
 	}
 
 	[Fact]
