@@ -356,9 +356,9 @@ namespace UnityEngine
 			}
 			foreach (Transform child in src.transform.children)
 			{
-				GameObject cc = CloneTree(child.go, map);
-				cc.transform.parentTr = dst.transform;
-				dst.transform.children.Add(cc.transform);
+				GameObject childCopy = CloneTree(child.go, map);
+				childCopy.transform.parentTr = dst.transform;
+				dst.transform.children.Add(childCopy.transform);
 			}
 			return dst;
 		}
