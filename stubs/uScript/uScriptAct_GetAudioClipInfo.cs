@@ -11,11 +11,11 @@ public class uScriptAct_GetAudioClipInfo : uScriptLogic
 
 	public void In(AudioClip target, out float clipLength, out float clipSamples, out int clipChannels, out float clipFrequency, out bool clipIsReady)
 	{
-		bool clip = target != null;
-		clipLength = clip ? target.length : 0f;
-		clipSamples = clip ? target.samples : 0f;
-		clipChannels = clip ? target.channels : 0;
-		clipFrequency = clip ? target.frequency : 0f;
-		clipIsReady = clip;
+		bool hasClip = target != null;
+		clipLength = hasClip ? target.length : 0f;
+		clipSamples = hasClip ? target.samples : 0f;
+		clipChannels = hasClip ? target.channels : 0;
+		clipFrequency = hasClip ? target.frequency : 0f;
+		clipIsReady = hasClip;
 	}
 }
