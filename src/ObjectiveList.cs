@@ -105,8 +105,8 @@ public class ObjectiveList : uScriptLogic
 	{
 		if (m_Label == null)
 		{
-			GameObject obj = GameObject.Find(LabelName);
-			m_Label = obj == null ? null : obj.GetComponent<UILabel>();
+			GameObject labelObject = GameObject.Find(LabelName);
+			m_Label = labelObject == null ? null : labelObject.GetComponent<UILabel>();
 		}
 		return m_Label;
 	}

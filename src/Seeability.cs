@@ -80,8 +80,8 @@ public class Seeability : uScriptLogic
 	{
 		if (m_Player == null)
 		{
-			GameObject obj = GameObject.Find("Player");
-			m_Player = obj == null ? null : obj.GetComponent<PlayerScript_Component>();
+			GameObject player = GameObject.Find("Player");
+			m_Player = player == null ? null : player.GetComponent<PlayerScript_Component>();
 		}
 		return m_Player;
 	}
