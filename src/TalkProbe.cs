@@ -119,29 +119,29 @@ public class TalkProbe : uScriptLogic
    /// Candidate's Disabled. Missing reads as false and passes Relay_In_31.
    /// </summary>
    private bool property_Disabled_Detox_ScriptEditor_Parameter_Disabled_26_Get_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      return rcc.Disabled;
+      return humanAI.Disabled;
    }
 
    return false;
 }
    private void property_Disabled_Detox_ScriptEditor_Parameter_Disabled_26_Set_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      rcc.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_26;
+      humanAI.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_26;
    }
 
 }
@@ -149,29 +149,29 @@ public class TalkProbe : uScriptLogic
    /// Candidate's Investigating. Missing reads as false and passes Relay_In_24.
    /// </summary>
    private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_22_Get_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      return rcc.Investigating;
+      return humanAI.Investigating;
    }
 
    return false;
 }
    private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_22_Set_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      rcc.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_22;
+      humanAI.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_22;
    }
 
 }
@@ -179,29 +179,29 @@ public class TalkProbe : uScriptLogic
    /// Candidate's PlayerVisible. Missing reads as false and passes Relay_In_27.
    /// </summary>
    private bool property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_30_Get_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      return rcc.PlayerVisible;
+      return humanAI.PlayerVisible;
    }
 
    return false;
 }
    private void property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_30_Set_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      rcc.PlayerVisible = property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_30;
+      humanAI.PlayerVisible = property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_30;
    }
 
 }
@@ -209,29 +209,29 @@ public class TalkProbe : uScriptLogic
    /// Candidate's Searching. Missing reads as false and passes Relay_In_29.
    /// </summary>
    private bool property_Searching_Detox_ScriptEditor_Parameter_Searching_28_Get_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      return rcc.Searching;
+      return humanAI.Searching;
    }
 
    return false;
 }
    private void property_Searching_Detox_ScriptEditor_Parameter_Searching_28_Set_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      rcc.Searching = property_Searching_Detox_ScriptEditor_Parameter_Searching_28;
+      humanAI.Searching = property_Searching_Detox_ScriptEditor_Parameter_Searching_28;
    }
 
 }
@@ -239,29 +239,29 @@ public class TalkProbe : uScriptLogic
    /// Candidate's Talking. Missing reads as false and passes Relay_In_23.
    /// </summary>
    private bool property_Talking_Detox_ScriptEditor_Parameter_Talking_25_Get_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      return rcc.Talking;
+      return humanAI.Talking;
    }
 
    return false;
 }
    private void property_Talking_Detox_ScriptEditor_Parameter_Talking_25_Set_Refresh(){
-   HumanAI_Component rcc = null;
+   HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-   if(rcc != null)
+   if(humanAI != null)
    {
-      rcc.Talking = property_Talking_Detox_ScriptEditor_Parameter_Talking_25;
+      humanAI.Talking = property_Talking_Detox_ScriptEditor_Parameter_Talking_25;
    }
 
 }
@@ -614,30 +614,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_Talking_Detox_ScriptEditor_Parameter_Talking_19_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.Talking;
+         return humanAI.Talking;
       }
 
       return false;
    }
    private void property_Talking_Detox_ScriptEditor_Parameter_Talking_19_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.Talking = property_Talking_Detox_ScriptEditor_Parameter_Talking_19;
+         humanAI.Talking = property_Talking_Detox_ScriptEditor_Parameter_Talking_19;
       }
 
    }
@@ -646,30 +646,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.Investigating;
+         return humanAI.Investigating;
       }
 
       return false;
    }
    private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11;
+         humanAI.Investigating = property_Investigating_Detox_ScriptEditor_Parameter_Investigating_11;
       }
 
    }
@@ -678,30 +678,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_12_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.PlayerVisible;
+         return humanAI.PlayerVisible;
       }
 
       return false;
    }
    private void property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_12_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.PlayerVisible = property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_12;
+         humanAI.PlayerVisible = property_PlayerVisible_Detox_ScriptEditor_Parameter_PlayerVisible_12;
       }
 
    }
@@ -710,30 +710,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_Searching_Detox_ScriptEditor_Parameter_Searching_13_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.Searching;
+         return humanAI.Searching;
       }
 
       return false;
    }
    private void property_Searching_Detox_ScriptEditor_Parameter_Searching_13_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.Searching = property_Searching_Detox_ScriptEditor_Parameter_Searching_13;
+         humanAI.Searching = property_Searching_Detox_ScriptEditor_Parameter_Searching_13;
       }
 
    }
@@ -742,30 +742,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_Disabled_Detox_ScriptEditor_Parameter_Disabled_10_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.Disabled;
+         return humanAI.Disabled;
       }
 
       return false;
    }
    private void property_Disabled_Detox_ScriptEditor_Parameter_Disabled_10_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_10;
+         humanAI.Disabled = property_Disabled_Detox_ScriptEditor_Parameter_Disabled_10;
       }
 
    }
@@ -775,30 +775,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_6_Get_Refresh()
    {
-      SaveAndLoad_Component rcc = null;
+      SaveAndLoad_Component saveAndLoad = null;
       if(property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6!=null)
       {
-         rcc = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<SaveAndLoad_Component>();
+         saveAndLoad = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<SaveAndLoad_Component>();
       }
      
-      if(rcc!=null)
+      if(saveAndLoad!=null)
       {
-         return rcc.LoadingComplete;
+         return saveAndLoad.LoadingComplete;
       }
 
       return false;
    }
    private void property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_6_Set_Refresh()
    {
-      SaveAndLoad_Component rcc = null;
+      SaveAndLoad_Component saveAndLoad = null;
       if(property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6!=null)
       {
-         rcc = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<SaveAndLoad_Component>();
+         saveAndLoad = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<SaveAndLoad_Component>();
       }
      
-      if(rcc != null)
+      if(saveAndLoad != null)
       {
-         rcc.LoadingComplete = property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_6;
+         saveAndLoad.LoadingComplete = property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_6;
       }
 
    }
@@ -807,30 +807,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_7_Get_Refresh()
    {
-      Narrative_Component rcc = null;
+      Narrative_Component narrative = null;
       if(property_Cutscene_Detox_ScriptEditor_Parameter_Instance_7!=null)
       {
-         rcc = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
+         narrative = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
       }
      
-      if(rcc!=null)
+      if(narrative!=null)
       {
-         return rcc.Cutscene;
+         return narrative.Cutscene;
       }
 
       return false;
    }
    private void property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_7_Set_Refresh()
    {
-      Narrative_Component rcc = null;
+      Narrative_Component narrative = null;
       if(property_Cutscene_Detox_ScriptEditor_Parameter_Instance_7!=null)
       {
-         rcc = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
+         narrative = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Narrative_Component>();
       }
      
-      if(rcc != null)
+      if(narrative != null)
       {
-         rcc.Cutscene = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_7;
+         narrative.Cutscene = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_7;
       }
 
    }
@@ -840,30 +840,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_Working_Detox_ScriptEditor_Parameter_Working_87_Get_Refresh()
    {
-      TalkManager_Component rcc = null;
+      TalkManager_Component talkManager = null;
       if(property_Working_Detox_ScriptEditor_Parameter_Instance_87!=null)
       {
-         rcc = property_Working_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<TalkManager_Component>();
+         talkManager = property_Working_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<TalkManager_Component>();
       }
      
-      if(rcc!=null)
+      if(talkManager!=null)
       {
-         return rcc.Working;
+         return talkManager.Working;
       }
 
       return false;
    }
    private void property_Working_Detox_ScriptEditor_Parameter_Working_87_Set_Refresh()
    {
-      TalkManager_Component rcc = null;
+      TalkManager_Component talkManager = null;
       if(property_Working_Detox_ScriptEditor_Parameter_Instance_87!=null)
       {
-         rcc = property_Working_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<TalkManager_Component>();
+         talkManager = property_Working_Detox_ScriptEditor_Parameter_Instance_87.GetComponent<TalkManager_Component>();
       }
      
-      if(rcc != null)
+      if(talkManager != null)
       {
-         rcc.Working = property_Working_Detox_ScriptEditor_Parameter_Working_87;
+         talkManager.Working = property_Working_Detox_ScriptEditor_Parameter_Working_87;
       }
 
    }
@@ -873,30 +873,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_Eyes_Detox_ScriptEditor_Parameter_Eyes_96_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_89!=null)
       {
-         rcc = owner_Connection_89.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_89.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.Eyes;
+         return humanAI.Eyes;
       }
 
       return null;
    }
    private void property_Eyes_Detox_ScriptEditor_Parameter_Eyes_96_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_89!=null)
       {
-         rcc = owner_Connection_89.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_89.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.Eyes = property_Eyes_Detox_ScriptEditor_Parameter_Eyes_96;
+         humanAI.Eyes = property_Eyes_Detox_ScriptEditor_Parameter_Eyes_96;
       }
 
    }
@@ -905,30 +905,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject property_Eyes_Detox_ScriptEditor_Parameter_Eyes_99_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.Eyes;
+         return humanAI.Eyes;
       }
 
       return null;
    }
    private void property_Eyes_Detox_ScriptEditor_Parameter_Eyes_99_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.Eyes = property_Eyes_Detox_ScriptEditor_Parameter_Eyes_99;
+         humanAI.Eyes = property_Eyes_Detox_ScriptEditor_Parameter_Eyes_99;
       }
 
    }
@@ -937,30 +937,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private string property_MyName_Detox_ScriptEditor_Parameter_MyName_105_Get_Refresh()
    {
-      Common_Component rcc = null;
+      Common_Component common = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<Common_Component>();
+         common = local_Inst_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
      
-      if(rcc!=null)
+      if(common!=null)
       {
-         return rcc.MyName;
+         return common.MyName;
       }
 
       return string.Empty;
    }
    private void property_MyName_Detox_ScriptEditor_Parameter_MyName_105_Set_Refresh()
    {
-      Common_Component rcc = null;
+      Common_Component common = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<Common_Component>();
+         common = local_Inst_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
      
-      if(rcc != null)
+      if(common != null)
       {
-         rcc.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_105;
+         common.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_105;
       }
 
    }
@@ -969,30 +969,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private string property_MyName_Detox_ScriptEditor_Parameter_MyName_106_Get_Refresh()
    {
-      Common_Component rcc = null;
+      Common_Component common = null;
       if(owner_Connection_103!=null)
       {
-         rcc = owner_Connection_103.GetComponent<Common_Component>();
+         common = owner_Connection_103.GetComponent<Common_Component>();
       }
      
-      if(rcc!=null)
+      if(common!=null)
       {
-         return rcc.MyName;
+         return common.MyName;
       }
 
       return string.Empty;
    }
    private void property_MyName_Detox_ScriptEditor_Parameter_MyName_106_Set_Refresh()
    {
-      Common_Component rcc = null;
+      Common_Component common = null;
       if(owner_Connection_103!=null)
       {
-         rcc = owner_Connection_103.GetComponent<Common_Component>();
+         common = owner_Connection_103.GetComponent<Common_Component>();
       }
      
-      if(rcc != null)
+      if(common != null)
       {
-         rcc.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_106;
+         common.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_106;
       }
 
    }
@@ -1001,30 +1001,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_120_Get_Refresh()
    {
-      MainMenu_Component rcc = null;
+      MainMenu_Component mainMenu = null;
       if(property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_120!=null)
       {
-         rcc = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<MainMenu_Component>();
+         mainMenu = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<MainMenu_Component>();
       }
      
-      if(rcc!=null)
+      if(mainMenu!=null)
       {
-         return rcc.MainMenuUp;
+         return mainMenu.MainMenuUp;
       }
 
       return false;
    }
    private void property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_120_Set_Refresh()
    {
-      MainMenu_Component rcc = null;
+      MainMenu_Component mainMenu = null;
       if(property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_120!=null)
       {
-         rcc = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<MainMenu_Component>();
+         mainMenu = property_MainMenuUp_Detox_ScriptEditor_Parameter_Instance_120.GetComponent<MainMenu_Component>();
       }
      
-      if(rcc != null)
+      if(mainMenu != null)
       {
-         rcc.MainMenuUp = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_120;
+         mainMenu.MainMenuUp = property_MainMenuUp_Detox_ScriptEditor_Parameter_MainMenuUp_120;
       }
 
    }
@@ -1033,30 +1033,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_Paused_Detox_ScriptEditor_Parameter_Paused_133_Get_Refresh()
    {
-      General_Component rcc = null;
+      General_Component general = null;
       if(property_Paused_Detox_ScriptEditor_Parameter_Instance_133!=null)
       {
-         rcc = property_Paused_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<General_Component>();
+         general = property_Paused_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<General_Component>();
       }
      
-      if(rcc!=null)
+      if(general!=null)
       {
-         return rcc.Paused;
+         return general.Paused;
       }
 
       return false;
    }
    private void property_Paused_Detox_ScriptEditor_Parameter_Paused_133_Set_Refresh()
    {
-      General_Component rcc = null;
+      General_Component general = null;
       if(property_Paused_Detox_ScriptEditor_Parameter_Instance_133!=null)
       {
-         rcc = property_Paused_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<General_Component>();
+         general = property_Paused_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<General_Component>();
       }
      
-      if(rcc != null)
+      if(general != null)
       {
-         rcc.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_133;
+         general.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_133;
       }
 
    }
@@ -1065,30 +1065,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_131_Get_Refresh()
    {
-      PlayerScript_Component rcc = null;
+      PlayerScript_Component playerScript = null;
       if(property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_131!=null)
       {
-         rcc = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<PlayerScript_Component>();
+         playerScript = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<PlayerScript_Component>();
       }
      
-      if(rcc!=null)
+      if(playerScript!=null)
       {
-         return rcc.ChapterIntroComplete;
+         return playerScript.ChapterIntroComplete;
       }
 
       return false;
    }
    private void property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_131_Set_Refresh()
    {
-      PlayerScript_Component rcc = null;
+      PlayerScript_Component playerScript = null;
       if(property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_131!=null)
       {
-         rcc = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<PlayerScript_Component>();
+         playerScript = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<PlayerScript_Component>();
       }
      
-      if(rcc != null)
+      if(playerScript != null)
       {
-         rcc.ChapterIntroComplete = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_131;
+         playerScript.ChapterIntroComplete = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_131;
       }
 
    }
@@ -1097,30 +1097,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_127_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.OffScreen;
+         return humanAI.OffScreen;
       }
 
       return false;
    }
    private void property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_127_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_127;
+         humanAI.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_127;
       }
 
    }
@@ -1129,30 +1129,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_129_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.OffScreen;
+         return humanAI.OffScreen;
       }
 
       return false;
    }
    private void property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_129_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_129;
+         humanAI.OffScreen = property_OffScreen_Detox_ScriptEditor_Parameter_OffScreen_129;
       }
 
    }
@@ -1162,30 +1162,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private UnityEngine.LayerMask property_MaskGreeting_Detox_ScriptEditor_Parameter_MaskGreeting_117_Get_Refresh()
    {
-      General_Component rcc = null;
+      General_Component general = null;
       if(property_MaskGreeting_Detox_ScriptEditor_Parameter_Instance_117!=null)
       {
-         rcc = property_MaskGreeting_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<General_Component>();
+         general = property_MaskGreeting_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<General_Component>();
       }
      
-      if(rcc!=null)
+      if(general!=null)
       {
-         return rcc.MaskGreeting;
+         return general.MaskGreeting;
       }
 
       return (LayerMask)0;
    }
    private void property_MaskGreeting_Detox_ScriptEditor_Parameter_MaskGreeting_117_Set_Refresh()
    {
-      General_Component rcc = null;
+      General_Component general = null;
       if(property_MaskGreeting_Detox_ScriptEditor_Parameter_Instance_117!=null)
       {
-         rcc = property_MaskGreeting_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<General_Component>();
+         general = property_MaskGreeting_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<General_Component>();
       }
      
-      if(rcc != null)
+      if(general != null)
       {
-         rcc.MaskGreeting = property_MaskGreeting_Detox_ScriptEditor_Parameter_MaskGreeting_117;
+         general.MaskGreeting = property_MaskGreeting_Detox_ScriptEditor_Parameter_MaskGreeting_117;
       }
 
    }
@@ -1195,17 +1195,17 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject[] property_Partners_Detox_ScriptEditor_Parameter_Partners_37_Get_Refresh()
    {
-      TalkProbe_Component rcc = null;
+      TalkProbe_Component talkProbe = null;
       if(local_Part_UnityEngine_GameObject!=null)
       {
-         rcc = local_Part_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+         talkProbe = local_Part_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
       }
      
-      if(rcc!=null)
+      if(talkProbe!=null)
       {
          // A copy, so changes to the returned array do not reach the component until Set_Refresh
          // writes them.
-         return new List<GameObject>(rcc.Partners).ToArray();
+         return new List<GameObject>(talkProbe.Partners).ToArray();
       }
 
       return new GameObject[]{};
@@ -1216,15 +1216,15 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private void property_Partners_Detox_ScriptEditor_Parameter_Partners_37_Set_Refresh()
    {
-      TalkProbe_Component rcc = null;
+      TalkProbe_Component talkProbe = null;
       if(local_Part_UnityEngine_GameObject!=null)
       {
-         rcc = local_Part_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+         talkProbe = local_Part_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
       }
      
-      if(rcc != null)
+      if(talkProbe != null)
       {
-         rcc.Partners = new List<GameObject>(property_Partners_Detox_ScriptEditor_Parameter_Partners_37).ToArray();
+         talkProbe.Partners = new List<GameObject>(property_Partners_Detox_ScriptEditor_Parameter_Partners_37).ToArray();
       }
 
    }
@@ -1234,44 +1234,44 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_41_Get_Refresh()
    {
-      Transform rcc = null;
+      Transform transform = null;
       if(owner_Connection_42!=null)
       {
-         rcc = owner_Connection_42.GetComponent<Transform>();
+         transform = owner_Connection_42.GetComponent<Transform>();
       }
      
-      if(rcc!=null)
+      if(transform!=null)
       {
-         return rcc.localPosition;
+         return transform.localPosition;
       }
 
       return new Vector3( );
    }
    private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_41_Set_Refresh()
    {
-      Transform rcc = null;
+      Transform transform = null;
       if(owner_Connection_42!=null)
       {
-         rcc = owner_Connection_42.GetComponent<Transform>();
+         transform = owner_Connection_42.GetComponent<Transform>();
       }
      
-      if(rcc != null)
+      if(transform != null)
       {
-         rcc.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_41;
+         transform.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_41;
       }
 
    }
    private GameObject property_Parent_Detox_ScriptEditor_Parameter_Parent_45_Get_Refresh()
    {
-      TalkTurd_Component rcc = null;
+      TalkTurd_Component talkTurd = null;
       if(local_43_UnityEngine_GameObject!=null)
       {
-         rcc = local_43_UnityEngine_GameObject.GetComponent<TalkTurd_Component>();
+         talkTurd = local_43_UnityEngine_GameObject.GetComponent<TalkTurd_Component>();
       }
      
-      if(rcc!=null)
+      if(talkTurd!=null)
       {
-         return rcc.Parent;
+         return talkTurd.Parent;
       }
 
       return null;
@@ -1282,29 +1282,29 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private void property_Parent_Detox_ScriptEditor_Parameter_Parent_45_Set_Refresh()
    {
-      TalkTurd_Component rcc = null;
+      TalkTurd_Component talkTurd = null;
       if(local_43_UnityEngine_GameObject!=null)
       {
-         rcc = local_43_UnityEngine_GameObject.GetComponent<TalkTurd_Component>();
+         talkTurd = local_43_UnityEngine_GameObject.GetComponent<TalkTurd_Component>();
       }
      
-      if(rcc != null)
+      if(talkTurd != null)
       {
-         rcc.Parent = property_Parent_Detox_ScriptEditor_Parameter_Parent_45;
+         talkTurd.Parent = property_Parent_Detox_ScriptEditor_Parameter_Parent_45;
       }
 
    }
    private GameObject property_Partner_Detox_ScriptEditor_Parameter_Partner_46_Get_Refresh()
    {
-      TalkTurd_Component rcc = null;
+      TalkTurd_Component talkTurd = null;
       if(local_43_UnityEngine_GameObject!=null)
       {
-         rcc = local_43_UnityEngine_GameObject.GetComponent<TalkTurd_Component>();
+         talkTurd = local_43_UnityEngine_GameObject.GetComponent<TalkTurd_Component>();
       }
      
-      if(rcc!=null)
+      if(talkTurd!=null)
       {
-         return rcc.Partner;
+         return talkTurd.Partner;
       }
 
       return null;
@@ -1314,15 +1314,15 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private void property_Partner_Detox_ScriptEditor_Parameter_Partner_46_Set_Refresh()
    {
-      TalkTurd_Component rcc = null;
+      TalkTurd_Component talkTurd = null;
       if(local_43_UnityEngine_GameObject!=null)
       {
-         rcc = local_43_UnityEngine_GameObject.GetComponent<TalkTurd_Component>();
+         talkTurd = local_43_UnityEngine_GameObject.GetComponent<TalkTurd_Component>();
       }
      
-      if(rcc != null)
+      if(talkTurd != null)
       {
-         rcc.Partner = property_Partner_Detox_ScriptEditor_Parameter_Partner_46;
+         talkTurd.Partner = property_Partner_Detox_ScriptEditor_Parameter_Partner_46;
       }
 
    }
@@ -1331,15 +1331,15 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private UnityEngine.GameObject[] property_Partners_Detox_ScriptEditor_Parameter_Partners_54_Get_Refresh()
    {
-      TalkProbe_Component rcc = null;
+      TalkProbe_Component talkProbe = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+         talkProbe = local_Inst_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
       }
      
-      if(rcc!=null)
+      if(talkProbe!=null)
       {
-         return new List<GameObject>(rcc.Partners).ToArray();
+         return new List<GameObject>(talkProbe.Partners).ToArray();
       }
 
       return new GameObject[]{};
@@ -1350,15 +1350,15 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private void property_Partners_Detox_ScriptEditor_Parameter_Partners_54_Set_Refresh()
    {
-      TalkProbe_Component rcc = null;
+      TalkProbe_Component talkProbe = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+         talkProbe = local_Inst_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
       }
      
-      if(rcc != null)
+      if(talkProbe != null)
       {
-         rcc.Partners = new List<GameObject>(property_Partners_Detox_ScriptEditor_Parameter_Partners_54).ToArray();
+         talkProbe.Partners = new List<GameObject>(property_Partners_Detox_ScriptEditor_Parameter_Partners_54).ToArray();
       }
 
    }
@@ -1367,59 +1367,59 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_Greeting_Detox_ScriptEditor_Parameter_Greeting_59_Get_Refresh()
    {
-      TalkProbe_Component rcc = null;
+      TalkProbe_Component talkProbe = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+         talkProbe = local_Inst_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
       }
      
-      if(rcc!=null)
+      if(talkProbe!=null)
       {
-         return rcc.Greeting;
+         return talkProbe.Greeting;
       }
 
       return false;
    }
    private void property_Greeting_Detox_ScriptEditor_Parameter_Greeting_59_Set_Refresh()
    {
-      TalkProbe_Component rcc = null;
+      TalkProbe_Component talkProbe = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+         talkProbe = local_Inst_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
       }
      
-      if(rcc != null)
+      if(talkProbe != null)
       {
-         rcc.Greeting = property_Greeting_Detox_ScriptEditor_Parameter_Greeting_59;
+         talkProbe.Greeting = property_Greeting_Detox_ScriptEditor_Parameter_Greeting_59;
       }
 
    }
    private string property_MyName_Detox_ScriptEditor_Parameter_MyName_73_Get_Refresh()
    {
-      Common_Component rcc = null;
+      Common_Component common = null;
       if(owner_Connection_74!=null)
       {
-         rcc = owner_Connection_74.GetComponent<Common_Component>();
+         common = owner_Connection_74.GetComponent<Common_Component>();
       }
      
-      if(rcc!=null)
+      if(common!=null)
       {
-         return rcc.MyName;
+         return common.MyName;
       }
 
       return string.Empty;
    }
    private void property_MyName_Detox_ScriptEditor_Parameter_MyName_73_Set_Refresh()
    {
-      Common_Component rcc = null;
+      Common_Component common = null;
       if(owner_Connection_74!=null)
       {
-         rcc = owner_Connection_74.GetComponent<Common_Component>();
+         common = owner_Connection_74.GetComponent<Common_Component>();
       }
      
-      if(rcc != null)
+      if(common != null)
       {
-         rcc.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_73;
+         common.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_73;
       }
 
    }
@@ -1428,30 +1428,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_82_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.FlickInvest;
+         return humanAI.FlickInvest;
       }
 
       return false;
    }
    private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_82_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(owner_Connection_14!=null)
       {
-         rcc = owner_Connection_14.GetComponent<HumanAI_Component>();
+         humanAI = owner_Connection_14.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_82;
+         humanAI.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_82;
       }
 
    }
@@ -1460,30 +1460,30 @@ public class TalkProbe : uScriptLogic
    /// </summary>
    private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_85_Get_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         return rcc.FlickInvest;
+         return humanAI.FlickInvest;
       }
 
       return false;
    }
    private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_85_Set_Refresh()
    {
-      HumanAI_Component rcc = null;
+      HumanAI_Component humanAI = null;
       if(local_Inst_UnityEngine_GameObject!=null)
       {
-         rcc = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+         humanAI = local_Inst_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
       }
      
-      if(rcc != null)
+      if(humanAI != null)
       {
-         rcc.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_85;
+         humanAI.FlickInvest = property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_85;
       }
 
    }
@@ -2315,14 +2315,14 @@ public class TalkProbe : uScriptLogic
       {
          int j = 0;
          {
-            System.Array locarontempjoin;
-            locarontempjoin = Partners;
-            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_34.Length != (0 + j + locarontempjoin.Length) )
+            System.Array partners;
+            partners = Partners;
+            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_34.Length != (0 + j + partners.Length) )
             {
-               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j + locarontempjoin.Length);
+               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j + partners.Length);
             }
-            System.Array.Copy( locarontempjoin, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j, locarontempjoin.Length );
-            j += locarontempjoin.Length;
+            System.Array.Copy( partners, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j, partners.Length );
+            j += partners.Length;
          }
          // Adds the candidate to the owner's Partners. Relay_AddToList_39 then adds the owner to
          // the candidate's list. Both lists change before the marker is spawned and before the
@@ -2356,14 +2356,14 @@ public class TalkProbe : uScriptLogic
       {
          int j = 0;
          {
-            System.Array locarontempjoin;
-            locarontempjoin = Partners;
-            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_34.Length != (0 + j + locarontempjoin.Length) )
+            System.Array partners;
+            partners = Partners;
+            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_34.Length != (0 + j + partners.Length) )
             {
-               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j + locarontempjoin.Length);
+               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j + partners.Length);
             }
-            System.Array.Copy( locarontempjoin, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j, locarontempjoin.Length );
-            j += locarontempjoin.Length;
+            System.Array.Copy( partners, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j, partners.Length );
+            j += partners.Length;
          }
          logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_34.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_34, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_34, out logic_uScriptAct_ModifyListGameObject_ListCount_34);
          Partners = logic_uScriptAct_ModifyListGameObject_GameObjectList_34;
@@ -2392,14 +2392,14 @@ public class TalkProbe : uScriptLogic
       {
          int j = 0;
          {
-            System.Array locarontempjoin;
-            locarontempjoin = Partners;
-            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_34.Length != (0 + j + locarontempjoin.Length) )
+            System.Array partners;
+            partners = Partners;
+            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_34.Length != (0 + j + partners.Length) )
             {
-               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j + locarontempjoin.Length);
+               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j + partners.Length);
             }
-            System.Array.Copy( locarontempjoin, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j, locarontempjoin.Length );
-            j += locarontempjoin.Length;
+            System.Array.Copy( partners, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_34, 0 + j, partners.Length );
+            j += partners.Length;
          }
          logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_34.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_34, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_34, out logic_uScriptAct_ModifyListGameObject_ListCount_34);
          Partners = logic_uScriptAct_ModifyListGameObject_GameObjectList_34;
@@ -2425,14 +2425,14 @@ public class TalkProbe : uScriptLogic
       {
          int j = 0;
          {
-            System.Array locarontempjoin;
-            locarontempjoin = property_Partners_Detox_ScriptEditor_Parameter_Partners_37_Get_Refresh();
-            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_39.Length != (0 + j + locarontempjoin.Length) )
+            System.Array partners;
+            partners = property_Partners_Detox_ScriptEditor_Parameter_Partners_37_Get_Refresh();
+            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_39.Length != (0 + j + partners.Length) )
             {
-               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j + locarontempjoin.Length);
+               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j + partners.Length);
             }
-            System.Array.Copy( locarontempjoin, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j, locarontempjoin.Length );
-            j += locarontempjoin.Length;
+            System.Array.Copy( partners, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j, partners.Length );
+            j += partners.Length;
          }
          // The candidate's list was read as a copy, so the change reaches the candidate only
          // through the Set_Refresh call below.
@@ -2462,14 +2462,14 @@ public class TalkProbe : uScriptLogic
       {
          int j = 0;
          {
-            System.Array locarontempjoin;
-            locarontempjoin = property_Partners_Detox_ScriptEditor_Parameter_Partners_37_Get_Refresh();
-            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_39.Length != (0 + j + locarontempjoin.Length) )
+            System.Array partners;
+            partners = property_Partners_Detox_ScriptEditor_Parameter_Partners_37_Get_Refresh();
+            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_39.Length != (0 + j + partners.Length) )
             {
-               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j + locarontempjoin.Length);
+               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j + partners.Length);
             }
-            System.Array.Copy( locarontempjoin, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j, locarontempjoin.Length );
-            j += locarontempjoin.Length;
+            System.Array.Copy( partners, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j, partners.Length );
+            j += partners.Length;
          }
          logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_39.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_39, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_39, out logic_uScriptAct_ModifyListGameObject_ListCount_39);
          property_Partners_Detox_ScriptEditor_Parameter_Partners_37 = logic_uScriptAct_ModifyListGameObject_GameObjectList_39;
@@ -2495,14 +2495,14 @@ public class TalkProbe : uScriptLogic
       {
          int j = 0;
          {
-            System.Array locarontempjoin;
-            locarontempjoin = property_Partners_Detox_ScriptEditor_Parameter_Partners_37_Get_Refresh();
-            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_39.Length != (0 + j + locarontempjoin.Length) )
+            System.Array partners;
+            partners = property_Partners_Detox_ScriptEditor_Parameter_Partners_37_Get_Refresh();
+            if ( logic_uScriptAct_ModifyListGameObject_GameObjectList_39.Length != (0 + j + partners.Length) )
             {
-               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j + locarontempjoin.Length);
+               System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j + partners.Length);
             }
-            System.Array.Copy( locarontempjoin, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j, locarontempjoin.Length );
-            j += locarontempjoin.Length;
+            System.Array.Copy( partners, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_39, 0 + j, partners.Length );
+            j += partners.Length;
          }
          logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_39.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_39, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_39, out logic_uScriptAct_ModifyListGameObject_ListCount_39);
          property_Partners_Detox_ScriptEditor_Parameter_Partners_37 = logic_uScriptAct_ModifyListGameObject_GameObjectList_39;
@@ -2613,18 +2613,18 @@ public class TalkProbe : uScriptLogic
       {
          int j = 0;
          {
-            System.Array locarontempjoin;
+            System.Array partners;
             // Partners is copied into the test buffer and assigned back after the call. From then
             // on Partners and the buffer are one array until another step reassigns Partners. With
             // equal lengths the Resize above does nothing and the Copy copies the array onto
             // itself.
-            locarontempjoin = Partners;
-            if ( logic_uScriptAct_IsInListGameObject_GameObjectList_50.Length != (0 + j + locarontempjoin.Length) )
+            partners = Partners;
+            if ( logic_uScriptAct_IsInListGameObject_GameObjectList_50.Length != (0 + j + partners.Length) )
             {
-               System.Array.Resize(ref logic_uScriptAct_IsInListGameObject_GameObjectList_50, 0 + j + locarontempjoin.Length);
+               System.Array.Resize(ref logic_uScriptAct_IsInListGameObject_GameObjectList_50, 0 + j + partners.Length);
             }
-            System.Array.Copy( locarontempjoin, 0, logic_uScriptAct_IsInListGameObject_GameObjectList_50, 0 + j, locarontempjoin.Length );
-            j += locarontempjoin.Length;
+            System.Array.Copy( partners, 0, logic_uScriptAct_IsInListGameObject_GameObjectList_50, 0 + j, partners.Length );
+            j += partners.Length;
          }
          logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_50.TestIfInList(logic_uScriptAct_IsInListGameObject_Target_50, ref logic_uScriptAct_IsInListGameObject_GameObjectList_50, out logic_uScriptAct_IsInListGameObject_Index_50);
          Partners = logic_uScriptAct_IsInListGameObject_GameObjectList_50;
@@ -2652,16 +2652,16 @@ public class TalkProbe : uScriptLogic
       {
          int j = 0;
          {
-            System.Array locarontempjoin;
+            System.Array partners;
             // The getter returns a copy of the candidate's list. Changes from the test reach the
             // candidate only through Set_Refresh below.
-            locarontempjoin = property_Partners_Detox_ScriptEditor_Parameter_Partners_54_Get_Refresh();
-            if ( logic_uScriptAct_IsInListGameObject_GameObjectList_53.Length != (0 + j + locarontempjoin.Length) )
+            partners = property_Partners_Detox_ScriptEditor_Parameter_Partners_54_Get_Refresh();
+            if ( logic_uScriptAct_IsInListGameObject_GameObjectList_53.Length != (0 + j + partners.Length) )
             {
-               System.Array.Resize(ref logic_uScriptAct_IsInListGameObject_GameObjectList_53, 0 + j + locarontempjoin.Length);
+               System.Array.Resize(ref logic_uScriptAct_IsInListGameObject_GameObjectList_53, 0 + j + partners.Length);
             }
-            System.Array.Copy( locarontempjoin, 0, logic_uScriptAct_IsInListGameObject_GameObjectList_53, 0 + j, locarontempjoin.Length );
-            j += locarontempjoin.Length;
+            System.Array.Copy( partners, 0, logic_uScriptAct_IsInListGameObject_GameObjectList_53, 0 + j, partners.Length );
+            j += partners.Length;
          }
          logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_53.TestIfInList(logic_uScriptAct_IsInListGameObject_Target_53, ref logic_uScriptAct_IsInListGameObject_GameObjectList_53, out logic_uScriptAct_IsInListGameObject_Index_53);
          property_Partners_Detox_ScriptEditor_Parameter_Partners_54 = logic_uScriptAct_IsInListGameObject_GameObjectList_53;
