@@ -354,14 +354,14 @@ public class TalkManager : uScriptLogic
     /// </summary>
     private bool property_Greeting_Detox_ScriptEditor_Parameter_Greeting_18_Get_Refresh()
     {
-        TalkProbe_Component _ScriptVar_16 = (TalkProbe_Component)null;
+        TalkProbe_Component talkProbe = (TalkProbe_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_16 = this.Human1.GetComponent<TalkProbe_Component>();
+            talkProbe = this.Human1.GetComponent<TalkProbe_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_16)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)talkProbe)
         {
-            return (bool)_ScriptVar_16.Greeting;
+            return talkProbe.Greeting;
         }
         return false;
     }
@@ -373,41 +373,41 @@ public class TalkManager : uScriptLogic
     /// </summary>
     private void property_Greeting_Detox_ScriptEditor_Parameter_Greeting_18_Set_Refresh()
     {
-        TalkProbe_Component _ScriptVar_17 = (TalkProbe_Component)null;
+        TalkProbe_Component talkProbe = (TalkProbe_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_17 = this.Human1.GetComponent<TalkProbe_Component>();
+            talkProbe = this.Human1.GetComponent<TalkProbe_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_17)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)talkProbe)
         {
-            _ScriptVar_17.Greeting = (bool)this.property_Greeting_Detox_ScriptEditor_Parameter_Greeting_18;
+            talkProbe.Greeting = this.property_Greeting_Detox_ScriptEditor_Parameter_Greeting_18;
         }
     }
     
     private bool property_Greeting_Detox_ScriptEditor_Parameter_Greeting_21_Get_Refresh()
     {
-        TalkProbe_Component _ScriptVar_19 = (TalkProbe_Component)null;
+        TalkProbe_Component talkProbe = (TalkProbe_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_19 = this.Human2.GetComponent<TalkProbe_Component>();
+            talkProbe = this.Human2.GetComponent<TalkProbe_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_19)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)talkProbe)
         {
-            return (bool)_ScriptVar_19.Greeting;
+            return talkProbe.Greeting;
         }
         return false;
     }
     
     private void property_Greeting_Detox_ScriptEditor_Parameter_Greeting_21_Set_Refresh()
     {
-        TalkProbe_Component _ScriptVar_20 = (TalkProbe_Component)null;
+        TalkProbe_Component talkProbe = (TalkProbe_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_20 = this.Human2.GetComponent<TalkProbe_Component>();
+            talkProbe = this.Human2.GetComponent<TalkProbe_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_20)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)talkProbe)
         {
-            _ScriptVar_20.Greeting = (bool)this.property_Greeting_Detox_ScriptEditor_Parameter_Greeting_21;
+            talkProbe.Greeting = this.property_Greeting_Detox_ScriptEditor_Parameter_Greeting_21;
         }
     }
     
@@ -416,28 +416,28 @@ public class TalkManager : uScriptLogic
     /// </summary>
     private bool property_Greeting_Detox_ScriptEditor_Parameter_Greeting_23_Get_Refresh()
     {
-        TalkProbe_Component _ScriptVar_22 = (TalkProbe_Component)null;
+        TalkProbe_Component talkProbe = (TalkProbe_Component)null;
         if ((UnityEngine.Object)this.local_Send_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            _ScriptVar_22 = this.local_Send_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+            talkProbe = this.local_Send_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_22)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)talkProbe)
         {
-            return (bool)_ScriptVar_22.Greeting;
+            return talkProbe.Greeting;
         }
         return false;
     }
     
     private void property_Greeting_Detox_ScriptEditor_Parameter_Greeting_23_Set_Refresh()
     {
-        TalkProbe_Component _ScriptVar_23 = (TalkProbe_Component)null;
+        TalkProbe_Component talkProbe = (TalkProbe_Component)null;
         if ((UnityEngine.Object)this.local_Send_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            _ScriptVar_23 = this.local_Send_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+            talkProbe = this.local_Send_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_23)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)talkProbe)
         {
-            _ScriptVar_23.Greeting = (bool)this.property_Greeting_Detox_ScriptEditor_Parameter_Greeting_23;
+            talkProbe.Greeting = this.property_Greeting_Detox_ScriptEditor_Parameter_Greeting_23;
         }
     }
     
@@ -446,28 +446,28 @@ public class TalkManager : uScriptLogic
     /// </summary>
     private bool property_Greeting_Detox_ScriptEditor_Parameter_Greeting_24_Get_Refresh()
     {
-        TalkProbe_Component _ScriptVar_25 = (TalkProbe_Component)null;
+        TalkProbe_Component talkProbe = (TalkProbe_Component)null;
         if ((UnityEngine.Object)this.local_Dat_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            _ScriptVar_25 = this.local_Dat_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+            talkProbe = this.local_Dat_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_25)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)talkProbe)
         {
-            return (bool)_ScriptVar_25.Greeting;
+            return talkProbe.Greeting;
         }
         return false;
     }
     
     private void property_Greeting_Detox_ScriptEditor_Parameter_Greeting_24_Set_Refresh()
     {
-        TalkProbe_Component _ScriptVar_26 = (TalkProbe_Component)null;
+        TalkProbe_Component talkProbe = (TalkProbe_Component)null;
         if ((UnityEngine.Object)this.local_Dat_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            _ScriptVar_26 = this.local_Dat_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
+            talkProbe = this.local_Dat_UnityEngine_GameObject.GetComponent<TalkProbe_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_26)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)talkProbe)
         {
-            _ScriptVar_26.Greeting = (bool)this.property_Greeting_Detox_ScriptEditor_Parameter_Greeting_24;
+            talkProbe.Greeting = this.property_Greeting_Detox_ScriptEditor_Parameter_Greeting_24;
         }
     }
     
@@ -477,109 +477,109 @@ public class TalkManager : uScriptLogic
     /// </summary>
     private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_29_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_27 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_27 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_27)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_27.Investigating;
+            return humanAI.Investigating;
         }
         return false;
     }
     
     private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_29_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_28 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_28 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_28)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_28.Investigating = (bool)this.property_Investigating_Detox_ScriptEditor_Parameter_Investigating_29;
+            humanAI.Investigating = this.property_Investigating_Detox_ScriptEditor_Parameter_Investigating_29;
         }
     }
     
     private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_30_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_29 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_29 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_29)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_29.FlickInvest;
+            return humanAI.FlickInvest;
         }
         return false;
     }
     
     private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_30_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_30 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_30 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_30)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_30.FlickInvest = (bool)this.property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_30;
+            humanAI.FlickInvest = this.property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_30;
         }
     }
     
     private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_33_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_31 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_31 = this.Human2.GetComponent<HumanAI_Component>();
+            humanAI = this.Human2.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_31)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_31.Investigating;
+            return humanAI.Investigating;
         }
         return false;
     }
     
     private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_33_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_32 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_32 = this.Human2.GetComponent<HumanAI_Component>();
+            humanAI = this.Human2.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_32)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_32.Investigating = (bool)this.property_Investigating_Detox_ScriptEditor_Parameter_Investigating_33;
+            humanAI.Investigating = this.property_Investigating_Detox_ScriptEditor_Parameter_Investigating_33;
         }
     }
     
     private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_36_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_33 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_33 = this.Human2.GetComponent<HumanAI_Component>();
+            humanAI = this.Human2.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_33)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_33.FlickInvest;
+            return humanAI.FlickInvest;
         }
         return false;
     }
     
     private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_36_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_34 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_34 = this.Human2.GetComponent<HumanAI_Component>();
+            humanAI = this.Human2.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_34)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_34.FlickInvest = (bool)this.property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_36;
+            humanAI.FlickInvest = this.property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_36;
         }
     }
     
@@ -589,136 +589,136 @@ public class TalkManager : uScriptLogic
     /// </summary>
     private bool property_Talking_Detox_ScriptEditor_Parameter_Talking_71_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_35 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_35 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_35)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_35.Talking;
+            return humanAI.Talking;
         }
         return false;
     }
     
     private void property_Talking_Detox_ScriptEditor_Parameter_Talking_71_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_36 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_36 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_36)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_36.Talking = (bool)this.property_Talking_Detox_ScriptEditor_Parameter_Talking_71;
+            humanAI.Talking = this.property_Talking_Detox_ScriptEditor_Parameter_Talking_71;
         }
     }
     
     private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_72_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_37 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_37 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_37)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_37.Investigating;
+            return humanAI.Investigating;
         }
         return false;
     }
     
     private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_72_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_38 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_38 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_38)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_38.Investigating = (bool)this.property_Investigating_Detox_ScriptEditor_Parameter_Investigating_72;
+            humanAI.Investigating = this.property_Investigating_Detox_ScriptEditor_Parameter_Investigating_72;
         }
     }
     
     private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_75_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_39 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_39 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_39)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_39.FlickInvest;
+            return humanAI.FlickInvest;
         }
         return false;
     }
     
     private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_75_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_40 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human1 != (UnityEngine.Object)null)
         {
-            _ScriptVar_40 = this.Human1.GetComponent<HumanAI_Component>();
+            humanAI = this.Human1.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_40)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_40.FlickInvest = (bool)this.property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_75;
+            humanAI.FlickInvest = this.property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_75;
         }
     }
     
     private bool property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_78_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_41 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_41 = this.Human2.GetComponent<HumanAI_Component>();
+            humanAI = this.Human2.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_41)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_41.FlickInvest;
+            return humanAI.FlickInvest;
         }
         return false;
     }
     
     private void property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_78_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_42 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_42 = this.Human2.GetComponent<HumanAI_Component>();
+            humanAI = this.Human2.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_42)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_42.FlickInvest = (bool)this.property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_78;
+            humanAI.FlickInvest = this.property_FlickInvest_Detox_ScriptEditor_Parameter_FlickInvest_78;
         }
     }
     
     private bool property_Investigating_Detox_ScriptEditor_Parameter_Investigating_80_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_43 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_43 = this.Human2.GetComponent<HumanAI_Component>();
+            humanAI = this.Human2.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_43)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_43.Investigating;
+            return humanAI.Investigating;
         }
         return false;
     }
     
     private void property_Investigating_Detox_ScriptEditor_Parameter_Investigating_80_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_44 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.Human2 != (UnityEngine.Object)null)
         {
-            _ScriptVar_44 = this.Human2.GetComponent<HumanAI_Component>();
+            humanAI = this.Human2.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_44)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_44.Investigating = (bool)this.property_Investigating_Detox_ScriptEditor_Parameter_Investigating_80;
+            humanAI.Investigating = this.property_Investigating_Detox_ScriptEditor_Parameter_Investigating_80;
         }
     }
     
@@ -728,28 +728,28 @@ public class TalkManager : uScriptLogic
     /// </summary>
     private bool property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_115_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_45 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.local_Send_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            _ScriptVar_45 = this.local_Send_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = this.local_Send_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_45)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_45.PathingToSmartObj;
+            return humanAI.PathingToSmartObj;
         }
         return false;
     }
     
     private void property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_115_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_46 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.local_Send_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            _ScriptVar_46 = this.local_Send_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = this.local_Send_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_46)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_46.PathingToSmartObj = (bool)this.property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_115;
+            humanAI.PathingToSmartObj = this.property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_115;
         }
     }
     
@@ -758,28 +758,28 @@ public class TalkManager : uScriptLogic
     /// </summary>
     private bool property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_120_Get_Refresh()
     {
-        HumanAI_Component _ScriptVar_47 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.local_Dat_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            _ScriptVar_47 = this.local_Dat_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = this.local_Dat_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_47)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            return (bool)_ScriptVar_47.PathingToSmartObj;
+            return humanAI.PathingToSmartObj;
         }
         return false;
     }
     
     private void property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_120_Set_Refresh()
     {
-        HumanAI_Component _ScriptVar_48 = (HumanAI_Component)null;
+        HumanAI_Component humanAI = (HumanAI_Component)null;
         if ((UnityEngine.Object)this.local_Dat_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            _ScriptVar_48 = this.local_Dat_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = this.local_Dat_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)_ScriptVar_48)
+        if ((UnityEngine.Object)null != (UnityEngine.Object)humanAI)
         {
-            _ScriptVar_48.PathingToSmartObj = (bool)this.property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_120;
+            humanAI.PathingToSmartObj = this.property_PathingToSmartObj_Detox_ScriptEditor_Parameter_PathingToSmartObj_120;
         }
     }
     
