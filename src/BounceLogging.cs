@@ -339,116 +339,116 @@ public class BounceLogging : uScriptLogic
 	/// </summary>
 	System.Int32 property_BackupNum_Detox_ScriptEditor_Parameter_BackupNum_1_Get_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_BackupNum_Detox_ScriptEditor_Parameter_Instance_1 != (UnityEngine.Object)null)
-			courier = this.property_BackupNum_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			return (System.Int32)courier.BackupNum;
+			pianist = this.property_BackupNum_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			return pianist.BackupNum;
 		else
 			return 0;
 	}
 	void property_BackupNum_Detox_ScriptEditor_Parameter_BackupNum_1_Set_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_BackupNum_Detox_ScriptEditor_Parameter_Instance_1 != (UnityEngine.Object)null)
-			courier = this.property_BackupNum_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			courier.BackupNum = (int)this.property_BackupNum_Detox_ScriptEditor_Parameter_BackupNum_1;
+			pianist = this.property_BackupNum_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			pianist.BackupNum = this.property_BackupNum_Detox_ScriptEditor_Parameter_BackupNum_1;
 		return;
 	}
 	System.Single property_BPM_Detox_ScriptEditor_Parameter_BPM_4_Get_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_BPM_Detox_ScriptEditor_Parameter_Instance_4 != (UnityEngine.Object)null)
-			courier = this.property_BPM_Detox_ScriptEditor_Parameter_Instance_4.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			return (System.Single)courier.BPM;
+			pianist = this.property_BPM_Detox_ScriptEditor_Parameter_Instance_4.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			return pianist.BPM;
 		else
 			return 0f;
 	}
 	void property_BPM_Detox_ScriptEditor_Parameter_BPM_4_Set_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_BPM_Detox_ScriptEditor_Parameter_Instance_4 != (UnityEngine.Object)null)
-			courier = this.property_BPM_Detox_ScriptEditor_Parameter_Instance_4.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			courier.BPM = (float)this.property_BPM_Detox_ScriptEditor_Parameter_BPM_4;
+			pianist = this.property_BPM_Detox_ScriptEditor_Parameter_Instance_4.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			pianist.BPM = this.property_BPM_Detox_ScriptEditor_Parameter_BPM_4;
 		return;
 	}
 	System.Single property_ChordChance_Detox_ScriptEditor_Parameter_ChordChance_5_Get_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_ChordChance_Detox_ScriptEditor_Parameter_Instance_5 != (UnityEngine.Object)null)
-			courier = this.property_ChordChance_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			return (System.Single)courier.ChordChance;
+			pianist = this.property_ChordChance_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			return pianist.ChordChance;
 		else
 			return 0f;
 	}
 	void property_ChordChance_Detox_ScriptEditor_Parameter_ChordChance_5_Set_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_ChordChance_Detox_ScriptEditor_Parameter_Instance_5 != (UnityEngine.Object)null)
-			courier = this.property_ChordChance_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			courier.ChordChance = (float)this.property_ChordChance_Detox_ScriptEditor_Parameter_ChordChance_5;
+			pianist = this.property_ChordChance_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			pianist.ChordChance = this.property_ChordChance_Detox_ScriptEditor_Parameter_ChordChance_5;
 		return;
 	}
 	System.Single property_ComboChance_Detox_ScriptEditor_Parameter_ComboChance_6_Get_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_ComboChance_Detox_ScriptEditor_Parameter_Instance_6 != (UnityEngine.Object)null)
-			courier = this.property_ComboChance_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			return (System.Single)courier.ComboChance;
+			pianist = this.property_ComboChance_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			return pianist.ComboChance;
 		else
 			return 0f;
 	}
 	void property_ComboChance_Detox_ScriptEditor_Parameter_ComboChance_6_Set_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_ComboChance_Detox_ScriptEditor_Parameter_Instance_6 != (UnityEngine.Object)null)
-			courier = this.property_ComboChance_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			courier.ComboChance = (float)this.property_ComboChance_Detox_ScriptEditor_Parameter_ComboChance_6;
+			pianist = this.property_ComboChance_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			pianist.ComboChance = this.property_ComboChance_Detox_ScriptEditor_Parameter_ComboChance_6;
 		return;
 	}
 	UnityEngine.GameObject property_CurScale_Detox_ScriptEditor_Parameter_CurScale_7_Get_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_CurScale_Detox_ScriptEditor_Parameter_Instance_7 != (UnityEngine.Object)null)
-			courier = this.property_CurScale_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			return (UnityEngine.GameObject)courier.CurScale;
+			pianist = this.property_CurScale_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			return pianist.CurScale;
 		else
 			return null;
 	}
 	void property_CurScale_Detox_ScriptEditor_Parameter_CurScale_7_Set_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_CurScale_Detox_ScriptEditor_Parameter_Instance_7 != (UnityEngine.Object)null)
-			courier = this.property_CurScale_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			courier.CurScale = (UnityEngine.GameObject)this.property_CurScale_Detox_ScriptEditor_Parameter_CurScale_7;
+			pianist = this.property_CurScale_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			pianist.CurScale = this.property_CurScale_Detox_ScriptEditor_Parameter_CurScale_7;
 		return;
 	}
 	System.Single property_BounceSongLength_Detox_ScriptEditor_Parameter_BounceSongLength_20_Get_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_BounceSongLength_Detox_ScriptEditor_Parameter_Instance_20 != (UnityEngine.Object)null)
-			courier = this.property_BounceSongLength_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			return (System.Single)courier.BounceSongLength;
+			pianist = this.property_BounceSongLength_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			return pianist.BounceSongLength;
 		else
 			return 0f;
 	}
 	void property_BounceSongLength_Detox_ScriptEditor_Parameter_BounceSongLength_20_Set_Refresh()
 	{
-		Pianist_Component courier = null;
+		Pianist_Component pianist = null;
 		if ((UnityEngine.Object)this.property_BounceSongLength_Detox_ScriptEditor_Parameter_Instance_20 != (UnityEngine.Object)null)
-			courier = this.property_BounceSongLength_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<Pianist_Component>();
-		if ((UnityEngine.Object)null != (UnityEngine.Object)courier)
-			courier.BounceSongLength = (float)this.property_BounceSongLength_Detox_ScriptEditor_Parameter_BounceSongLength_20;
+			pianist = this.property_BounceSongLength_Detox_ScriptEditor_Parameter_Instance_20.GetComponent<Pianist_Component>();
+		if ((UnityEngine.Object)null != (UnityEngine.Object)pianist)
+			pianist.BounceSongLength = this.property_BounceSongLength_Detox_ScriptEditor_Parameter_BounceSongLength_20;
 		return;
 	}
 	/// <summary>
