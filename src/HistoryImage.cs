@@ -637,338 +637,338 @@ public class HistoryImage : uScriptLogic
     /// component, only the default.
     /// </summary>
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_3_Get_Refresh() { 
-        UnityEngine.Transform var = null;
-        if (null != owner_Connection_4)                       var = owner_Connection_4.GetComponent<UnityEngine.Transform>();
-        if (null != var)                       return var.position;
+        UnityEngine.Transform transform = null;
+        if (null != owner_Connection_4)                       transform = owner_Connection_4.GetComponent<UnityEngine.Transform>();
+        if (null != transform)                       return transform.position;
         return default(UnityEngine.Vector3);
     }
     private void property_position_Detox_ScriptEditor_Parameter_position_3_Set_Refresh() { 
-        UnityEngine.Transform var = null;
-        if (null != owner_Connection_4)                       var = owner_Connection_4.GetComponent<UnityEngine.Transform>();
-        if (null != var)                       var.position = property_position_Detox_ScriptEditor_Parameter_position_3;
+        UnityEngine.Transform transform = null;
+        if (null != owner_Connection_4)                       transform = owner_Connection_4.GetComponent<UnityEngine.Transform>();
+        if (null != transform)                       transform.position = property_position_Detox_ScriptEditor_Parameter_position_3;
     }
     private bool property_Placed_Detox_ScriptEditor_Parameter_Placed_30_Get_Refresh() { 
-        Common_Component var = null;
-        if (null != owner_Connection_34)                       var = owner_Connection_34.GetComponent<Common_Component>();
-        if (null != var)                       return var.Placed;
+        Common_Component common = null;
+        if (null != owner_Connection_34)                       common = owner_Connection_34.GetComponent<Common_Component>();
+        if (null != common)                       return common.Placed;
         return (bool)false;
     }
     private void property_Placed_Detox_ScriptEditor_Parameter_Placed_30_Set_Refresh() { 
-        Common_Component var = null;
-        if (null != owner_Connection_34)                       var = owner_Connection_34.GetComponent<Common_Component>();
-        if (null != var)                       var.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_30;
+        Common_Component common = null;
+        if (null != owner_Connection_34)                       common = owner_Connection_34.GetComponent<Common_Component>();
+        if (null != common)                       common.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_30;
     }
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_32_Get_Refresh() { 
-        UnityEngine.Transform var = null;
-        if (null != owner_Connection_34)                       var = owner_Connection_34.GetComponent<UnityEngine.Transform>();
-        if (null != var)                       return var.position;
+        UnityEngine.Transform transform = null;
+        if (null != owner_Connection_34)                       transform = owner_Connection_34.GetComponent<UnityEngine.Transform>();
+        if (null != transform)                       return transform.position;
         return default(UnityEngine.Vector3);
     }
     private void property_position_Detox_ScriptEditor_Parameter_position_32_Set_Refresh() { 
-        UnityEngine.Transform var = null;
-        if (null != owner_Connection_34)                       var = owner_Connection_34.GetComponent<UnityEngine.Transform>();
-        if (null != var)                       var.position = property_position_Detox_ScriptEditor_Parameter_position_32;
+        UnityEngine.Transform transform = null;
+        if (null != owner_Connection_34)                       transform = owner_Connection_34.GetComponent<UnityEngine.Transform>();
+        if (null != transform)                       transform.position = property_position_Detox_ScriptEditor_Parameter_position_32;
     }
     private bool property_Placed_Detox_ScriptEditor_Parameter_Placed_38_Get_Refresh() { 
-        Common_Component var = null;
-        if (null != owner_Connection_37)                       var = owner_Connection_37.GetComponent<Common_Component>();
-        if (null != var)                       return var.Placed;
+        Common_Component common = null;
+        if (null != owner_Connection_37)                       common = owner_Connection_37.GetComponent<Common_Component>();
+        if (null != common)                       return common.Placed;
         return (bool)false;
     }
     private void property_Placed_Detox_ScriptEditor_Parameter_Placed_38_Set_Refresh() { 
-        Common_Component var = null;
-        if (null != owner_Connection_37)                       var = owner_Connection_37.GetComponent<Common_Component>();
-        if (null != var)                       var.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_38;
+        Common_Component common = null;
+        if (null != owner_Connection_37)                       common = owner_Connection_37.GetComponent<Common_Component>();
+        if (null != common)                       common.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_38;
     }
     /// <summary>
     /// A missing General_Component gives a layer mask of 0 for the raycast.
     /// </summary>
     private UnityEngine.LayerMask property_MaskThought_Detox_ScriptEditor_Parameter_MaskThought_39_Get_Refresh() { 
-        General_Component var = null;
-        if (property_MaskThought_Detox_ScriptEditor_Parameter_Instance_39!=null)                       var = property_MaskThought_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<General_Component>();
-        if (null != var)                       return var.MaskThought;
+        General_Component general = null;
+        if (property_MaskThought_Detox_ScriptEditor_Parameter_Instance_39!=null)                       general = property_MaskThought_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<General_Component>();
+        if (null != general)                       return general.MaskThought;
         return (LayerMask)0;
     }
     private void property_MaskThought_Detox_ScriptEditor_Parameter_MaskThought_39_Set_Refresh() { 
-        General_Component var = null;
-        if (property_MaskThought_Detox_ScriptEditor_Parameter_Instance_39!=null)                       var = property_MaskThought_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<General_Component>();
-        if (null != var)                       var.MaskThought = property_MaskThought_Detox_ScriptEditor_Parameter_MaskThought_39;
+        General_Component general = null;
+        if (property_MaskThought_Detox_ScriptEditor_Parameter_Instance_39!=null)                       general = property_MaskThought_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<General_Component>();
+        if (null != general)                       general.MaskThought = property_MaskThought_Detox_ScriptEditor_Parameter_MaskThought_39;
     }
     /// <summary>
     /// Returns a fresh copy, never the component's own array and never null. Changes to the result
     /// reach the component only through the setter.
     /// </summary>
     private System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_44_Get_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       return new List<String>(var.StatusThoughts).ToArray();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       return new List<String>(humanChapterData.StatusThoughts).ToArray();
         return new String[]{};
     }
     private void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_44_Set_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
         // Stores a copy, so later changes to the buffers the list nodes reuse do not reach the
         // component.
-        if (null != var)                       var.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_44).ToArray();
+        if (null != humanChapterData)                       humanChapterData.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_44).ToArray();
     }
     private UnityEngine.GameObject property_Thought_Detox_ScriptEditor_Parameter_Thought_47_Get_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       return var.Thought;
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       return humanChapterData.Thought;
         return null;
     }
     private void property_Thought_Detox_ScriptEditor_Parameter_Thought_47_Set_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       var.Thought = property_Thought_Detox_ScriptEditor_Parameter_Thought_47;
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       humanChapterData.Thought = property_Thought_Detox_ScriptEditor_Parameter_Thought_47;
     }
     private bool property_Visible_Detox_ScriptEditor_Parameter_Visible_52_Get_Refresh() { 
-        VisibilityCheck_Component var = null;
-        if (null != ThoughtSpot)                       var = ThoughtSpot.GetComponent<VisibilityCheck_Component>();
-        if (null != var)                       return var.Visible;
+        VisibilityCheck_Component visibilityCheck = null;
+        if (null != ThoughtSpot)                       visibilityCheck = ThoughtSpot.GetComponent<VisibilityCheck_Component>();
+        if (null != visibilityCheck)                       return visibilityCheck.Visible;
         return (bool)false;
     }
     private void property_Visible_Detox_ScriptEditor_Parameter_Visible_52_Set_Refresh() { 
-        VisibilityCheck_Component var = null;
-        if (null != ThoughtSpot)                       var = ThoughtSpot.GetComponent<VisibilityCheck_Component>();
-        if (null != var)                       var.Visible = property_Visible_Detox_ScriptEditor_Parameter_Visible_52;
+        VisibilityCheck_Component visibilityCheck = null;
+        if (null != ThoughtSpot)                       visibilityCheck = ThoughtSpot.GetComponent<VisibilityCheck_Component>();
+        if (null != visibilityCheck)                       visibilityCheck.Visible = property_Visible_Detox_ScriptEditor_Parameter_Visible_52;
     }
     private System.String property_text_Detox_ScriptEditor_Parameter_text_62_Get_Refresh() { 
-        UILabel var = null;
-        if (null != local_65_UnityEngine_GameObject)                       var = local_65_UnityEngine_GameObject.GetComponent<UILabel>();
-        if (null != var)                       return var.text;
+        UILabel label = null;
+        if (null != local_65_UnityEngine_GameObject)                       label = local_65_UnityEngine_GameObject.GetComponent<UILabel>();
+        if (null != label)                       return label.text;
         return System.String.Empty;
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_62_Set_Refresh() { 
-        UILabel var = null;
-        if (null != local_65_UnityEngine_GameObject)                       var = local_65_UnityEngine_GameObject.GetComponent<UILabel>();
-        if (null != var)                       var.text = property_text_Detox_ScriptEditor_Parameter_text_62;
+        UILabel label = null;
+        if (null != local_65_UnityEngine_GameObject)                       label = local_65_UnityEngine_GameObject.GetComponent<UILabel>();
+        if (null != label)                       label.text = property_text_Detox_ScriptEditor_Parameter_text_62;
     }
     private bool property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_67_Get_Refresh() { 
-        Narrative_Component var = null;
-        if (property_Cutscene_Detox_ScriptEditor_Parameter_Instance_67!=null)                       var = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<Narrative_Component>();
-        if (null != var)                       return var.Cutscene;
+        Narrative_Component narrative = null;
+        if (property_Cutscene_Detox_ScriptEditor_Parameter_Instance_67!=null)                       narrative = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<Narrative_Component>();
+        if (null != narrative)                       return narrative.Cutscene;
         return (bool)false;
     }
     private void property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_67_Set_Refresh() { 
-        Narrative_Component var = null;
-        if (property_Cutscene_Detox_ScriptEditor_Parameter_Instance_67!=null)                       var = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<Narrative_Component>();
-        if (null != var)                       var.Cutscene = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_67;
+        Narrative_Component narrative = null;
+        if (property_Cutscene_Detox_ScriptEditor_Parameter_Instance_67!=null)                       narrative = property_Cutscene_Detox_ScriptEditor_Parameter_Instance_67.GetComponent<Narrative_Component>();
+        if (null != narrative)                       narrative.Cutscene = property_Cutscene_Detox_ScriptEditor_Parameter_Cutscene_67;
     }
     /// <summary>
     /// A missing Narrative_Component reads as false, which stops the chain at Relay_In_68.
     /// </summary>
     private bool property_History_Detox_ScriptEditor_Parameter_History_69_Get_Refresh() { 
-        Narrative_Component var = null;
-        if (property_History_Detox_ScriptEditor_Parameter_Instance_69!=null)                       var = property_History_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<Narrative_Component>();
-        if (null != var)                       return var.History;
+        Narrative_Component narrative = null;
+        if (property_History_Detox_ScriptEditor_Parameter_Instance_69!=null)                       narrative = property_History_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<Narrative_Component>();
+        if (null != narrative)                       return narrative.History;
         return (bool)false;
     }
     private void property_History_Detox_ScriptEditor_Parameter_History_69_Set_Refresh() { 
-        Narrative_Component var = null;
-        if (property_History_Detox_ScriptEditor_Parameter_Instance_69!=null)                       var = property_History_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<Narrative_Component>();
-        if (null != var)                       var.History = property_History_Detox_ScriptEditor_Parameter_History_69;
+        Narrative_Component narrative = null;
+        if (property_History_Detox_ScriptEditor_Parameter_Instance_69!=null)                       narrative = property_History_Detox_ScriptEditor_Parameter_Instance_69.GetComponent<Narrative_Component>();
+        if (null != narrative)                       narrative.History = property_History_Detox_ScriptEditor_Parameter_History_69;
     }
     private UnityEngine.Vector3 property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_70_Get_Refresh() { 
-        Common_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<Common_Component>();
-        if (null != var)                       return var.RaySpot;
+        Common_Component common = null;
+        if (null != Geo)                       common = Geo.GetComponent<Common_Component>();
+        if (null != common)                       return common.RaySpot;
         return default(UnityEngine.Vector3);
     }
     private void property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_70_Set_Refresh() { 
-        Common_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<Common_Component>();
-        if (null != var)                       var.RaySpot = property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_70;
+        Common_Component common = null;
+        if (null != Geo)                       common = Geo.GetComponent<Common_Component>();
+        if (null != common)                       common.RaySpot = property_RaySpot_Detox_ScriptEditor_Parameter_RaySpot_70;
     }
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_73_Get_Refresh() { 
-        UnityEngine.Transform var = null;
-        if (null != local_76_UnityEngine_GameObject)                       var = local_76_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if (null != var)                       return var.position;
+        UnityEngine.Transform transform = null;
+        if (null != local_76_UnityEngine_GameObject)                       transform = local_76_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if (null != transform)                       return transform.position;
         return default(UnityEngine.Vector3);
     }
     private void property_position_Detox_ScriptEditor_Parameter_position_73_Set_Refresh() { 
-        UnityEngine.Transform var = null;
-        if (null != local_76_UnityEngine_GameObject)                       var = local_76_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
-        if (null != var)                       var.position = property_position_Detox_ScriptEditor_Parameter_position_73;
+        UnityEngine.Transform transform = null;
+        if (null != local_76_UnityEngine_GameObject)                       transform = local_76_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+        if (null != transform)                       transform.position = property_position_Detox_ScriptEditor_Parameter_position_73;
     }
     private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_78_Get_Refresh() { 
-        UnityEngine.Transform var = null;
-        if (null != owner_Connection_79)                       var = owner_Connection_79.GetComponent<UnityEngine.Transform>();
-        if (null != var)                       return var.position;
+        UnityEngine.Transform transform = null;
+        if (null != owner_Connection_79)                       transform = owner_Connection_79.GetComponent<UnityEngine.Transform>();
+        if (null != transform)                       return transform.position;
         return default(UnityEngine.Vector3);
     }
     private void property_position_Detox_ScriptEditor_Parameter_position_78_Set_Refresh() { 
-        UnityEngine.Transform var = null;
-        if (null != owner_Connection_79)                       var = owner_Connection_79.GetComponent<UnityEngine.Transform>();
-        if (null != var)                       var.position = property_position_Detox_ScriptEditor_Parameter_position_78;
+        UnityEngine.Transform transform = null;
+        if (null != owner_Connection_79)                       transform = owner_Connection_79.GetComponent<UnityEngine.Transform>();
+        if (null != transform)                       transform.position = property_position_Detox_ScriptEditor_Parameter_position_78;
     }
     private float property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_82_Get_Refresh() { 
-        Narrative_Component var = null;
-        if (property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_82!=null)                       var = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Narrative_Component>();
-        if (null != var)                       return var.EndChapFadeTime;
+        Narrative_Component narrative = null;
+        if (property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_82!=null)                       narrative = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Narrative_Component>();
+        if (null != narrative)                       return narrative.EndChapFadeTime;
         return (float)0;
     }
     private void property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_82_Set_Refresh() { 
-        Narrative_Component var = null;
-        if (property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_82!=null)                       var = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Narrative_Component>();
-        if (null != var)                       var.EndChapFadeTime = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_82;
+        Narrative_Component narrative = null;
+        if (property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_82!=null)                       narrative = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_Instance_82.GetComponent<Narrative_Component>();
+        if (null != narrative)                       narrative.EndChapFadeTime = property_EndChapFadeTime_Detox_ScriptEditor_Parameter_EndChapFadeTime_82;
     }
     private UnityEngine.Color property_ThoughtColor_Detox_ScriptEditor_Parameter_ThoughtColor_84_Get_Refresh() { 
-        General_Component var = null;
-        if (property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_84!=null)                       var = property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<General_Component>();
-        if (null != var)                       return var.ThoughtColor;
+        General_Component general = null;
+        if (property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_84!=null)                       general = property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<General_Component>();
+        if (null != general)                       return general.ThoughtColor;
         return Color.black;
     }
     private void property_ThoughtColor_Detox_ScriptEditor_Parameter_ThoughtColor_84_Set_Refresh() { 
-        General_Component var = null;
-        if (property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_84!=null)                       var = property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<General_Component>();
-        if (null != var)                       var.ThoughtColor = property_ThoughtColor_Detox_ScriptEditor_Parameter_ThoughtColor_84;
+        General_Component general = null;
+        if (property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_84!=null)                       general = property_ThoughtColor_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<General_Component>();
+        if (null != general)                       general.ThoughtColor = property_ThoughtColor_Detox_ScriptEditor_Parameter_ThoughtColor_84;
     }
     private float property_ThoughtDuration_Detox_ScriptEditor_Parameter_ThoughtDuration_85_Get_Refresh() { 
-        General_Component var = null;
-        if (property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_85!=null)                       var = property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<General_Component>();
-        if (null != var)                       return var.ThoughtDuration;
+        General_Component general = null;
+        if (property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_85!=null)                       general = property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<General_Component>();
+        if (null != general)                       return general.ThoughtDuration;
         return (float)0;
     }
     private void property_ThoughtDuration_Detox_ScriptEditor_Parameter_ThoughtDuration_85_Set_Refresh() { 
-        General_Component var = null;
-        if (property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_85!=null)                       var = property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<General_Component>();
-        if (null != var)                       var.ThoughtDuration = property_ThoughtDuration_Detox_ScriptEditor_Parameter_ThoughtDuration_85;
+        General_Component general = null;
+        if (property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_85!=null)                       general = property_ThoughtDuration_Detox_ScriptEditor_Parameter_Instance_85.GetComponent<General_Component>();
+        if (null != general)                       general.ThoughtDuration = property_ThoughtDuration_Detox_ScriptEditor_Parameter_ThoughtDuration_85;
     }
     private bool property_Placed_Detox_ScriptEditor_Parameter_Placed_87_Get_Refresh() { 
-        Common_Component var = null;
-        if (null != owner_Connection_86)                       var = owner_Connection_86.GetComponent<Common_Component>();
-        if (null != var)                       return var.Placed;
+        Common_Component common = null;
+        if (null != owner_Connection_86)                       common = owner_Connection_86.GetComponent<Common_Component>();
+        if (null != common)                       return common.Placed;
         return (bool)false;
     }
     private void property_Placed_Detox_ScriptEditor_Parameter_Placed_87_Set_Refresh() { 
-        Common_Component var = null;
-        if (null != owner_Connection_86)                       var = owner_Connection_86.GetComponent<Common_Component>();
-        if (null != var)                       var.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_87;
+        Common_Component common = null;
+        if (null != owner_Connection_86)                       common = owner_Connection_86.GetComponent<Common_Component>();
+        if (null != common)                       common.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_87;
     }
     private System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_89_Get_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       return new List<String>(var.StatusThoughts).ToArray();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       return new List<String>(humanChapterData.StatusThoughts).ToArray();
         return new String[]{};
     }
     private void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_89_Set_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       var.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_89).ToArray();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       humanChapterData.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_89).ToArray();
     }
     private System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_97_Get_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       return new List<String>(var.StatusThoughts).ToArray();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       return new List<String>(humanChapterData.StatusThoughts).ToArray();
         return new String[]{};
     }
     private void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_97_Set_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       var.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_97).ToArray();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       humanChapterData.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_97).ToArray();
     }
     private System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_104_Get_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       return new List<String>(var.StatusThoughts).ToArray();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       return new List<String>(humanChapterData.StatusThoughts).ToArray();
         return new String[]{};
     }
     private void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_104_Set_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       var.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_104).ToArray();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       humanChapterData.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_104).ToArray();
     }
     private System.String[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_112_Get_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       return new List<String>(var.StatusThoughts).ToArray();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       return new List<String>(humanChapterData.StatusThoughts).ToArray();
         return new String[]{};
     }
     private void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_112_Set_Refresh() { 
-        HumanChapterData_Component var = null;
-        if (null != Geo)                       var = Geo.GetComponent<HumanChapterData_Component>();
-        if (null != var)                       var.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_112).ToArray();
+        HumanChapterData_Component humanChapterData = null;
+        if (null != Geo)                       humanChapterData = Geo.GetComponent<HumanChapterData_Component>();
+        if (null != humanChapterData)                       humanChapterData.StatusThoughts = new List<String>(property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_112).ToArray();
     }
     private bool property_History_Detox_ScriptEditor_Parameter_History_114_Get_Refresh() { 
-        Narrative_Component var = null;
-        if (property_History_Detox_ScriptEditor_Parameter_Instance_114!=null)                       var = property_History_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<Narrative_Component>();
-        if (null != var)                       return var.History;
+        Narrative_Component narrative = null;
+        if (property_History_Detox_ScriptEditor_Parameter_Instance_114!=null)                       narrative = property_History_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<Narrative_Component>();
+        if (null != narrative)                       return narrative.History;
         return (bool)false;
     }
     private void property_History_Detox_ScriptEditor_Parameter_History_114_Set_Refresh() { 
-        Narrative_Component var = null;
-        if (property_History_Detox_ScriptEditor_Parameter_Instance_114!=null)                       var = property_History_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<Narrative_Component>();
-        if (null != var)                       var.History = property_History_Detox_ScriptEditor_Parameter_History_114;
+        Narrative_Component narrative = null;
+        if (property_History_Detox_ScriptEditor_Parameter_Instance_114!=null)                       narrative = property_History_Detox_ScriptEditor_Parameter_Instance_114.GetComponent<Narrative_Component>();
+        if (null != narrative)                       narrative.History = property_History_Detox_ScriptEditor_Parameter_History_114;
     }
     private bool property_History_Detox_ScriptEditor_Parameter_History_117_Get_Refresh() { 
-        Narrative_Component var = null;
-        if (property_History_Detox_ScriptEditor_Parameter_Instance_117!=null)                       var = property_History_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<Narrative_Component>();
-        if (null != var)                       return var.History;
+        Narrative_Component narrative = null;
+        if (property_History_Detox_ScriptEditor_Parameter_Instance_117!=null)                       narrative = property_History_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<Narrative_Component>();
+        if (null != narrative)                       return narrative.History;
         return (bool)false;
     }
     private void property_History_Detox_ScriptEditor_Parameter_History_117_Set_Refresh() { 
-        Narrative_Component var = null;
-        if (property_History_Detox_ScriptEditor_Parameter_Instance_117!=null)                       var = property_History_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<Narrative_Component>();
-        if (null != var)                       var.History = property_History_Detox_ScriptEditor_Parameter_History_117;
+        Narrative_Component narrative = null;
+        if (property_History_Detox_ScriptEditor_Parameter_Instance_117!=null)                       narrative = property_History_Detox_ScriptEditor_Parameter_Instance_117.GetComponent<Narrative_Component>();
+        if (null != narrative)                       narrative.History = property_History_Detox_ScriptEditor_Parameter_History_117;
     }
     /// <summary>
     /// A missing Volume or VolumeTrigger_Component reads as the player being outside.
     /// </summary>
     private bool property_PlayerIn_Detox_ScriptEditor_Parameter_PlayerIn_120_Get_Refresh() { 
-        VolumeTrigger_Component var = null;
-        if (null != Volume)                       var = Volume.GetComponent<VolumeTrigger_Component>();
-        if (null != var)                       return var.PlayerIn;
+        VolumeTrigger_Component volumeTrigger = null;
+        if (null != Volume)                       volumeTrigger = Volume.GetComponent<VolumeTrigger_Component>();
+        if (null != volumeTrigger)                       return volumeTrigger.PlayerIn;
         return (bool)false;
     }
     private void property_PlayerIn_Detox_ScriptEditor_Parameter_PlayerIn_120_Set_Refresh() { 
-        VolumeTrigger_Component var = null;
-        if (null != Volume)                       var = Volume.GetComponent<VolumeTrigger_Component>();
-        if (null != var)                       var.PlayerIn = property_PlayerIn_Detox_ScriptEditor_Parameter_PlayerIn_120;
+        VolumeTrigger_Component volumeTrigger = null;
+        if (null != Volume)                       volumeTrigger = Volume.GetComponent<VolumeTrigger_Component>();
+        if (null != volumeTrigger)                       volumeTrigger.PlayerIn = property_PlayerIn_Detox_ScriptEditor_Parameter_PlayerIn_120;
     }
     private bool property_Paused_Detox_ScriptEditor_Parameter_Paused_121_Get_Refresh() { 
-        General_Component var = null;
-        if (property_Paused_Detox_ScriptEditor_Parameter_Instance_121!=null)                       var = property_Paused_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
-        if (null != var)                       return var.Paused;
+        General_Component general = null;
+        if (property_Paused_Detox_ScriptEditor_Parameter_Instance_121!=null)                       general = property_Paused_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
+        if (null != general)                       return general.Paused;
         return (bool)false;
     }
     private void property_Paused_Detox_ScriptEditor_Parameter_Paused_121_Set_Refresh() { 
-        General_Component var = null;
-        if (property_Paused_Detox_ScriptEditor_Parameter_Instance_121!=null)                       var = property_Paused_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
-        if (null != var)                       var.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_121;
+        General_Component general = null;
+        if (property_Paused_Detox_ScriptEditor_Parameter_Instance_121!=null)                       general = property_Paused_Detox_ScriptEditor_Parameter_Instance_121.GetComponent<General_Component>();
+        if (null != general)                       general.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_121;
     }
     private System.String property_text_Detox_ScriptEditor_Parameter_text_125_Get_Refresh() { 
-        UILabel var = null;
-        if (null != local_124_UnityEngine_GameObject)                       var = local_124_UnityEngine_GameObject.GetComponent<UILabel>();
-        if (null != var)                       return var.text;
+        UILabel label = null;
+        if (null != local_124_UnityEngine_GameObject)                       label = local_124_UnityEngine_GameObject.GetComponent<UILabel>();
+        if (null != label)                       return label.text;
         return System.String.Empty;
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_125_Set_Refresh() { 
-        UILabel var = null;
-        if (null != local_124_UnityEngine_GameObject)                       var = local_124_UnityEngine_GameObject.GetComponent<UILabel>();
-        if (null != var)                       var.text = property_text_Detox_ScriptEditor_Parameter_text_125;
+        UILabel label = null;
+        if (null != local_124_UnityEngine_GameObject)                       label = local_124_UnityEngine_GameObject.GetComponent<UILabel>();
+        if (null != label)                       label.text = property_text_Detox_ScriptEditor_Parameter_text_125;
     }
     private int property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_126_Get_Refresh() { 
-        UILabel var = null;
-        if (null != local_124_UnityEngine_GameObject)                       var = local_124_UnityEngine_GameObject.GetComponent<UILabel>();
-        if (null != var)                       return var.lineWidth;
+        UILabel label = null;
+        if (null != local_124_UnityEngine_GameObject)                       label = local_124_UnityEngine_GameObject.GetComponent<UILabel>();
+        if (null != label)                       return label.lineWidth;
         return (int)0;
     }
     private void property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_126_Set_Refresh() { 
-        UILabel var = null;
-        if (null != local_124_UnityEngine_GameObject)                       var = local_124_UnityEngine_GameObject.GetComponent<UILabel>();
-        if (null != var)                       var.lineWidth = property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_126;
+        UILabel label = null;
+        if (null != local_124_UnityEngine_GameObject)                       label = local_124_UnityEngine_GameObject.GetComponent<UILabel>();
+        if (null != label)                       label.lineWidth = property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_126;
     }
     private int property_ThoughtWidth_Detox_ScriptEditor_Parameter_ThoughtWidth_127_Get_Refresh() { 
-        Reading_Component var = null;
-        if (property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_127!=null)                       var = property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<Reading_Component>();
-        if (null != var)                       return var.ThoughtWidth;
+        Reading_Component reading = null;
+        if (property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_127!=null)                       reading = property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<Reading_Component>();
+        if (null != reading)                       return reading.ThoughtWidth;
         return (int)0;
     }
     private void property_ThoughtWidth_Detox_ScriptEditor_Parameter_ThoughtWidth_127_Set_Refresh() { 
-        Reading_Component var = null;
-        if (property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_127!=null)                       var = property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<Reading_Component>();
-        if (null != var)                       var.ThoughtWidth = property_ThoughtWidth_Detox_ScriptEditor_Parameter_ThoughtWidth_127;
+        Reading_Component reading = null;
+        if (property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_127!=null)                       reading = property_ThoughtWidth_Detox_ScriptEditor_Parameter_Instance_127.GetComponent<Reading_Component>();
+        if (null != reading)                       reading.ThoughtWidth = property_ThoughtWidth_Detox_ScriptEditor_Parameter_ThoughtWidth_127;
     }
     /// <summary>
     /// Called from Start. Fills each empty master reference with LatestMaster and looks up Main
@@ -1095,13 +1095,13 @@ public class HistoryImage : uScriptLogic
         if ((null == owner_Connection_4) || !m_RegisteredForEvents) {
             owner_Connection_4 = parentGameObject;
             if (null != owner_Connection_4) {
-                uScript_Global var =  owner_Connection_4.GetComponent<uScript_Global>();
-                if (null == var) {
-                    var = owner_Connection_4.AddComponent<uScript_Global>();
+                uScript_Global component =  owner_Connection_4.GetComponent<uScript_Global>();
+                if (null == component) {
+                    component = owner_Connection_4.AddComponent<uScript_Global>();
                 }
-                if (null != var) {
-                    var.uScriptStart += Instance_uScriptStart_1;
-                    var.uScriptLateStart += Instance_uScriptLateStart_1;
+                if (null != component) {
+                    component.uScriptStart += Instance_uScriptStart_1;
+                    component.uScriptLateStart += Instance_uScriptLateStart_1;
                 }
             }
         }
@@ -1109,12 +1109,12 @@ public class HistoryImage : uScriptLogic
         if ((null == owner_Connection_8) || !m_RegisteredForEvents) {
             owner_Connection_8 = parentGameObject;
             if (null != owner_Connection_8) {
-                uScript_CustomEvent var =  owner_Connection_8.GetComponent<uScript_CustomEvent>();
-                if (null == var) {
-                    var = owner_Connection_8.AddComponent<uScript_CustomEvent>();
+                uScript_CustomEvent component =  owner_Connection_8.GetComponent<uScript_CustomEvent>();
+                if (null == component) {
+                    component = owner_Connection_8.AddComponent<uScript_CustomEvent>();
                 }
-                if (null != var) {
-                    var.OnCustomEvent += Instance_OnCustomEvent_7;
+                if (null != component) {
+                    component.OnCustomEvent += Instance_OnCustomEvent_7;
                 }
             }
         }
@@ -1125,12 +1125,12 @@ public class HistoryImage : uScriptLogic
         if ((null == owner_Connection_14) || !m_RegisteredForEvents) {
             owner_Connection_14 = parentGameObject;
             if (null != owner_Connection_14) {
-                uScript_CustomEvent var =  owner_Connection_14.GetComponent<uScript_CustomEvent>();
-                if (null == var) {
-                    var = owner_Connection_14.AddComponent<uScript_CustomEvent>();
+                uScript_CustomEvent component =  owner_Connection_14.GetComponent<uScript_CustomEvent>();
+                if (null == component) {
+                    component = owner_Connection_14.AddComponent<uScript_CustomEvent>();
                 }
-                if (null != var) {
-                    var.OnCustomEvent += Instance_OnCustomEvent_13;
+                if (null != component) {
+                    component.OnCustomEvent += Instance_OnCustomEvent_13;
                 }
             }
         }
@@ -1223,31 +1223,31 @@ public class HistoryImage : uScriptLogic
         // Guarded by the flag so the handlers are added once per enable. OnDisable removes them
         // again through UnregisterEventListeners.
         if (!m_RegisteredForEvents && (null != owner_Connection_4)) {
-            uScript_Global var =  owner_Connection_4.GetComponent<uScript_Global>();
-            if (null == var) {
-                var = owner_Connection_4.AddComponent<uScript_Global>();
+            uScript_Global component =  owner_Connection_4.GetComponent<uScript_Global>();
+            if (null == component) {
+                component = owner_Connection_4.AddComponent<uScript_Global>();
             }
-            if (null != var) {
-                var.uScriptStart += Instance_uScriptStart_1;
-                var.uScriptLateStart += Instance_uScriptLateStart_1;
+            if (null != component) {
+                component.uScriptStart += Instance_uScriptStart_1;
+                component.uScriptLateStart += Instance_uScriptLateStart_1;
             }
         }
         if (!m_RegisteredForEvents && (null != owner_Connection_8)) {
-            uScript_CustomEvent var =  owner_Connection_8.GetComponent<uScript_CustomEvent>();
-            if (null == var) {
-                var = owner_Connection_8.AddComponent<uScript_CustomEvent>();
+            uScript_CustomEvent component =  owner_Connection_8.GetComponent<uScript_CustomEvent>();
+            if (null == component) {
+                component = owner_Connection_8.AddComponent<uScript_CustomEvent>();
             }
-            if (null != var) {
-                var.OnCustomEvent += Instance_OnCustomEvent_7;
+            if (null != component) {
+                component.OnCustomEvent += Instance_OnCustomEvent_7;
             }
         }
         if (!m_RegisteredForEvents && (null != owner_Connection_14)) {
-            uScript_CustomEvent var =  owner_Connection_14.GetComponent<uScript_CustomEvent>();
-            if (null == var) {
-                var = owner_Connection_14.AddComponent<uScript_CustomEvent>();
+            uScript_CustomEvent component =  owner_Connection_14.GetComponent<uScript_CustomEvent>();
+            if (null == component) {
+                component = owner_Connection_14.AddComponent<uScript_CustomEvent>();
             }
-            if (null != var) {
-                var.OnCustomEvent += Instance_OnCustomEvent_13;
+            if (null != component) {
+                component.OnCustomEvent += Instance_OnCustomEvent_13;
             }
         }
     }
@@ -1293,22 +1293,22 @@ public class HistoryImage : uScriptLogic
     /// </summary>
     private void UnregisterEventListeners() {
         if (null != owner_Connection_4) {
-            uScript_Global var = owner_Connection_4.GetComponent<uScript_Global>();
-            if (null != var) {
-                var.uScriptStart -= Instance_uScriptStart_1;
-                var.uScriptLateStart -= Instance_uScriptLateStart_1;
+            uScript_Global component = owner_Connection_4.GetComponent<uScript_Global>();
+            if (null != component) {
+                component.uScriptStart -= Instance_uScriptStart_1;
+                component.uScriptLateStart -= Instance_uScriptLateStart_1;
             }
         }
         if (null != owner_Connection_8) {
-            uScript_CustomEvent var = owner_Connection_8.GetComponent<uScript_CustomEvent>();
-            if (null != var) {
-                var.OnCustomEvent -= Instance_OnCustomEvent_7;
+            uScript_CustomEvent component = owner_Connection_8.GetComponent<uScript_CustomEvent>();
+            if (null != component) {
+                component.OnCustomEvent -= Instance_OnCustomEvent_7;
             }
         }
         if (null != owner_Connection_14) {
-            uScript_CustomEvent var = owner_Connection_14.GetComponent<uScript_CustomEvent>();
-            if (null != var) {
-                var.OnCustomEvent -= Instance_OnCustomEvent_13;
+            uScript_CustomEvent component = owner_Connection_14.GetComponent<uScript_CustomEvent>();
+            if (null != component) {
+                component.OnCustomEvent -= Instance_OnCustomEvent_13;
             }
         }
     }
