@@ -171,16 +171,16 @@ public class GroupSearchBark : uScriptLogic
     
     GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_2_Get_Refresh()
     {
-        Narrative_Component a = null;
+        Narrative_Component narrative = null;
         if((UnityEngine.Object)property_HumanList_Detox_ScriptEditor_Parameter_Instance_2 != (UnityEngine.Object)null)
         {
-            a = (Narrative_Component)property_HumanList_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<Narrative_Component>();
+            narrative = property_HumanList_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<Narrative_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)narrative)
         {
             // Returns a copy, so the loop array built from it never shares storage with the
             // component's HumanList. With no source or no Narrative_Component the list is empty.
-            return new System.Collections.Generic.List<GameObject>(a.HumanList).ToArray();
+            return new System.Collections.Generic.List<GameObject>(narrative.HumanList).ToArray();
         }
         return new GameObject[0];
     }
@@ -191,27 +191,27 @@ public class GroupSearchBark : uScriptLogic
     /// </summary>
     void property_HumanList_Detox_ScriptEditor_Parameter_HumanList_2_Set_Refresh()
     {
-        Narrative_Component a = null;
+        Narrative_Component narrative = null;
         if((UnityEngine.Object)property_HumanList_Detox_ScriptEditor_Parameter_Instance_2 != (UnityEngine.Object)null)
         {
-            a = (Narrative_Component)property_HumanList_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<Narrative_Component>();
+            narrative = property_HumanList_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<Narrative_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)narrative)
         {
-            a.HumanList = new System.Collections.Generic.List<GameObject>(property_HumanList_Detox_ScriptEditor_Parameter_HumanList_2).ToArray();
+            narrative.HumanList = new System.Collections.Generic.List<GameObject>(property_HumanList_Detox_ScriptEditor_Parameter_HumanList_2).ToArray();
         }
     }
     
     GameObject property_Eyes_Detox_ScriptEditor_Parameter_Eyes_14_Get_Refresh()
     {
-        HumanAI_Component a = null;
+        HumanAI_Component humanAI = null;
         if((UnityEngine.Object)local_Other_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            a = (HumanAI_Component)local_Other_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = local_Other_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)humanAI)
         {
-            return (GameObject)a.Eyes;
+            return humanAI.Eyes;
         }
         // Null when the candidate has no HumanAI_Component. The raycast end and the eyes
         // comparison then receive null.
@@ -220,27 +220,27 @@ public class GroupSearchBark : uScriptLogic
     
     void property_Eyes_Detox_ScriptEditor_Parameter_Eyes_14_Set_Refresh()
     {
-        HumanAI_Component a = null;
+        HumanAI_Component humanAI = null;
         if((UnityEngine.Object)local_Other_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            a = (HumanAI_Component)local_Other_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = local_Other_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)humanAI)
         {
-            a.Eyes = (GameObject)property_Eyes_Detox_ScriptEditor_Parameter_Eyes_14;
+            humanAI.Eyes = property_Eyes_Detox_ScriptEditor_Parameter_Eyes_14;
         }
     }
     
     LayerMask property_MaskPossObj_Detox_ScriptEditor_Parameter_MaskPossObj_16_Get_Refresh()
     {
-        General_Component a = null;
+        General_Component general = null;
         if((UnityEngine.Object)property_MaskPossObj_Detox_ScriptEditor_Parameter_Instance_16 != (UnityEngine.Object)null)
         {
-            a = (General_Component)property_MaskPossObj_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<General_Component>();
+            general = property_MaskPossObj_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<General_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)general)
         {
-            return (LayerMask)a.MaskPossObj;
+            return general.MaskPossObj;
         }
         // Without a General_Component on the source, the raycast receives mask 0.
         return (LayerMask)0;
@@ -248,27 +248,27 @@ public class GroupSearchBark : uScriptLogic
     
     void property_MaskPossObj_Detox_ScriptEditor_Parameter_MaskPossObj_16_Set_Refresh()
     {
-        General_Component a = null;
+        General_Component general = null;
         if((UnityEngine.Object)property_MaskPossObj_Detox_ScriptEditor_Parameter_Instance_16 != (UnityEngine.Object)null)
         {
-            a = (General_Component)property_MaskPossObj_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<General_Component>();
+            general = property_MaskPossObj_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<General_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)general)
         {
-            a.MaskPossObj = (LayerMask)property_MaskPossObj_Detox_ScriptEditor_Parameter_MaskPossObj_16;
+            general.MaskPossObj = property_MaskPossObj_Detox_ScriptEditor_Parameter_MaskPossObj_16;
         }
     }
     
     GameObject property_Eyes_Detox_ScriptEditor_Parameter_Eyes_17_Get_Refresh()
     {
-        HumanAI_Component a = null;
+        HumanAI_Component humanAI = null;
         if((UnityEngine.Object)local_Dude_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            a = (HumanAI_Component)local_Dude_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = local_Dude_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)humanAI)
         {
-            return (GameObject)a.Eyes;
+            return humanAI.Eyes;
         }
         // Null when the searcher has no HumanAI_Component. The raycast start then receives null.
         return null;
@@ -276,27 +276,27 @@ public class GroupSearchBark : uScriptLogic
     
     void property_Eyes_Detox_ScriptEditor_Parameter_Eyes_17_Set_Refresh()
     {
-        HumanAI_Component a = null;
+        HumanAI_Component humanAI = null;
         if((UnityEngine.Object)local_Dude_UnityEngine_GameObject != (UnityEngine.Object)null)
         {
-            a = (HumanAI_Component)local_Dude_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
+            humanAI = local_Dude_UnityEngine_GameObject.GetComponent<HumanAI_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)humanAI)
         {
-            a.Eyes = (GameObject)property_Eyes_Detox_ScriptEditor_Parameter_Eyes_17;
+            humanAI.Eyes = property_Eyes_Detox_ScriptEditor_Parameter_Eyes_17;
         }
     }
     
     float property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_GroupSearchBarkDist_24_Get_Refresh()
     {
-        General_Component a = null;
+        General_Component general = null;
         if((UnityEngine.Object)property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_Instance_24 != (UnityEngine.Object)null)
         {
-            a = (General_Component)property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
+            general = property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)general)
         {
-            return (float)a.GroupSearchBarkDist;
+            return general.GroupSearchBarkDist;
         }
         // Falls back to 0F, which makes the inclusive distance test pass only at distance 0.
         return 0F;
@@ -304,14 +304,14 @@ public class GroupSearchBark : uScriptLogic
     
     void property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_GroupSearchBarkDist_24_Set_Refresh()
     {
-        General_Component a = null;
+        General_Component general = null;
         if((UnityEngine.Object)property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_Instance_24 != (UnityEngine.Object)null)
         {
-            a = (General_Component)property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
+            general = property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<General_Component>();
         }
-        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)a)
+        if((UnityEngine.Object)((UnityEngine.Object)null) != (UnityEngine.Object)general)
         {
-            a.GroupSearchBarkDist = (float)property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_GroupSearchBarkDist_24;
+            general.GroupSearchBarkDist = property_GroupSearchBarkDist_Detox_ScriptEditor_Parameter_GroupSearchBarkDist_24;
         }
     }
     
@@ -495,14 +495,14 @@ public class GroupSearchBark : uScriptLogic
     
     void Relay_Reset_1()
     {
-        System.Array a;
-        int b = 0;
+        System.Array source;
+        int index = 0;
         // Same refresh as Relay_In_1, but Reset restarts the loop from the first entry instead of
         // advancing.
-        a = (System.Array)property_HumanList_Detox_ScriptEditor_Parameter_HumanList_2_Get_Refresh();
-        if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_1.Length != b + a.Length) { System.Array.Resize<GameObject>( ref logic_uScriptAct_ForEachListGameObject_GameObjectList_1, b + a.Length ); }
-        System.Array.Copy( a, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_1, b, a.Length );
-        b += a.Length;
+        source = (System.Array)property_HumanList_Detox_ScriptEditor_Parameter_HumanList_2_Get_Refresh();
+        if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_1.Length != index + source.Length) { System.Array.Resize<GameObject>( ref logic_uScriptAct_ForEachListGameObject_GameObjectList_1, index + source.Length ); }
+        System.Array.Copy( source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_1, index, source.Length );
+        index += source.Length;
         logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_1.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_1, out logic_uScriptAct_ForEachListGameObject_go_1, out logic_uScriptAct_ForEachListGameObject_currentIndex_1 );
         local_Other_UnityEngine_GameObject = (GameObject)logic_uScriptAct_ForEachListGameObject_go_1;
         if((((UnityEngine.Object)local_Other_UnityEngine_GameObject_previous != (UnityEngine.Object)local_Other_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false)))
@@ -525,15 +525,15 @@ public class GroupSearchBark : uScriptLogic
     
     void Relay_In_1()
     {
-        System.Array a;
-        int b = 0;
+        System.Array source;
+        int index = 0;
         // HumanList is re-read from the Narrative_Component on every step, so each advance sees
-        // the list as it is now, not as it was when the search began. b stays 0, so the loop array
+        // the list as it is now, not as it was when the search began. index stays 0, so the loop array
         // is resized to exactly the fetched length: with 4 humans it ends at 4 entries.
-        a = (System.Array)property_HumanList_Detox_ScriptEditor_Parameter_HumanList_2_Get_Refresh();
-        if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_1.Length != b + a.Length) { System.Array.Resize<GameObject>( ref logic_uScriptAct_ForEachListGameObject_GameObjectList_1, b + a.Length ); }
-        System.Array.Copy( a, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_1, b, a.Length );
-        b += a.Length;
+        source = (System.Array)property_HumanList_Detox_ScriptEditor_Parameter_HumanList_2_Get_Refresh();
+        if ( logic_uScriptAct_ForEachListGameObject_GameObjectList_1.Length != index + source.Length) { System.Array.Resize<GameObject>( ref logic_uScriptAct_ForEachListGameObject_GameObjectList_1, index + source.Length ); }
+        System.Array.Copy( source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_1, index, source.Length );
+        index += source.Length;
         logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_1.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_1, out logic_uScriptAct_ForEachListGameObject_go_1, out logic_uScriptAct_ForEachListGameObject_currentIndex_1 );
         local_Other_UnityEngine_GameObject = (GameObject)logic_uScriptAct_ForEachListGameObject_go_1;
         if((((UnityEngine.Object)local_Other_UnityEngine_GameObject_previous != (UnityEngine.Object)local_Other_UnityEngine_GameObject) || (this.m_RegisteredForEvents == false)))
