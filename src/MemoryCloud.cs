@@ -202,18 +202,18 @@ public class MemoryCloud : uScriptLogic
     bool property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_3_Get_Refresh()
     {
         // hum convert unity property assignment.
-        PlayerInput_Component UnityType = null;
+        PlayerInput_Component playerInput = null;
 
         // Component
         if (null != property_ValidHum_Detox_ScriptEditor_Parameter_Instance_3)
         {
-            UnityType = (PlayerInput_Component)property_ValidHum_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<PlayerInput_Component>();
+            playerInput = property_ValidHum_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<PlayerInput_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerInput)
         {
-            return UnityType.ValidHum;
+            return playerInput.ValidHum;
         }
         else
         {
@@ -225,36 +225,36 @@ public class MemoryCloud : uScriptLogic
     {
         // hum convert unity property assignment.
 
-        PlayerInput_Component UnityType = null;
+        PlayerInput_Component playerInput = null;
 
         // Component
         if (null != property_ValidHum_Detox_ScriptEditor_Parameter_Instance_3)
         {
-            UnityType = (PlayerInput_Component)property_ValidHum_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<PlayerInput_Component>();
+            playerInput = property_ValidHum_Detox_ScriptEditor_Parameter_Instance_3.GetComponent<PlayerInput_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerInput)
         {
-            UnityType.ValidHum = property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_3;
+            playerInput.ValidHum = property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_3;
         }
     }
 
     UnityEngine.GameObject property_PossObj_Detox_ScriptEditor_Parameter_PossObj_5_Get_Refresh()
     {
         // hum convert unity property assignment.
-        PlayerInputPoss_Component UnityType = null;
+        PlayerInputPoss_Component playerInputPoss = null;
 
         // Component
         if (null != property_PossObj_Detox_ScriptEditor_Parameter_Instance_5)
         {
-            UnityType = (PlayerInputPoss_Component)property_PossObj_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<PlayerInputPoss_Component>();
+            playerInputPoss = property_PossObj_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<PlayerInputPoss_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerInputPoss)
         {
-            return UnityType.PossObj;
+            return playerInputPoss.PossObj;
         }
         else
         {
@@ -266,38 +266,38 @@ public class MemoryCloud : uScriptLogic
     {
         // hum convert unity property assignment.
 
-        PlayerInputPoss_Component UnityType = null;
+        PlayerInputPoss_Component playerInputPoss = null;
 
         // Component
         if (null != property_PossObj_Detox_ScriptEditor_Parameter_Instance_5)
         {
-            UnityType = (PlayerInputPoss_Component)property_PossObj_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<PlayerInputPoss_Component>();
+            playerInputPoss = property_PossObj_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<PlayerInputPoss_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerInputPoss)
         {
-            UnityType.PossObj = property_PossObj_Detox_ScriptEditor_Parameter_PossObj_5;
+            playerInputPoss.PossObj = property_PossObj_Detox_ScriptEditor_Parameter_PossObj_5;
         }
     }
 
     bool property_emit_Detox_ScriptEditor_Parameter_emit_9_Get_Refresh()
     {
         // hum convert unity property assignment.
-        UnityEngine.ParticleEmitter UnityType = null;
+        UnityEngine.ParticleEmitter particleEmitter = null;
 
         // Transform Abstraction-Bridge Logic In Callout Get
         // Detox-Abstraction1 sends back a GameObject, type GameObject
         GameObject caller_Detox_ScriptEditor_Parameter_Instance_9 = MemoryParticles;
         if (null != caller_Detox_ScriptEditor_Parameter_Instance_9)
         {
-            UnityType = (UnityEngine.ParticleEmitter)caller_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<UnityEngine.ParticleEmitter>();
+            particleEmitter = caller_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<UnityEngine.ParticleEmitter>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != particleEmitter)
         {
-            return UnityType.emit;
+            return particleEmitter.emit;
         }
         else
         {
@@ -309,38 +309,38 @@ public class MemoryCloud : uScriptLogic
     {
         // hum convert unity property assignment.
 
-        UnityEngine.ParticleEmitter UnityType = null;
+        UnityEngine.ParticleEmitter particleEmitter = null;
 
         // Transform Abstraction-Bridge Logic In Callout Set
         // Detox-Abstraction1 reciving a Boolean, type Boolean
         GameObject caller_Detox_ScriptEditor_Parameter_Instance_9 = MemoryParticles;
         if (null != caller_Detox_ScriptEditor_Parameter_Instance_9)
         {
-            UnityType = (UnityEngine.ParticleEmitter)caller_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<UnityEngine.ParticleEmitter>();
+            particleEmitter = caller_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<UnityEngine.ParticleEmitter>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != particleEmitter)
         {
-            UnityType.emit = property_emit_Detox_ScriptEditor_Parameter_emit_9;
+            particleEmitter.emit = property_emit_Detox_ScriptEditor_Parameter_emit_9;
         }
     }
 
     bool property_MemoryUnlocked_Detox_ScriptEditor_Parameter_MemoryUnlocked_16_Get_Refresh()
     {
         // hum convert unity property assignment.
-        HumanChapterData_Component UnityType = null;
+        HumanChapterData_Component humanChapterData = null;
 
         // Component
         if (null != owner_Connection_14)
         {
-            UnityType = (HumanChapterData_Component)owner_Connection_14.GetComponent<HumanChapterData_Component>();
+            humanChapterData = owner_Connection_14.GetComponent<HumanChapterData_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != humanChapterData)
         {
-            return UnityType.MemoryUnlocked;
+            return humanChapterData.MemoryUnlocked;
         }
         else
         {
@@ -352,36 +352,36 @@ public class MemoryCloud : uScriptLogic
     {
         // hum convert unity property assignment.
 
-        HumanChapterData_Component UnityType = null;
+        HumanChapterData_Component humanChapterData = null;
 
         // Component
         if (null != owner_Connection_14)
         {
-            UnityType = (HumanChapterData_Component)owner_Connection_14.GetComponent<HumanChapterData_Component>();
+            humanChapterData = owner_Connection_14.GetComponent<HumanChapterData_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != humanChapterData)
         {
-            UnityType.MemoryUnlocked = property_MemoryUnlocked_Detox_ScriptEditor_Parameter_MemoryUnlocked_16;
+            humanChapterData.MemoryUnlocked = property_MemoryUnlocked_Detox_ScriptEditor_Parameter_MemoryUnlocked_16;
         }
     }
 
     bool property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_17_Get_Refresh()
     {
         // hum convert unity property assignment.
-        HumanChapterData_Component UnityType = null;
+        HumanChapterData_Component humanChapterData = null;
 
         // Component
         if (null != owner_Connection_19)
         {
-            UnityType = (HumanChapterData_Component)owner_Connection_19.GetComponent<HumanChapterData_Component>();
+            humanChapterData = owner_Connection_19.GetComponent<HumanChapterData_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != humanChapterData)
         {
-            return UnityType.UnreadMems;
+            return humanChapterData.UnreadMems;
         }
         else
         {
@@ -393,36 +393,36 @@ public class MemoryCloud : uScriptLogic
     {
         // hum convert unity property assignment.
 
-        HumanChapterData_Component UnityType = null;
+        HumanChapterData_Component humanChapterData = null;
 
         // Component
         if (null != owner_Connection_19)
         {
-            UnityType = (HumanChapterData_Component)owner_Connection_19.GetComponent<HumanChapterData_Component>();
+            humanChapterData = owner_Connection_19.GetComponent<HumanChapterData_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != humanChapterData)
         {
-            UnityType.UnreadMems = property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_17;
+            humanChapterData.UnreadMems = property_UnreadMems_Detox_ScriptEditor_Parameter_UnreadMems_17;
         }
     }
 
     bool property_Visible_Detox_ScriptEditor_Parameter_Visible_21_Get_Refresh()
     {
         // hum convert unity property assignment.
-        PlayerScript_Component UnityType = null;
+        PlayerScript_Component playerScript = null;
 
         // Component
         if (null != property_Visible_Detox_ScriptEditor_Parameter_Instance_21)
         {
-            UnityType = (PlayerScript_Component)property_Visible_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<PlayerScript_Component>();
+            playerScript = property_Visible_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<PlayerScript_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerScript)
         {
-            return UnityType.Visible;
+            return playerScript.Visible;
         }
         else
         {
@@ -434,36 +434,36 @@ public class MemoryCloud : uScriptLogic
     {
         // hum convert unity property assignment.
 
-        PlayerScript_Component UnityType = null;
+        PlayerScript_Component playerScript = null;
 
         // Component
         if (null != property_Visible_Detox_ScriptEditor_Parameter_Instance_21)
         {
-            UnityType = (PlayerScript_Component)property_Visible_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<PlayerScript_Component>();
+            playerScript = property_Visible_Detox_ScriptEditor_Parameter_Instance_21.GetComponent<PlayerScript_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerScript)
         {
-            UnityType.Visible = property_Visible_Detox_ScriptEditor_Parameter_Visible_21;
+            playerScript.Visible = property_Visible_Detox_ScriptEditor_Parameter_Visible_21;
         }
     }
 
     bool property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_24_Get_Refresh()
     {
         // hum convert unity property assignment.
-        PlayerInput_Component UnityType = null;
+        PlayerInput_Component playerInput = null;
 
         // Component
         if (null != property_ValidObj_Detox_ScriptEditor_Parameter_Instance_24)
         {
-            UnityType = (PlayerInput_Component)property_ValidObj_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<PlayerInput_Component>();
+            playerInput = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<PlayerInput_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerInput)
         {
-            return UnityType.ValidObj;
+            return playerInput.ValidObj;
         }
         else
         {
@@ -475,36 +475,36 @@ public class MemoryCloud : uScriptLogic
     {
         // hum convert unity property assignment.
 
-        PlayerInput_Component UnityType = null;
+        PlayerInput_Component playerInput = null;
 
         // Component
         if (null != property_ValidObj_Detox_ScriptEditor_Parameter_Instance_24)
         {
-            UnityType = (PlayerInput_Component)property_ValidObj_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<PlayerInput_Component>();
+            playerInput = property_ValidObj_Detox_ScriptEditor_Parameter_Instance_24.GetComponent<PlayerInput_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerInput)
         {
-            UnityType.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_24;
+            playerInput.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_24;
         }
     }
 
     UnityEngine.GameObject property_UseObj_Detox_ScriptEditor_Parameter_UseObj_29_Get_Refresh()
     {
         // hum convert unity property assignment.
-        PlayerInputUse_Component UnityType = null;
+        PlayerInputUse_Component playerInputUse = null;
 
         // Component
         if (null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_29)
         {
-            UnityType = (PlayerInputUse_Component)property_UseObj_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PlayerInputUse_Component>();
+            playerInputUse = property_UseObj_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PlayerInputUse_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerInputUse)
         {
-            return UnityType.UseObj;
+            return playerInputUse.UseObj;
         }
         else
         {
@@ -516,18 +516,18 @@ public class MemoryCloud : uScriptLogic
     {
         // hum convert unity property assignment.
 
-        PlayerInputUse_Component UnityType = null;
+        PlayerInputUse_Component playerInputUse = null;
 
         // Component
         if (null != property_UseObj_Detox_ScriptEditor_Parameter_Instance_29)
         {
-            UnityType = (PlayerInputUse_Component)property_UseObj_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PlayerInputUse_Component>();
+            playerInputUse = property_UseObj_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PlayerInputUse_Component>();
         }
 
         // transform out mapping result back to property.
-        if (null != UnityType)
+        if (null != playerInputUse)
         {
-            UnityType.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_29;
+            playerInputUse.UseObj = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_29;
         }
     }
 
