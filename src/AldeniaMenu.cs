@@ -140,30 +140,30 @@ public class AldeniaMenu : uScriptLogic
 	/// </summary>
 	private System.String property_Content_Detox_ScriptEditor_Parameter_Content_1_Get_Refresh()
 	{
-		BookSetup_Component cachedProperty = null;
+		BookSetup_Component bookSetup = null;
 		
 		if (null != (object)owner_Connection_2)
 		{
-			cachedProperty = owner_Connection_2.GetComponent<BookSetup_Component>();
+			bookSetup = owner_Connection_2.GetComponent<BookSetup_Component>();
 		}
-		if (null != (object)cachedProperty)
+		if (null != (object)bookSetup)
 		{
-			return cachedProperty.Content;
+			return bookSetup.Content;
 		}
 		return System.String.Empty;
 	}
 	
 	private void property_Content_Detox_ScriptEditor_Parameter_Content_1_Set_Refresh()
 	{
-		BookSetup_Component cachedProperty = null;
+		BookSetup_Component bookSetup = null;
 		
 		if (null != (object)owner_Connection_2)
 		{
-			cachedProperty = owner_Connection_2.GetComponent<BookSetup_Component>();
+			bookSetup = owner_Connection_2.GetComponent<BookSetup_Component>();
 		}
-		if (null != (object)cachedProperty)
+		if (null != (object)bookSetup)
 		{
-			cachedProperty.Content = this.property_Content_Detox_ScriptEditor_Parameter_Content_1;
+			bookSetup.Content = this.property_Content_Detox_ScriptEditor_Parameter_Content_1;
 		}
 	}
 	
@@ -173,59 +173,59 @@ public class AldeniaMenu : uScriptLogic
 	/// </summary>
 	private string property_Content_Detox_ScriptEditor_Parameter_Content_5_Get_Refresh()
 	{
-		BookSetup_Component cachedProperty = null;
+		BookSetup_Component bookSetup = null;
 		
 		if (null != (object)owner_Connection_4)
 		{
-			cachedProperty = owner_Connection_4.GetComponent<BookSetup_Component>();
+			bookSetup = owner_Connection_4.GetComponent<BookSetup_Component>();
 		}
-		if (null != (object)cachedProperty)
+		if (null != (object)bookSetup)
 		{
-			return cachedProperty.Content;
+			return bookSetup.Content;
 		}
 		return System.String.Empty;
 	}
 	
 	private void property_Content_Detox_ScriptEditor_Parameter_Content_5_Set_Refresh()
 	{
-		BookSetup_Component cachedProperty = null;
+		BookSetup_Component bookSetup = null;
 		
 		if (null != (object)owner_Connection_4)
 		{
-			cachedProperty = owner_Connection_4.GetComponent<BookSetup_Component>();
+			bookSetup = owner_Connection_4.GetComponent<BookSetup_Component>();
 		}
-		if (null != (object)cachedProperty)
+		if (null != (object)bookSetup)
 		{
-			cachedProperty.Content = this.property_Content_Detox_ScriptEditor_Parameter_Content_5;
+			bookSetup.Content = this.property_Content_Detox_ScriptEditor_Parameter_Content_5;
 		}
 	}
 	
 	private string property_Content_Detox_ScriptEditor_Parameter_Content_24_Get_Refresh()
 	{
-		BookSetup_Component cachedProperty = null;
+		BookSetup_Component bookSetup = null;
 		
 		if (null != (object)owner_Connection_25)
 		{
-			cachedProperty = owner_Connection_25.GetComponent<BookSetup_Component>();
+			bookSetup = owner_Connection_25.GetComponent<BookSetup_Component>();
 		}
-		if (null != (object)cachedProperty)
+		if (null != (object)bookSetup)
 		{
-			return cachedProperty.Content;
+			return bookSetup.Content;
 		}
 		return System.String.Empty;
 	}
 	
 	private void property_Content_Detox_ScriptEditor_Parameter_Content_24_Set_Refresh()
 	{
-		BookSetup_Component cachedProperty = null;
+		BookSetup_Component bookSetup = null;
 		
 		if (null != (object)owner_Connection_25)
 		{
-			cachedProperty = owner_Connection_25.GetComponent<BookSetup_Component>();
+			bookSetup = owner_Connection_25.GetComponent<BookSetup_Component>();
 		}
-		if (null != (object)cachedProperty)
+		if (null != (object)bookSetup)
 		{
-			cachedProperty.Content = this.property_Content_Detox_ScriptEditor_Parameter_Content_24;
+			bookSetup.Content = this.property_Content_Detox_ScriptEditor_Parameter_Content_24;
 		}
 	}
 	
@@ -235,30 +235,30 @@ public class AldeniaMenu : uScriptLogic
 	/// </summary>
 	private bool property_History_Detox_ScriptEditor_Parameter_History_33_Get_Refresh()
 	{
-		Narrative_Component cachedProperty = null;
+		Narrative_Component narrative = null;
 		
 		if (null != (object)property_History_Detox_ScriptEditor_Parameter_Instance_33)
 		{
-			cachedProperty = property_History_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<Narrative_Component>();
+			narrative = property_History_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<Narrative_Component>();
 		}
-		if (null != (object)cachedProperty)
+		if (null != (object)narrative)
 		{
-			return cachedProperty.History;
+			return narrative.History;
 		}
 		return (bool)false;
 	}
 	
 	private void property_History_Detox_ScriptEditor_Parameter_History_33_Set_Refresh()
 	{
-		Narrative_Component cachedProperty = null;
+		Narrative_Component narrative = null;
 		
 		if (null != (object)property_History_Detox_ScriptEditor_Parameter_Instance_33)
 		{
-			cachedProperty = property_History_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<Narrative_Component>();
+			narrative = property_History_Detox_ScriptEditor_Parameter_Instance_33.GetComponent<Narrative_Component>();
 		}
-		if (null != (object)cachedProperty)
+		if (null != (object)narrative)
 		{
-			cachedProperty.History = this.property_History_Detox_ScriptEditor_Parameter_History_33;
+			narrative.History = this.property_History_Detox_ScriptEditor_Parameter_History_33;
 		}
 	}
 	

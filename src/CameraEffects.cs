@@ -234,14 +234,14 @@ public class CameraEffects : uScriptLogic
 		// Returns a zero vector when the instance is null. A missing camera therefore makes OrigY
 		// and X read as 0. Every GameObject carries a Transform, so the component lookup succeeds
 		// whenever the object itself exists.
-		Transform scriptref = null;
+		Transform transform = null;
 		if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_10 != null)
 		{
-			scriptref = property_localPosition_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<Transform>();
+			transform = property_localPosition_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<Transform>();
 		}
-		if (null != scriptref)
+		if (null != transform)
 		{
-			return scriptref.localPosition;
+			return transform.localPosition;
 		}
 		return new Vector3( );
    }
@@ -252,41 +252,41 @@ public class CameraEffects : uScriptLogic
    /// </summary>
    private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_10_Set_Refresh( )
    {
-		Transform scriptref = null;
+		Transform transform = null;
 		if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_10 != null)
 		{
-			scriptref = property_localPosition_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<Transform>();
+			transform = property_localPosition_Detox_ScriptEditor_Parameter_Instance_10.GetComponent<Transform>();
 		}
-		if (null != scriptref)
+		if (null != transform)
 		{
-			scriptref.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_10;
+			transform.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_10;
 		}
    }
 
    private UnityEngine.Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_11_Get_Refresh( )
    {
-		Transform scriptref = null;
+		Transform transform = null;
 		if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_11 != null)
 		{
-			scriptref = property_localPosition_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Transform>();
+			transform = property_localPosition_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Transform>();
 		}
-		if (null != scriptref)
+		if (null != transform)
 		{
-			return scriptref.localPosition;
+			return transform.localPosition;
 		}
 		return new Vector3( );
    }
 
    private void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_11_Set_Refresh( )
    {
-		Transform scriptref = null;
+		Transform transform = null;
 		if (property_localPosition_Detox_ScriptEditor_Parameter_Instance_11 != null)
 		{
-			scriptref = property_localPosition_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Transform>();
+			transform = property_localPosition_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Transform>();
 		}
-		if (null != scriptref)
+		if (null != transform)
 		{
-			scriptref.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_11;
+			transform.localPosition = this.property_localPosition_Detox_ScriptEditor_Parameter_localPosition_11;
 		}
    }
 
@@ -296,14 +296,14 @@ public class CameraEffects : uScriptLogic
    /// </summary>
    private bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_22_Get_Refresh( )
    {
-		PlayerInput_Component scriptref = null;
+		PlayerInput_Component playerInput = null;
 		if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_22 != null)
 		{
-			scriptref = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<PlayerInput_Component>();
+			playerInput = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<PlayerInput_Component>();
 		}
-		if (null != scriptref)
+		if (null != playerInput)
 		{
-			return scriptref.InputEnabled;
+			return playerInput.InputEnabled;
 		}
 		return (bool)false;
    }
@@ -313,14 +313,14 @@ public class CameraEffects : uScriptLogic
    /// </summary>
    private void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_22_Set_Refresh( )
    {
-		PlayerInput_Component scriptref = null;
+		PlayerInput_Component playerInput = null;
 		if (property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_22 != null)
 		{
-			scriptref = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<PlayerInput_Component>();
+			playerInput = property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_22.GetComponent<PlayerInput_Component>();
 		}
-		if (null != scriptref)
+		if (null != playerInput)
 		{
-			scriptref.InputEnabled = this.property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_22;
+			playerInput.InputEnabled = this.property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_22;
 		}
    }
 
@@ -329,14 +329,14 @@ public class CameraEffects : uScriptLogic
    /// </summary>
    private float property_glowStrength_Detox_ScriptEditor_Parameter_glowStrength_29_Get_Refresh( )
    {
-		PP_Glow_SM3 scriptref = null;
+		PP_Glow_SM3 glow = null;
 		if (property_glowStrength_Detox_ScriptEditor_Parameter_Instance_29 != null)
 		{
-			scriptref = property_glowStrength_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PP_Glow_SM3>();
+			glow = property_glowStrength_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PP_Glow_SM3>();
 		}
-		if (null != scriptref)
+		if (null != glow)
 		{
-			return scriptref.glowStrength;
+			return glow.glowStrength;
 		}
 		return 0f;
    }
@@ -347,41 +347,41 @@ public class CameraEffects : uScriptLogic
    /// </summary>
    private void property_glowStrength_Detox_ScriptEditor_Parameter_glowStrength_29_Set_Refresh( )
    {
-		PP_Glow_SM3 scriptref = null;
+		PP_Glow_SM3 glow = null;
 		if (property_glowStrength_Detox_ScriptEditor_Parameter_Instance_29 != null)
 		{
-			scriptref = property_glowStrength_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PP_Glow_SM3>();
+			glow = property_glowStrength_Detox_ScriptEditor_Parameter_Instance_29.GetComponent<PP_Glow_SM3>();
 		}
-		if (null != scriptref)
+		if (null != glow)
 		{
-			scriptref.glowStrength = this.property_glowStrength_Detox_ScriptEditor_Parameter_glowStrength_29;
+			glow.glowStrength = this.property_glowStrength_Detox_ScriptEditor_Parameter_glowStrength_29;
 		}
    }
 
    private float property_glowStrength_Detox_ScriptEditor_Parameter_glowStrength_36_Get_Refresh( )
    {
-		PP_Glow_SM3 scriptref = null;
+		PP_Glow_SM3 glow = null;
 		if (property_glowStrength_Detox_ScriptEditor_Parameter_Instance_36 != null)
 		{
-			scriptref = property_glowStrength_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<PP_Glow_SM3>();
+			glow = property_glowStrength_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<PP_Glow_SM3>();
 		}
-		if (null != scriptref)
+		if (null != glow)
 		{
-			return scriptref.glowStrength;
+			return glow.glowStrength;
 		}
 		return 0f;
    }
 
    private void property_glowStrength_Detox_ScriptEditor_Parameter_glowStrength_36_Set_Refresh( )
    {
-		PP_Glow_SM3 scriptref = null;
+		PP_Glow_SM3 glow = null;
 		if (property_glowStrength_Detox_ScriptEditor_Parameter_Instance_36 != null)
 		{
-			scriptref = property_glowStrength_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<PP_Glow_SM3>();
+			glow = property_glowStrength_Detox_ScriptEditor_Parameter_Instance_36.GetComponent<PP_Glow_SM3>();
 		}
-		if (null != scriptref)
+		if (null != glow)
 		{
-			scriptref.glowStrength = this.property_glowStrength_Detox_ScriptEditor_Parameter_glowStrength_36;
+			glow.glowStrength = this.property_glowStrength_Detox_ScriptEditor_Parameter_glowStrength_36;
 		}
    }
 
@@ -390,28 +390,28 @@ public class CameraEffects : uScriptLogic
    /// </summary>
    private bool property_Paused_Detox_ScriptEditor_Parameter_Paused_41_Get_Refresh( )
    {
-		General_Component scriptref = null;
+		General_Component general = null;
 		if (property_Paused_Detox_ScriptEditor_Parameter_Instance_41 != null)
 		{
-			scriptref = property_Paused_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<General_Component>();
+			general = property_Paused_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<General_Component>();
 		}
-		if (null != scriptref)
+		if (null != general)
 		{
-			return scriptref.Paused;
+			return general.Paused;
 		}
 		return (bool)false;
    }
 
    private void property_Paused_Detox_ScriptEditor_Parameter_Paused_41_Set_Refresh( )
    {
-		General_Component scriptref = null;
+		General_Component general = null;
 		if (property_Paused_Detox_ScriptEditor_Parameter_Instance_41 != null)
 		{
-			scriptref = property_Paused_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<General_Component>();
+			general = property_Paused_Detox_ScriptEditor_Parameter_Instance_41.GetComponent<General_Component>();
 		}
-		if (null != scriptref)
+		if (null != general)
 		{
-			scriptref.Paused = this.property_Paused_Detox_ScriptEditor_Parameter_Paused_41;
+			general.Paused = this.property_Paused_Detox_ScriptEditor_Parameter_Paused_41;
 		}
    }
 
@@ -421,28 +421,28 @@ public class CameraEffects : uScriptLogic
    /// </summary>
    private bool property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_43_Get_Refresh( )
    {
-		PlayerScript_Component scriptref = null;
+		PlayerScript_Component playerScript = null;
 		if (property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_43 != null)
 		{
-			scriptref = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<PlayerScript_Component>();
+			playerScript = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<PlayerScript_Component>();
 		}
-		if (null != scriptref)
+		if (null != playerScript)
 		{
-			return scriptref.ChapterIntroComplete;
+			return playerScript.ChapterIntroComplete;
 		}
 		return (bool)false;
    }
 
    private void property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_43_Set_Refresh( )
    {
-		PlayerScript_Component scriptref = null;
+		PlayerScript_Component playerScript = null;
 		if (property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_43 != null)
 		{
-			scriptref = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<PlayerScript_Component>();
+			playerScript = property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_Instance_43.GetComponent<PlayerScript_Component>();
 		}
-		if (null != scriptref)
+		if (null != playerScript)
 		{
-			scriptref.ChapterIntroComplete = this.property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_43;
+			playerScript.ChapterIntroComplete = this.property_ChapterIntroComplete_Detox_ScriptEditor_Parameter_ChapterIntroComplete_43;
 		}
    }
 
