@@ -255,14 +255,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	bool property_Completed_Detox_ScriptEditor_Parameter_Completed_1_Get_Refresh()
 	{
 		// Declare and fetch the property
-		Chapter_Component property = null;
+		Chapter_Component chapter = null;
 		if (property_Completed_Detox_ScriptEditor_Parameter_Instance_1 != null)
 		{
-			property = property_Completed_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Chapter_Component>();
+			chapter = property_Completed_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Chapter_Component>();
 		}
-		if (null != property)
+		if (null != chapter)
 		{
-			return property.Completed;
+			return chapter.Completed;
 		}
 		else
 		{
@@ -277,14 +277,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	void property_Completed_Detox_ScriptEditor_Parameter_Completed_1_Set_Refresh()
 	{
 		// Declare and fetch the property
-		Chapter_Component property = null;
+		Chapter_Component chapter = null;
 		if (property_Completed_Detox_ScriptEditor_Parameter_Instance_1 != null)
 		{
-			property = property_Completed_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Chapter_Component>();
+			chapter = property_Completed_Detox_ScriptEditor_Parameter_Instance_1.GetComponent<Chapter_Component>();
 		}
-		if (null != property)
+		if (null != chapter)
 		{
-			property.Completed = property_Completed_Detox_ScriptEditor_Parameter_Completed_1;
+			chapter.Completed = property_Completed_Detox_ScriptEditor_Parameter_Completed_1;
 		}
 	}
 
@@ -295,14 +295,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	bool property_Current_Detox_ScriptEditor_Parameter_Current_2_Get_Refresh()
 	{
 		// Declare and fetch the property
-		Chapter_Component property = null;
+		Chapter_Component chapter = null;
 		if (property_Current_Detox_ScriptEditor_Parameter_Instance_2 != null)
 		{
-			property = property_Current_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<Chapter_Component>();
+			chapter = property_Current_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<Chapter_Component>();
 		}
-		if (null != property)
+		if (null != chapter)
 		{
-			return property.Current;
+			return chapter.Current;
 		}
 		else
 		{
@@ -313,14 +313,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	void property_Current_Detox_ScriptEditor_Parameter_Current_2_Set_Refresh()
 	{
 		// Declare and fetch the property
-		Chapter_Component property = null;
+		Chapter_Component chapter = null;
 		if (property_Current_Detox_ScriptEditor_Parameter_Instance_2 != null)
 		{
-			property = property_Current_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<Chapter_Component>();
+			chapter = property_Current_Detox_ScriptEditor_Parameter_Instance_2.GetComponent<Chapter_Component>();
 		}
-		if (null != property)
+		if (null != chapter)
 		{
-			property.Current = property_Current_Detox_ScriptEditor_Parameter_Current_2;
+			chapter.Current = property_Current_Detox_ScriptEditor_Parameter_Current_2;
 		}
 	}
 
@@ -331,14 +331,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	bool property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_6_Get_Refresh()
 	{
 		// Declare and fetch the property
-		SaveAndLoad_Component property = null;
+		SaveAndLoad_Component saveAndLoad = null;
 		if (property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6 != null)
 		{
-			property = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<SaveAndLoad_Component>();
+			saveAndLoad = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<SaveAndLoad_Component>();
 		}
-		if (null != property)
+		if (null != saveAndLoad)
 		{
-			return property.LoadingComplete;
+			return saveAndLoad.LoadingComplete;
 		}
 		else
 		{
@@ -349,14 +349,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	void property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_6_Set_Refresh()
 	{
 		// Declare and fetch the property
-		SaveAndLoad_Component property = null;
+		SaveAndLoad_Component saveAndLoad = null;
 		if (property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6 != null)
 		{
-			property = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<SaveAndLoad_Component>();
+			saveAndLoad = property_LoadingComplete_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<SaveAndLoad_Component>();
 		}
-		if (null != property)
+		if (null != saveAndLoad)
 		{
-			property.LoadingComplete = property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_6;
+			saveAndLoad.LoadingComplete = property_LoadingComplete_Detox_ScriptEditor_Parameter_LoadingComplete_6;
 		}
 	}
 
@@ -367,15 +367,15 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	string[] property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Get_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_ChapChars_Detox_ScriptEditor_Parameter_Instance_11 != null)
 		{
-			property = property_ChapChars_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
+			narrative = property_ChapChars_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
 			// Copies the component's array into a new one.
-			return new List<string>(property.ChapChars).ToArray();
+			return new List<string>(narrative.ChapChars).ToArray();
 		}
 		else
 		{
@@ -386,16 +386,16 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	void property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Set_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_ChapChars_Detox_ScriptEditor_Parameter_Instance_11 != null)
 		{
-			property = property_ChapChars_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
+			narrative = property_ChapChars_Detox_ScriptEditor_Parameter_Instance_11.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
 			// Stores a copy, so changes to the graph-side array after this call do not reach the
 			// component.
-			property.ChapChars = new List<string>(property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11).ToArray();
+			narrative.ChapChars = new List<string>(property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11).ToArray();
 		}
 	}
 
@@ -406,14 +406,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	string[] property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Get_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_Chaps_Detox_ScriptEditor_Parameter_Instance_12 != null)
 		{
-			property = property_Chaps_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
+			narrative = property_Chaps_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
-			return new List<string>(property.Chaps).ToArray();
+			return new List<string>(narrative.Chaps).ToArray();
 		}
 		else
 		{
@@ -424,14 +424,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	void property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Set_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_Chaps_Detox_ScriptEditor_Parameter_Instance_12 != null)
 		{
-			property = property_Chaps_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
+			narrative = property_Chaps_Detox_ScriptEditor_Parameter_Instance_12.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
-			property.Chaps = new List<string>(property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12).ToArray();
+			narrative.Chaps = new List<string>(property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12).ToArray();
 		}
 	}
 
@@ -442,14 +442,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	bool property_History_Detox_ScriptEditor_Parameter_History_32_Get_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_History_Detox_ScriptEditor_Parameter_Instance_32 != null)
 		{
-			property = property_History_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<Narrative_Component>();
+			narrative = property_History_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
-			return property.History;
+			return narrative.History;
 		}
 		else
 		{
@@ -460,14 +460,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	void property_History_Detox_ScriptEditor_Parameter_History_32_Set_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_History_Detox_ScriptEditor_Parameter_Instance_32 != null)
 		{
-			property = property_History_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<Narrative_Component>();
+			narrative = property_History_Detox_ScriptEditor_Parameter_Instance_32.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
-			property.History = property_History_Detox_ScriptEditor_Parameter_History_32;
+			narrative.History = property_History_Detox_ScriptEditor_Parameter_History_32;
 		}
 	}
 
@@ -478,14 +478,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	string[] property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Get_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_34 != null)
 		{
-			property = property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<Narrative_Component>();
+			narrative = property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
-			return new List<string>(property.ChapCharOpts).ToArray();
+			return new List<string>(narrative.ChapCharOpts).ToArray();
 		}
 		else
 		{
@@ -496,14 +496,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	void property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Set_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_34 != null)
 		{
-			property = property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<Narrative_Component>();
+			narrative = property_ChapCharOpts_Detox_ScriptEditor_Parameter_Instance_34.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
-			property.ChapCharOpts = new List<string>(property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34).ToArray();
+			narrative.ChapCharOpts = new List<string>(property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34).ToArray();
 		}
 	}
 
@@ -513,14 +513,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	UnityEngine.GameObject property_PreviousChap_Detox_ScriptEditor_Parameter_PreviousChap_39_Get_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_39 != null)
 		{
-			property = property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Narrative_Component>();
+			narrative = property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
-			return property.PreviousChap;
+			return narrative.PreviousChap;
 		}
 		else
 		{
@@ -531,14 +531,14 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	void property_PreviousChap_Detox_ScriptEditor_Parameter_PreviousChap_39_Set_Refresh()
 	{
 		// Declare and fetch the property
-		Narrative_Component property = null;
+		Narrative_Component narrative = null;
 		if (property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_39 != null)
 		{
-			property = property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Narrative_Component>();
+			narrative = property_PreviousChap_Detox_ScriptEditor_Parameter_Instance_39.GetComponent<Narrative_Component>();
 		}
-		if (null != property)
+		if (null != narrative)
 		{
-			property.PreviousChap = property_PreviousChap_Detox_ScriptEditor_Parameter_PreviousChap_39;
+			narrative.PreviousChap = property_PreviousChap_Detox_ScriptEditor_Parameter_PreviousChap_39;
 		}
 	}
 
@@ -1017,11 +1017,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_15.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_15, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_15, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_15.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_15, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_15, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_15 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_15.First(logic_uScriptAct_AccessListString_StringList_15, logic_uScriptAct_AccessListString_Index_15, out logic_uScriptAct_AccessListString_Value_15);
 		local_17_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_15));
@@ -1037,11 +1037,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_15.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_15, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_15, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_15.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_15, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_15, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_15 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_15.Last(logic_uScriptAct_AccessListString_StringList_15, logic_uScriptAct_AccessListString_Index_15, out logic_uScriptAct_AccessListString_Value_15);
 		local_17_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_15));
@@ -1057,11 +1057,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_15.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_15, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_15, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_15.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_15, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_15, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_15 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_15.Random(logic_uScriptAct_AccessListString_StringList_15, logic_uScriptAct_AccessListString_Index_15, out logic_uScriptAct_AccessListString_Value_15);
 		local_17_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_15));
@@ -1081,13 +1081,13 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Get_Refresh();
+		System.Array source;
+		source =  property_Chaps_Detox_ScriptEditor_Parameter_Chaps_12_Get_Refresh();
 		// The node list is resized to the fresh copy's length every call, so a shrinking Chaps
 		// list never leaves stale trailing entries.
-		if (logic_uScriptAct_AccessListString_StringList_15.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_15, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_15, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		if (logic_uScriptAct_AccessListString_StringList_15.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_15, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_15, iter_0, source.Length);
+		iter_0 += source.Length;
 		// The cursor is read here, after Relay_In_19 has advanced it.
 		logic_uScriptAct_AccessListString_Index_15 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_15.AtIndex(logic_uScriptAct_AccessListString_StringList_15, logic_uScriptAct_AccessListString_Index_15, out logic_uScriptAct_AccessListString_Value_15);
@@ -1157,11 +1157,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_24.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_24, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_24, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_24.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_24, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_24, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_24 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_24.First(logic_uScriptAct_AccessListString_StringList_24, logic_uScriptAct_AccessListString_Index_24, out logic_uScriptAct_AccessListString_Value_24);
 		local_22_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_24));
@@ -1177,11 +1177,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_24.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_24, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_24, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_24.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_24, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_24, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_24 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_24.Last(logic_uScriptAct_AccessListString_StringList_24, logic_uScriptAct_AccessListString_Index_24, out logic_uScriptAct_AccessListString_Value_24);
 		local_22_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_24));
@@ -1197,11 +1197,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_24.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_24, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_24, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_24.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_24, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_24, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_24 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_24.Random(logic_uScriptAct_AccessListString_StringList_24, logic_uScriptAct_AccessListString_Index_24, out logic_uScriptAct_AccessListString_Value_24);
 		local_22_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_24));
@@ -1220,11 +1220,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_24.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_24, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_24, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_ChapChars_Detox_ScriptEditor_Parameter_ChapChars_11_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_24.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_24, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_24, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_24 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_24.AtIndex(logic_uScriptAct_AccessListString_StringList_24, logic_uScriptAct_AccessListString_Index_24, out logic_uScriptAct_AccessListString_Value_24);
 		local_22_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_24));
@@ -1406,11 +1406,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_35.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_35, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_35, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_35.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_35, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_35, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_35 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_35.First(logic_uScriptAct_AccessListString_StringList_35, logic_uScriptAct_AccessListString_Index_35, out logic_uScriptAct_AccessListString_Value_35);
 		local_38_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_35));
@@ -1426,11 +1426,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_35.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_35, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_35, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_35.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_35, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_35, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_35 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_35.Last(logic_uScriptAct_AccessListString_StringList_35, logic_uScriptAct_AccessListString_Index_35, out logic_uScriptAct_AccessListString_Value_35);
 		local_38_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_35));
@@ -1446,11 +1446,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_35.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_35, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_35, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_35.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_35, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_35, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_35 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_35.Random(logic_uScriptAct_AccessListString_StringList_35, logic_uScriptAct_AccessListString_Index_35, out logic_uScriptAct_AccessListString_Value_35);
 		local_38_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_35));
@@ -1469,11 +1469,11 @@ logic_uScriptAct_Passthrough_uScriptAct_Passthrough_45.SetParent(g);
 	{
 		bool test_0;
 		int iter_0 = 0;
-		System.Array results_0;
-		results_0 =  property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Get_Refresh();
-		if (logic_uScriptAct_AccessListString_StringList_35.Length != iter_0 + results_0.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_35, iter_0 + results_0.Length);}
-		System.Array.Copy(results_0, 0, logic_uScriptAct_AccessListString_StringList_35, iter_0, results_0.Length);
-		iter_0 += results_0.Length;
+		System.Array source;
+		source =  property_ChapCharOpts_Detox_ScriptEditor_Parameter_ChapCharOpts_34_Get_Refresh();
+		if (logic_uScriptAct_AccessListString_StringList_35.Length != iter_0 + source.Length) { System.Array.Resize(ref logic_uScriptAct_AccessListString_StringList_35, iter_0 + source.Length);}
+		System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_35, iter_0, source.Length);
+		iter_0 += source.Length;
 		logic_uScriptAct_AccessListString_Index_35 = ((int)(local_Dex_System_Int32));
 		logic_uScriptAct_AccessListString_uScriptAct_AccessListString_35.AtIndex(logic_uScriptAct_AccessListString_StringList_35, logic_uScriptAct_AccessListString_Index_35, out logic_uScriptAct_AccessListString_Value_35);
 		local_38_System_String = ((System.String)(logic_uScriptAct_AccessListString_Value_35));

@@ -204,27 +204,27 @@ public class Payoff : uScriptLogic
    /// </summary>
    private bool property_Placed_Detox_ScriptEditor_Parameter_Placed_8_Get_Refresh()
    {
-       Common_Component instance = null;
+       Common_Component common = null;
        if( (null != (UnityEngine.Object)owner_Connection_9) )
        {
-         instance = owner_Connection_9.GetComponent<Common_Component>();
+         common = owner_Connection_9.GetComponent<Common_Component>();
        }
-       if( (null != (UnityEngine.Object)instance) )
+       if( (null != (UnityEngine.Object)common) )
        {
-          return instance.Placed;
+          return common.Placed;
        }
        return false;
    }
    void property_Placed_Detox_ScriptEditor_Parameter_Placed_8_Set_Refresh()
    {
-       Common_Component instance = null;
+       Common_Component common = null;
        if( (null != (UnityEngine.Object)owner_Connection_9) )
        {
-         instance = owner_Connection_9.GetComponent<Common_Component>();
+         common = owner_Connection_9.GetComponent<Common_Component>();
        }
-       if( (null != (UnityEngine.Object)instance) )
+       if( (null != (UnityEngine.Object)common) )
        {
-       instance.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_8;
+       common.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_8;
        }
    }
    private bool property_Placed_Detox_ScriptEditor_Parameter_Placed_31 = (bool)false;
@@ -233,27 +233,27 @@ public class Payoff : uScriptLogic
    /// </summary>
    private bool property_Placed_Detox_ScriptEditor_Parameter_Placed_31_Get_Refresh()
    {
-       Common_Component instance = null;
+       Common_Component common = null;
        if( (null != (UnityEngine.Object)owner_Connection_30) )
        {
-         instance = owner_Connection_30.GetComponent<Common_Component>();
+         common = owner_Connection_30.GetComponent<Common_Component>();
        }
-       if( (null != (UnityEngine.Object)instance) )
+       if( (null != (UnityEngine.Object)common) )
        {
-          return instance.Placed;
+          return common.Placed;
        }
        return false;
    }
    void property_Placed_Detox_ScriptEditor_Parameter_Placed_31_Set_Refresh()
    {
-       Common_Component instance = null;
+       Common_Component common = null;
        if( (null != (UnityEngine.Object)owner_Connection_30) )
        {
-         instance = owner_Connection_30.GetComponent<Common_Component>();
+         common = owner_Connection_30.GetComponent<Common_Component>();
        }
-       if( (null != (UnityEngine.Object)instance) )
+       if( (null != (UnityEngine.Object)common) )
        {
-       instance.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_31;
+       common.Placed = property_Placed_Detox_ScriptEditor_Parameter_Placed_31;
        }
    }
    private bool property_LevelLoaded_Detox_ScriptEditor_Parameter_LevelLoaded_47 = (bool)false;
@@ -265,27 +265,27 @@ public class Payoff : uScriptLogic
    /// </summary>
    private bool property_LevelLoaded_Detox_ScriptEditor_Parameter_LevelLoaded_47_Get_Refresh()
    {
-       SaveAndLoad_Component instance = null;
+       SaveAndLoad_Component saveAndLoad = null;
        if( (null != (UnityEngine.Object)property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_47) )
        {
-         instance = property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<SaveAndLoad_Component>();
+         saveAndLoad = property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<SaveAndLoad_Component>();
        }
-       if( (null != (UnityEngine.Object)instance) )
+       if( (null != (UnityEngine.Object)saveAndLoad) )
        {
-          return instance.LevelLoaded;
+          return saveAndLoad.LevelLoaded;
        }
        return false;
    }
    void property_LevelLoaded_Detox_ScriptEditor_Parameter_LevelLoaded_47_Set_Refresh()
    {
-       SaveAndLoad_Component instance = null;
+       SaveAndLoad_Component saveAndLoad = null;
        if( (null != (UnityEngine.Object)property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_47) )
        {
-         instance = property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<SaveAndLoad_Component>();
+         saveAndLoad = property_LevelLoaded_Detox_ScriptEditor_Parameter_Instance_47.GetComponent<SaveAndLoad_Component>();
        }
-       if( (null != (UnityEngine.Object)instance) )
+       if( (null != (UnityEngine.Object)saveAndLoad) )
        {
-       instance.LevelLoaded = property_LevelLoaded_Detox_ScriptEditor_Parameter_LevelLoaded_47;
+       saveAndLoad.LevelLoaded = property_LevelLoaded_Detox_ScriptEditor_Parameter_LevelLoaded_47;
        }
    }
    //here we will cache all of our owner components for performance as well as handling other unity based hooks
@@ -869,11 +869,11 @@ public class Payoff : uScriptLogic
    void Relay_Reset_20()
    {
       int index = 0;
-      UnityEngine.GameObject[] collectionresult = default(UnityEngine.GameObject[]);
-      collectionresult = Kids;
-      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_20.Length != index + collectionresult.Length) {System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index + collectionresult.Length);}
-      System.Array.Copy(collectionresult, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index, collectionresult.Length);
-      index += collectionresult.Length;
+      UnityEngine.GameObject[] source = default(UnityEngine.GameObject[]);
+      source = Kids;
+      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_20.Length != index + source.Length) {System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index + source.Length);}
+      System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_20.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_20, out logic_uScriptAct_ForEachListGameObject_go_20, out logic_uScriptAct_ForEachListGameObject_currentIndex_20);
       local_24_UnityEngine_GameObject = (UnityEngine.GameObject)(logic_uScriptAct_ForEachListGameObject_go_20);
       if( (UnityEngine.Object)local_24_UnityEngine_GameObject_previous != (UnityEngine.Object)local_24_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -899,11 +899,11 @@ public class Payoff : uScriptLogic
    void Relay_In_20()
    {
       int index = 0;
-      UnityEngine.GameObject[] collectionresult = default(UnityEngine.GameObject[]);
-      collectionresult = Kids;
-      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_20.Length != index + collectionresult.Length) {System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index + collectionresult.Length);}
-      System.Array.Copy(collectionresult, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index, collectionresult.Length);
-      index += collectionresult.Length;
+      UnityEngine.GameObject[] source = default(UnityEngine.GameObject[]);
+      source = Kids;
+      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_20.Length != index + source.Length) {System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index + source.Length);}
+      System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_20, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_20.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_20, out logic_uScriptAct_ForEachListGameObject_go_20, out logic_uScriptAct_ForEachListGameObject_currentIndex_20);
       local_24_UnityEngine_GameObject = (UnityEngine.GameObject)(logic_uScriptAct_ForEachListGameObject_go_20);
       if( (UnityEngine.Object)local_24_UnityEngine_GameObject_previous != (UnityEngine.Object)local_24_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -984,11 +984,11 @@ public class Payoff : uScriptLogic
       if(logic_uScriptAct_ModifyListGameObject_Target_27.Length <= index) {System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_Target_27, index + 1);};
       logic_uScriptAct_ModifyListGameObject_Target_27[index++] = (UnityEngine.GameObject)owner_Connection_28;
       index = 0;
-      UnityEngine.GameObject[] collectionresult = default(UnityEngine.GameObject[]);
-      collectionresult = Kids;
-      if(logic_uScriptAct_ModifyListGameObject_GameObjectList_27.Length != index + collectionresult.Length) {System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index + collectionresult.Length);}
-      System.Array.Copy(collectionresult, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index, collectionresult.Length);
-      index += collectionresult.Length;
+      UnityEngine.GameObject[] source = default(UnityEngine.GameObject[]);
+      source = Kids;
+      if(logic_uScriptAct_ModifyListGameObject_GameObjectList_27.Length != index + source.Length) {System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index + source.Length);}
+      System.Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.AddToList(logic_uScriptAct_ModifyListGameObject_Target_27, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, out logic_uScriptAct_ModifyListGameObject_ListCount_27);
       Kids = (UnityEngine.GameObject[])(logic_uScriptAct_ModifyListGameObject_GameObjectList_27);
       bool test_0 = (bool)(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.Out);
@@ -1003,11 +1003,11 @@ public class Payoff : uScriptLogic
       if(logic_uScriptAct_ModifyListGameObject_Target_27.Length <= index) {System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_Target_27, index + 1);};
       logic_uScriptAct_ModifyListGameObject_Target_27[index++] = (UnityEngine.GameObject)owner_Connection_28;
       index = 0;
-      UnityEngine.GameObject[] collectionresult = default(UnityEngine.GameObject[]);
-      collectionresult = Kids;
-      if(logic_uScriptAct_ModifyListGameObject_GameObjectList_27.Length != index + collectionresult.Length) {System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index + collectionresult.Length);}
-      System.Array.Copy(collectionresult, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index, collectionresult.Length);
-      index += collectionresult.Length;
+      UnityEngine.GameObject[] source = default(UnityEngine.GameObject[]);
+      source = Kids;
+      if(logic_uScriptAct_ModifyListGameObject_GameObjectList_27.Length != index + source.Length) {System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index + source.Length);}
+      System.Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.RemoveFromList(logic_uScriptAct_ModifyListGameObject_Target_27, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, out logic_uScriptAct_ModifyListGameObject_ListCount_27);
       Kids = (UnityEngine.GameObject[])(logic_uScriptAct_ModifyListGameObject_GameObjectList_27);
       bool test_0 = (bool)(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.Out);
@@ -1022,11 +1022,11 @@ public class Payoff : uScriptLogic
       if(logic_uScriptAct_ModifyListGameObject_Target_27.Length <= index) {System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_Target_27, index + 1);};
       logic_uScriptAct_ModifyListGameObject_Target_27[index++] = (UnityEngine.GameObject)owner_Connection_28;
       index = 0;
-      UnityEngine.GameObject[] collectionresult = default(UnityEngine.GameObject[]);
-      collectionresult = Kids;
-      if(logic_uScriptAct_ModifyListGameObject_GameObjectList_27.Length != index + collectionresult.Length) {System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index + collectionresult.Length);}
-      System.Array.Copy(collectionresult, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index, collectionresult.Length);
-      index += collectionresult.Length;
+      UnityEngine.GameObject[] source = default(UnityEngine.GameObject[]);
+      source = Kids;
+      if(logic_uScriptAct_ModifyListGameObject_GameObjectList_27.Length != index + source.Length) {System.Array.Resize(ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index + source.Length);}
+      System.Array.Copy(source, 0, logic_uScriptAct_ModifyListGameObject_GameObjectList_27, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.EmptyList(logic_uScriptAct_ModifyListGameObject_Target_27, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_27, out logic_uScriptAct_ModifyListGameObject_ListCount_27);
       Kids = (UnityEngine.GameObject[])(logic_uScriptAct_ModifyListGameObject_GameObjectList_27);
       bool test_0 = (bool)(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_27.Out);
@@ -1167,11 +1167,11 @@ public class Payoff : uScriptLogic
    void Relay_Reset_41()
    {
       int index = 0;
-      UnityEngine.GameObject[] collectionresult = default(UnityEngine.GameObject[]);
-      collectionresult = Kids;
-      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_41.Length != index + collectionresult.Length) {System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_41, index + collectionresult.Length);}
-      System.Array.Copy(collectionresult, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_41, index, collectionresult.Length);
-      index += collectionresult.Length;
+      UnityEngine.GameObject[] source = default(UnityEngine.GameObject[]);
+      source = Kids;
+      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_41.Length != index + source.Length) {System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_41, index + source.Length);}
+      System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_41, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_41.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_41, out logic_uScriptAct_ForEachListGameObject_go_41, out logic_uScriptAct_ForEachListGameObject_currentIndex_41);
       local_42_UnityEngine_GameObject = (UnityEngine.GameObject)(logic_uScriptAct_ForEachListGameObject_go_41);
       if( (UnityEngine.Object)local_42_UnityEngine_GameObject_previous != (UnityEngine.Object)local_42_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -1191,11 +1191,11 @@ public class Payoff : uScriptLogic
    void Relay_In_41()
    {
       int index = 0;
-      UnityEngine.GameObject[] collectionresult = default(UnityEngine.GameObject[]);
-      collectionresult = Kids;
-      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_41.Length != index + collectionresult.Length) {System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_41, index + collectionresult.Length);}
-      System.Array.Copy(collectionresult, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_41, index, collectionresult.Length);
-      index += collectionresult.Length;
+      UnityEngine.GameObject[] source = default(UnityEngine.GameObject[]);
+      source = Kids;
+      if(logic_uScriptAct_ForEachListGameObject_GameObjectList_41.Length != index + source.Length) {System.Array.Resize(ref logic_uScriptAct_ForEachListGameObject_GameObjectList_41, index + source.Length);}
+      System.Array.Copy(source, 0, logic_uScriptAct_ForEachListGameObject_GameObjectList_41, index, source.Length);
+      index += source.Length;
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_41.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_41, out logic_uScriptAct_ForEachListGameObject_go_41, out logic_uScriptAct_ForEachListGameObject_currentIndex_41);
       local_42_UnityEngine_GameObject = (UnityEngine.GameObject)(logic_uScriptAct_ForEachListGameObject_go_41);
       if( (UnityEngine.Object)local_42_UnityEngine_GameObject_previous != (UnityEngine.Object)local_42_UnityEngine_GameObject || !m_RegisteredForEvents )
