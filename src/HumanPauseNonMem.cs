@@ -94,14 +94,14 @@ public class HumanPauseNonMem : uScriptLogic
    
    private bool property_History_Detox_ScriptEditor_Parameter_History_5_Get_Refresh()
    {
-      Narrative_Component temp_variable = null;
+      Narrative_Component narrative = null;
       if (null != property_History_Detox_ScriptEditor_Parameter_Instance_5)
       {
-         temp_variable =  property_History_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Narrative_Component>();
+         narrative =  property_History_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Narrative_Component>();
       }
-      if (null != temp_variable)
+      if (null != narrative)
       {
-         return temp_variable.History;
+         return narrative.History;
       }
       return (bool) false;
    }
@@ -110,26 +110,26 @@ public class HumanPauseNonMem : uScriptLogic
    private GameObject property_History_Detox_ScriptEditor_Parameter_Instance_5_previous = default(GameObject);
    private void property_History_Detox_ScriptEditor_Parameter_History_5_Set_Refresh()
    {
-      Narrative_Component temp_variable = null;
+      Narrative_Component narrative = null;
       if (null != property_History_Detox_ScriptEditor_Parameter_Instance_5)
       {
-         temp_variable =  property_History_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Narrative_Component>();
+         narrative =  property_History_Detox_ScriptEditor_Parameter_Instance_5.GetComponent<Narrative_Component>();
       }
-      if (null != temp_variable)
+      if (null != narrative)
       {
-         temp_variable.History = property_History_Detox_ScriptEditor_Parameter_History_5;
+         narrative.History = property_History_Detox_ScriptEditor_Parameter_History_5;
       }
       }
    private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_6_Get_Refresh()
    {
-      Memory_Component temp_variable = null;
+      Memory_Component memory = null;
       if (null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_6)
       {
-         temp_variable =  property_InMemory_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Memory_Component>();
+         memory =  property_InMemory_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Memory_Component>();
       }
-      if (null != temp_variable)
+      if (null != memory)
       {
-         return temp_variable.InMemory;
+         return memory.InMemory;
       }
       return (bool) false;
    }
@@ -138,26 +138,26 @@ public class HumanPauseNonMem : uScriptLogic
    private GameObject property_InMemory_Detox_ScriptEditor_Parameter_Instance_6_previous = default(GameObject);
    private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_6_Set_Refresh()
    {
-      Memory_Component temp_variable = null;
+      Memory_Component memory = null;
       if (null != property_InMemory_Detox_ScriptEditor_Parameter_Instance_6)
       {
-         temp_variable =  property_InMemory_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Memory_Component>();
+         memory =  property_InMemory_Detox_ScriptEditor_Parameter_Instance_6.GetComponent<Memory_Component>();
       }
-      if (null != temp_variable)
+      if (null != memory)
       {
-         temp_variable.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_6;
+         memory.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_6;
       }
       }
    private GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_9_Get_Refresh()
    {
-      Narrative_Component temp_variable = null;
+      Narrative_Component narrative = null;
       if (null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_9)
       {
-         temp_variable =  property_HumanList_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<Narrative_Component>();
+         narrative =  property_HumanList_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<Narrative_Component>();
       }
-      if (null != temp_variable)
+      if (null != narrative)
       {
-         return new System.Collections.Generic.List<UnityEngine.GameObject>(temp_variable.HumanList).ToArray();
+         return new System.Collections.Generic.List<UnityEngine.GameObject>(narrative.HumanList).ToArray();
       }
       return new GameObject[] {};
    }
@@ -165,52 +165,52 @@ public class HumanPauseNonMem : uScriptLogic
    private GameObject property_HumanList_Detox_ScriptEditor_Parameter_Instance_9_previous = default(GameObject);
    private void property_HumanList_Detox_ScriptEditor_Parameter_HumanList_9_Set_Refresh()
    {
-      Narrative_Component temp_variable = null;
+      Narrative_Component narrative = null;
       if (null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_9)
       {
-         temp_variable =  property_HumanList_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<Narrative_Component>();
+         narrative =  property_HumanList_Detox_ScriptEditor_Parameter_Instance_9.GetComponent<Narrative_Component>();
       }
-      if (null != temp_variable)
+      if (null != narrative)
       {
-         temp_variable.HumanList = new System.Collections.Generic.List<UnityEngine.GameObject>(property_HumanList_Detox_ScriptEditor_Parameter_HumanList_9).ToArray();
+         narrative.HumanList = new System.Collections.Generic.List<UnityEngine.GameObject>(property_HumanList_Detox_ScriptEditor_Parameter_HumanList_9).ToArray();
       }
       }
    private string property_MyName_Detox_ScriptEditor_Parameter_MyName_12_Get_Refresh()
    {
-      Common_Component temp_variable = null;
+      Common_Component common = null;
       if (null != local_7_UnityEngine_GameObject)
       {
-         temp_variable =  local_7_UnityEngine_GameObject.GetComponent<Common_Component>();
+         common =  local_7_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
-      if (null != temp_variable)
+      if (null != common)
       {
-         return temp_variable.MyName;
+         return common.MyName;
       }
       return System.String.Empty;
    }
    string property_MyName_Detox_ScriptEditor_Parameter_MyName_12 = System.String.Empty;
    private void property_MyName_Detox_ScriptEditor_Parameter_MyName_12_Set_Refresh()
    {
-      Common_Component temp_variable = null;
+      Common_Component common = null;
       if (null != local_7_UnityEngine_GameObject)
       {
-         temp_variable =  local_7_UnityEngine_GameObject.GetComponent<Common_Component>();
+         common =  local_7_UnityEngine_GameObject.GetComponent<Common_Component>();
       }
-      if (null != temp_variable)
+      if (null != common)
       {
-         temp_variable.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_12;
+         common.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_12;
       }
       }
    private GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_14_Get_Refresh()
    {
-      Narrative_Component temp_variable = null;
+      Narrative_Component narrative = null;
       if (null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_14)
       {
-         temp_variable =  property_HumanList_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
+         narrative =  property_HumanList_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
       }
-      if (null != temp_variable)
+      if (null != narrative)
       {
-         return new System.Collections.Generic.List<UnityEngine.GameObject>(temp_variable.HumanList).ToArray();
+         return new System.Collections.Generic.List<UnityEngine.GameObject>(narrative.HumanList).ToArray();
       }
       return new GameObject[] {};
    }
@@ -219,26 +219,26 @@ public class HumanPauseNonMem : uScriptLogic
    private GameObject property_HumanList_Detox_ScriptEditor_Parameter_Instance_14_previous = default(GameObject);
    private void property_HumanList_Detox_ScriptEditor_Parameter_HumanList_14_Set_Refresh()
    {
-      Narrative_Component temp_variable = null;
+      Narrative_Component narrative = null;
       if (null != property_HumanList_Detox_ScriptEditor_Parameter_Instance_14)
       {
-         temp_variable =  property_HumanList_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
+         narrative =  property_HumanList_Detox_ScriptEditor_Parameter_Instance_14.GetComponent<Narrative_Component>();
       }
-      if (null != temp_variable)
+      if (null != narrative)
       {
-         temp_variable.HumanList = new System.Collections.Generic.List<UnityEngine.GameObject>(property_HumanList_Detox_ScriptEditor_Parameter_HumanList_14).ToArray();
+         narrative.HumanList = new System.Collections.Generic.List<UnityEngine.GameObject>(property_HumanList_Detox_ScriptEditor_Parameter_HumanList_14).ToArray();
       }
       }
    private bool property_GameOver_Detox_ScriptEditor_Parameter_GameOver_26_Get_Refresh()
    {
-      PlayerScript_Component temp_variable = null;
+      PlayerScript_Component playerScript = null;
       if (null != property_GameOver_Detox_ScriptEditor_Parameter_Instance_26)
       {
-         temp_variable =  property_GameOver_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<PlayerScript_Component>();
+         playerScript =  property_GameOver_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<PlayerScript_Component>();
       }
-      if (null != temp_variable)
+      if (null != playerScript)
       {
-         return temp_variable.GameOver;
+         return playerScript.GameOver;
       }
       return (bool) false;
    }
@@ -247,14 +247,14 @@ public class HumanPauseNonMem : uScriptLogic
    private GameObject property_GameOver_Detox_ScriptEditor_Parameter_Instance_26_previous = default(GameObject);
    private void property_GameOver_Detox_ScriptEditor_Parameter_GameOver_26_Set_Refresh()
    {
-      PlayerScript_Component temp_variable = null;
+      PlayerScript_Component playerScript = null;
       if (null != property_GameOver_Detox_ScriptEditor_Parameter_Instance_26)
       {
-         temp_variable =  property_GameOver_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<PlayerScript_Component>();
+         playerScript =  property_GameOver_Detox_ScriptEditor_Parameter_Instance_26.GetComponent<PlayerScript_Component>();
       }
-      if (null != temp_variable)
+      if (null != playerScript)
       {
-         temp_variable.GameOver = property_GameOver_Detox_ScriptEditor_Parameter_GameOver_26;
+         playerScript.GameOver = property_GameOver_Detox_ScriptEditor_Parameter_GameOver_26;
       }
       }
    private void SyncUnityHooks()

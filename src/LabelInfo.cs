@@ -195,55 +195,55 @@ public class LabelInfo : uScriptLogic
    /// </summary>
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_4_Get_Refresh()
    {
-      Transform temp_variable = null;
+      Transform transform = null;
       if ( owner_Connection_2 != null )
       {
-         temp_variable = (Transform)owner_Connection_2.GetComponent( typeof(Transform) );
+         transform = (Transform)owner_Connection_2.GetComponent( typeof(Transform) );
       }
-      if ( null != temp_variable )
+      if ( null != transform )
       {
-         return temp_variable.localScale;
+         return transform.localScale;
       }
       return new Vector3( );
    }
 
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_4_Set_Refresh()
    {
-      Transform temp_variable = null;
+      Transform transform = null;
       if ( owner_Connection_2 != null )
       {
-         temp_variable = (Transform)owner_Connection_2.GetComponent( typeof(Transform) );
+         transform = (Transform)owner_Connection_2.GetComponent( typeof(Transform) );
       }
-      if ( null != temp_variable )
+      if ( null != transform )
       {
-         temp_variable.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_4;
+         transform.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_4;
       }
    }
 
    Vector3 property_localScale_Detox_ScriptEditor_Parameter_localScale_5_Get_Refresh()
    {
-      Transform temp_variable = null;
+      Transform transform = null;
       if ( Background != null )
       {
-         temp_variable = (Transform)Background.GetComponent( typeof(Transform) );
+         transform = (Transform)Background.GetComponent( typeof(Transform) );
       }
-      if ( null != temp_variable )
+      if ( null != transform )
       {
-         return temp_variable.localScale;
+         return transform.localScale;
       }
       return new Vector3( );
    }
 
    void property_localScale_Detox_ScriptEditor_Parameter_localScale_5_Set_Refresh()
    {
-      Transform temp_variable = null;
+      Transform transform = null;
       if ( Background != null )
       {
-         temp_variable = (Transform)Background.GetComponent( typeof(Transform) );
+         transform = (Transform)Background.GetComponent( typeof(Transform) );
       }
-      if ( null != temp_variable )
+      if ( null != transform )
       {
-         temp_variable.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_5;
+         transform.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_5;
       }
    }
 
@@ -253,55 +253,55 @@ public class LabelInfo : uScriptLogic
    int property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_11;
    int property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_11_Get_Refresh()
    {
-      UILabel temp_variable = null;
+      UILabel label = null;
       if ( owner_Connection_12 != null )
       {
-         temp_variable = (UILabel)owner_Connection_12.GetComponent( typeof(UILabel) );
+         label = (UILabel)owner_Connection_12.GetComponent( typeof(UILabel) );
       }
-      if ( null != temp_variable )
+      if ( null != label )
       {
-         return temp_variable.lineWidth;
+         return label.lineWidth;
       }
       return 0;
    }
 
    void property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_11_Set_Refresh()
    {
-      UILabel temp_variable = null;
+      UILabel label = null;
       if ( owner_Connection_12 != null )
       {
-         temp_variable = (UILabel)owner_Connection_12.GetComponent( typeof(UILabel) );
+         label = (UILabel)owner_Connection_12.GetComponent( typeof(UILabel) );
       }
-      if ( null != temp_variable )
+      if ( null != label )
       {
-         temp_variable.lineWidth = property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_11;
+         label.lineWidth = property_lineWidth_Detox_ScriptEditor_Parameter_lineWidth_11;
       }
    }
 
    Vector3 property_localPosition_Detox_ScriptEditor_Parameter_localPosition_25_Get_Refresh()
    {
-      Transform temp_variable = null;
+      Transform transform = null;
       if ( owner_Connection_26 != null )
       {
-         temp_variable = (Transform)owner_Connection_26.GetComponent( typeof(Transform) );
+         transform = (Transform)owner_Connection_26.GetComponent( typeof(Transform) );
       }
-      if ( null != temp_variable )
+      if ( null != transform )
       {
-         return temp_variable.localPosition;
+         return transform.localPosition;
       }
       return new Vector3( );
    }
 
    void property_localPosition_Detox_ScriptEditor_Parameter_localPosition_25_Set_Refresh()
    {
-      Transform temp_variable = null;
+      Transform transform = null;
       if ( owner_Connection_26 != null )
       {
-         temp_variable = (Transform)owner_Connection_26.GetComponent( typeof(Transform) );
+         transform = (Transform)owner_Connection_26.GetComponent( typeof(Transform) );
       }
-      if ( null != temp_variable )
+      if ( null != transform )
       {
-         temp_variable.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_25;
+         transform.localPosition = property_localPosition_Detox_ScriptEditor_Parameter_localPosition_25;
       }
    }
 
@@ -312,28 +312,28 @@ public class LabelInfo : uScriptLogic
    /// </summary>
    bool property_Sized_Detox_ScriptEditor_Parameter_Sized_32_Get_Refresh()
    {
-      BackgroundInfo_Component temp_variable = null;
+      BackgroundInfo_Component backgroundInfo = null;
       if ( Background != null )
       {
-         temp_variable = (BackgroundInfo_Component)Background.GetComponent( typeof(BackgroundInfo_Component) );
+         backgroundInfo = (BackgroundInfo_Component)Background.GetComponent( typeof(BackgroundInfo_Component) );
       }
-      if ( null != temp_variable )
+      if ( null != backgroundInfo )
       {
-         return temp_variable.Sized;
+         return backgroundInfo.Sized;
       }
       return false;
    }
 
    void property_Sized_Detox_ScriptEditor_Parameter_Sized_32_Set_Refresh()
    {
-      BackgroundInfo_Component temp_variable = null;
+      BackgroundInfo_Component backgroundInfo = null;
       if ( Background != null )
       {
-         temp_variable = (BackgroundInfo_Component)Background.GetComponent( typeof(BackgroundInfo_Component) );
+         backgroundInfo = (BackgroundInfo_Component)Background.GetComponent( typeof(BackgroundInfo_Component) );
       }
-      if ( null != temp_variable )
+      if ( null != backgroundInfo )
       {
-         temp_variable.Sized = property_Sized_Detox_ScriptEditor_Parameter_Sized_32;
+         backgroundInfo.Sized = property_Sized_Detox_ScriptEditor_Parameter_Sized_32;
       }
    }
 
@@ -346,14 +346,14 @@ public class LabelInfo : uScriptLogic
    /// </summary>
    float property_pixelHeight_Detox_ScriptEditor_Parameter_pixelHeight_55_Get_Refresh()
    {
-      Camera temp_variable = null;
+      Camera camera = null;
       if ( property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_55 != null )
       {
-         temp_variable = (Camera)property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_55.GetComponent( typeof(Camera) );
+         camera = (Camera)property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_55.GetComponent( typeof(Camera) );
       }
-      if ( null != temp_variable )
+      if ( null != camera )
       {
-         return temp_variable.pixelHeight;
+         return camera.pixelHeight;
       }
       return 0.0f;
    }
