@@ -692,16 +692,16 @@ public class MenuQuit : uScriptLogic
 			this.event_UnityEngine_GameObject_Instance_0 = (UnityEngine.GameObject)GameObject.Find("Quit-ButtonYes");
 			if ( this.event_UnityEngine_GameObject_Instance_0 != null) 
 			{ 
-				NGUIuScript CS_0 = (NGUIuScript)this.event_UnityEngine_GameObject_Instance_0.GetComponent<NGUIuScript>(); 
+				NGUIuScript registeredComponent = this.event_UnityEngine_GameObject_Instance_0.GetComponent<NGUIuScript>(); 
 				// NGUIuScript is added when absent so the click has a sender to subscribe to.
-				if ( CS_0 == null) 
+				if ( registeredComponent == null) 
 				{ 
-					CS_0 = (NGUIuScript)this.event_UnityEngine_GameObject_Instance_0.AddComponent<NGUIuScript>(); 
+					registeredComponent = this.event_UnityEngine_GameObject_Instance_0.AddComponent<NGUIuScript>(); 
 				} 
 				
-				if ( CS_0 != null )
+				if ( registeredComponent != null )
 				{
-					CS_0.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_0);
+					registeredComponent.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_0);
 				}
 			}
 		}
@@ -710,15 +710,15 @@ public class MenuQuit : uScriptLogic
 			this.event_UnityEngine_GameObject_Instance_2 = (UnityEngine.GameObject)GameObject.Find("Quit-ButtonNo");
 			if ( this.event_UnityEngine_GameObject_Instance_2 != null) 
 			{ 
-				NGUIuScript CS_1 = (NGUIuScript)this.event_UnityEngine_GameObject_Instance_2.GetComponent<NGUIuScript>(); 
-				if ( CS_1 == null) 
+				NGUIuScript registeredComponent = this.event_UnityEngine_GameObject_Instance_2.GetComponent<NGUIuScript>(); 
+				if ( registeredComponent == null) 
 				{ 
-					CS_1 = (NGUIuScript)this.event_UnityEngine_GameObject_Instance_2.AddComponent<NGUIuScript>(); 
+					registeredComponent = this.event_UnityEngine_GameObject_Instance_2.AddComponent<NGUIuScript>(); 
 				} 
 				
-				if ( CS_1 != null )
+				if ( registeredComponent != null )
 				{
-					CS_1.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_2);
+					registeredComponent.onClick += new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_2);
 				}
 			}
 		}
@@ -752,18 +752,18 @@ public class MenuQuit : uScriptLogic
 		}
 		if ( null != this.event_UnityEngine_GameObject_Instance_0)
 		{
-			NGUIuScript CS_0 = (NGUIuScript)this.event_UnityEngine_GameObject_Instance_0.GetComponent<NGUIuScript>(); 
-			if ( null != CS_0 )
+			NGUIuScript registeredComponent = this.event_UnityEngine_GameObject_Instance_0.GetComponent<NGUIuScript>(); 
+			if ( null != registeredComponent )
 			{
-				CS_0.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_0);
+				registeredComponent.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_0);
 			}
 		}
 		if ( null != this.event_UnityEngine_GameObject_Instance_2)
 		{
-			NGUIuScript CS_1 = (NGUIuScript)this.event_UnityEngine_GameObject_Instance_2.GetComponent<NGUIuScript>(); 
-			if ( null != CS_1 )
+			NGUIuScript registeredComponent = this.event_UnityEngine_GameObject_Instance_2.GetComponent<NGUIuScript>(); 
+			if ( null != registeredComponent )
 			{
-				CS_1.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_2);
+				registeredComponent.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_2);
 			}
 		}
 	}

@@ -241,7 +241,7 @@ using UnityEngine.UI;
     /// </summary>
     bool property_initialLoadAttempted_Detox_ScriptEditor_Parameter_initialLoadAttempted_63_Get_Refresh( )
     {
-        EasySaveHelper thisInstance = null;
+        EasySaveHelper easySaveHelper = null;
         property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157 = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157_Get_Refresh();
         if ( (property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157_previous != property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157) || !m_RegisteredForEvents )
         {
@@ -249,17 +249,17 @@ using UnityEngine.UI;
         }
         if ( property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157 != null )
         {
-            thisInstance = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157.GetComponent<EasySaveHelper>();
+            easySaveHelper = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157.GetComponent<EasySaveHelper>();
         }
-        if ( null != thisInstance )
+        if ( null != easySaveHelper )
         {
-            return thisInstance.initialLoadAttempted;
+            return easySaveHelper.initialLoadAttempted;
         }
         return (bool)false;
     }
     void property_initialLoadAttempted_Detox_ScriptEditor_Parameter_initialLoadAttempted_63_Set_Refresh( )
     {
-        EasySaveHelper thisInstance = null;
+        EasySaveHelper easySaveHelper = null;
         property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157 = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157_Get_Refresh();
         if ( (property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157_previous != property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157) || !m_RegisteredForEvents )
         {
@@ -267,11 +267,11 @@ using UnityEngine.UI;
         }
         if ( property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157 != null )
         {
-            thisInstance = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157.GetComponent<EasySaveHelper>();
+            easySaveHelper = property_ESHelperObj_Detox_ScriptEditor_Parameter_ESHelperObj_157.GetComponent<EasySaveHelper>();
         }
-        if ( null != thisInstance )
+        if ( null != easySaveHelper )
         {
-            thisInstance.initialLoadAttempted = property_initialLoadAttempted_Detox_ScriptEditor_Parameter_initialLoadAttempted_63;
+            easySaveHelper.initialLoadAttempted = property_initialLoadAttempted_Detox_ScriptEditor_Parameter_initialLoadAttempted_63;
         }
     }
     bool property_isEditor_Detox_ScriptEditor_Parameter_isEditor_65 = (bool)false;
