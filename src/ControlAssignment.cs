@@ -452,16 +452,16 @@ public class ControlAssignment : uScriptLogic
 		{
 			{
 				{
-					string[] tvarget_index = (string[])property_UserControls_Detox_ScriptEditor_Parameter_UserControls_3_Get_Refresh();
-					int t1target_index = 0;
+					string[] source = property_UserControls_Detox_ScriptEditor_Parameter_UserControls_3_Get_Refresh();
+					int index = 0;
 					// Resized to the exact source length before the full copy, so no entries from
 					// an earlier, longer list survive. The same pattern recurs in the other
 					// relays.
-					if (logic_uScriptAct_IsInListString_List_2.Length != (t1target_index + tvarget_index.Length)) {
-						System.Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_2, (t1target_index + tvarget_index.Length));
+					if (logic_uScriptAct_IsInListString_List_2.Length != (index + source.Length)) {
+						System.Array.Resize<System.String>(ref logic_uScriptAct_IsInListString_List_2, (index + source.Length));
 					}
-					System.Array.Copy(tvarget_index, 0, logic_uScriptAct_IsInListString_List_2, t1target_index, tvarget_index.Length);
-					t1target_index = t1target_index + tvarget_index.Length;
+					System.Array.Copy(source, 0, logic_uScriptAct_IsInListString_List_2, index, source.Length);
+					index = index + source.Length;
 				}
 			}
 		}
@@ -498,13 +498,13 @@ public class ControlAssignment : uScriptLogic
 					// The list is re-read here rather than reused. That way it includes the
 					// duplicate slot's new value that Relay_In_18 already stored. Reading it
 					// before that write-back would undo the swap.
-					string[] tvarget_index = (string[])property_UserControls_Detox_ScriptEditor_Parameter_UserControls_4_Get_Refresh();
-					int t1target_index = 0;
-					if (logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_5.Length != (t1target_index + tvarget_index.Length)) {
-						System.Array.Resize<System.String>(ref logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_5, (t1target_index + tvarget_index.Length));
+					string[] source = property_UserControls_Detox_ScriptEditor_Parameter_UserControls_4_Get_Refresh();
+					int index = 0;
+					if (logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_5.Length != (index + source.Length)) {
+						System.Array.Resize<System.String>(ref logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_5, (index + source.Length));
 					}
-					System.Array.Copy(tvarget_index, 0, logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_5, t1target_index, tvarget_index.Length);
-					t1target_index = t1target_index + tvarget_index.Length;
+					System.Array.Copy(source, 0, logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_5, index, source.Length);
+					index = index + source.Length;
 				}
 			}
 		}
@@ -567,13 +567,13 @@ public class ControlAssignment : uScriptLogic
 	{
 		{
 			{
-				string[] tvarget_index = (string[])property_UserControls_Detox_ScriptEditor_Parameter_UserControls_15_Get_Refresh();
-				int t1target_index = 0;
-				if (logic_uScriptAct_AccessListString_StringList_13.Length != (t1target_index + tvarget_index.Length)) {
-					System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_13, (t1target_index + tvarget_index.Length));
+				string[] source = property_UserControls_Detox_ScriptEditor_Parameter_UserControls_15_Get_Refresh();
+				int index = 0;
+				if (logic_uScriptAct_AccessListString_StringList_13.Length != (index + source.Length)) {
+					System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_13, (index + source.Length));
 				}
-				System.Array.Copy(tvarget_index, 0, logic_uScriptAct_AccessListString_StringList_13, t1target_index, tvarget_index.Length);
-				t1target_index = t1target_index + tvarget_index.Length;
+				System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_13, index, source.Length);
+				index = index + source.Length;
 			}
 		}
 		logic_uScriptAct_AccessListString_Index_13 = (int)(external_14);
@@ -590,13 +590,13 @@ public class ControlAssignment : uScriptLogic
 	{
 		{
 			{
-				string[] tvarget_index = (string[])property_UserControls_Detox_ScriptEditor_Parameter_UserControls_15_Get_Refresh();
-				int t1target_index = 0;
-				if (logic_uScriptAct_AccessListString_StringList_13.Length != (t1target_index + tvarget_index.Length)) {
-					System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_13, (t1target_index + tvarget_index.Length));
+				string[] source = property_UserControls_Detox_ScriptEditor_Parameter_UserControls_15_Get_Refresh();
+				int index = 0;
+				if (logic_uScriptAct_AccessListString_StringList_13.Length != (index + source.Length)) {
+					System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_13, (index + source.Length));
 				}
-				System.Array.Copy(tvarget_index, 0, logic_uScriptAct_AccessListString_StringList_13, t1target_index, tvarget_index.Length);
-				t1target_index = t1target_index + tvarget_index.Length;
+				System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_13, index, source.Length);
+				index = index + source.Length;
 			}
 		}
 		logic_uScriptAct_AccessListString_Index_13 = (int)(external_14);
@@ -613,13 +613,13 @@ public class ControlAssignment : uScriptLogic
 	{
 		{
 			{
-				string[] tvarget_index = (string[])property_UserControls_Detox_ScriptEditor_Parameter_UserControls_15_Get_Refresh();
-				int t1target_index = 0;
-				if (logic_uScriptAct_AccessListString_StringList_13.Length != (t1target_index + tvarget_index.Length)) {
-					System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_13, (t1target_index + tvarget_index.Length));
+				string[] source = property_UserControls_Detox_ScriptEditor_Parameter_UserControls_15_Get_Refresh();
+				int index = 0;
+				if (logic_uScriptAct_AccessListString_StringList_13.Length != (index + source.Length)) {
+					System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_13, (index + source.Length));
 				}
-				System.Array.Copy(tvarget_index, 0, logic_uScriptAct_AccessListString_StringList_13, t1target_index, tvarget_index.Length);
-				t1target_index = t1target_index + tvarget_index.Length;
+				System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_13, index, source.Length);
+				index = index + source.Length;
 			}
 		}
 		logic_uScriptAct_AccessListString_Index_13 = (int)(external_14);
@@ -640,13 +640,13 @@ public class ControlAssignment : uScriptLogic
 	{
 		{
 			{
-				string[] tvarget_index = (string[])property_UserControls_Detox_ScriptEditor_Parameter_UserControls_15_Get_Refresh();
-				int t1target_index = 0;
-				if (logic_uScriptAct_AccessListString_StringList_13.Length != (t1target_index + tvarget_index.Length)) {
-					System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_13, (t1target_index + tvarget_index.Length));
+				string[] source = property_UserControls_Detox_ScriptEditor_Parameter_UserControls_15_Get_Refresh();
+				int index = 0;
+				if (logic_uScriptAct_AccessListString_StringList_13.Length != (index + source.Length)) {
+					System.Array.Resize<System.String>(ref logic_uScriptAct_AccessListString_StringList_13, (index + source.Length));
 				}
-				System.Array.Copy(tvarget_index, 0, logic_uScriptAct_AccessListString_StringList_13, t1target_index, tvarget_index.Length);
-				t1target_index = t1target_index + tvarget_index.Length;
+				System.Array.Copy(source, 0, logic_uScriptAct_AccessListString_StringList_13, index, source.Length);
+				index = index + source.Length;
 			}
 		}
 		// The index is the slot being changed, not the duplicate's slot.
@@ -673,13 +673,13 @@ public class ControlAssignment : uScriptLogic
 	{
 		{
 			{
-				string[] tvarget_index = (string[])property_UserControls_Detox_ScriptEditor_Parameter_UserControls_17_Get_Refresh();
-				int t1target_index = 0;
-				if (logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_18.Length != (t1target_index + tvarget_index.Length)) {
-					System.Array.Resize<System.String>(ref logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_18, (t1target_index + tvarget_index.Length));
+				string[] source = property_UserControls_Detox_ScriptEditor_Parameter_UserControls_17_Get_Refresh();
+				int index = 0;
+				if (logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_18.Length != (index + source.Length)) {
+					System.Array.Resize<System.String>(ref logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_18, (index + source.Length));
 				}
-				System.Array.Copy(tvarget_index, 0, logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_18, t1target_index, tvarget_index.Length);
-				t1target_index = t1target_index + tvarget_index.Length;
+				System.Array.Copy(source, 0, logic_uScriptAct_ReplaceValueAtIndexInListString_TargetList_18, index, source.Length);
+				index = index + source.Length;
 			}
 		}
 		// If the new key is already in slot AssignLoc itself, this index equals AssignLoc and the
