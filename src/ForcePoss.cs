@@ -745,8 +745,8 @@ public class ForcePoss : uScriptLogic
    {
       if (Out != null)
       {
-         var ev = new ForcePoss.LogicEventArgs();
-         Out(this, ev);
+         var args = new ForcePoss.LogicEventArgs();
+         Out(this, args);
       }
    }
    

@@ -719,8 +719,8 @@ public class SaveStringList : uScriptLogic
     {
         if (null != Out)
         {
-            var test_0 = new LogicEventArgs();
-            Out(this, test_0);
+            var args = new LogicEventArgs();
+            Out(this, args);
         }
     }
     

@@ -1329,20 +1329,20 @@ public class SearchSpotList: uScriptLogic
             System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_Target_4, index_7 + 1);
         }
         this.logic_uScriptAct_ModifyListGameObject_Target_4[index_7++] = this.local_3_UnityEngine_GameObject;
-        System.Array self_10;
+        System.Array source;
         System.Int32 index_5 = 0;
         // A fresh copy of the component's list at this moment. Spots added elsewhere since the
         // last call are included.
-        self_10 = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_9_Get_Refresh( );
+        source = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_9_Get_Refresh( );
         // Array.Resize sets the exact length, so this body runs at most once. After it, the
         // working list has the same length as the component's current list, and the copy below
         // overwrites every slot. Nothing from an earlier call carries over.
-        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4.Length != index_5 + self_10.Length )
+        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4.Length != index_5 + source.Length )
         {
-            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5 + self_10.Length);
+            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5 + source.Length);
         }
-        System.Array.Copy(self_10, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5, self_10.Length);
-        index_5 += self_10.Length;
+        System.Array.Copy(source, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5, source.Length);
+        index_5 += source.Length;
         // ListCount is what the node reports after the add. It goes to local_6 and then to
         // NumSearchSpots, so the component's count follows this node's figure rather than a
         // separate tally.
@@ -1376,15 +1376,15 @@ public class SearchSpotList: uScriptLogic
             System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_Target_4, index_7 + 1);
         }
         this.logic_uScriptAct_ModifyListGameObject_Target_4[index_7++] = this.local_3_UnityEngine_GameObject;
-        System.Array self_10;
+        System.Array source;
         System.Int32 index_5 = 0;
-        self_10 = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_9_Get_Refresh( );
-        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4.Length != index_5 + self_10.Length )
+        source = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_9_Get_Refresh( );
+        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4.Length != index_5 + source.Length )
         {
-            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5 + self_10.Length);
+            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5 + source.Length);
         }
-        System.Array.Copy(self_10, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5, self_10.Length);
-        index_5 += self_10.Length;
+        System.Array.Copy(source, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5, source.Length);
+        index_5 += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_4.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_4, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, out this.logic_uScriptAct_ModifyListGameObject_ListCount_4 );
         this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_9 = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4;
         this.local_6_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_4;
@@ -1411,15 +1411,15 @@ public class SearchSpotList: uScriptLogic
             System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_Target_4, index_7 + 1);
         }
         this.logic_uScriptAct_ModifyListGameObject_Target_4[index_7++] = this.local_3_UnityEngine_GameObject;
-        System.Array self_10;
+        System.Array source;
         System.Int32 index_5 = 0;
-        self_10 = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_9_Get_Refresh( );
-        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4.Length != index_5 + self_10.Length )
+        source = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_9_Get_Refresh( );
+        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4.Length != index_5 + source.Length )
         {
-            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5 + self_10.Length);
+            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5 + source.Length);
         }
-        System.Array.Copy(self_10, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5, self_10.Length);
-        index_5 += self_10.Length;
+        System.Array.Copy(source, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, index_5, source.Length);
+        index_5 += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_4.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_4, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4, out this.logic_uScriptAct_ModifyListGameObject_ListCount_4 );
         this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_9 = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_4;
         this.local_6_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_4;
@@ -1446,18 +1446,18 @@ public class SearchSpotList: uScriptLogic
             System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_Target_5, index_7 + 1);
         }
         this.logic_uScriptAct_ModifyListGameObject_Target_5[index_7++] = this.local_3_UnityEngine_GameObject;
-        System.Array self_10;
+        System.Array source;
         System.Int32 index_5 = 0;
         // Removal reads the list through owner_Connection_8, while adding goes through
         // owner_Connection_7. SetParent and SyncUnityHooks set both to the parent, so add and
         // remove edit the same HumanAI_Component list.
-        self_10 = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_10_Get_Refresh( );
-        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5.Length != index_5 + self_10.Length )
+        source = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_10_Get_Refresh( );
+        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5.Length != index_5 + source.Length )
         {
-            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5 + self_10.Length);
+            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5 + source.Length);
         }
-        System.Array.Copy(self_10, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5, self_10.Length);
-        index_5 += self_10.Length;
+        System.Array.Copy(source, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5, source.Length);
+        index_5 += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_5.AddToList( logic_uScriptAct_ModifyListGameObject_Target_5, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, out this.logic_uScriptAct_ModifyListGameObject_ListCount_5 );
         this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_10 = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5;
         this.local_0_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_5;
@@ -1484,16 +1484,16 @@ public class SearchSpotList: uScriptLogic
             System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_Target_5, index_7 + 1);
         }
         this.logic_uScriptAct_ModifyListGameObject_Target_5[index_7++] = this.local_3_UnityEngine_GameObject;
-        System.Array self_10;
+        System.Array source;
         System.Int32 index_5 = 0;
         // A fresh copy of the component's list, so the removal works on the current contents.
-        self_10 = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_10_Get_Refresh( );
-        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5.Length != index_5 + self_10.Length )
+        source = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_10_Get_Refresh( );
+        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5.Length != index_5 + source.Length )
         {
-            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5 + self_10.Length);
+            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5 + source.Length);
         }
-        System.Array.Copy(self_10, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5, self_10.Length);
-        index_5 += self_10.Length;
+        System.Array.Copy(source, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5, source.Length);
+        index_5 += source.Length;
         // ListCount after the removal goes to local_0 and then to NumSearchSpots.
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_5.RemoveFromList( logic_uScriptAct_ModifyListGameObject_Target_5, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, out this.logic_uScriptAct_ModifyListGameObject_ListCount_5 );
         this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_10 = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5;
@@ -1522,15 +1522,15 @@ public class SearchSpotList: uScriptLogic
             System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_Target_5, index_7 + 1);
         }
         this.logic_uScriptAct_ModifyListGameObject_Target_5[index_7++] = this.local_3_UnityEngine_GameObject;
-        System.Array self_10;
+        System.Array source;
         System.Int32 index_5 = 0;
-        self_10 = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_10_Get_Refresh( );
-        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5.Length != index_5 + self_10.Length )
+        source = this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_10_Get_Refresh( );
+        while ( this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5.Length != index_5 + source.Length )
         {
-            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5 + self_10.Length);
+            System.Array.Resize(ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5 + source.Length);
         }
-        System.Array.Copy(self_10, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5, self_10.Length);
-        index_5 += self_10.Length;
+        System.Array.Copy(source, 0, this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, index_5, source.Length);
+        index_5 += source.Length;
         logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_5.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_5, ref this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5, out this.logic_uScriptAct_ModifyListGameObject_ListCount_5 );
         this.property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_10 = this.logic_uScriptAct_ModifyListGameObject_GameObjectList_5;
         this.local_0_System_Int32 = this.logic_uScriptAct_ModifyListGameObject_ListCount_5;
@@ -1623,8 +1623,8 @@ public class SearchSpotList: uScriptLogic
         // continues in the same call.
         if ( Out != null )
         {
-            SearchSpotList.LogicEventArgs  SS_args = new SearchSpotList.LogicEventArgs();
-            Out( this, SS_args );
+            SearchSpotList.LogicEventArgs  args = new SearchSpotList.LogicEventArgs();
+            Out( this, args );
         }
     }
     

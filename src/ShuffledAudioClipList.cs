@@ -43,11 +43,11 @@ public class ShuffledAudioClipList : uScriptLogic
       // parameters of In.
       if ( Out != null )
       {
-         LogicEventArgs ee = new LogicEventArgs();
+         LogicEventArgs args = new LogicEventArgs();
          // The args receive references to this object's arrays, not copies.
-         ee.SourceList = external_18;
-         ee.Shuffled_List = external_2;
-         Out(this, ee);
+         args.SourceList = external_18;
+         args.Shuffled_List = external_2;
+         Out(this, args);
       }
    }
 

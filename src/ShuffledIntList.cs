@@ -871,14 +871,14 @@ private void Relay_Connection_11()
 private void Relay_Connection_12()
 {
 
-LogicEventArgs fparam_Event_1 = new LogicEventArgs(); 
+LogicEventArgs args = new LogicEventArgs(); 
 
 // Handlers receive the array reference held in external_11, not a copy made here.
-fparam_Event_1.Shuffled_List = external_11; 
+args.Shuffled_List = external_11; 
 
 if (Out != null)
 {
-Out(this, fparam_Event_1);
+Out(this, args);
 }
 
 }
