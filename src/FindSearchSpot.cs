@@ -1108,54 +1108,54 @@ if ( local_Winner_UnityEngine_GameObject_previous != local_Winner_UnityEngine_Ga
    {
       // Returns 0 when the owner or its HumanAI_Component is missing, which sends the search to
       // the shared list.
-      HumanAI_Component property_Value = null;if ( owner_Connection_13 != null ) property_Value = (HumanAI_Component)owner_Connection_13.GetComponent<HumanAI_Component>();if ( null != property_Value )    return property_Value.NumSearchSpots;return (int)0;
+      HumanAI_Component humanAI = null;if ( owner_Connection_13 != null ) humanAI = owner_Connection_13.GetComponent<HumanAI_Component>();if ( null != humanAI )    return humanAI.NumSearchSpots;return (int)0;
    }
 
    private void property_NumSearchSpots_Detox_ScriptEditor_Parameter_NumSearchSpots_12_Set_Refresh () 
    {
-      HumanAI_Component property_Value = null;if ( owner_Connection_13 != null ) property_Value = (HumanAI_Component)owner_Connection_13.GetComponent<HumanAI_Component>();if ( null != property_Value )    property_Value.NumSearchSpots = property_NumSearchSpots_Detox_ScriptEditor_Parameter_NumSearchSpots_12;}
+      HumanAI_Component humanAI = null;if ( owner_Connection_13 != null ) humanAI = owner_Connection_13.GetComponent<HumanAI_Component>();if ( null != humanAI )    humanAI.NumSearchSpots = property_NumSearchSpots_Detox_ScriptEditor_Parameter_NumSearchSpots_12;}
 
    private UnityEngine.GameObject[] property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_14 = new UnityEngine.GameObject[]{};private UnityEngine.GameObject[] property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_14_Get_Refresh () 
    {
       // Returns a new array on each call, so edits to the node lists never reach the component's
       // array. It is empty when the owner or component is missing.
-      HumanAI_Component property_Value = null;if ( owner_Connection_15 != null ) property_Value = (HumanAI_Component)owner_Connection_15.GetComponent<HumanAI_Component>();if ( null != property_Value )    return new System.Collections.Generic.List<UnityEngine.GameObject>( property_Value.ValidSearchSpots ).ToArray();return new UnityEngine. GameObject[]{};
+      HumanAI_Component humanAI = null;if ( owner_Connection_15 != null ) humanAI = owner_Connection_15.GetComponent<HumanAI_Component>();if ( null != humanAI )    return new System.Collections.Generic.List<UnityEngine.GameObject>( humanAI.ValidSearchSpots ).ToArray();return new UnityEngine. GameObject[]{};
    }
 
    private void property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_14_Set_Refresh () 
    {
-      HumanAI_Component property_Value = null;if ( owner_Connection_15 != null ) property_Value = (HumanAI_Component)owner_Connection_15.GetComponent<HumanAI_Component>();if ( null != property_Value )    property_Value.ValidSearchSpots = new System.Collections.Generic.List<UnityEngine.GameObject>( property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_14 ).ToArray();}
+      HumanAI_Component humanAI = null;if ( owner_Connection_15 != null ) humanAI = owner_Connection_15.GetComponent<HumanAI_Component>();if ( null != humanAI )    humanAI.ValidSearchSpots = new System.Collections.Generic.List<UnityEngine.GameObject>( property_ValidSearchSpots_Detox_ScriptEditor_Parameter_ValidSearchSpots_14 ).ToArray();}
 
    private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_28 = new UnityEngine.Vector3(0.0f, 0.0f, 0.0f);private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_28_Get_Refresh () 
    {
       // A null current spot gives the origin, so a null entry is measured as if it stood at
       // (0,0,0).
-      Transform property_Value = null;if ( local_CurSearch_UnityEngine_GameObject != null ) property_Value = (Transform)local_CurSearch_UnityEngine_GameObject.GetComponent<Transform>();if ( null != property_Value )    return property_Value.position;return new Vector3( 0.0f, 0.0f, 0.0f );
+      Transform transform = null;if ( local_CurSearch_UnityEngine_GameObject != null ) transform = local_CurSearch_UnityEngine_GameObject.GetComponent<Transform>();if ( null != transform )    return transform.position;return new Vector3( 0.0f, 0.0f, 0.0f );
    }
 
    private void property_position_Detox_ScriptEditor_Parameter_position_28_Set_Refresh () 
    {
-      Transform property_Value = null;if ( local_CurSearch_UnityEngine_GameObject != null ) property_Value = (Transform)local_CurSearch_UnityEngine_GameObject.GetComponent<Transform>();if ( null != property_Value )    property_Value.position = property_position_Detox_ScriptEditor_Parameter_position_28;}
+      Transform transform = null;if ( local_CurSearch_UnityEngine_GameObject != null ) transform = local_CurSearch_UnityEngine_GameObject.GetComponent<Transform>();if ( null != transform )    transform.position = property_position_Detox_ScriptEditor_Parameter_position_28;}
 
    private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_32 = new UnityEngine.Vector3(0.0f, 0.0f, 0.0f);private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_32_Get_Refresh () 
    {
-      Transform property_Value = null;if ( local_CurSearch_UnityEngine_GameObject != null ) property_Value = (Transform)local_CurSearch_UnityEngine_GameObject.GetComponent<Transform>();if ( null != property_Value )    return property_Value.position;return new Vector3( 0.0f, 0.0f, 0.0f );
+      Transform transform = null;if ( local_CurSearch_UnityEngine_GameObject != null ) transform = local_CurSearch_UnityEngine_GameObject.GetComponent<Transform>();if ( null != transform )    return transform.position;return new Vector3( 0.0f, 0.0f, 0.0f );
    }
 
    private void property_position_Detox_ScriptEditor_Parameter_position_32_Set_Refresh () 
    {
-      Transform property_Value = null;if ( local_CurSearch_UnityEngine_GameObject != null ) property_Value = (Transform)local_CurSearch_UnityEngine_GameObject.GetComponent<Transform>();if ( null != property_Value )    property_Value.position = property_position_Detox_ScriptEditor_Parameter_position_32;}
+      Transform transform = null;if ( local_CurSearch_UnityEngine_GameObject != null ) transform = local_CurSearch_UnityEngine_GameObject.GetComponent<Transform>();if ( null != transform )    transform.position = property_position_Detox_ScriptEditor_Parameter_position_32;}
 
    private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_37 = new UnityEngine.Vector3(0.0f, 0.0f, 0.0f);private UnityEngine.Vector3 property_position_Detox_ScriptEditor_Parameter_position_37_Get_Refresh () 
    {
       // The agent's own position, used for the height test. It is the origin when
       // owner_Connection_34 is unset.
-      Transform property_Value = null;if ( owner_Connection_34 != null ) property_Value = (Transform)owner_Connection_34.GetComponent<Transform>();if ( null != property_Value )    return property_Value.position;return new Vector3( 0.0f, 0.0f, 0.0f );
+      Transform transform = null;if ( owner_Connection_34 != null ) transform = owner_Connection_34.GetComponent<Transform>();if ( null != transform )    return transform.position;return new Vector3( 0.0f, 0.0f, 0.0f );
    }
 
    private void property_position_Detox_ScriptEditor_Parameter_position_37_Set_Refresh () 
    {
-      Transform property_Value = null;if ( owner_Connection_34 != null ) property_Value = (Transform)owner_Connection_34.GetComponent<Transform>();if ( null != property_Value )    property_Value.position = property_position_Detox_ScriptEditor_Parameter_position_37;}
+      Transform transform = null;if ( owner_Connection_34 != null ) transform = owner_Connection_34.GetComponent<Transform>();if ( null != transform )    transform.position = property_position_Detox_ScriptEditor_Parameter_position_37;}
 
    /// <summary>
    /// Last Known from In. All distances in the search are measured from this point.
@@ -1171,12 +1171,12 @@ if ( local_Winner_UnityEngine_GameObject_previous != local_Winner_UnityEngine_Ga
    {
       // Instance_44 and Instance_48 are both bound to LatestMaster in SyncUnityHooks. So this list
       // and the one read by the fallback normally come from the same General_Component.
-      General_Component property_Value = null;if ( property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_44 != null ) property_Value = (General_Component)property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<General_Component>();if ( null != property_Value )    return new System.Collections.Generic.List<UnityEngine.GameObject>( property_Value.SearchSpotList ).ToArray();return new UnityEngine. GameObject[]{};
+      General_Component general = null;if ( property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_44 != null ) general = property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<General_Component>();if ( null != general )    return new System.Collections.Generic.List<UnityEngine.GameObject>( general.SearchSpotList ).ToArray();return new UnityEngine. GameObject[]{};
    }
 
    private void property_SearchSpotList_Detox_ScriptEditor_Parameter_SearchSpotList_44_Set_Refresh () 
    {
-      General_Component property_Value = null;if ( property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_44 != null ) property_Value = (General_Component)property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<General_Component>();if ( null != property_Value )    property_Value.SearchSpotList = new System.Collections.Generic.List<UnityEngine.GameObject>( property_SearchSpotList_Detox_ScriptEditor_Parameter_SearchSpotList_44 ).ToArray();}
+      General_Component general = null;if ( property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_44 != null ) general = property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_44.GetComponent<General_Component>();if ( null != general )    general.SearchSpotList = new System.Collections.Generic.List<UnityEngine.GameObject>( property_SearchSpotList_Detox_ScriptEditor_Parameter_SearchSpotList_44 ).ToArray();}
 
    private string local_2_System_String = "";
    private UnityEngine.Vector3 local_6_UnityEngine_Vector3 = new UnityEngine.Vector3(0.0f, 0.0f, 0.0f);
@@ -1198,12 +1198,12 @@ if ( local_Winner_UnityEngine_GameObject_previous != local_Winner_UnityEngine_Ga
    {
       // Empty when Instance_48 is null or lacks General_Component, which leaves the fallback pick
       // with no entries.
-      General_Component property_Value = null;if ( property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_48 != null ) property_Value = (General_Component)property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<General_Component>();if ( null != property_Value )    return new System.Collections.Generic.List<UnityEngine.GameObject>( property_Value.SearchSpotList ).ToArray();return new UnityEngine. GameObject[]{};
+      General_Component general = null;if ( property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_48 != null ) general = property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<General_Component>();if ( null != general )    return new System.Collections.Generic.List<UnityEngine.GameObject>( general.SearchSpotList ).ToArray();return new UnityEngine. GameObject[]{};
    }
 
    private void property_SearchSpotList_Detox_ScriptEditor_Parameter_SearchSpotList_48_Set_Refresh () 
    {
-      General_Component property_Value = null;if ( property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_48 != null ) property_Value = (General_Component)property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<General_Component>();if ( null != property_Value )    property_Value.SearchSpotList = new System.Collections.Generic.List<UnityEngine.GameObject>( property_SearchSpotList_Detox_ScriptEditor_Parameter_SearchSpotList_48 ).ToArray();}
+      General_Component general = null;if ( property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_48 != null ) general = property_SearchSpotList_Detox_ScriptEditor_Parameter_Instance_48.GetComponent<General_Component>();if ( null != general )    general.SearchSpotList = new System.Collections.Generic.List<UnityEngine.GameObject>( property_SearchSpotList_Detox_ScriptEditor_Parameter_SearchSpotList_48 ).ToArray();}
 
    private UnityEngine.GameObject local_Winner_UnityEngine_GameObject = default(UnityEngine.GameObject);
    private UnityEngine.GameObject local_Winner_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
@@ -1218,22 +1218,22 @@ if ( local_Winner_UnityEngine_GameObject_previous != local_Winner_UnityEngine_Ga
    private bool property_InUse_Detox_ScriptEditor_Parameter_InUse_63 = (bool)false;private bool property_InUse_Detox_ScriptEditor_Parameter_InUse_63_Get_Refresh () 
    {
       // A missing component reads as not in use.
-      SearchSpot_Component property_Value = null;if ( local_CurSearch_UnityEngine_GameObject != null ) property_Value = (SearchSpot_Component)local_CurSearch_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != property_Value )    return property_Value.InUse;return false;
+      SearchSpot_Component searchSpot = null;if ( local_CurSearch_UnityEngine_GameObject != null ) searchSpot = local_CurSearch_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != searchSpot )    return searchSpot.InUse;return false;
    }
 
    private void property_InUse_Detox_ScriptEditor_Parameter_InUse_63_Set_Refresh () 
    {
-      SearchSpot_Component property_Value = null;if ( local_CurSearch_UnityEngine_GameObject != null ) property_Value = (SearchSpot_Component)local_CurSearch_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != property_Value )    property_Value.InUse = property_InUse_Detox_ScriptEditor_Parameter_InUse_63;}
+      SearchSpot_Component searchSpot = null;if ( local_CurSearch_UnityEngine_GameObject != null ) searchSpot = local_CurSearch_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != searchSpot )    searchSpot.InUse = property_InUse_Detox_ScriptEditor_Parameter_InUse_63;}
 
    private string property_MyName_Detox_ScriptEditor_Parameter_MyName_68 = "";private string property_MyName_Detox_ScriptEditor_Parameter_MyName_68_Get_Refresh () 
    {
       // Empty text when the owner lacks Common_Component.
-      Common_Component property_Value = null;if ( owner_Connection_11 != null ) property_Value = (Common_Component)owner_Connection_11.GetComponent<Common_Component>();if ( null != property_Value )    return property_Value.MyName;return System.String.Empty;
+      Common_Component common = null;if ( owner_Connection_11 != null ) common = owner_Connection_11.GetComponent<Common_Component>();if ( null != common )    return common.MyName;return System.String.Empty;
    }
 
    private void property_MyName_Detox_ScriptEditor_Parameter_MyName_68_Set_Refresh () 
    {
-      Common_Component property_Value = null;if ( owner_Connection_11 != null ) property_Value = (Common_Component)owner_Connection_11.GetComponent<Common_Component>();if ( null != property_Value )    property_Value.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_68;}
+      Common_Component common = null;if ( owner_Connection_11 != null ) common = owner_Connection_11.GetComponent<Common_Component>();if ( null != common )    common.MyName = property_MyName_Detox_ScriptEditor_Parameter_MyName_68;}
 
    private uScriptAct_Log logic_uScriptAct_Log_uScriptAct_Log_0 = new uScriptAct_Log( );
    private System.Object logic_uScriptAct_Log_Prefix_0 = (System.Object)"AI had no search spots to choose from at ";
@@ -1393,13 +1393,13 @@ if ( local_Winner_UnityEngine_GameObject_previous != local_Winner_UnityEngine_Ga
    private bool logic_uScriptAct_SetBool_Out_70 = true;
    private bool property_InUse_Detox_ScriptEditor_Parameter_InUse_71 = (bool)false;private bool property_InUse_Detox_ScriptEditor_Parameter_InUse_71_Get_Refresh () 
    {
-      SearchSpot_Component property_Value = null;if ( local_Winner_UnityEngine_GameObject != null ) property_Value = (SearchSpot_Component)local_Winner_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != property_Value )    return property_Value.InUse;return false;
+      SearchSpot_Component searchSpot = null;if ( local_Winner_UnityEngine_GameObject != null ) searchSpot = local_Winner_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != searchSpot )    return searchSpot.InUse;return false;
    }
 
    private void property_InUse_Detox_ScriptEditor_Parameter_InUse_71_Set_Refresh () 
    {
       // Writes to Winner's component, and does nothing when Winner is null or has none.
-      SearchSpot_Component property_Value = null;if ( local_Winner_UnityEngine_GameObject != null ) property_Value = (SearchSpot_Component)local_Winner_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != property_Value )    property_Value.InUse = property_InUse_Detox_ScriptEditor_Parameter_InUse_71;}
+      SearchSpot_Component searchSpot = null;if ( local_Winner_UnityEngine_GameObject != null ) searchSpot = local_Winner_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != searchSpot )    searchSpot.InUse = property_InUse_Detox_ScriptEditor_Parameter_InUse_71;}
 
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73 = new uScriptCon_CompareBool( );
    private System.Boolean logic_uScriptCon_CompareBool_Bool_73 ;
@@ -1412,11 +1412,11 @@ if ( local_Winner_UnityEngine_GameObject_previous != local_Winner_UnityEngine_Ga
    private bool property_InUse_Detox_ScriptEditor_Parameter_InUse_72 = (bool)false;private bool property_InUse_Detox_ScriptEditor_Parameter_InUse_72_Get_Refresh () 
    {
       // Read by Relay_In_73 to test whether the fallback pick is already taken.
-      SearchSpot_Component property_Value = null;if ( local_Winner_UnityEngine_GameObject != null ) property_Value = (SearchSpot_Component)local_Winner_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != property_Value )    return property_Value.InUse;return false;
+      SearchSpot_Component searchSpot = null;if ( local_Winner_UnityEngine_GameObject != null ) searchSpot = local_Winner_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != searchSpot )    return searchSpot.InUse;return false;
    }
 
    private void property_InUse_Detox_ScriptEditor_Parameter_InUse_72_Set_Refresh () 
    {
-      SearchSpot_Component property_Value = null;if ( local_Winner_UnityEngine_GameObject != null ) property_Value = (SearchSpot_Component)local_Winner_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != property_Value )    property_Value.InUse = property_InUse_Detox_ScriptEditor_Parameter_InUse_72;}
+      SearchSpot_Component searchSpot = null;if ( local_Winner_UnityEngine_GameObject != null ) searchSpot = local_Winner_UnityEngine_GameObject.GetComponent<SearchSpot_Component>();if ( null != searchSpot )    searchSpot.InUse = property_InUse_Detox_ScriptEditor_Parameter_InUse_72;}
 
 }
